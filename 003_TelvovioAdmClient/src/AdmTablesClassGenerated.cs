@@ -66,8 +66,7 @@ namespace Telvovio.Adm.Client
         /// <summary>Vnitřní implementace clear</summary>
         protected override void InternalClear()
         {
-            // Replaces the DTO with a new default one instead of resetting its fields, so a reader
-            // that shares the old instance through CopyFrom keeps its values.
+            // Replaces the DTO with a new default one instead of resetting its fields.
             Data = new GGincpveDto();
         }
 
@@ -153,7 +152,8 @@ namespace Telvovio.Adm.Client
         {
             // Takes over the other reader's DTO instance itself rather than copying its field
             // values.
-            Data = from.Data;
+            Data = GDtoConverter.DeepClone(from.Data);
+            m_bDataValid = from.DataValid;
         }
         /// <summary>Nastaví nová data pro čtecí kontakt.</summary>
         public bool SetValidData(GInt16 priz_val_esu, GString priz_val_esu_txt, GInt16 k_v, GString k_s)
@@ -330,7 +330,8 @@ namespace Telvovio.Adm.Client
         {
             // Takes over the other reader's DTO instance itself rather than copying its field
             // values.
-            Data = from.Data;
+            Data = GDtoConverter.DeepClone(from.Data);
+            m_bDataValid = from.DataValid;
         }
         /// <summary>Nastaví nová data pro čtecí kontakt.</summary>
         public bool SetValidData(GInt16 priz_vaz, GString priz_vaz_txt, GInt16 k_v, GString k_s)
@@ -502,7 +503,8 @@ namespace Telvovio.Adm.Client
         {
             // Takes over the other reader's DTO instance itself rather than copying its field
             // values.
-            Data = from.Data;
+            Data = GDtoConverter.DeepClone(from.Data);
+            m_bDataValid = from.DataValid;
         }
         /// <summary>Nastaví nová data pro čtecí kontakt.</summary>
         public bool SetValidData(GInt16 ktg_spu, GString ktg_spu_txt, GInt16 k_v, GString k_s)

@@ -189,7 +189,8 @@ Data.nazev_ico = dto.nazev_ico.Trimmed;
 
     public void CopyFrom(GReaderAdmSrvspla from)
     {
-      Data = from.Data;
+      Data = GDtoConverter.DeepClone(from.Data);
+      m_bDataValid = from.DataValid;
     }
 
     public bool SetValidData(GString ixs_pla, GString nazev, GInt16 aktivita, GInt16 rok, GString ico, GString zkratka, GString nazev_ico)
@@ -361,7 +362,8 @@ Data.umisteni_txt = dto.umisteni_txt.Trimmed;
 
     public void CopyFrom(GReaderSslsump from)
     {
-      Data = from.Data;
+      Data = GDtoConverter.DeepClone(from.Data);
+      m_bDataValid = from.DataValid;
     }
 
     public bool SetValidData(GString umisteni, GString umisteni_txt)
@@ -528,7 +530,8 @@ Data.priz_cj_only_txt = dto.priz_cj_only_txt.Trimmed;
 
     public void CopyFrom(GReaderSslcpco from)
     {
-      Data = from.Data;
+      Data = GDtoConverter.DeepClone(from.Data);
+      m_bDataValid = from.DataValid;
     }
 
     public bool SetValidData(GInt16 priz_cj_only, GString priz_cj_only_txt)

@@ -214,7 +214,8 @@ namespace Telvovio.Adm.Client
 
         public void CopyFrom(GReaderAdeEkoKniha from)
         {
-            this.Data = from.Data;
+            this.Data = GDtoConverter.DeepClone(from.Data);
+            this.m_bDataValid = from.DataValid;
         }
 
         /*! Nastaví data podle parametrů. */

@@ -206,7 +206,8 @@ public class GReaderAdeEkocpov : Telvovio.General.ApplicationClient.GDataReader,
 		/// </summary>
     public void CopyFrom(GReaderAdeEkocpov from)
     {
-        this.Data = from.Data;
+        this.Data = GDtoConverter.DeepClone(from.Data);
+        this.m_bDataValid = from.DataValid;
     }
 
     /// <summary>

@@ -206,7 +206,8 @@ public class GReaderAdeEkocprk : Telvovio.General.ApplicationClient.GDataReader,
 		/// </summary>
     public void CopyFrom(GReaderAdeEkocprk from)
     {
-        this.Data = from.Data;
+        this.Data = GDtoConverter.DeepClone(from.Data);
+        this.m_bDataValid = from.DataValid;
     }
 
     /// <summary>

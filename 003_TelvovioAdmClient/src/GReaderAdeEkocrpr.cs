@@ -174,7 +174,8 @@ namespace Telvovio.Adm.Client
             
       public void CopyFrom(GReaderAdeEkocrpr from)
       {
-         Data = from.Data;
+         Data = GDtoConverter.DeepClone(from.Data);
+         m_bDataValid = from.DataValid;
       }
       #region key
       public bool SetValidData(GInt16 priz_rpr, GString priz_rpr_txt, GInt16 k_v, GString k_s)

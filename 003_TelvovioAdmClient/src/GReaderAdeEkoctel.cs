@@ -210,7 +210,8 @@ public class GReaderAdeEkoctel : Telvovio.General.ApplicationClient.GDataReader,
     /// </summary>
     public void CopyFrom(GReaderAdeEkoctel from)
     {
-        this.Data = from.Data;
+        this.Data = GDtoConverter.DeepClone(from.Data);
+        this.m_bDataValid = from.DataValid;
     }
 
     /// <summary>

@@ -224,7 +224,8 @@ public class GReaderAdeEkoctyg : Telvovio.General.ApplicationClient.GDataReader,
 		/// </summary>
     public void CopyFrom(GReaderAdeEkoctyg from)
     {
-        this.Data = from.Data;
+        this.Data = GDtoConverter.DeepClone(from.Data);
+        this.m_bDataValid = from.DataValid;
     }
 
     /// <summary>

@@ -174,7 +174,8 @@ namespace Telvovio.Adm.Client
 
 		public void CopyFrom(GReaderAdeEkoctyo from)
 		{
-			this.Data = from.Data;
+			this.Data = GDtoConverter.DeepClone(from.Data);
+			this.m_bDataValid = from.DataValid;
 		}
 
 		#endregion

@@ -204,7 +204,8 @@ namespace Telvovio.Adm.Client
 
 		public void CopyFrom(GReaderAdeEkoskto from)
 		{
-			this.Data = from.Data;
+			this.Data = GDtoConverter.DeepClone(from.Data);
+			this.m_bDataValid = from.DataValid;
 		}
 
 		#endregion

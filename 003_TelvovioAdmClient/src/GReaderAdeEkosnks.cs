@@ -192,7 +192,8 @@ namespace Telvovio.Adm.Client
 
         public void CopyFrom(GReaderAdeEkosnks from)
         {
-            Data = from.Data;
+            Data = GDtoConverter.DeepClone(from.Data);
+            m_bDataValid = from.DataValid;
         }
 
         #region key

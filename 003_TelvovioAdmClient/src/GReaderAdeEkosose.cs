@@ -303,7 +303,8 @@ namespace Telvovio.Adm.Client
 
 		public void CopyFrom(GReaderAdeEkosose from)
 		{
-			Data = from.Data; 
+			Data = GDtoConverter.DeepClone(from.Data);
+			m_bDataValid = from.DataValid;
 		}
 		
 		/// <summary>

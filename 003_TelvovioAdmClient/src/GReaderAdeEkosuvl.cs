@@ -156,7 +156,8 @@ namespace Telvovio.Adm.Client {
         /// Copies data from specified datasource.
         /// </summary>
         public void CopyFrom(GReaderAdeEkosuvl from) {
-            Data = from.Data;
+            Data = GDtoConverter.DeepClone(from.Data);
+            m_bDataValid = from.DataValid;
         }
 
         /// <summary>

@@ -138,7 +138,8 @@ namespace Telvovio.Adm.Client
 
         public void CopyFrom(GReaderAdeSrvcrre from)
         {
-            this.Data = from.Data;
+            this.Data = GDtoConverter.DeepClone(from.Data);
+            this.m_bDataValid = from.DataValid;
         }
 
         /*! Nastaví data podle parametrů. */

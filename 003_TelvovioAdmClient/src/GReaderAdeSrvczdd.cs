@@ -204,7 +204,8 @@ namespace Telvovio.Adm.Client
         /// </summary>
         public void CopyFrom(GReaderAdeSrvczdd from)
         {
-            Data = from.Data;
+            Data = GDtoConverter.DeepClone(from.Data);
+            m_bDataValid = from.DataValid;
         }
 
 

@@ -311,7 +311,8 @@ namespace Telvovio.Adm.Client
         /// </summary>
         public void CopyFrom(GReaderAdeSrvsvyb from)
         {
-            Data = from.Data;
+            Data = GDtoConverter.DeepClone(from.Data);
+            m_bDataValid = from.DataValid;
         }
 
 

@@ -223,7 +223,8 @@ public class GReaderAdeUctdrozOrj : Telvovio.General.ApplicationClient.GDataRead
     /// </summary>
     public void CopyFrom(GReaderAdeUctdrozOrj from)
     {
-        this.Data = from.Data;
+        this.Data = GDtoConverter.DeepClone(from.Data);
+        this.m_bDataValid = from.DataValid;
     }
 
     /// <summary>

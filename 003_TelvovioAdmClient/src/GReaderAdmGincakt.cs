@@ -118,7 +118,8 @@ namespace Telvovio.Adm.Client
 
 		public void CopyFrom(GReaderAdmGincakt from)
 		{
-			Data = from.Data;
+			Data = GDtoConverter.DeepClone(from.Data);
+			m_bDataValid = from.DataValid;
 		}
 
 

@@ -225,7 +225,8 @@ namespace Telvovio.Adm.Client
 		/// <param name="from">Source object</param>
 		public void CopyFrom(GReaderAdmGincfat from)
 		{
-			Data = from.Data;
+			Data = GDtoConverter.DeepClone(from.Data);
+			m_bDataValid = from.DataValid;
 		}
 		/// <summary>
 		/// Sets valid data from given values.

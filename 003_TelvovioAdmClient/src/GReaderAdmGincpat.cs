@@ -136,7 +136,8 @@ namespace Telvovio.Adm.Client
 
 		public void CopyFrom(GReaderAdmGincpat from)
 		{
-			Data = from.Data;
+			Data = GDtoConverter.DeepClone(from.Data);
+			m_bDataValid = from.DataValid;
 		}
 		public bool SetValidData(GInt16 priz_automat, GString priz_automat_txt)
 		{

@@ -143,7 +143,8 @@ namespace Telvovio.Adm.Client
 
 		public void CopyFrom(GReaderAdmGincpav from)
 		{
-			Data = from.Data;
+			Data = GDtoConverter.DeepClone(from.Data);
+			m_bDataValid = from.DataValid;
 		}
 
 

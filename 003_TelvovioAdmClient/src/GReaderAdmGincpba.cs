@@ -136,7 +136,8 @@ namespace Telvovio.Adm.Client
 
 		public void CopyFrom(GReaderAdmGincpba from)
 		{
-			Data = from.Data;
+			Data = GDtoConverter.DeepClone(from.Data);
+			m_bDataValid = from.DataValid;
 		}
 		public bool SetValidData(GInt16 priz_ba, GString priz_ba_txt)
 		{

@@ -231,7 +231,8 @@ namespace Telvovio.Adm.Client
 		/// <param name="from">Another data reader that is source of the data.</param>
 		public void CopyFrom(GReaderAdmGincpip from)
 		{
-			Data = from.Data;
+			Data = GDtoConverter.DeepClone(from.Data);
+			m_bDataValid = from.DataValid;
 		}
 
 		#endregion //Data exchange with other data objects

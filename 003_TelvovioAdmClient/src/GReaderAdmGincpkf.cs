@@ -178,7 +178,8 @@ public class GReaderAdmGincpkf : GDataReader, Telvovio.General.GeneratedBy.ELDEN
 
     public void CopyFrom(GReaderAdmGincpkf from)
     {
-        Data = from.Data;
+        Data = GDtoConverter.DeepClone(from.Data);
+        m_bDataValid = from.DataValid;
     }
 
     // --- SetValidData ------------------------------------------------------------

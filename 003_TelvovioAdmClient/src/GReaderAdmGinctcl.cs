@@ -147,7 +147,8 @@ namespace Telvovio.Adm.Client
 
         public void CopyFrom(GReaderAdmGinctcl from)
         {
-            Data = from.Data;
+            Data = GDtoConverter.DeepClone(from.Data);
+            m_bDataValid = from.DataValid;
         }
 
         public bool SetValidData(GInt16 typ_cloudu, GString typ_cloudu_txt)

@@ -242,7 +242,8 @@ namespace Telvovio.Adm.Client
 		/// <param name="from">Cim chci byt prepsan</param>
 		public void CopyFrom(GReaderAdmGincvps from)
 		{
-			Data = from.Data;
+			Data = GDtoConverter.DeepClone(from.Data);
+			m_bDataValid = from.DataValid;
 		}
 
 		#endregion

@@ -167,7 +167,8 @@ public class GReaderAdmGincvsk : GDataReader, Telvovio.General.GeneratedBy.ELDEN
 
     public void CopyFrom(GReaderAdmGincvsk from)
     {
-        Data = from.Data;
+        Data = GDtoConverter.DeepClone(from.Data);
+        m_bDataValid = from.DataValid;
     }
 
     // --- SetValidData ------------------------------------------------------------

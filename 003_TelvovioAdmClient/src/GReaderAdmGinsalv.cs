@@ -188,7 +188,8 @@ namespace Telvovio.Adm.Client
 
     public void CopyFrom(GReaderAdmGinsalv from)
     {
-      Data = from.Data;
+      Data = GDtoConverter.DeepClone(from.Data);
+      m_bDataValid = from.DataValid;
     }
 
     public bool SetValidData(GString nazev, GString id_ses, GString tema, GString ixs_alv, GInt16 aktivita)

@@ -191,7 +191,8 @@ namespace Telvovio.Adm.Client
 
     public void CopyFrom(GReaderAdmGinsfrm from)
     {
-      Data = from.Data;
+      Data = GDtoConverter.DeepClone(from.Data);
+      m_bDataValid = from.DataValid;
     }
 
     public bool SetValidData(GString nazev, GString tema, GString ixs_frm, GString poznamka, GString rokmes_od, GString rokmes_do, GInt16 aktivita)

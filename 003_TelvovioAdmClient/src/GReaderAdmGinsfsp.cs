@@ -218,7 +218,8 @@ namespace Telvovio.Adm.Client
         /// </summary>
         public void CopyFrom(GReaderAdmGinsfsp from)
         {
-            Data = from.Data;
+            Data = GDtoConverter.DeepClone(from.Data);
+            m_bDataValid = from.DataValid;
         }
         #endregion Copy data
 

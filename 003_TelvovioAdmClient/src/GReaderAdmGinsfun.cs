@@ -369,7 +369,8 @@ namespace Telvovio.Adm.Client
 		/// <param name="from"></param>
 		public void CopyFrom(GReaderAdmGinsfun from)
 		{
-			Data = from.Data;
+			Data = GDtoConverter.DeepClone(from.Data);
+			m_bDataValid = from.DataValid;
 		}
 
 

@@ -220,7 +220,8 @@ namespace Telvovio.Adm.Client
 		/// <param name="from">Zdrojový klient.</param>
 		public void CopyFrom(GReaderAdmGinskov from)
 		{
-			Data = from.Data;
+			Data = GDtoConverter.DeepClone(from.Data);
+			m_bDataValid = from.DataValid;
 		}
 
 		/// <summary>

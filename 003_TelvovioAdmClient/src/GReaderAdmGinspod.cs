@@ -248,7 +248,8 @@ namespace Telvovio.Adm.Client
 		/// <param name="from"></param>
 		public void CopyFrom(GReaderAdmGinspod from)
 		{
-			Data = from.Data;
+			Data = GDtoConverter.DeepClone(from.Data);
+			m_bDataValid = from.DataValid;
 		}
 
 

@@ -280,7 +280,8 @@ namespace Telvovio.Adm.Client
         /// </summary>
         public void CopyFrom(GReaderAdmGinsskr from)
         {
-            Data = from.Data;
+            Data = GDtoConverter.DeepClone(from.Data);
+            m_bDataValid = from.DataValid;
         }
         #endregion Copy data
 

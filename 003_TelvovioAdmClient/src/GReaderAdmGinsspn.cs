@@ -170,7 +170,8 @@ namespace Telvovio.Adm.Client
     /// copy from argument database data object
     public void CopyFrom(GReaderAdmGinsspn from)
     {
-      Data = from.Data;
+      Data = GDtoConverter.DeepClone(from.Data);
+      m_bDataValid = from.DataValid;
     }
 
     /// complete setting of valid data

@@ -249,7 +249,8 @@ namespace Telvovio.Adm.Client
 		
 		public void CopyFrom(GReaderAdmGinsvsk from)
 		{
-			Data = from.Data;
+			Data = GDtoConverter.DeepClone(from.Data);
+			m_bDataValid = from.DataValid;
 		}
 		
 		public bool SetValidData(GString ixs_vsk, GString ico, GString nazev, GDateTime dat_od, GDateTime dat_do, GString spis_znak, GString spis_znak_short, GString ixs_vsk_nad, GString ixs_skr, GInt16 urceni_spis_z, GInt16 zpus_prid_cj, GString format_cj, GInt16 priz_trvskar, GString ixs_spn_od, GString ixs_spn_do, GString ixs_vsk_prev, GString ixs_vsk_next, GString poznamka, GInt16 aktivita, GString ixs_skr_txt, GString cs2_spis_znak)

@@ -376,7 +376,8 @@ namespace Telvovio.Adm.Client
 		/// <param name="from">Cim chci byt prepsan</param>
 		public void CopyFrom(GReaderAdmGinvovp from)
 		{
-			Data = from.Data;
+			Data = GDtoConverter.DeepClone(from.Data);
+			m_bDataValid = from.DataValid;
 		}
 
 		#endregion

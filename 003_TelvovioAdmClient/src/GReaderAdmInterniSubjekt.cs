@@ -219,7 +219,8 @@ public class GReaderAdmInterniSubjekt : GDataReader, ELDENIAClientGenerator482 {
 	}
 
 	public void CopyFrom(GReaderAdmInterniSubjekt from) {
-		Data = from.Data;
+		Data = GDtoConverter.DeepClone(from.Data);
+		m_bDataValid = from.DataValid;
 	}
 
 	/// <summary> Sets the data with validation for all fields. </summary>	

@@ -162,7 +162,8 @@ namespace Telvovio.Adm.Client
 
         public void CopyFrom(GReaderAdmIxsBase from)
         {
-            Data = from.Data;
+            Data = GDtoConverter.DeepClone(from.Data);
+            m_bDataValid = from.DataValid;
         }
 
         public bool SetValidData(GString ixs, GString nazev)

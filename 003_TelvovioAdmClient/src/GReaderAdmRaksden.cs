@@ -170,7 +170,8 @@ namespace Telvovio.Adm.Client
         /// <summary>enkapsuluje obsah do sebe</summary>
         public void CopyFrom(GReaderAdmRaksden from)
         {
-            Data = from.Data;
+            Data = GDtoConverter.DeepClone(from.Data);
+            m_bDataValid = from.DataValid;
         }
 
         /// <summary>nastavi nove platne data</summary>

@@ -299,7 +299,8 @@ namespace Telvovio.Adm.Client
 		/// </summary>
 		public void CopyFrom(GReaderAdmSrvsprr from)
 		{
-			Data = (GSrvsprrDto)from.Data;
+			Data = (GSrvsprrDto)GDtoConverter.DeepClone(from.Data);
+			m_bDataValid = from.DataValid;
 		}
 
 		/// <summary>

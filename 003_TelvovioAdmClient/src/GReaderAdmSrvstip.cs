@@ -128,7 +128,8 @@ public  class GReaderAdmSrvstip : GDataReader, ELDENIAClientGenerator482 {
 	}
 
 	public void CopyFrom(GReaderAdmSrvstip from) {
-		Data = from.Data;
+		Data = GDtoConverter.DeepClone(from.Data);
+		m_bDataValid = from.DataValid;
 	}
 
 	public bool SetValidData(GString ixs_tip, GString nazev, GInt16 aktivita) {

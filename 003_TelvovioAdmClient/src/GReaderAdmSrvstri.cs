@@ -212,7 +212,8 @@ namespace Telvovio.Adm.Client
 
         public void CopyFrom(GReaderAdmSrvstri from)
         {
-            Data = from.Data;
+            Data = GDtoConverter.DeepClone(from.Data);
+            m_bDataValid = from.DataValid;
         }
 
         public bool SetValidData(GString ixs_tri, GString nazev, GInt16 aktivita, GString zkratka, GString poznamka, GInt16 rok_od, GInt16 rok_do)

@@ -248,7 +248,8 @@ namespace Telvovio.Adm.Client
 		/// </summary>
 		public void CopyFrom(GReaderAdmSslcstu from)
 		{
-			Data = from.Data;
+			Data = GDtoConverter.DeepClone(from.Data);
+			m_bDataValid = from.DataValid;
 		}
 
 		/// <summary>

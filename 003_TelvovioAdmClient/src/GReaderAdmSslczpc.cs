@@ -240,7 +240,8 @@ namespace Telvovio.Adm.Client
 		/// </summary>
 		public void CopyFrom(GReaderAdmSslczpc from)
 		{
-			Data = from.Data;
+			Data = GDtoConverter.DeepClone(from.Data);
+			m_bDataValid = from.DataValid;
 		}
 
 		/// <summary>

@@ -146,7 +146,8 @@ namespace Telvovio.Adm.Client
 
     public void CopyFrom(GReaderAdmWflcgra from)
     {
-      Data = from.Data;
+      Data = GDtoConverter.DeepClone(from.Data);
+      m_bDataValid = from.DataValid;
     }
 
     public bool SetValidData(GInt16 typ_gra, GString typ_gra_txt, GInt16 k_v, GString k_s)

@@ -132,7 +132,8 @@ namespace Telvovio.Adm.Client
 
 		public void CopyFrom(GTenant from)
 		{
-			this.Data = from.Data;
+			this.Data = GDtoConverter.DeepClone(from.Data);
+			this.m_bDataValid = from.DataValid;
 		}
 
 		public bool SetValidData(GInt16 ktg_zp_dor, GString ktg_zp_dor_txt)

@@ -154,7 +154,8 @@ namespace Telvovio.Adm.Client
 
         public void CopyFrom(GReaderAdmWflcozv from)
         {
-            Data = from.Data;
+            Data = GDtoConverter.DeepClone(from.Data);
+            m_bDataValid = from.DataValid;
         }
 
         //tato varianta se pouziva v lokalni aplikci a pri pozadavku na verify se nevola

@@ -192,7 +192,8 @@ namespace Telvovio.Adm.Client
         #region CopyFrom
 		public void CopyFrom(GReaderAdmWflcpkv from)
 		{
-			Data = from.Data;
+			Data = GDtoConverter.DeepClone(from.Data);
+			m_bDataValid = from.DataValid;
 		}
 		#endregion CopyFrom
 

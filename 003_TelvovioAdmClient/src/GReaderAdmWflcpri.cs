@@ -164,7 +164,8 @@ namespace Telvovio.Adm.Client
 
 		public void CopyFrom(GTenant from)
 		{
-			this.Data = from.Data;
+			this.Data = GDtoConverter.DeepClone(from.Data);
+			this.m_bDataValid = from.DataValid;
 		}
 
 		public bool SetValidData(GInt16 priz_spis, GString priz_spis_txt, GInt16 k_v, GString k_s, GString k_xml, GInt32 priz_spis_rsx)

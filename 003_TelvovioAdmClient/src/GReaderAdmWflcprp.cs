@@ -138,7 +138,8 @@ namespace Telvovio.Adm.Client
 
         public void CopyFrom(GReaderAdmWflcprp from)
         {
-            Data = from.Data;
+            Data = GDtoConverter.DeepClone(from.Data);
+            m_bDataValid = from.DataValid;
         }
 
         //tato varianta se pouziva v lokalni aplikci a pri pozadavku na verify se nevola

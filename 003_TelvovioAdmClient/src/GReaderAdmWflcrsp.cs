@@ -198,7 +198,8 @@ namespace Telvovio.Adm.Client
 
     public void CopyFrom(GReaderAdmWflcrsp from)
     {
-      Data=from.Data;
+      Data=GDtoConverter.DeepClone(from.Data);
+      m_bDataValid = from.DataValid;
     }
 
     public bool SetValidData(GInt16 rezim_sch, GString rezim_sch_zkr, GString rezim_sch_txt, GInt16 k_v, GString k_s,

@@ -175,7 +175,8 @@ namespace Telvovio.Adm.Client
 
         public void CopyFrom(GReaderAdmWflcsvp from)
         {
-            this.Data = from.Data;
+            this.Data = GDtoConverter.DeepClone(from.Data);
+            this.m_bDataValid = from.DataValid;
         }
 
         public bool SetValidData(GInt16 str_viz_podp, GString str_viz_podp_txt, GInt16 k_v, GString k_s)

@@ -247,7 +247,8 @@ namespace Telvovio.Adm.Client
 		/// <param name="from">Copies from this one.</param>
 		public void CopyFrom(GReaderAdmWflctkr from)
 		{
-			this.Data = from.Data;
+			this.Data = GDtoConverter.DeepClone(from.Data);
+			this.m_bDataValid = from.DataValid;
 		}
 
 

@@ -140,7 +140,8 @@ namespace Telvovio.Adm.Client
 
 		public void CopyFrom(GTenant from)
 		{
-			this.Data = from.Data;
+			this.Data = GDtoConverter.DeepClone(from.Data);
+			this.m_bDataValid = from.DataValid;
 		}
 
 		public bool SetValidData(GInt16 typ_subj, GString typ_subj_txt, GString tab_name)

@@ -151,7 +151,8 @@ namespace Telvovio.Adm.Client
 
         public void CopyFrom(GReaderAdmWflctvp from)
         {
-            this.Data = from.Data;
+            this.Data = GDtoConverter.DeepClone(from.Data);
+            this.m_bDataValid = from.DataValid;
         }
 
         public bool SetValidData(GInt16 typ_viz_podpis, GString typ_viz_podpis_txt)

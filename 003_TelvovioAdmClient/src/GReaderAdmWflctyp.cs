@@ -189,7 +189,8 @@ namespace Telvovio.Adm.Client
         #region CopyFrom
 		public void CopyFrom(GReaderAdmWflctyp from)
 		{
-			Data = from.Data;
+			Data = GDtoConverter.DeepClone(from.Data);
+			m_bDataValid = from.DataValid;
 		}
 		#endregion CopyFrom
 

@@ -152,7 +152,8 @@ namespace Telvovio.Adm.Client
 
     public void CopyFrom(GReaderAdmWflcupr from)
     {
-      Data=from.Data;
+      Data=GDtoConverter.DeepClone(from.Data);
+      m_bDataValid = from.DataValid;
     }
 
     public bool SetValidData(GInt16 uroven_prist, GString uroven_prist_txt)

@@ -151,7 +151,8 @@ namespace Telvovio.Adm.Client
 
         public void CopyFrom(GReaderAdmWflcwsl from)
         {
-            this.Data = from.Data;
+            this.Data = GDtoConverter.DeepClone(from.Data);
+            this.m_bDataValid = from.DataValid;
         }
 
         public bool SetValidData(GInt16 priz_wsl, GString priz_wsl_txt)

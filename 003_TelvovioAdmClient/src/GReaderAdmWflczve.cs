@@ -189,7 +189,8 @@ namespace Telvovio.Adm.Client
 
     public void CopyFrom(GReaderAdmWflczve from)
     {
-      Data=from.Data;
+      Data=GDtoConverter.DeepClone(from.Data);
+      m_bDataValid = from.DataValid;
     }
 
     public bool SetValidData(GInt16 ktg_zve, GString ktg_zve_txt, GInt16 k_v, GString k_s, GInt16 aktivita)

@@ -276,7 +276,8 @@ namespace Telvovio.Adm.Client
 
 		public void CopyFrom(GReaderAdmWflsblk from)
 		{
-			Data = from.Data;
+			Data = GDtoConverter.DeepClone(from.Data);
+			m_bDataValid = from.DataValid;
 		}
 
 		public bool SetValidData(GString ixs_blk, GString nazev, GString poznamka, GDate dat_od, GDate dat_do, GInt16 typ, GInt16 typ_subj)

@@ -577,7 +577,8 @@ namespace Telvovio.Adm.Client
 		/// <param name="from">Zdrojovy reader.</param>
 		public void CopyFrom(GReaderAdmWflscer from)
 		{
-			this.Data = from.Data;
+			this.Data = GDtoConverter.DeepClone(from.Data);
+			this.m_bDataValid = from.DataValid;
 		}
 
 		/// <summary>

@@ -229,7 +229,8 @@ namespace Telvovio.Adm.Client
         #region CopyFrom
 		public void CopyFrom(GReaderAdmWflsssk from)
 		{
-			Data = from.Data;
+			Data = GDtoConverter.DeepClone(from.Data);
+			m_bDataValid = from.DataValid;
 		}
 		#endregion CopyFrom
 

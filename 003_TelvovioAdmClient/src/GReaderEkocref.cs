@@ -205,7 +205,8 @@ namespace Telvovio.Adm.Client
 
 		public void CopyFrom(GReaderEkocref from)
 		{
-			Data = from.Data; 
+			Data = GDtoConverter.DeepClone(from.Data);
+			m_bDataValid = from.DataValid;
 		}
 		
 		/// <summary>

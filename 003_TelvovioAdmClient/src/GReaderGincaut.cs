@@ -129,7 +129,8 @@ namespace Telvovio.Adm.Client
 
     public void CopyFrom(GReaderGincaut from)
     {
-      Data = from.Data;
+      Data = GDtoConverter.DeepClone(from.Data);
+      m_bDataValid = from.DataValid;
     }
 
     public bool SetValidData(GInt16 typ_aute, GString typ_aute_txt)

@@ -233,7 +233,8 @@ namespace Telvovio.Adm.Client
     /// <param name="from">Reader, ze kterého se kopíruje.</param>
     public void CopyFrom(GReaderGincdat from)
     {
-      Data = from.Data;
+      Data = GDtoConverter.DeepClone(from.Data);
+      m_bDataValid = from.DataValid;
     }
 
     /// <summary>

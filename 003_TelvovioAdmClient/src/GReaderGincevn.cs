@@ -129,7 +129,8 @@ namespace Telvovio.Adm.Client
 
     public void CopyFrom(GReaderGincevn from)
     {
-      Data = from.Data;
+      Data = GDtoConverter.DeepClone(from.Data);
+      m_bDataValid = from.DataValid;
     }
 
     public bool SetValidData(GInt16 ktg_evn, GString ktg_evn_txt)

@@ -170,7 +170,8 @@ namespace Telvovio.Adm.Client
 
     public void CopyFrom(GReaderGinchop from)
     {
-      Data = from.Data;
+      Data = GDtoConverter.DeepClone(from.Data);
+      m_bDataValid = from.DataValid;
     }
 
     public bool SetValidData(GString param, GString config, GString config_txt, GString popis, GInt16 aktivita)

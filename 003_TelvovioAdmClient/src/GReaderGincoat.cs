@@ -219,7 +219,8 @@ namespace Telvovio.Adm.Client
 		/// </summary>
 		public void CopyFrom(GReaderGincoat from)
 		{
-			Data = (GReaderGincoatDto)from.Data;
+			Data = (GReaderGincoatDto)GDtoConverter.DeepClone(from.Data);
+			m_bDataValid = from.DataValid;
 		}
 
 		/// <summary>

@@ -473,7 +473,8 @@ public class GReaderGincpar
   /// <param name='from'>Ten, ze ktereho se zapisuji hodnoty</param>
   public void CopyFrom (GReaderGincpar from)
     {
-    Data = from.Data;
+    Data = GDtoConverter.DeepClone(from.Data);
+    m_bDataValid = from.DataValid;
     }
 
   /// <summary>

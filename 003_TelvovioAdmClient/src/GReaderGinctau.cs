@@ -211,7 +211,8 @@ namespace Telvovio.Adm.Client
         /// <param name="from"></param>
         public void CopyFrom(GReaderGinctau from)
         {
-            Data = from.Data;  
+            Data = GDtoConverter.DeepClone(from.Data);
+            m_bDataValid = from.DataValid;
         }
         
         /// <summary>

@@ -181,7 +181,8 @@ namespace Telvovio.Adm.Client
 
 		public void CopyFrom(GReaderGincufu from)
 		{
-			Data = from.Data;
+			Data = GDtoConverter.DeepClone(from.Data);
+			m_bDataValid = from.DataValid;
 		}
 
 		public bool SetValidData(GInt16 uroven_fun, GString uroven_fun_txt, GInt16 aktivita)

@@ -275,7 +275,8 @@ public class GReaderGincuvl
   /// <param name='from'>Ten, ze ktereho se zapisuji hodnoty</param>
   public void CopyFrom (GReaderGincuvl from)
     {
-    Data = from.Data;
+    Data = GDtoConverter.DeepClone(from.Data);
+    m_bDataValid = from.DataValid;
     }
 
   /// <summary>

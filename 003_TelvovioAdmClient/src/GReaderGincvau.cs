@@ -154,7 +154,8 @@ namespace Telvovio.Adm.Client {
 		/// </summary>
 		/// <param name="from"></param>
 		public void CopyFrom(GReaderGincvau from) {
-			this.Data = from.Data;
+			this.Data = GDtoConverter.DeepClone(from.Data);
+			this.m_bDataValid = from.DataValid;
 		}
 
 		public bool SetValidData(GInt16 typ_vau, GString typ_vau_txt) {

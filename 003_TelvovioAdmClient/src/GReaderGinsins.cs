@@ -227,7 +227,8 @@ namespace Telvovio.Adm.Client
         /// <param name="from"></param>
         public void CopyFrom(GReaderGinsins from)
         {
-            Data = from.Data;  
+            Data = GDtoConverter.DeepClone(from.Data);
+            m_bDataValid = from.DataValid;
         }
         
         /// <summary>

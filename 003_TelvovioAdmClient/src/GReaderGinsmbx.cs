@@ -222,7 +222,8 @@ namespace Telvovio.Adm.Client
 
         public void CopyFrom(GReaderGinsmbx from)
         {
-            Data = from.Data;
+            Data = GDtoConverter.DeepClone(from.Data);
+            m_bDataValid = from.DataValid;
         }
 
 

@@ -212,7 +212,8 @@ namespace Telvovio.Adm.Client
 
 		public void CopyFrom(GReaderGinsspu from)
 		{
-			Data = from.Data;
+			Data = GDtoConverter.DeepClone(from.Data);
+			m_bDataValid = from.DataValid;
 		}
 
 		public bool SetValidData(GString ixs_spu, GString zkratka, GString nazev, GInt16 aktivita, GInt16 ktg_spu, GString ktg_spu_txt)

@@ -177,7 +177,8 @@ namespace Telvovio.Adm.Client {
 		/// </summary>
 		/// <param name="from"></param>
 		public void CopyFrom(GReaderGinssta from) {
-			this.Data = from.Data;
+			this.Data = GDtoConverter.DeepClone(from.Data);
+			this.m_bDataValid = from.DataValid;
 		}
 
 		public bool SetValidData(GString ip_adr, GString nazev, GInt16 priz_restrict) {

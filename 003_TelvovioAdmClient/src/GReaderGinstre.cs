@@ -233,7 +233,8 @@ namespace Telvovio.Adm.Client {
 		/// </summary>
 		/// <param name="from"></param>
 		public void CopyFrom(GReaderGinstre from) {
-			this.Data = from.Data;
+			this.Data = GDtoConverter.DeepClone(from.Data);
+			this.m_bDataValid = from.DataValid;
 		}
 
 		public bool SetValidData(GString ixs_tre, GString nazev, GString ico) {

@@ -257,7 +257,8 @@ namespace Telvovio.Adm.Client
         /// </summary>
         public void CopyFrom(GReaderGinszap from)
         {
-            Data = from.Data;
+            Data = GDtoConverter.DeepClone(from.Data);
+            m_bDataValid = from.DataValid;
         }
 
         /// <summary>

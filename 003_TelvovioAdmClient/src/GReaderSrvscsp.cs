@@ -120,7 +120,8 @@ public class GReaderSrvscsp : GDataReader, ELDENIAClientGenerator482 {
 	}
 
 	public void CopyFrom(GReaderSrvscsp from) {
-		Data = from.Data;
+		Data = GDtoConverter.DeepClone(from.Data);
+		m_bDataValid = from.DataValid;
 	}
 
 	public bool SetValidData(GString ixs_csp, GString nazev, GString zkratka, GInt16 aktivita) {

@@ -136,7 +136,8 @@ namespace Telvovio.Adm.Client
 
 		public void CopyFrom(GReaderSslcpdc from)
 		{
-			Data = from.Data;
+			Data = GDtoConverter.DeepClone(from.Data);
+			m_bDataValid = from.DataValid;
 		}
 
 		public bool SetValidData(GInt16 priz_den_cj, GString priz_den_cj_txt)

@@ -317,7 +317,8 @@ public class GReaderSslcpfy : GDataReader, ELDENIAClientGenerator482
     /// </summary>
     public void CopyFrom(GReaderSslcpfy from)
     {
-        Data = from.Data;
+        Data = GDtoConverter.DeepClone(from.Data);
+        m_bDataValid = from.DataValid;
     }
 
     /// <summary>

@@ -136,7 +136,8 @@ namespace Telvovio.Adm.Client
 
 		public void CopyFrom(GReaderSslcpuz from)
 		{
-			Data = from.Data;
+			Data = GDtoConverter.DeepClone(from.Data);
+			m_bDataValid = from.DataValid;
 		}
 
 		public bool SetValidData(GInt16 priz_uzav, GString priz_uzav_txt)

@@ -136,7 +136,8 @@ namespace Telvovio.Adm.Client
 
 		public void CopyFrom(GReaderSslctyd from)
 		{
-			Data = from.Data;
+			Data = GDtoConverter.DeepClone(from.Data);
+			m_bDataValid = from.DataValid;
 		}
 
 		public bool SetValidData(GInt16 typ_den, GString typ_den_txt)

@@ -317,7 +317,8 @@ public class GReaderSslcusz : GDataReader, ELDENIAClientGenerator482
     /// </summary>
     public void CopyFrom(GReaderSslcusz from)
     {
-        Data = from.Data;
+        Data = GDtoConverter.DeepClone(from.Data);
+        m_bDataValid = from.DataValid;
     }
 
     /// <summary>

@@ -188,7 +188,8 @@ namespace Telvovio.Adm.Client
 
     public void CopyFrom(GReaderSslsspz from)
     {
-      Data = from.Data;
+      Data = GDtoConverter.DeepClone(from.Data);
+      m_bDataValid = from.DataValid;
     }
 
     public bool SetValidData(GString spis_pl, GString spis_znak, GInt16 aktivita, GString nazev, GString spis_znak_pod_next, GString ixs_skr)

@@ -236,7 +236,8 @@ namespace Telvovio.Adm.Client
 		/// <param name="from">Источник</param>
 		public void CopyFrom(GReaderWflcpso from)
 		{
-			Data = from.Data;
+			Data = GDtoConverter.DeepClone(from.Data);
+			m_bDataValid = from.DataValid;
 		}
 		
 		/// <summary>

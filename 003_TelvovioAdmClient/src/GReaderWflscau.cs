@@ -296,7 +296,8 @@ namespace Telvovio.Adm.Client
 
 		public void CopyFrom(GReaderWflscau from)
 		{
-			Data = from.Data;
+			Data = GDtoConverter.DeepClone(from.Data);
+			m_bDataValid = from.DataValid;
 		}
 		
 		public bool SetValidData(GString ixs_cau, GString jmeno, GString id_cert, GString otisk, GDateTime dat_od, GDateTime dat_do, GInt16 aktivita)

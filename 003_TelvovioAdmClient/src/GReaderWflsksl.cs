@@ -210,7 +210,8 @@ namespace Telvovio.Adm.Client
 
 		public void CopyFrom(GReaderWflsksl from)
 		{
-			Data = from.Data;
+			Data = GDtoConverter.DeepClone(from.Data);
+			m_bDataValid = from.DataValid;
 		}
 		
 		public bool SetValidData(GString komb_sluzeb, GString komb_sluzeb_txt, GInt16 aktivita, GDateTime dat_zmena, GString zmenu_prov, GString filtr_format)

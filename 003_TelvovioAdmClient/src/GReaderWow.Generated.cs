@@ -153,7 +153,8 @@ public override object GetDto()
 
         public void CopyFrom(GReaderWflcpak from)
         {
-            Data = from.Data;
+            Data = GDtoConverter.DeepClone(from.Data);
+            m_bDataValid = from.DataValid;
         }
  
         [SuppressMessage("Microsoft.Design", "CA1062:Validate arguments of public methods")]
@@ -345,7 +346,8 @@ public override object GetDto()
 
         public void CopyFrom(GReaderWindowsLogins from)
         {
-            Data = from.Data;
+            Data = GDtoConverter.DeepClone(from.Data);
+            m_bDataValid = from.DataValid;
         }
  
         [SuppressMessage("Microsoft.Design", "CA1062:Validate arguments of public methods")]
@@ -542,7 +544,8 @@ public override object GetDto()
 
         public void CopyFrom(GReaderGincorj from)
         {
-            Data = from.Data;
+            Data = GDtoConverter.DeepClone(from.Data);
+            m_bDataValid = from.DataValid;
         }
  
         [SuppressMessage("Microsoft.Design", "CA1062:Validate arguments of public methods")]
@@ -735,7 +738,8 @@ public override object GetDto()
 
         public void CopyFrom(GReaderDbLogins from)
         {
-            Data = from.Data;
+            Data = GDtoConverter.DeepClone(from.Data);
+            m_bDataValid = from.DataValid;
         }
  
         [SuppressMessage("Microsoft.Design", "CA1062:Validate arguments of public methods")]

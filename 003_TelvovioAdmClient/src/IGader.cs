@@ -155,7 +155,8 @@ namespace Telvovio.Adm.Client
 
         public void CopyFrom( GReaderAdeSrvctsp from )
         {
-            Data = from.Data;
+            Data = GDtoConverter.DeepClone(from.Data);
+            m_bDataValid = from.DataValid;
         }
 
         public bool SetValidData( GInt16 typ_spec, GString typ_spec_txt, GInt16 k_v, GString k_s )
@@ -427,7 +428,8 @@ namespace Telvovio.Adm.Client
 
         public void CopyFrom( GReaderAdeSrvsobl from )
         {
-            Data = from.Data;
+            Data = GDtoConverter.DeepClone(from.Data);
+            m_bDataValid = from.DataValid;
         }
 
         public bool SetValidData( GString ico, GInt16 rok, GString id_tzd, GString id_vyb, GString id_eds, GString id_tzd_txt, GString id_vyb_txt, GString id_eds_txt, GInt16 aktivita )

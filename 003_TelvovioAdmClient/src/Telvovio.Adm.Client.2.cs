@@ -129,7 +129,8 @@ namespace Telvovio.Adm.Client
 
 		public void CopyFrom(GReaderSslsden from)
 		{
-			Data = from.Data;
+			Data = GDtoConverter.DeepClone(from.Data);
+			m_bDataValid = from.DataValid;
 		}
 
 		public bool SetValidData(GString sslden, GInt16 aktivita, GString nazev)
@@ -278,7 +279,8 @@ namespace Telvovio.Adm.Client
 
 		public void CopyFrom(GReaderSslsspl from)
 		{
-			Data = from.Data;
+			Data = GDtoConverter.DeepClone(from.Data);
+			m_bDataValid = from.DataValid;
 		}
 
 		public bool SetValidData(GString spis_pl, GInt16 aktivita, GString nazev)

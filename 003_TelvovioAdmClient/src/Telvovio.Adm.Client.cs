@@ -184,7 +184,8 @@ namespace Telvovio.Adm.Client
 		/// </summary>
 		public void CopyFrom(GReaderGincprf from)
 		{
-			Data = from.Data;
+			Data = GDtoConverter.DeepClone(from.Data);
+			m_bDataValid = from.DataValid;
 		}
 
 		public bool SetValidData(GInt16 pri_fun, GString pri_fun_txt)
@@ -414,7 +415,8 @@ namespace Telvovio.Adm.Client
 		/// </summary>
 		public void CopyFrom(GReaderGincpri from)
 		{
-			Data = from.Data;
+			Data = GDtoConverter.DeepClone(from.Data);
+			m_bDataValid = from.DataValid;
 		}
 
 		public bool SetValidData(GInt16 priorita_max, GString priorita_max_txt)
@@ -644,7 +646,8 @@ namespace Telvovio.Adm.Client
 		/// </summary>
 		public void CopyFrom(GReaderGincstf from)
 		{
-			Data = from.Data;
+			Data = GDtoConverter.DeepClone(from.Data);
+			m_bDataValid = from.DataValid;
 		}
 
 		public bool SetValidData(GInt16 status_fun, GString status_fun_txt)

@@ -151,7 +151,8 @@ public class GReaderGincadr : GDataReader, ELDENIAClientGenerator482
 
 	public void CopyFrom(GReaderGincadr from)
 	{
-		Data = from.Data;
+		Data = GDtoConverter.DeepClone(from.Data);
+		m_bDataValid = from.DataValid;
 	}
 	
 	public bool SetValidData(GInt16 typ_adr, GString typ_adr_txt, GInt16 k_v)
@@ -336,7 +337,8 @@ public class GReaderGincpan : GDataReader, ELDENIAClientGenerator482
 
 	public void CopyFrom(GReaderGincpan from)
 	{
-		Data = from.Data;
+		Data = GDtoConverter.DeepClone(from.Data);
+		m_bDataValid = from.DataValid;
 	}
 	
 	public bool SetValidData(GInt16 priz_an, GString priz_an_txt, GString priz_an_c1)

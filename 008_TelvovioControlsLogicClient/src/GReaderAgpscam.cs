@@ -151,7 +151,8 @@ namespace Telvovio.ControlsLogic.Client
 		}
 		public void CopyFrom(GReaderAgpscam from)
 		{
-			Data = from.Data;
+			Data = GDtoConverter.DeepClone(from.Data);
+			m_bDataValid = from.DataValid;
 		}
 		
 		public bool SetValidData(Telvovio.General.GString cis_cam_txt, Telvovio.General.GInt32 cis_cam, Telvovio.General.GInt16 aktivita)

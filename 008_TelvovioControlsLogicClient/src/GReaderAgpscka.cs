@@ -150,7 +150,8 @@ namespace Telvovio.ControlsLogic.Client
 		
 		public void CopyFrom(GReaderAgpscka from)
 		{
-			Data = from.Data;
+			Data = GDtoConverter.DeepClone(from.Data);
+			m_bDataValid = from.DataValid;
 		}
 		
 #region Verify

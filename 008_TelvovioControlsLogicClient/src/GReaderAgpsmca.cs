@@ -151,7 +151,8 @@ namespace Telvovio.ControlsLogic.Client
 		
 		public void CopyFrom(GReaderAgpsmca from)
 		{
-			Data = from.Data;
+			Data = GDtoConverter.DeepClone(from.Data);
+			m_bDataValid = from.DataValid;
 		}
 		
 #region Verify

@@ -262,7 +262,8 @@ namespace Telvovio.ControlsLogic.Client
 
 		public void CopyFrom(GReaderBankovniPobocky from)
 		{
-			Data = from.Data;
+			Data = GDtoConverter.DeepClone(from.Data);
+			m_bDataValid = from.DataValid;
 		}
 
         public bool SetValidData(GString ixs_esu, GString sk, GString zkratka, GString ob_jmeno, GString esu_txt, GString nazev, GString obec, GString bic)

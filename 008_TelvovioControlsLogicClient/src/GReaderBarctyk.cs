@@ -159,7 +159,8 @@ namespace Telvovio.ControlsLogic.Client
 		}
 		public void CopyFrom(GReaderBarctyk from)
 		{
-			Data = from.Data;
+			Data = GDtoConverter.DeepClone(from.Data);
+			m_bDataValid = from.DataValid;
 		}
 		
 		public bool SetValidData(Telvovio.General.GInt16 typ_komp, Telvovio.General.GString typ_komp_txt, Telvovio.General.GInt16 k_v)

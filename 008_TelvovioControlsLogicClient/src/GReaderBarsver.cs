@@ -268,7 +268,8 @@ namespace Telvovio.ControlsLogic.Client
     }
 
     public  void CopyFrom(GReaderBarsver from) {
-      Data = from.Data;
+      Data = GDtoConverter.DeepClone(from.Data);
+      m_bDataValid = from.DataValid;
     }
 
     public bool SetValidData(GString ico, GInt16 rok, GString komp_dec, GString verze_c, GInt16 verze_k, GInt16 s_nav, GInt16 priz_sehr, GDateTime dat_zmena, GString zmenu_prov, GDecimal c_max, GInt16 verze_c_num, GInt16 priz_prac, GInt16 priz_xx, GString priz_sehr_txt, GString popis) {

@@ -380,7 +380,8 @@ namespace Telvovio.ControlsLogic.Client
 
 		public void CopyFrom(GReaderBlrsver from)
 		{
-			Data = from.Data;
+			Data = GDtoConverter.DeepClone(from.Data);
+			m_bDataValid = from.DataValid;
 		}
 
 

@@ -278,9 +278,8 @@ namespace Telvovio.ControlsLogic.Client
     /// <summary><see cref="M:GGeneralDataReaderGenerator_DCTBplsste.CopyFrom(GGeneralDataReaderGenerator_DCTBplsste)" /></summary>
     public void CopyFrom(GReaderBplsste from)
     {
-      // Data is shared by reference, not copied, so later edits through either reader are visible
-      // to both.
-      Data = from.Data;
+      Data = GDtoConverter.DeepClone(from.Data);
+      m_bDataValid = from.DataValid;
     }
 
     /// <summary><see cref="M:GGeneralDataReaderGenerator_DCTBplsste.SetValidData(GString,GString)" /></summary>

@@ -198,7 +198,8 @@ namespace Telvovio.ControlsLogic.Client
 
         public void CopyFrom( GReaderBuccspo from )
         {
-            Data = from.Data;
+            Data = GDtoConverter.DeepClone(from.Data);
+            m_bDataValid = from.DataValid;
         }
         
         /// <summary>

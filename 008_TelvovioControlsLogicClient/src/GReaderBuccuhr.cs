@@ -133,7 +133,8 @@ namespace Telvovio.ControlsLogic.Client
 
         public void CopyFrom( GReaderBuccuhr from )
         {
-            Data = from.Data;
+            Data = GDtoConverter.DeepClone(from.Data);
+            m_bDataValid = from.DataValid;
         }
         
         /// <summary>

@@ -232,8 +232,8 @@ namespace Telvovio.ControlsLogic.Client
     /// <summary><see cref="M:GGeneralDataReaderGenerator_DCTBuccdpd.CopyFrom(GGeneralDataReaderGenerator_DCTBuccdpd)" /></summary>
     public void CopyFrom(GReaderBucdpd from)
     {
-      // Data is shared by reference between the two readers, not duplicated.
-      Data = from.Data;
+      Data = GDtoConverter.DeepClone(from.Data);
+      m_bDataValid = from.DataValid;
     }
 
     /// <summary><see cref="M:GGeneralDataReaderGenerator_DCTBuccdpd.SetValidData(GInt16,GString,GString)" /></summary>

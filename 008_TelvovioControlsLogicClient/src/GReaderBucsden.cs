@@ -313,7 +313,8 @@ namespace Telvovio.ControlsLogic.Client
 
         public void CopyFrom(GReaderBucsden from)
         {
-            this.Data = from.Data;
+            this.Data = GDtoConverter.DeepClone(from.Data);
+            this.m_bDataValid = from.DataValid;
         }
 
         public bool SetValidData(GString ixp_den, GString nazev, GString ico, GString ucs, GInt16 rok, GInt16 ktg_den, GInt16 aktivita)

@@ -186,7 +186,8 @@ namespace Telvovio.ControlsLogic.Client
 
     public void CopyFrom(GReaderDdpcatv from)
     {
-      this.Data = from.Data;
+      this.Data = GDtoConverter.DeepClone(from.Data);
+      this.m_bDataValid = from.DataValid;
     }
     //fill all exported fields
     public bool SetValidData(GInt16 alg_typ, GString alg_typ_txt, GString k_xml)

@@ -141,7 +141,8 @@ namespace Telvovio.ControlsLogic.Client
     }
     public void CopyFrom(GReaderDdpcdsl from)
     {
-      this.Data = from.Data;
+      this.Data = GDtoConverter.DeepClone(from.Data);
+      this.m_bDataValid = from.DataValid;
     }
     //fill all exported fields
     public bool SetValidData(GInt16 druh_slv, GString druh_slv_txt)

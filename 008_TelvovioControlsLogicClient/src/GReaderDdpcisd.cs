@@ -221,7 +221,8 @@ namespace Telvovio.ControlsLogic.Client
         #region CopyFrom
         public void CopyFrom(GReaderDdpcisd from)
         {
-            Data = from.Data;
+            Data = GDtoConverter.DeepClone(from.Data);
+            m_bDataValid = from.DataValid;
         }
         #endregion
 

@@ -230,7 +230,8 @@ namespace Telvovio.ControlsLogic.Client
 		/// <param name="from">From where to copy. Type must correspond to ELDENIA adapter GReader[NAME].</param>
 		public void CopyFrom(GReaderDdpcktp from)
 		{
-			Data = from.Data;
+			Data = GDtoConverter.DeepClone(from.Data);
+			m_bDataValid = from.DataValid;
 		}
 
 		/// <summary>

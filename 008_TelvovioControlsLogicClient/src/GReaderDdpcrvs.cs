@@ -194,7 +194,8 @@ namespace Telvovio.ControlsLogic.Client
         #region CopyFrom
         public void CopyFrom(GReaderDdpcrvs from)
         {
-            Data = from.Data;
+            Data = GDtoConverter.DeepClone(from.Data);
+            m_bDataValid = from.DataValid;
         }
         #endregion
 

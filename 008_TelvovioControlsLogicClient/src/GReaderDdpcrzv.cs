@@ -149,7 +149,8 @@ namespace Telvovio.ControlsLogic.Client
         
         public void CopyFrom(GReaderDdpcrzv from)
         {
-            Data = from.Data;
+            Data = GDtoConverter.DeepClone(from.Data);
+            m_bDataValid = from.DataValid;
         }
         
         public bool SetValidData(General.GInt16 priz_rzv, General.GString priz_rzv_txt)

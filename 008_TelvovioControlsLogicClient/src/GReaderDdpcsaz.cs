@@ -136,7 +136,8 @@ namespace Telvovio.ControlsLogic.Client
 		}
 		public void CopyFrom(GReaderDdpcsaz from)
 		{
-			Data = from.Data;
+			Data = GDtoConverter.DeepClone(from.Data);
+			m_bDataValid = from.DataValid;
 		}
 		public bool SetValidData(GInt16 typ_saz, GString typ_saz_txt)
 		{

@@ -186,7 +186,8 @@ namespace Telvovio.ControlsLogic.Client
 
     public void CopyFrom(GReaderDdpcsdo from)
     {
-      this.Data = from.Data;
+      this.Data = GDtoConverter.DeepClone(from.Data);
+      this.m_bDataValid = from.DataValid;
     }
     //fill all exported fields
     public bool SetValidData(GInt16 stav_doruc, GString stav_doruc_txt, GString stav_nazev)

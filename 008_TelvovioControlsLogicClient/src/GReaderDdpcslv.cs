@@ -136,7 +136,8 @@ namespace Telvovio.ControlsLogic.Client
 		}
 		public void CopyFrom(GReaderDdpcslv from)
 		{
-			Data = from.Data;
+			Data = GDtoConverter.DeepClone(from.Data);
+			m_bDataValid = from.DataValid;
 		}
 		public bool SetValidData(GInt16 typ_slv, GString typ_slv_txt)
 		{

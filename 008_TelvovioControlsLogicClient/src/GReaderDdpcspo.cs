@@ -136,7 +136,8 @@ namespace Telvovio.ControlsLogic.Client
 		}
 		public void CopyFrom(GReaderDdpcspo from)
 		{
-			Data = from.Data;
+			Data = GDtoConverter.DeepClone(from.Data);
+			m_bDataValid = from.DataValid;
 		}
 		public bool SetValidData(GInt16 stav_por, GString stav_por_txt)
 		{

@@ -197,7 +197,8 @@ namespace Telvovio.ControlsLogic.Client
 
 		public void CopyFrom(GReaderDdpctdu from)
 		{
-			Data = from.Data;
+			Data = GDtoConverter.DeepClone(from.Data);
+			m_bDataValid = from.DataValid;
 		}
 
 		public bool SetValidData(GInt16 typ_dud, GString typ_dud_txt, GInt16 k_v)

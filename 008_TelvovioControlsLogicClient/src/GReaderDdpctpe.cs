@@ -310,9 +310,8 @@ namespace Telvovio.ControlsLogic.Client
 
     public void CopyFrom( GReaderDdpctpe from )
     {
-      // Shares the same Dto instance with the source reader, so a later change to its fields
-      // through either reader shows in both.
-      Data = from.Data;
+      Data = GDtoConverter.DeepClone(from.Data);
+      m_bDataValid = from.DataValid;
     }
 
     /// <summary>

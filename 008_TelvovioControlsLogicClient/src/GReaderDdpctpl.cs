@@ -149,7 +149,8 @@ namespace Telvovio.ControlsLogic.Client
         
         public void CopyFrom(GReaderDdpctpl from)
         {
-            Data = from.Data;
+            Data = GDtoConverter.DeepClone(from.Data);
+            m_bDataValid = from.DataValid;
         }
         
         public bool SetValidData(General.GInt16 typ_pole, General.GString typ_pole_txt)

@@ -149,7 +149,8 @@ namespace Telvovio.ControlsLogic.Client
         
         public void CopyFrom(GReaderDdpctpo from)
         {
-            Data = from.Data;
+            Data = GDtoConverter.DeepClone(from.Data);
+            m_bDataValid = from.DataValid;
         }
         
         public bool SetValidData(General.GInt16 text_pov, General.GString text_pov_txt)

@@ -159,7 +159,8 @@ namespace Telvovio.ControlsLogic.Client
 
 		public void CopyFrom(GReaderDdpctvc from)
 		{
-			Data = from.Data;
+			Data = GDtoConverter.DeepClone(from.Data);
+			m_bDataValid = from.DataValid;
 		}
 
 		public bool SetValidData(GInt16 typ_vyp_stav, GString typ_vyp_stav_txt)

@@ -159,7 +159,8 @@ namespace Telvovio.ControlsLogic.Client
 
 		public void CopyFrom(GReaderDdpctvs from)
 		{
-			Data = from.Data;
+			Data = GDtoConverter.DeepClone(from.Data);
+			m_bDataValid = from.DataValid;
 		}
 
 		public bool SetValidData(GInt16 typ_vs, GString typ_vs_txt)

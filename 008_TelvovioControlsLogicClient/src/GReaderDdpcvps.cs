@@ -186,7 +186,8 @@ namespace Telvovio.ControlsLogic.Client
 
 		public void CopyFrom(GReaderDdpcvps from)
 		{
-			Data = from.Data;
+			Data = GDtoConverter.DeepClone(from.Data);
+			m_bDataValid = from.DataValid;
 		}
 
 		public bool SetValidData(GInt16 typ_vps, GString typ_vps_txt, GString k_xml)

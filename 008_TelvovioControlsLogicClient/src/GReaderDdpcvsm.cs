@@ -163,8 +163,8 @@ namespace Telvovio.ControlsLogic.Client
 
     public void CopyFrom( GReaderDdpcvsm from )
     {
-      // Shares the same Dto instance with the source reader rather than copying its values.
-      Data = from.Data;
+      Data = GDtoConverter.DeepClone(from.Data);
+      m_bDataValid = from.DataValid;
     }
 
     /// <summary>

@@ -203,10 +203,8 @@ namespace Telvovio.ControlsLogic.Client
     /// </summary>
     public void CopyFrom(GReaderDdpczvu from)
     {
-      // The Dto reference is shared, not copied; InternalClear replaces Data with a new instance,
-      // so clearing one reader does not clear the other, but assigning fields through
-      // SetValidData(key, text, xml) on either changes both.
-      Data = from.Data;
+      Data = GDtoConverter.DeepClone(from.Data);
+      m_bDataValid = from.DataValid;
     }
 
     /// <summary>
@@ -472,8 +470,8 @@ namespace Telvovio.ControlsLogic.Client
     /// </summary>
     public void CopyFrom(GReaderDdpczuh from)
     {
-      // Shares the Dto reference with the source reader rather than copying its fields.
-      Data = from.Data;
+      Data = GDtoConverter.DeepClone(from.Data);
+      m_bDataValid = from.DataValid;
     }
 
     /// <summary>
@@ -716,8 +714,8 @@ namespace Telvovio.ControlsLogic.Client
     /// </summary>
     public void CopyFrom(GReaderDdpczrp from)
     {
-      // Shares the Dto reference with the source reader rather than copying its fields.
-      Data = from.Data;
+      Data = GDtoConverter.DeepClone(from.Data);
+      m_bDataValid = from.DataValid;
     }
 
     /// <summary>

@@ -315,7 +315,8 @@ namespace Telvovio.ControlsLogic.Client
 
 		public void CopyFrom(GReaderDdpsspr from)
 		{
-			Data = from.Data;
+			Data = GDtoConverter.DeepClone(from.Data);
+			m_bDataValid = from.DataValid;
 		}
 
 		public bool SetValidData(GString ico, GString cis_spr, GString nazev, GString poznamka, GInt16 aktivita, GDateTime dat_zmena, GString zmenu_prov, GString cis_spr_nazev)

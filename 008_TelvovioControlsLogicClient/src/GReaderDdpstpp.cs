@@ -170,7 +170,8 @@ namespace Telvovio.ControlsLogic.Client
 
         public void CopyFrom(GReaderDdpstpp from)
         {
-            Data = from.Data;
+            Data = GDtoConverter.DeepClone(from.Data);
+            m_bDataValid = from.DataValid;
         }
 
         public bool SetValidData(GString typ_phl, GString nazev, GString typ_nazev, GString poznamka)

@@ -189,7 +189,8 @@ namespace Telvovio.ControlsLogic.Client {
             Data.k_v = typedRow.k_v;
         }
         public void CopyFrom(GReaderEkoczpr from) {
-            Data=from.Data;
+            Data=GDtoConverter.DeepClone(from.Data);
+            m_bDataValid = from.DataValid;
         }
 
 

@@ -224,7 +224,8 @@ namespace Telvovio.ControlsLogic.Client {
             Data.ver_isdoc = typedRow.ver_isdoc.Trimmed;
         }
         public void CopyFrom(GReaderEkosvys from) {
-            Data=from.Data;
+            Data=GDtoConverter.DeepClone(from.Data);
+            m_bDataValid = from.DataValid;
         }
 
 

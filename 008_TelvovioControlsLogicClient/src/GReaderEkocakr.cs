@@ -178,7 +178,8 @@ namespace Telvovio.ControlsLogic.Client
 
     public void CopyFrom(GReaderEkocakr from)
     {
-      Data = from.Data;
+      Data = GDtoConverter.DeepClone(from.Data);
+      m_bDataValid = from.DataValid;
     }
 
     public bool SetValidData(GInt16 akt_subrady, GString akt_subrady_txt)

@@ -150,7 +150,8 @@ namespace Telvovio.ControlsLogic.Client
 		
 			public void CopyFrom(GReaderEkocakt from)
 			{
-				Data = from.Data;
+				Data = GDtoConverter.DeepClone(from.Data);
+				m_bDataValid = from.DataValid;
 			}
 		public bool SetValidData( GInt16 eko_akt, GString eko_akt_txt)
 		{

@@ -237,9 +237,8 @@ namespace Telvovio.ControlsLogic.Client
 
     public void CopyFrom (GReaderEkocdap from)
     {
-      // This shares the same Dto instance rather than copying it, so later field writes through
-      // either reader are seen by both. Clear or InternalClear on either one detaches them.
-      Data = from.Data;
+      Data = GDtoConverter.DeepClone(from.Data);
+      m_bDataValid = from.DataValid;
     }
 #endregion
 #region Verify

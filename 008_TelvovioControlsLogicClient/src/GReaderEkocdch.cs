@@ -216,7 +216,8 @@ public class GReaderEkocdch : GDataReader, ELDENIAClientGenerator482
   /// <param name="from">Reader, ze kterého se mají kopírovat data</param>
   public void CopyFrom(GReaderEkocdch from)
   {
-    Data = from.Data;
+    Data = GDtoConverter.DeepClone(from.Data);
+    m_bDataValid = from.DataValid;
   }
 
   /// <summary>

@@ -182,7 +182,8 @@ namespace Telvovio.ControlsLogic.Client
 
         public void CopyFrom(GReaderEkocdrd from)
         {
-            Data = from.Data;
+            Data = GDtoConverter.DeepClone(from.Data);
+            m_bDataValid = from.DataValid;
         }
 
         public bool SetValidData(GBL.GInt16 drd, GBL.GString drd_txt, GBL.GInt16 k_v, GBL.GInt16 priz_ur, GBL.GInt16 priz_ur_ses, GBL.GInt16 priz_rpr, GBL.GInt16 aktivita)

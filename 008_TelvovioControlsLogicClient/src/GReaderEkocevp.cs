@@ -141,7 +141,8 @@ namespace Telvovio.ControlsLogic.Client
 
         public void CopyFrom(GReaderEkocevp from)
         { 
-            this.Data = from.Data;
+            this.Data = GDtoConverter.DeepClone(from.Data);
+            this.m_bDataValid = from.DataValid;
         }
 
         public bool SetValidData(GInt16 typ_oper_uka, GString typ_oper_uka_txt, GInt16 k_v)

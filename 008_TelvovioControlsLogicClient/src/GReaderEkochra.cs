@@ -250,7 +250,8 @@ namespace Telvovio.ControlsLogic.Client
         /// <param name="from">Objekt, který se kopíruje</param>
         public void CopyFrom(GReaderEkochra from)
         {
-			Data = from.Data;
+			Data = GDtoConverter.DeepClone(from.Data);
+			m_bDataValid = from.DataValid;
         }
 
         /// <summary>

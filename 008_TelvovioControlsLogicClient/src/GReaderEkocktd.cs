@@ -181,7 +181,8 @@ namespace Telvovio.ControlsLogic.Client {
     /// <param name="from">objekt odkud se načtou hodnoty</param>
     public void CopyFrom(GReaderEkocktd from)
     {
-      this.Data = from.Data;
+      this.Data = GDtoConverter.DeepClone(from.Data);
+      this.m_bDataValid = from.DataValid;
     }
     
     /// <summary>

@@ -370,7 +370,8 @@ namespace Telvovio.ControlsLogic.Client
     /// <summary>Metoda slouží k sesynchronizování hodnot reader proti jiné instanci.</summary>
     public void CopyFrom(GReaderEkocmen from)
     {
-      Data = from.Data;
+      Data = GDtoConverter.DeepClone(from.Data);
+      m_bDataValid = from.DataValid;
     }
     
     /// <summary>Přímý zápis platných dat do reader.</summary>

@@ -141,7 +141,8 @@ namespace Telvovio.ControlsLogic.Client
 
         public void CopyFrom(GReaderEkocodu from)
         { 
-            this.Data = from.Data;
+            this.Data = GDtoConverter.DeepClone(from.Data);
+            this.m_bDataValid = from.DataValid;
         }
 
         public bool SetValidData(GInt16 typ_oduk, GString typ_oduk_txt, GInt16 k_v)

@@ -241,7 +241,8 @@ public class GReaderEkocpch : GDataReader, ELDENIAClientGenerator482
   /// <param name="from">Reader, ze kterého se mají kopírovat data</param>
   public void CopyFrom(GReaderEkocpch from)
   {
-    Data = from.Data;
+    Data = GDtoConverter.DeepClone(from.Data);
+    m_bDataValid = from.DataValid;
   }
 
   /// <summary>

@@ -131,7 +131,8 @@ namespace Telvovio.ControlsLogic.Client
 
 		public void CopyFrom(GReaderEkocpeb from)
 		{
-			Data = from.Data;
+			Data = GDtoConverter.DeepClone(from.Data);
+			m_bDataValid = from.DataValid;
 		}
 
 		public bool SetValidData(GInt16 s_deb, GString s_deb_txt, GInt16 k_v)

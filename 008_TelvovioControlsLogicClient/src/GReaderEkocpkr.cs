@@ -125,7 +125,8 @@ namespace Telvovio.ControlsLogic.Client
 
         public void CopyFrom(GReaderEkocpkr from)
         { 
-            this.Data = from.Data;
+            this.Data = GDtoConverter.DeepClone(from.Data);
+            this.m_bDataValid = from.DataValid;
         }
 
         public bool SetValidData(GInt16 puvod_kur, GString puvod_kur_txt)

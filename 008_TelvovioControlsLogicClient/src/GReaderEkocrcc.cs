@@ -214,7 +214,8 @@ namespace Telvovio.ControlsLogic.Client
 
 		public void CopyFrom(GReaderEkocrcc from)
 		{
-			Data = from.Data;
+			Data = GDtoConverter.DeepClone(from.Data);
+			m_bDataValid = from.DataValid;
 		}
 
 		public bool SetValidData(GInt16 id_sci, GString nazev_sci, GInt16 typ_sci, GString nazev_o1, GString nazev_o2, GString nazev_o3, GInt16 typ_fom_o1, GInt16 typ_fom_o2, GInt16 typ_fom_o3, GString typ_fom_txt_1, GString typ_fom_txt_2, GString typ_fom_txt_3, GString typ_sci_txt, GDecimal format_o1, GDecimal format_o2, GDecimal format_o3, GString poznamka_o1, GString poznamka_o2, GString poznamka_o3, GString popis, GString sql_string)

@@ -178,7 +178,8 @@ namespace Telvovio.ControlsLogic.Client
 
     public void CopyFrom(GReaderEkocsop from)
     {
-      Data = from.Data;
+      Data = GDtoConverter.DeepClone(from.Data);
+      m_bDataValid = from.DataValid;
     }
 
     public bool SetValidData(GInt16 s_opak, GString s_opak_txt)

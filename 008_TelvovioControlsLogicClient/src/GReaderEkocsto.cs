@@ -234,7 +234,8 @@ namespace Telvovio.ControlsLogic.Client
 		
 			public void CopyFrom(GReaderEkocsto from)
 			{
-				Data = from.Data;
+				Data = GDtoConverter.DeepClone(from.Data);
+				m_bDataValid = from.DataValid;
 			}
 		public bool SetValidData( GInt16 s_sto, GString s_sto_txt, GString s_sto_zkr, GInt16 k_v, GString k_xml)
 		{

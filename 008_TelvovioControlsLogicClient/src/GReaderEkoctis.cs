@@ -163,7 +163,8 @@ namespace Telvovio.ControlsLogic.Client {
 
 
 		public void CopyFrom(GReaderEkoctis from) {
-			this.Data = from.Data;
+			this.Data = GDtoConverter.DeepClone(from.Data);
+			this.m_bDataValid = from.DataValid;
 		}
 
 		public bool SetValidData(GInt16 s_tis, GString s_tis_txt, GString s_tis_zkr) {

@@ -139,7 +139,8 @@ namespace Telvovio.ControlsLogic.Client
 
         public void CopyFrom(GReaderEkoctku from)
         {
-           Data = from.Data;
+           Data = GDtoConverter.DeepClone(from.Data);
+           m_bDataValid = from.DataValid;
         }
 
         public bool SetValidData(GInt16 typ_kuk, GString typ_kuk_txt, GInt16 k_v)

@@ -170,7 +170,8 @@ namespace Telvovio.ControlsLogic.Client
 
 		public void CopyFrom(GReaderEkoctpe from)
 		{
-			Data = from.Data;
+			Data = GDtoConverter.DeepClone(from.Data);
+			m_bDataValid = from.DataValid;
 		}
 
 		public bool SetValidData(GInt16 typ_pen, GString typ_pen_txt, GInt16 k_v)

@@ -134,7 +134,8 @@ namespace Telvovio.ControlsLogic.Client
 
         public void CopyFrom(GReaderEkoctsp from)
         {
-           Data = from.Data;
+           Data = GDtoConverter.DeepClone(from.Data);
+           m_bDataValid = from.DataValid;
         }
 
         public bool SetValidData(GInt16 typ_spo, GString typ_spo_txt)

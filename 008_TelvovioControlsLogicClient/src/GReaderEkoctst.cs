@@ -178,7 +178,8 @@ namespace Telvovio.ControlsLogic.Client
 
     public void CopyFrom(GReaderEkoctst from)
     {
-      Data = from.Data;
+      Data = GDtoConverter.DeepClone(from.Data);
+      m_bDataValid = from.DataValid;
     }
 
     public bool SetValidData(GInt16 typ_ste, GString typ_ste_txt)

@@ -183,7 +183,8 @@ namespace Telvovio.ControlsLogic.Client {
 
 
 		public void CopyFrom(GReaderEkoctyb from) {
-			this.Data = from.Data;
+			this.Data = GDtoConverter.DeepClone(from.Data);
+			this.m_bDataValid = from.DataValid;
 		}
 
 		public bool SetValidData(GInt16 typ_ban, GString typ_ban_txt, GInt16 k_v, GString k_s, GString k_xml) {

@@ -199,7 +199,8 @@ namespace Telvovio.ControlsLogic.Client
 
 		public void CopyFrom(GReaderEkoczak from)
 		{
-			Data = from.Data;
+			Data = GDtoConverter.DeepClone(from.Data);
+			m_bDataValid = from.DataValid;
 		}
 
 		public bool SetValidData(GInt16 zak_upr, GString zak_upr_txt, GString zak_upr_zkr, GString rokmes_od, GString rokmes_do, GInt16 typ_alg, GInt16 k_v)

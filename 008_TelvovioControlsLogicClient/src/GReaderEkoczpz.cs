@@ -215,7 +215,8 @@ namespace Telvovio.ControlsLogic.Client
 
         public void CopyFrom(GReaderEkoczpz from)
         {
-            this.Data = from.Data;
+            this.Data = GDtoConverter.DeepClone(from.Data);
+            this.m_bDataValid = from.DataValid;
         }
 
         /// <summary>

@@ -178,7 +178,8 @@ namespace Telvovio.ControlsLogic.Client
 
         public void CopyFrom(GReaderEkoczuh from)
         {
-            this.Data = from.Data;
+            this.Data = GDtoConverter.DeepClone(from.Data);
+            this.m_bDataValid = from.DataValid;
         }
 
         public bool SetValidData(GInt16 zu, GString zu_txt)

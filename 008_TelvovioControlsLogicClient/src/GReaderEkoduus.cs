@@ -211,7 +211,7 @@ namespace Telvovio.ControlsLogic.Client
       Data.nazev_nks = r.nazev_nks.Trimmed;
     }
 
-    public void CopyFrom(GReaderEkoduus from) => Data = from.Data;
+    public void CopyFrom(GReaderEkoduus from) { Data = GDtoConverter.DeepClone(from.Data); m_bDataValid = from.DataValid; }
 
     public bool SetValidData(GString ico, GString ucs, GString uus, GString nks_vl, GInt16 rok, GString poznamka, GDate dat_zmena, GString zmenu_prov, GString nazev_nks)
     {

@@ -398,7 +398,8 @@ namespace Telvovio.ControlsLogic.Client
 
     public void CopyFrom(GReaderEkoscsk from)
     {
-      this.Data = from.Data;
+      this.Data = GDtoConverter.DeepClone(from.Data);
+      this.m_bDataValid = from.DataValid;
     }
 
     public bool SetValidData(GString sk, GString nazev, GInt16 k_v, GString ixs_esu, GString bic, GInt16 aktivita, GString skz, GString sk_num, GString obec, GString esu_txt)

@@ -320,7 +320,8 @@ namespace Telvovio.ControlsLogic.Client
 
     public void CopyFrom(GReaderEkoscss from)
     {
-      this.Data = from.Data;
+      this.Data = GDtoConverter.DeepClone(from.Data);
+      this.m_bDataValid = from.DataValid;
     }
 
     public bool SetValidData(

@@ -90,8 +90,6 @@ namespace Telvovio.ControlsLogic.Client
 
         protected override void InternalClear()
         {
-            // A new Dto replaces the old one, so any reader that shared it through CopyFrom keeps
-            // the old values.
             this.Data = new GReaderEkosico.Dto();
         }
 
@@ -220,9 +218,8 @@ namespace Telvovio.ControlsLogic.Client
 
         public void CopyFrom(GReaderEkosico from)
         {
-            // This shares the same Dto instance with the other reader; Data is not copied, so
-            // later field changes show in both.
-            this.Data = from.Data;
+            this.Data = GDtoConverter.DeepClone(from.Data);
+            this.m_bDataValid = from.DataValid;
         }
 
 

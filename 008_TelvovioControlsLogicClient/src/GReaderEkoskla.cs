@@ -259,7 +259,8 @@ namespace Telvovio.ControlsLogic.Client
         
         public void CopyFrom(GReaderEkoskla from)
         {
-            Data = from.Data;
+            Data = GDtoConverter.DeepClone(from.Data);
+            m_bDataValid = from.DataValid;
         }
         public bool SetValidData(GString skp, GInt16 typ_kla, GString typ_kla_txt, GString nazev, GInt16 aktivita, GInt16 distribuce, GString kla_cast1, GString kla_cast2, GString kla_cast3, GString kla_cast4, GString kla_cast5)
         {

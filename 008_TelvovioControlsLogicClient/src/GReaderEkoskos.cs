@@ -232,7 +232,8 @@ namespace Telvovio.ControlsLogic.Client
 
         public void CopyFrom(GReaderEkoskos from)
         {
-            Data = from.Data;
+            Data = GDtoConverter.DeepClone(from.Data);
+            m_bDataValid = from.DataValid;
         }
 
         public bool SetValidData(GString ks, GString ks_txt, GString ks_zkr, GInt16 aktivita)

@@ -312,7 +312,8 @@ namespace Telvovio.ControlsLogic.Client
 
 		public void CopyFrom( GReaderEkoskto from )
 		{
-			Data = from.Data;
+			Data = GDtoConverter.DeepClone(from.Data);
+			m_bDataValid = from.DataValid;
 		}
 		
 		/// Načte uložená data

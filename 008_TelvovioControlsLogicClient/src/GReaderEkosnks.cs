@@ -423,7 +423,8 @@ namespace Telvovio.ControlsLogic.Client
 	
 		public void CopyFrom(GReaderEkosnks from)
 		{
-			Data = from.Data;
+			Data = GDtoConverter.DeepClone(from.Data);
+			m_bDataValid = from.DataValid;
 		}		
 		public bool SetValidData(GString ico, GString nks, GString nazev, GString zkratka, GString lic, GInt16 aktivita, GString poznamka, GDate dat_od, GDate dat_do, GDate dat_zmena, GString zmenu_prov, GString ixs_esu, GInt16 akt_prohl, GInt16 rezim_fin)
 		{

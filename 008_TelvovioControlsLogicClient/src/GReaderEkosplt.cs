@@ -284,7 +284,8 @@ namespace Telvovio.ControlsLogic.Client
 
         public void CopyFrom(GReaderEkosplt from)
         {
-            this.Data = from.Data;
+            this.Data = GDtoConverter.DeepClone(from.Data);
+            this.m_bDataValid = from.DataValid;
         }
 
         /// <summary>

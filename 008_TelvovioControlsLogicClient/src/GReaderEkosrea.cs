@@ -188,7 +188,8 @@ namespace Telvovio.ControlsLogic.Client
 
         public void CopyFrom(GReaderEkosrea from)
         {
-            this.Data = from.Data;
+            this.Data = GDtoConverter.DeepClone(from.Data);
+            this.m_bDataValid = from.DataValid;
         }
 
         public bool SetValidData(GString ico, GString cis_real, GString ucs, GString uus, GString nazev, GString poznamka, GInt16 aktivita)

@@ -326,7 +326,8 @@ namespace Telvovio.ControlsLogic.Client
 
         public void CopyFrom(GReaderEkossds from)
         {
-            Data = from.Data;
+            Data = GDtoConverter.DeepClone(from.Data);
+            m_bDataValid = from.DataValid;
         }
 
         public bool SetValidData(

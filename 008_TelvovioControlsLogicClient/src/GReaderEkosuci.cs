@@ -456,7 +456,8 @@ namespace Telvovio.ControlsLogic.Client
         
         public void CopyFrom(GReaderEkosuci from)
         {
-            Data = from.Data;
+            Data = GDtoConverter.DeepClone(from.Data);
+            m_bDataValid = from.DataValid;
         }
         
         public bool SetValidData(GString ixs_esu, GString bu_ci, GString sk_ci, GInt16 aktivita, GString ixs_esu_ban, GInt16 mena, GString iban, GString nazev_ban, GString mena_zkr, GString bic, GString nazev, GString esu_txt_ban, GString esu_txt, GInt16 priz_uc_fu, GInt16 ode_sp)

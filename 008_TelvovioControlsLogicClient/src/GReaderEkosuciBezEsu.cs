@@ -358,7 +358,8 @@ namespace Telvovio.ControlsLogic.Client
 		/// <summary> Copy data from specified data reader </summary>
 		public void CopyFrom(GReaderEkosuciBezEsu from)
 		{
-			Data = from.Data;
+			Data = GDtoConverter.DeepClone(from.Data);
+			m_bDataValid = from.DataValid;
 		}
 		#endregion
 

@@ -170,7 +170,7 @@ namespace Telvovio.ControlsLogic.Client
             Data.akt_prohl = R.akt_prohl;
         }
 
-        public void CopyFrom(GReaderEkosucs from) { Data = from.Data; }
+        public void CopyFrom(GReaderEkosucs from) { Data = GDtoConverter.DeepClone(from.Data); m_bDataValid = from.DataValid; }
 
         public bool SetValidData(
             GString ico, GString ucs, GString zkratka, GString nazev, GInt16 rok_od, GInt16 rok_do, GString poznamka, GInt16 aktivita, GDate dat_od, GDate dat_do, GDateTime dat_zmena, GString zmenu_prov, GInt16 akt_prohl) {

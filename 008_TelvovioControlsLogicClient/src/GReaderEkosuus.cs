@@ -389,7 +389,8 @@ namespace Telvovio.ControlsLogic.Client
 
 		public void CopyFrom(GReaderEkosuus from)
 		{
-			Data = from.Data;
+			Data = GDtoConverter.DeepClone(from.Data);
+			m_bDataValid = from.DataValid;
 		}
 
 		public bool SetValidData(GString ico, GString ucs, GString uus, GString zkratka, GString nazev, GInt16 rok_od, GInt16 rok_do, GString poznamka, GInt16 aktivita, GDate dat_od, GDate dat_do, GString ixs_su, GString ixs_esu, GInt16 akt_prohl, GInt16 rezim_fin, GString nazev_su, GString esu_txt)

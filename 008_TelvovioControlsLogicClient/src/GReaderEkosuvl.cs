@@ -606,7 +606,8 @@ namespace Telvovio.ControlsLogic.Client
         /// </summary>
         public void CopyFrom(GReaderEkosuvl from)
         {
-            Data = from.Data;
+            Data = GDtoConverter.DeepClone(from.Data);
+            m_bDataValid = from.DataValid;
         }
         /// <summary>
         /// Set Valid data by key

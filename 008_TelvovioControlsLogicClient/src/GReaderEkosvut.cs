@@ -502,7 +502,8 @@ namespace Telvovio.ControlsLogic.Client
 		/// <param name="from">Instance GReaderEkosvut to clone from</param>
 		public void CopyFrom(GReaderEkosvut from)
 		{
-			Data = from.Data;
+			Data = General.GDtoConverter.DeepClone(from.Data);
+			m_bDataValid = from.DataValid;
 		}
 
 		/// <summary>

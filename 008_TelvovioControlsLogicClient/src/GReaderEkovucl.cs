@@ -268,7 +268,8 @@ namespace Telvovio.ControlsLogic.Client
         
         public void CopyFrom(GReaderEkovucl from)
         {
-            Data = from.Data;
+            Data = GDtoConverter.DeepClone(from.Data);
+            m_bDataValid = from.DataValid;
         }
         
         public bool SetValidData(GString nks_vl, GInt16 rok, GString ico, GString ucs, GString lic, GInt16 aktivita)

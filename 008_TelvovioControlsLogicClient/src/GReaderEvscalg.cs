@@ -238,7 +238,8 @@ namespace Telvovio.ControlsLogic.Client
 		/// <param name="from">Zdrojový objekt</param>
 		public void CopyFrom(GReaderEvscalg from)
 		{
-			Data = from.Data;
+			Data = GDtoConverter.DeepClone(from.Data);
+			m_bDataValid = from.DataValid;
 		}
 
 		/// <summary>

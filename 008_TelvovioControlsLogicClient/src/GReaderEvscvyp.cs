@@ -153,7 +153,8 @@ namespace Telvovio.ControlsLogic.Client
 
     public void CopyFrom( GReaderEvscvyp from )
     {
-      Data = from.Data;
+      Data = GDtoConverter.DeepClone(from.Data);
+      m_bDataValid = from.DataValid;
     }
 
     public bool SetValidData( GInt16 vyber_otz, GString vyber_otz_txt )

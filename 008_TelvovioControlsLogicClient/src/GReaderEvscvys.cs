@@ -153,7 +153,8 @@ namespace Telvovio.ControlsLogic.Client
 
     public void CopyFrom( GReaderEvscvys from )
     {
-      Data = from.Data;
+      Data = GDtoConverter.DeepClone(from.Data);
+      m_bDataValid = from.DataValid;
     }
 
     public bool SetValidData( GInt16 vysledek, GString vysledek_txt )

@@ -314,7 +314,8 @@ namespace Telvovio.ControlsLogic.Client
 
     public void CopyFrom(GReaderEvzsden from)
     {
-      Data = from.Data;
+      Data = GDtoConverter.DeepClone(from.Data);
+      m_bDataValid = from.DataValid;
     }
 
     public bool SetValidData(

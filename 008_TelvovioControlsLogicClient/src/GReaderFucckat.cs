@@ -100,8 +100,6 @@ namespace Telvovio.ControlsLogic.Client {
 		/// </summary>
 		protected override void InternalClear()
 		{
-			// A fresh Dto instead of cleared fields, so instances shared through CopyFrom are left
-			// intact.
 			Data = new Dto();
 		}
 
@@ -226,8 +224,8 @@ namespace Telvovio.ControlsLogic.Client {
 		/// </summary>
 		public void CopyFrom(GReaderFucckat from)
 		{
-			// Assigns the same Dto reference, so both readers share one record object.
-			Data = from.Data;
+			Data = GDtoConverter.DeepClone(from.Data);
+			m_bDataValid = from.DataValid;
 		}
 
 		/// <summary>

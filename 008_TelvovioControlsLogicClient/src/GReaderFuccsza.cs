@@ -147,7 +147,8 @@ namespace Telvovio.ControlsLogic.Client
 
     public void CopyFrom(GReaderFuccsza from)
     {
-      Data = from.Data;
+      Data = GDtoConverter.DeepClone(from.Data);
+      m_bDataValid = from.DataValid;
     }
 
     public bool SetValidData(Telvovio.General.GInt16 s_zau, Telvovio.General.GString s_zau_txt, Telvovio.General.GString k_xml)

@@ -170,7 +170,8 @@ public class GReaderFucctup : GAC::GDataReader, ELDENIAClientGenerator482
 	/// <param name="from">Copied data.</param>
 	public void CopyFrom( GReaderFucctup from )
 	{
-		Data = from.Data;
+		Data = GDtoConverter.DeepClone(from.Data);
+		m_bDataValid = from.DataValid;
 	}
 
 	/// <summary>

@@ -170,7 +170,8 @@ public class GReaderFuccupr : GAC::GDataReader, ELDENIAClientGenerator482
 	/// <param name="from">Copied data.</param>
 	public void CopyFrom( GReaderFuccupr from )
 	{
-		Data = from.Data;
+		Data = GDtoConverter.DeepClone(from.Data);
+		m_bDataValid = from.DataValid;
 	}
 
 	/// <summary>

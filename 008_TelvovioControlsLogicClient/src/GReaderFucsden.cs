@@ -120,7 +120,7 @@ namespace Telvovio.ControlsLogic.Client {
 		protected override void InternalClear()
 		{
 			// Replaces the record instead of blanking its fields, so a Dto handed out earlier by
-			// GetDto or CopyFrom keeps its old values.
+			// GetDto keeps its old values.
 			Data = new Dto();
 		}
 
@@ -257,9 +257,8 @@ namespace Telvovio.ControlsLogic.Client {
 		/// </summary>
 		public void CopyFrom(GReaderFucsden from)
 		{
-			// Shares the same Dto instance rather than copying it; a later SetValidData on either
-			// reader changes what both see, until one of them calls Clear.
-			Data = from.Data;
+			Data = GDtoConverter.DeepClone(from.Data);
+			m_bDataValid = from.DataValid;
 		}
 
 		/// <summary>

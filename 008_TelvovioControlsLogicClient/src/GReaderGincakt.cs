@@ -217,7 +217,8 @@ namespace Telvovio.ControlsLogic.Client
 
 		public void CopyFrom(GReaderGincakt from)
 		{
-			Data = from.Data;
+			Data = GDtoConverter.DeepClone(from.Data);
+			m_bDataValid = from.DataValid;
 		}
 
 		public bool SetValidData(GInt16 aktivita, GString aktivita_txt, GInt16 k_v, GInt32 aktivita_rsx)

@@ -162,7 +162,8 @@ namespace Telvovio.ControlsLogic.Client
 		}
 		public void CopyFrom(GReaderGincaku from)
 		{
-			Data = from.Data;
+			Data = GDtoConverter.DeepClone(from.Data);
+			m_bDataValid = from.DataValid;
 		}
 		public bool SetValidData(GString typ_aku, GString typ_aku_txt, GInt16 aktivita, GString vyk_kod)
 		{

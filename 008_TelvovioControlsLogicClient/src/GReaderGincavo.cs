@@ -148,9 +148,8 @@ namespace Telvovio.ControlsLogic.Client
 		}
 		public void CopyFrom(GReaderGincavo from)
 		{
-			// This shares the source's data object instead of copying it, so later changes to
-			// fields through either reader show in both.
-			Data = from.Data;
+			Data = GDtoConverter.DeepClone(from.Data);
+			m_bDataValid = from.DataValid;
 		}
 		/// <summary>
 		/// A null or empty key clears the reader and returns false.

@@ -160,7 +160,8 @@ namespace Telvovio.ControlsLogic.Client
 
     public void CopyFrom(GReaderGincbla from)
     {
-      Data = from.Data;
+      Data = GDtoConverter.DeepClone(from.Data);
+      m_bDataValid = from.DataValid;
     }
 
     public bool SetValidData(Telvovio.General.GInt16 priz_blg_all, Telvovio.General.GString priz_blg_all_txt, Telvovio.General.GInt16 k_v, Telvovio.General.GString k_s, Telvovio.General.GString k_xml, Telvovio.General.GInt32 priz_blg_all_rsx)

@@ -167,7 +167,8 @@ namespace Telvovio.ControlsLogic.Client
 
 		public void CopyFrom(GReaderGincblg from)
 		{
-			Data = from.Data;
+			Data = GDtoConverter.DeepClone(from.Data);
+			m_bDataValid = from.DataValid;
 		}
 		
 		public bool SetValidData(

@@ -128,7 +128,8 @@ namespace Telvovio.ControlsLogic.Client
 
 		public void CopyFrom(GReaderGincbud from)
 		{
-			Data = from.Data;
+			Data = GDtoConverter.DeepClone(from.Data);
+			m_bDataValid = from.DataValid;
 		}
 
 		public bool SetValidData(GInt16 budova_druh, GString budova_druh_txt)

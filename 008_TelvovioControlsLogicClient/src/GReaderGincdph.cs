@@ -178,7 +178,8 @@ namespace Telvovio.ControlsLogic.Client
 
         public void CopyFrom(GReaderGincdph from)
         {
-            this.Data = from.Data;
+            this.Data = GDtoConverter.DeepClone(from.Data);
+            this.m_bDataValid = from.DataValid;
         }
 
     public Boolean SetValidData(GInt16 priz_dph, GString priz_dph_txt, GInt16 k_v)

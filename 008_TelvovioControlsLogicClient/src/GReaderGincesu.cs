@@ -171,7 +171,8 @@ namespace Telvovio.ControlsLogic.Client
 
 		public void CopyFrom(GReaderGincesu from)
 		{
-			Data = from.Data;
+			Data = GDtoConverter.DeepClone(from.Data);
+			m_bDataValid = from.DataValid;
 		}
 		
 	

@@ -39,8 +39,6 @@ namespace Telvovio.ControlsLogic.Client
 			set { m_Reader = value; }
 		}
 		
-		// Clear swaps in a new Dto, so a reader that shared this one through CopyFrom keeps its
-		// old values.
 		public Telvovio.ControlsLogic.Client.GReaderGincisr.Dto Data = new Telvovio.ControlsLogic.Client.GReaderGincisr.Dto();
         private Telvovio.General.GBaseFilter<Telvovio.General.GInt16> m_FilterDruhStavRizeni = new Telvovio.General.GBaseFilter<Telvovio.General.GInt16>();
         private Telvovio.General.GBaseFilter<Telvovio.General.GString> m_FilterDruhStavRTxt = new Telvovio.General.GBaseFilter<Telvovio.General.GString>();
@@ -221,10 +219,10 @@ namespace Telvovio.ControlsLogic.Client
 			this.Data.aktivita_isir = r.aktivita_isir;
 		}
 		
-		// The Dto is shared by reference and DataValid is not carried across.
 		public void CopyFrom(GReaderGincisr from)
 		{
-			this.Data = from.Data;
+			this.Data = Telvovio.General.GDtoConverter.DeepClone(from.Data);
+			this.m_bDataValid = from.DataValid;
 		}
 		// A null key clears the reader and returns false. Otherwise the values are accepted as
 		// valid with no round trip to the server.

@@ -208,7 +208,8 @@ namespace Telvovio.ControlsLogic.Client
 
         public void CopyFrom(GReaderGinckon from)
         {
-            Data = from.Data;
+            Data = GDtoConverter.DeepClone(from.Data);
+            m_bDataValid = from.DataValid;
         }
 
         #region Verify

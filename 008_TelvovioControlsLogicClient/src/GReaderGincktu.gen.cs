@@ -182,7 +182,8 @@ namespace Telvovio.ControlsLogic.Client
 
         public void CopyFrom(GReaderGincktu from)
         {
-            Data = from.Data;
+            Data = GDtoConverter.DeepClone(from.Data);
+            m_bDataValid = from.DataValid;
         }
 
         public bool SetValidData(GInt16 ktg_uda, GString ktg_uda_txt, GInt16 k_v)

@@ -238,7 +238,8 @@ namespace Telvovio.ControlsLogic.Client
 	
 	public void CopyFrom(GReaderGincmej from)
 	{
-		Data = from.Data;
+		Data = GDtoConverter.DeepClone(from.Data);
+		m_bDataValid = from.DataValid;
 	}
 	
 	public bool SetValidData(GString mj, GString mj_zkr, GString mj_txt, GInt16 aktivita, GString uic, GString mj_kod_typ, GDecimal mj_pk, GString mj_typ, GString priz_def)

@@ -246,7 +246,8 @@ namespace Telvovio.ControlsLogic.Client
 
         public void CopyFrom(GReaderGincokr from)
         {
-            this.Data = from.Data;
+            this.Data = GDtoConverter.DeepClone(from.Data);
+            this.m_bDataValid = from.DataValid;
         }
 
 

@@ -70,7 +70,7 @@ public class GReaderGincose : GDataReader, ELDENIAClientGenerator482 {
 		Data.oauth_service = dto.oauth_service;
 		Data.oauth_service_txt = dto.oauth_service_txt.Trimmed;
 	}
-	public void CopyFrom(GReaderGincose from) { Data = from.Data;}
+	public void CopyFrom(GReaderGincose from) { Data = GDtoConverter.DeepClone(from.Data); m_bDataValid = from.DataValid; }
 	/// <summary>
 	/// Nastavení dat (parametry na rozdíl od SetData se kontrolují na nenulovost)
 	/// </summary>

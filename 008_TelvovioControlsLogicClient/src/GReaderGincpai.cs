@@ -37,7 +37,7 @@ namespace Telvovio.ControlsLogic.Client
 		
 		/// <summary>
 		/// Holds the record currently loaded. Clear swaps in a new instance rather than emptying
-		/// this one, so a copy shared by CopyFrom keeps its old values.
+		/// this one.
 		/// </summary>
 		public Telvovio.ControlsLogic.Client.GReaderGincpai.Dto Data = new Telvovio.ControlsLogic.Client.GReaderGincpai.Dto();
         private Telvovio.General.GBaseFilter<Telvovio.General.GString> m_FilterPartnerIissp = new Telvovio.General.GBaseFilter<Telvovio.General.GString>();
@@ -190,12 +190,12 @@ namespace Telvovio.ControlsLogic.Client
 		}
 		
 		/// <summary>
-		/// The Dto is shared rather than copied, and DataValid is not copied. A later change
-		/// through one reader shows in the other.
+		/// Copies the Dto and DataValid of another reader.
 		/// </summary>
 		public void CopyFrom(GReaderGincpai from)
 		{
-			this.Data = from.Data;
+			this.Data = Telvovio.General.GDtoConverter.DeepClone(from.Data);
+			this.m_bDataValid = from.DataValid;
 		}
 		/// <summary>
 		/// A null key clears the reader and returns false. Any other key is taken as valid without

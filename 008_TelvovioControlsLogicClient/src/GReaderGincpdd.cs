@@ -158,7 +158,8 @@ namespace Telvovio.ControlsLogic.Client
 
         public void CopyFrom(GReaderGincpdd from)
         {
-            this.Data = from.Data;
+            this.Data = GDtoConverter.DeepClone(from.Data);
+            this.m_bDataValid = from.DataValid;
         }
 
 

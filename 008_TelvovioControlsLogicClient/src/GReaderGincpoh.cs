@@ -201,7 +201,8 @@ namespace Telvovio.ControlsLogic.Client {
         }
         
         public void CopyFrom(GReaderGincpoh from) {
-            this.Data = from.Data;
+            this.Data = GDtoConverter.DeepClone(from.Data);
+            this.m_bDataValid = from.DataValid;
         }
         
         public bool SetValidData(GInt16 pohlavi, GString pohlavi_zkr, GString pohlavi_txt, GInt16 k_v) {

@@ -148,9 +148,8 @@ namespace Telvovio.ControlsLogic.Client
 		}
 		public void CopyFrom(GReaderGincppa from)
 		{
-			// The data object is shared and not copied, so changes to its fields show through both
-			// readers.
-			Data = from.Data;
+			Data = GDtoConverter.DeepClone(from.Data);
+			m_bDataValid = from.DataValid;
 		}
 		/// <summary>
 		/// An empty key clears the reader and reports false.

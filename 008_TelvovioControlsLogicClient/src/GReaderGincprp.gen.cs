@@ -182,7 +182,8 @@ namespace Telvovio.ControlsLogic.Client
 
         public void CopyFrom(GReaderGincprp from)
         {
-            Data = from.Data;
+            Data = GDtoConverter.DeepClone(from.Data);
+            m_bDataValid = from.DataValid;
         }
 
         public bool SetValidData(GInt16 priz_pov, GString priz_pov_txt, GInt16 k_v)

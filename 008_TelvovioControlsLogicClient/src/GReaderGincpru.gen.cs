@@ -182,7 +182,8 @@ namespace Telvovio.ControlsLogic.Client
 
         public void CopyFrom(GReaderGincpru from)
         {
-            Data = from.Data;
+            Data = GDtoConverter.DeepClone(from.Data);
+            m_bDataValid = from.DataValid;
         }
 
         public bool SetValidData(GInt16 priorita_uda, GString priorita_uda_txt, GInt16 k_v)

@@ -156,7 +156,8 @@ namespace Telvovio.ControlsLogic.Client
 
 		public void CopyFrom(GReaderGincpss from)
 		{
-			Data = from.Data;
+			Data = GDtoConverter.DeepClone(from.Data);
+			m_bDataValid = from.DataValid;
 		}
 		
 	

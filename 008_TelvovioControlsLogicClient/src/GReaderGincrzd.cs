@@ -180,8 +180,8 @@ namespace Telvovio.ControlsLogic.Client
 
 		public void CopyFrom(GReaderGincrzd from)
 		{
-			// Shares the other reader's Dto instance, so field changes show in both readers.
-			this.Data = from.Data;
+			this.Data = GDtoConverter.DeepClone(from.Data);
+			this.m_bDataValid = from.DataValid;
 		}
 
 		/// <summary>

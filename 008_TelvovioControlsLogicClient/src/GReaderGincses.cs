@@ -91,7 +91,7 @@ namespace Telvovio.ControlsLogic.Client
 		protected override void InternalClear()
 		{
 			// Assigns a new Dto instead of resetting fields, so a Dto handed out earlier by GetDto
-			// or CopyFrom keeps its old values.
+			// keeps its old values.
 			this.Data = new Dto();
 		}
 
@@ -202,9 +202,8 @@ namespace Telvovio.ControlsLogic.Client
 
 		public void CopyFrom(GReaderGincses from)
 		{
-			// Shares the other reader's Dto instance rather than copying it. Later changes to its
-			// fields show in both readers until either one replaces Data.
-			this.Data = from.Data;
+			this.Data = GDtoConverter.DeepClone(from.Data);
+			this.m_bDataValid = from.DataValid;
 		}
 
 		/// <summary>

@@ -135,7 +135,7 @@ namespace Telvovio.ControlsLogic.Client
 
 		protected override  void InternalSetData(IGDto dto)	{ throw new NotImplementedException(); }
 
-		public void CopyFrom(GReaderGincssu from)		{ Data = from.Data; }
+		public void CopyFrom(GReaderGincssu from)		{ Data = GDtoConverter.DeepClone(from.Data); m_bDataValid = from.DataValid; }
 
 		public bool SetValidData(GInt16 typ_ssu, GString typ_ssu_txt, GInt16 k_v)
 		{

@@ -543,7 +543,8 @@ namespace Telvovio.ControlsLogic.Client {
         }
 
         public void CopyFrom(GReaderGincsta from) {
-            this.Data = from.Data;
+            this.Data = GDtoConverter.DeepClone(from.Data);
+            this.m_bDataValid = from.DataValid;
         }
 
         public bool SetValidData(GInt16 stat, GString stat_txt, GString stat_sis_aa, GString stat_txt_orig, GString stat_zkr, GInt16 k_v, GString stat_sis_aaa, GInt16 stat_sis_nnn, GInt16 aktivita, GDate dat_zmena, GString zmenu_prov, GString cs_stat_txt, GInt16 priz_eu, GString kod_zeme_eu, GInt16 svetadil, GInt16 priz_iban, GInt16 stat_csu, GInt16 stat_mf, GString ixs_lpc, GInt16 priz_sepa) {

@@ -214,7 +214,7 @@ namespace Telvovio.ControlsLogic.Client
 
 		protected override  void InternalSetData(IGDto dto)	{ throw new NotImplementedException(); }
 
-		public void CopyFrom(GReaderGincstu from)		{ Data = from.Data; }
+		public void CopyFrom(GReaderGincstu from)		{ Data = GDtoConverter.DeepClone(from.Data); m_bDataValid = from.DataValid; }
 
 		public bool SetValidData(GInt16 st_utaj_id, GString st_utaj_id_txt, GInt16 k_v, GInt16 aktivita, GString zkratka, GInt16 st_utaj_id_orig, GInt16 rezim_nakl, GInt16 stupen_utaj)
 		{

@@ -162,7 +162,8 @@ namespace Telvovio.ControlsLogic.Client
 		
 		public void CopyFrom(GReaderGincsud from)
 		{
-			Data = from.Data;
+			Data = GDtoConverter.DeepClone(from.Data);
+			m_bDataValid = from.DataValid;
 		}
 		public bool SetValidData(GInt16 stav_uda, GString stav_uda_txt, GInt16 k_v)
 		{

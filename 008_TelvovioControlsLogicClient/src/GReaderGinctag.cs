@@ -262,7 +262,8 @@ namespace Telvovio.ControlsLogic.Client
 
 		public void CopyFrom(GReaderGinctag from)
 		{
-			Data = from.Data;
+			Data = GDtoConverter.DeepClone(from.Data);
+			m_bDataValid = from.DataValid;
 		}
 
 		public bool SetValidData(GInt16 typ_ag, GString zkr_ag, GString typ_ag_txt, GInt16 k_v, GInt16 typ_uct, GInt16 ktg_ag, GInt16 priz_ext, GInt16 priz_ekovago)

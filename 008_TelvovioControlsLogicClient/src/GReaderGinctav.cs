@@ -163,7 +163,8 @@ namespace Telvovio.ControlsLogic.Client
 	
 	public void CopyFrom(GReaderGinctav from)
 	{
-		Data = from.Data;
+		Data = GDtoConverter.DeepClone(from.Data);
+		m_bDataValid = from.DataValid;
 	}
 	
 	public bool SetValidData(GInt16 typ_aviz, GString typ_aviz_txt, GInt16 k_v, GString k_xml)

@@ -245,7 +245,8 @@ namespace Telvovio.ControlsLogic.Client
 		#region CopyFrom
 		public void CopyFrom(GReaderGinctem from)
 		{
-			Data = from.Data;
+			Data = GDtoConverter.DeepClone(from.Data);
+			m_bDataValid = from.DataValid;
 		}
 
 		#endregion

@@ -134,7 +134,8 @@ public GBaseFilter<GString> FilterTypPristSfuTxt {
         }
 
         public void CopyFrom(GReaderGinctps from) {
-			Data = from.Data;
+			Data = GDtoConverter.DeepClone(from.Data);
+			m_bDataValid = from.DataValid;
 		}
 		
 		public bool SetValidData(

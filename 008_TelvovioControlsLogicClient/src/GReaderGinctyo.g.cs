@@ -201,7 +201,8 @@ namespace Telvovio.ControlsLogic.Client
 
         public void CopyFrom(GReaderGinctyo from)
         {
-            Data = from.Data;
+            Data = GDtoConverter.DeepClone(from.Data);
+            m_bDataValid = from.DataValid;
         }
 
         public bool SetValidData(GInt16 typ_org, GString typ_org_txt, GString typ_isdsorg_txt, GInt16 k_v, GInt16 typ_esu, GInt16 aktivita, GDate dat_zmena, GString zmenu_prov, GString pr_forma, GInt16 priz_banka, GString typ_isds)

@@ -436,7 +436,8 @@ namespace Telvovio.ControlsLogic.Client
 
 		public void CopyFrom(GReaderGincuda from)
 		{
-			Data = from.Data;
+			Data = GDtoConverter.DeepClone(from.Data);
+			m_bDataValid = from.DataValid;
 		}
 
 		public bool SetValidData(GString id_uda, GString id_uda_txt, GInt16 ktg_uda, GInt16 priorita_uda, GString poznamka, GInt16 aktivita, GString submodel, GDateTime dat_zmena, GInt16 priz_odloz, GInt16 priz_unik, GInt16 priz_plan, GString comp_name, GString zmenu_prov)

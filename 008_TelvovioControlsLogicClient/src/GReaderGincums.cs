@@ -266,7 +266,8 @@ namespace Telvovio.ControlsLogic.Client
         /// <param name="from">reader ze kterého se mají kopírovat data</param>
         public void CopyFrom(GReaderGincums from)
         {
-            Data = from.Data;
+            Data = GDtoConverter.DeepClone(from.Data);
+            m_bDataValid = from.DataValid;
         }
 
         /// <summary>

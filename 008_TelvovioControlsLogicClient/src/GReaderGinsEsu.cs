@@ -310,7 +310,8 @@ public class GReaderGinsesu : GDataReader, ELDENIAClientGenerator482
 
 	public void CopyFrom(GReaderGinsesu from)
 	{
-		Data = from.Data;
+		Data = GDtoConverter.DeepClone(from.Data);
+		m_bDataValid = from.DataValid;
 	}
 
 	public bool SetValidData(GString ixs_esu, GInt16 aktivita, GString nazev, GString ico, GString cs_nazev, GString rc, GString oc)

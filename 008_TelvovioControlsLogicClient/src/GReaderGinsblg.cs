@@ -238,7 +238,8 @@ namespace Telvovio.ControlsLogic.Client
 
 		public void CopyFrom(GReaderGinsblg from)
 		{
-			Data = from.Data;
+			Data = GDtoConverter.DeepClone(from.Data);
+			m_bDataValid = from.DataValid;
 		}
 		
 		public bool SetValidData(

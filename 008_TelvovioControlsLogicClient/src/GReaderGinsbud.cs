@@ -388,7 +388,8 @@ namespace Telvovio.ControlsLogic.Client
         /// <param name="from">reader ze kterého se mají kopírovat data</param>
         public void CopyFrom(GReaderGinsbud from)
         {
-            Data = from.Data;
+            Data = GDtoConverter.DeepClone(from.Data);
+            m_bDataValid = from.DataValid;
         }
 
         /// <summary>

@@ -428,9 +428,8 @@ namespace Telvovio.ControlsLogic.Client
 	
 		public void CopyFrom(GReaderGinscis from)
 		{
-			// Shares the same Dto instance rather than copying it; a later field assignment on
-			// either reader is seen by both until one of them calls InternalClear.
-			Data = from.Data;
+			Data = GDtoConverter.DeepClone(from.Data);
+			m_bDataValid = from.DataValid;
 		}
 		
 		public bool SetValidData(GString ixs_cis, GString zkratka, GString nazev, GInt16 aktivita, GDateTime dat_zmena, GString zmenu_prov, GString sloupec1, GString sloupec2, GString nazev1, GString nazev2, GInt16 priz_velcis)

@@ -191,7 +191,8 @@ namespace Telvovio.ControlsLogic.Client
 
         public void CopyFrom(GReaderGinscisCiselnik from)
         {
-            Data = from.Data;
+            Data = GDtoConverter.DeepClone(from.Data);
+            m_bDataValid = from.DataValid;
         }
 
         /// <summary>

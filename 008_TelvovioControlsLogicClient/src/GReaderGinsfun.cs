@@ -636,7 +636,8 @@ namespace Telvovio.ControlsLogic.Client
 
         public void CopyFrom(GReaderGinsfun from)
         {
-            this.Data = from.Data;
+            this.Data = GDtoConverter.DeepClone(from.Data);
+            this.m_bDataValid = from.DataValid;
         }
 
 		public bool SetValidData(

@@ -192,7 +192,8 @@ public class GReaderGinsgrf : GDataReader, ELDENIAClientGenerator482 {
   /// </summary>
   /// <param name="from">Kopírovaná instance (zdroj)</param>
   public void CopyFrom(GReaderGinsgrf from) {
-    Data = from.Data;
+    Data = GDtoConverter.DeepClone(from.Data);
+    m_bDataValid = from.DataValid;
   }
 
   /// <summary>

@@ -103,7 +103,7 @@ namespace Telvovio.ControlsLogic.Client
 
 		#endregion
 
-		public void CopyFrom(GReaderGinshvl from) => Data = from.Data;
+		public void CopyFrom(GReaderGinshvl from) { Data = GDtoConverter.DeepClone(from.Data); m_bDataValid = from.DataValid; }
 		public bool SetValidData(GString ixs_vla, GString hovla_txt, GString hovla, GInt16 aktivita)
 		{
 			if ((ixs_vla == null) || ixs_vla.IsNull)

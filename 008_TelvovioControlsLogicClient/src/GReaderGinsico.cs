@@ -198,7 +198,8 @@ public class GReaderGinsico : GDataReader, ELDENIAClientGenerator482 {
   /// </summary>
   /// <param name="from">Kopírovaná instance (zdroj)</param>
   public void CopyFrom(GReaderGinsico from) {
-    Data = from.Data;
+    Data = GDtoConverter.DeepClone(from.Data);
+    m_bDataValid = from.DataValid;
   }
 
   /// <summary>

@@ -239,7 +239,8 @@ namespace Telvovio.ControlsLogic.Client
 		
 		public void CopyFrom(GReaderGinslok from)
 		{
-			Data = from.Data;
+			Data = GDtoConverter.DeepClone(from.Data);
+			m_bDataValid = from.DataValid;
 		}
 		
 		public bool SetValidData(GString lic, GString nazev, GInt16 aktivita, GInt16 rezim)

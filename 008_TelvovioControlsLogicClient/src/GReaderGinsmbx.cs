@@ -191,7 +191,8 @@ public class GReaderGinsmbx : GDataReader, ELDENIAClientGenerator482 {
   /// </summary>
   /// <param name="from">Kopírovaná instance (zdroj)</param>
   public void CopyFrom(GReaderGinsmbx from) {
-    Data = from.Data;
+    Data = GDtoConverter.DeepClone(from.Data);
+    m_bDataValid = from.DataValid;
   }
 
   /// <summary>

@@ -368,7 +368,8 @@ namespace Telvovio.ControlsLogic.Client
 
     public void CopyFrom( GReaderGinsmis from )
     {
-      Data = from.Data;
+      Data = GDtoConverter.DeepClone(from.Data);
+      m_bDataValid = from.DataValid;
     }
 
     public bool SetValidData( GString ico,GString budova_naz,GString segment_naz,GString budova_kod,GString segment_kod,GString mistnost_kod,GString mistnost_naz,GString patro,GInt16 aktivita )

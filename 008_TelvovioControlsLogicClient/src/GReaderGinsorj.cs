@@ -240,7 +240,8 @@ namespace Telvovio.ControlsLogic.Client
 
 		public void CopyFrom(GReaderGinsorj from)
 		{
-			Data = from.Data;
+			Data = GDtoConverter.DeepClone(from.Data);
+			m_bDataValid = from.DataValid;
 		}
 
 		/// <summary>Nastavi kompletni data z DB.</summary>

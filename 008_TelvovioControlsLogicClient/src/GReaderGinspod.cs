@@ -444,7 +444,8 @@ namespace Telvovio.ControlsLogic.Client
 
     public void CopyFrom(GReaderGinspod from)
     {
-        this.Data = from.Data;
+        this.Data = GDtoConverter.DeepClone(from.Data);
+        this.m_bDataValid = from.DataValid;
     }
 
     /// <summary>

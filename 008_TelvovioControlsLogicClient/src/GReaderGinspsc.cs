@@ -241,7 +241,7 @@ namespace Telvovio.ControlsLogic.Client
         this.Data.stat_txt = (GString) seznamRow.stat_txt.Trimmed;
       }
 
-      public void CopyFrom(GReaderGinspsc from) => this.Data = from.Data;
+      public void CopyFrom(GReaderGinspsc from) { this.Data = GDtoConverter.DeepClone(from.Data); this.m_bDataValid = from.DataValid; }
 
       public bool SetValidData(
         GInt16 stat,

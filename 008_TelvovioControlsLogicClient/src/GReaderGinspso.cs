@@ -224,7 +224,8 @@ namespace Telvovio.ControlsLogic.Client
     
         public void CopyFrom(GReaderGinspso from)
         {
-            Data = from.Data;
+            Data = GDtoConverter.DeepClone(from.Data);
+            m_bDataValid = from.DataValid;
         }
     
         public bool SetValidData(GInt16 stat, GString psc, GString obec, GInt32 obec_kod, GInt16 aktivita, GString id_okres, GString cast_obce, GString okres_txt)

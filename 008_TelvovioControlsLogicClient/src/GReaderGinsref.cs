@@ -398,7 +398,8 @@ namespace Telvovio.ControlsLogic.Client
 
     public void CopyFrom(GReaderGinsref from)
     {
-      Data = from.Data;
+      Data = GDtoConverter.DeepClone(from.Data);
+      m_bDataValid = from.DataValid;
     }
 
     #region SetValidData

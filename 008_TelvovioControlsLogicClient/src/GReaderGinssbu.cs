@@ -231,7 +231,8 @@ namespace Telvovio.ControlsLogic.Client
 
         public void CopyFrom(GReaderGinssbu from)
         {
-            Data = from.Data;
+            Data = GDtoConverter.DeepClone(from.Data);
+            m_bDataValid = from.DataValid;
         }
 
         public bool SetValidData(GString ico, GString budova_naz, GString segment_naz, GString budova_kod, GString segment_kod, GInt16 aktivita, GString sxs)

@@ -284,7 +284,8 @@ namespace Telvovio.ControlsLogic.Client
 		
 		public void CopyFrom(GReaderGinssfu from)
 		{
-			this.Data = from.Data;
+			this.Data = GDtoConverter.DeepClone(from.Data);
+			this.m_bDataValid = from.DataValid;
 		}
 		
 		public bool SetValidData(GString ixs_sfu, GString nazev, GString zkratka, GString poznamka, GInt16 aktivita, GDateTime dat_zmena, GString zmenu_prov)

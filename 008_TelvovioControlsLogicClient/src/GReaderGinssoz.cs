@@ -128,7 +128,7 @@ namespace Telvovio.ControlsLogic.Client {
         
         protected override void InternalClear() {
             // Replaces the Dto rather than resetting its fields, so a Dto already handed out by
-            // GetDto or CopyFrom keeps its old values.
+            // GetDto keeps its old values.
             this.Data = new global::Telvovio.ControlsLogic.Client.GReaderGinssoz.Dto();
         }
         
@@ -268,9 +268,8 @@ namespace Telvovio.ControlsLogic.Client {
         }
         
         public void CopyFrom(global::Telvovio.ControlsLogic.Client.GReaderGinssoz from) {
-            // Shares the same Dto instance rather than copying it, so later field changes through
-            // either reader are seen by both, until one of them calls InternalClear.
-            this.Data = from.Data;
+            this.Data = global::Telvovio.General.GDtoConverter.DeepClone(from.Data);
+            this.m_bDataValid = from.DataValid;
         }
         
         public bool SetValidData(global::Telvovio.General.GString faze, global::Telvovio.General.GString ip_adr, global::Telvovio.General.GString nazev, global::Telvovio.General.GString poznamka, global::Telvovio.General.GInt16 aktivita, global::Telvovio.General.GDateTime dat_zmena, global::Telvovio.General.GString zmenu_prov) {

@@ -463,7 +463,8 @@ namespace Telvovio.ControlsLogic.Client
 		
 		public void CopyFrom(GReaderGinsstr from)
 		{
-			Data = from.Data;
+			Data = GDtoConverter.DeepClone(from.Data);
+			m_bDataValid = from.DataValid;
 		}
 
 		public bool SetValidData(GString ixs_str,

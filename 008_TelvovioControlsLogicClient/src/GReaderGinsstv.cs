@@ -242,7 +242,8 @@ namespace Telvovio.ControlsLogic.Client
 
         public void CopyFrom( GReaderGinsstv from )
         {
-            Data = from.Data;
+            Data = GDtoConverter.DeepClone(from.Data);
+            m_bDataValid = from.DataValid;
         }
 
         public bool SetValidData( GString ixs_stv

@@ -110,7 +110,7 @@ namespace Telvovio.ControlsLogic.Client
             Data.ico = dto.ico.Trimmed;
         }
 
-        public void CopyFrom(GReaderGinstre from) => Data = from.Data;
+        public void CopyFrom(GReaderGinstre from) { Data = GDtoConverter.DeepClone(from.Data); m_bDataValid = from.DataValid; }
 
         public bool SetValidData(GString ixs_tre, GString nazev, GString zkratka, GString poznamka, GInt16 aktivita, GDateTime dat_zmena, GString zmenu_prov, GString ico)
         {

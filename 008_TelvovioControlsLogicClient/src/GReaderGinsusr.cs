@@ -261,7 +261,7 @@ namespace Telvovio.ControlsLogic.Client
             Data.ico = rc.ico.Trimmed;
         }
 
-        public void CopyFrom(GReaderGinsusr from) => Data = from.Data;
+        public void CopyFrom(GReaderGinsusr from) { Data = GDtoConverter.DeepClone(from.Data); m_bDataValid = from.DataValid; }
 
         #endregion
 

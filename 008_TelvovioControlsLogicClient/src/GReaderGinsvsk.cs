@@ -465,7 +465,8 @@ public class GReaderGinsvsk : GDataReader, ELDENIAClientGenerator482
 
   public void CopyFrom(GReaderGinsvsk from)
   {
-    Data = from.Data;
+    Data = GDtoConverter.DeepClone(from.Data);
+    m_bDataValid = from.DataValid;
   }
 
   public bool SetValidData(GString ixs_vsk, GString ico, GDateTime dat_od, GDateTime dat_do, GString spis_znak, GString spis_znak_short, GInt16 aktivita, GDateTime dat_zmena, GString nazev, GString poznamka, GString ixs_skr, GString skar_znak, GInt16 skar_lhuta, GString nazev_spu, GInt16 urceni_spis_z, GInt16 obd_vsk, GInt16 pocet_obd_vsk, GInt16 priz_poz_skar, GString zmenu_prov, GInt16 VskUserPermission)

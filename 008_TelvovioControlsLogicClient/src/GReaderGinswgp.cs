@@ -182,8 +182,6 @@ namespace Telvovio.ControlsLogic.Client
 		/// </summary>
 		protected override void InternalClear()
 		{
-			// A new Dto is created instead of resetting fields, so readers that took this Dto over
-			// through CopyFrom keep their values.
 			Data = new Telvovio.ControlsLogic.Client.GReaderGinswgp.Dto();
 		}
 		
@@ -469,10 +467,8 @@ namespace Telvovio.ControlsLogic.Client
 		/// <param name="from"></param>
 		public void CopyFrom(GReaderGinswgp from)
 		{
-			// Data is shared by reference, not copied: a change through one reader shows in the
-			// other until either of them is cleared, because InternalClear then gives that reader
-			// a new Dto.
-			Data = from.Data;
+			Data = GDtoConverter.DeepClone(from.Data);
+			m_bDataValid = from.DataValid;
 		}
       
 

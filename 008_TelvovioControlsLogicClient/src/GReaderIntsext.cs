@@ -283,7 +283,8 @@ namespace Telvovio.ControlsLogic.Client
         /// <param name="from">Existující čtenář s daty.</param>
         public void CopyFrom(GReaderIntsext from)
         {
-            Data = from.Data;
+            Data = GDtoConverter.DeepClone(from.Data);
+            m_bDataValid = from.DataValid;
         }
 
         public bool SetValidData(GString ixs_ext, GString nazev, GInt16 aktivita, GString mutace_ess, GInt16 priz_no_is, GInt16 priz_ess, GInt16 priz_ruc_pre_do_ea, GInt16 je_sed_list)

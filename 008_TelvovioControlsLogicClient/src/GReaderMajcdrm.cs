@@ -314,7 +314,10 @@ namespace Telvovio.ControlsLogic.Client
 		#endregion
 	#region CopyFrom
 		public void CopyFrom(GReaderMajcdrm from)
-			=> Data = from.Data;
+		{
+			Data = GDtoConverter.DeepClone(from.Data);
+			m_bDataValid = from.DataValid;
+		}
 	#endregion
 	#region SetValidData
 		public bool SetValidData(GInt16 drh_id, GInt16 skupina_id, GString skupina_zkr, GString drh_txt, GString drh_zkr, GInt16 mode_odp, GString mode_odp_txt, GInt16 distribuce, GInt16 aktivita, GInt16 typ_rp, GString typ_rp_txt, GInt16 in_soubor)

@@ -286,7 +286,8 @@ public class GReaderMajcskm :GDataReader, Telvovio.General.GeneratedBy.ELDENIACl
     /// <summary>Copies data from given source to target instance</summary>
 	public void CopyFrom(GReaderMajcskm from)
 	{
-		Data = from.Data;
+		Data = GDtoConverter.DeepClone(from.Data);
+		m_bDataValid = from.DataValid;
 	}
 
 	/// <summary>Check and set valid-state from given values (see Verify method)</summary>

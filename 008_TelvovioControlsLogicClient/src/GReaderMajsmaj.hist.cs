@@ -350,7 +350,8 @@ namespace Telvovio.ControlsLogic.Client
 
 		public void CopyFrom(GReaderMajsmaj from)
 		{
-			Data = from.Data;
+			Data = GDtoConverter.DeepClone(from.Data);
+			m_bDataValid = from.DataValid;
 		}
 
 		public bool SetValidData(GString ixs_maj, GString inv_cis, GString mat_cis, GInt16 drh_id, GString drh_zkr, GString nazev, GString ueab_evi, GDecimal c, GString nks, GString stredisko, GString vyr_cis, GDateTime dat_zar)

@@ -210,7 +210,8 @@ namespace Telvovio.ControlsLogic.Client
 		
 		public void CopyFrom(GReaderMpdctpr from)
 		{
-			Data = from.Data;
+			Data = GDtoConverter.DeepClone(from.Data);
+			m_bDataValid = from.DataValid;
 		}
 		
 		public bool SetValidData(GString typ_pren, GString pop, GInt16 aktivita)

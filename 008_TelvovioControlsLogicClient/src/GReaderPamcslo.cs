@@ -400,7 +400,8 @@ namespace Telvovio.ControlsLogic.Client {
         /// <summary>Kopíruje danou datovou čtečku do této datové čtečky.</summary>
         /// <param name="from">Datová čtečka, která se kopíruje.</param>
         public void CopyFrom(GReaderPamcslo from) {
-            this.Data                 = from.Data;
+            this.Data                 = GDtoConverter.DeepClone(from.Data);
+            this.m_bDataValid = from.DataValid;
         }
 
         /// <summary> Naplní data hodnotami z parametrů a označí je jako platná. </summary>

@@ -186,7 +186,8 @@ namespace Telvovio.ControlsLogic.Client
         
         public void CopyFrom(GReaderPokcdas from)
         {
-            Data = from.Data;
+            Data = GDtoConverter.DeepClone(from.Data);
+            m_bDataValid = from.DataValid;
         }
         
         public bool SetValidData(Telvovio.General.GInt16 dan_skup, Telvovio.General.GString dan_skup_txt, Telvovio.General.GString k_xml)

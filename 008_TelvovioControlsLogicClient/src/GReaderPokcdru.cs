@@ -186,7 +186,8 @@ namespace Telvovio.ControlsLogic.Client
         
         public void CopyFrom(GReaderPokcdru from)
         {
-            Data = from.Data;
+            Data = GDtoConverter.DeepClone(from.Data);
+            m_bDataValid = from.DataValid;
         }
         
         public bool SetValidData(Telvovio.General.GInt16 druh_dok, Telvovio.General.GString druh_dok_txt, Telvovio.General.GString k_xml)

@@ -186,7 +186,8 @@ namespace Telvovio.ControlsLogic.Client
         
         public void CopyFrom(GReaderPokcktg from)
         {
-            Data = from.Data;
+            Data = GDtoConverter.DeepClone(from.Data);
+            m_bDataValid = from.DataValid;
         }
         
         public bool SetValidData(Telvovio.General.GInt16 ktg_dok, Telvovio.General.GString ktg_dok_txt, Telvovio.General.GString k_xml)

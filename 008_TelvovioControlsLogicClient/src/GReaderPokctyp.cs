@@ -234,7 +234,8 @@ namespace Telvovio.ControlsLogic.Client
 	public
 	void CopyFrom(GReaderPokctyp from)
 	{
-		Data = from.Data;
+		Data = GDtoConverter.DeepClone(from.Data);
+		m_bDataValid = from.DataValid;
 	}
 
 

@@ -258,7 +258,8 @@ namespace Telvovio.ControlsLogic.Client
 	public
 	void CopyFrom(GReaderPokcups from)
 	{
-		Data = from.Data;
+		Data = GDtoConverter.DeepClone(from.Data);
+		m_bDataValid = from.DataValid;
 	}
 
 

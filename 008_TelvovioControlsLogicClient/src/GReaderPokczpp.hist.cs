@@ -261,7 +261,8 @@ namespace Telvovio.ControlsLogic.Client
 
 		public void CopyFrom(GReaderPokczpp from)
 		{
-			Data = from.Data;
+			Data = GDtoConverter.DeepClone(from.Data);
+			m_bDataValid = from.DataValid;
 		}
 
 		public bool SetValidData(GInt16 zpus_platby, GString zpus_platby_txt, GInt16 k_v, GString k_s, GString k_xml)

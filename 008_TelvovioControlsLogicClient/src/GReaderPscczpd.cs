@@ -236,7 +236,8 @@ namespace Telvovio.ControlsLogic.Client {
 		/// <param name="from">Zdrojovy reader</param>
 		public void CopyFrom(GReaderPscczpd from)
 		{
-			Data = from.Data;
+			Data = GDtoConverter.DeepClone(from.Data);
+			m_bDataValid = from.DataValid;
 		}
 
 		/// <summary>

@@ -199,7 +199,8 @@ namespace Telvovio.ControlsLogic.Client
 
 		public void CopyFrom(GReaderPscscfa from)
 		{
-			Data = from.Data;
+			Data = GDtoConverter.DeepClone(from.Data);
+			m_bDataValid = from.DataValid;
 		}
 
 		public bool SetValidData(GInt16 rok, GString uex_akt, GString nazev, GString poznamka, GInt16 aktivita)

@@ -271,7 +271,8 @@ namespace Telvovio.ControlsLogic.Client
 
         public void CopyFrom(GReaderPscskho from)
         {
-            Data = from.Data;
+            Data = GDtoConverter.DeepClone(from.Data);
+            m_bDataValid = from.DataValid;
         }
 
         public bool SetValidData(GString ico, GInt16 rok, GString kat_hod, GString kat_hod_txt, GString filtr, GString poznamka, GInt16 aktivita, GDateTime dat_zmena, GString zmenu_prov, GInt16 typ_poz)

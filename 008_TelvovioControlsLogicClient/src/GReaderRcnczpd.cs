@@ -263,7 +263,8 @@ namespace Telvovio.ControlsLogic.Client {
 		/// <param name="from">Zdrojovy reader</param>
 		public void CopyFrom(GReaderRcnczpd from)
 		{
-			Data = from.Data;
+			Data = GDtoConverter.DeepClone(from.Data);
+			m_bDataValid = from.DataValid;
 		}
 
 		/// <summary>

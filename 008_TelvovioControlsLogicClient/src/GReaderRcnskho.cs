@@ -173,7 +173,8 @@ namespace Telvovio.ControlsLogic.Client
 
 		public void CopyFrom(GReaderRcnskho from)
 		{
-			this.Data = from.Data;
+			this.Data = GDtoConverter.DeepClone(from.Data);
+			this.m_bDataValid = from.DataValid;
 		}
 
 		public bool SetValidData(GString ico, GInt16 rok, GString kat_hod, GString kat_hod_txt, GString poznamka, GInt16 aktivita, GDateTime dat_zmena, GString zmenu_prov)

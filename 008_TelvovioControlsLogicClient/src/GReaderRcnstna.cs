@@ -321,7 +321,8 @@ namespace Telvovio.ControlsLogic.Client
 		/// <inheritdoc />
 		public void CopyFrom(GReaderRcnstna from)
 		{
-			Data = from.Data;
+			Data = GDtoConverter.DeepClone(from.Data);
+			m_bDataValid = from.DataValid;
 		}
 
 		/// <summary>

@@ -202,7 +202,8 @@ namespace Telvovio.ControlsLogic.Client
 
         public void CopyFrom(GReaderRobcpru from)
         {
-            this.Data = from.Data;
+            this.Data = GDtoConverter.DeepClone(from.Data);
+            this.m_bDataValid = from.DataValid;
         }
 
         public bool SetValidData(GInt16 typ_pruk, GString typ_pruk_txt, GInt16 k_v, GInt16 aktivita_esu)

@@ -240,7 +240,8 @@ namespace Telvovio.ControlsLogic.Client
 
         public void CopyFrom(GReaderRobcrst from)
         {
-            this.Data = from.Data;
+            this.Data = GDtoConverter.DeepClone(from.Data);
+            this.m_bDataValid = from.DataValid;
         }
 
         public bool SetValidData(GInt16 rod_stav, GString rod_stav_txt, GInt16 k_v, GString rod_stav_txt_m, GString rod_stav_txt_z, GString k_xml)

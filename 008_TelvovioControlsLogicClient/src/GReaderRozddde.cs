@@ -303,7 +303,8 @@ namespace Telvovio.ControlsLogic.Client
 
 		public void CopyFrom(GReaderRozddde from)
 		{
-			Data = from.Data;
+			Data = GDtoConverter.DeepClone(from.Data);
+			m_bDataValid = from.DataValid;
 		}
 
 		public bool SetValidData(GInt16 rok, GString ico, GInt32 subrada, GString zkratka, GString nazev, GInt32 ac_cislo_od, GInt32 ac_cislo_do, GInt16 aktivita)

@@ -284,7 +284,8 @@ namespace Telvovio.ControlsLogic.Client
 
         public void CopyFrom(GReaderRozsden from)
         {
-            Data = from.Data;
+            Data = GDtoConverter.DeepClone(from.Data);
+            m_bDataValid = from.DataValid;
         }
 
         public bool SetValidData(GString ixp_den, GString nazev, GInt16 aktivita, GString poznamka, GDate dat_od, GDate dat_do, GString ico, GString ucs, GInt16 rok, GInt16 typ_den, GInt32 por_cislo_max, GInt32 subrada_max, GInt32 subrada_duz, GString ixp_den_old, GString uus, GInt16 ktg_den)

@@ -257,7 +257,8 @@ namespace Telvovio.ControlsLogic.Client
 
 		public void CopyFrom(GReaderSmlapid from)
 		{
-			Data = from.Data;
+			Data = GDtoConverter.DeepClone(from.Data);
+			m_bDataValid = from.DataValid;
 		}
 
 		public bool SetValidData(GString ixp_sml_pri, GString ac_sml, GString ac, GInt16 ktg_sml, GString ktg_sml_txt, GString popis, GString ixs_esu)

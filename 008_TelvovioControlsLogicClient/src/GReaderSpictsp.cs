@@ -160,7 +160,8 @@ namespace Telvovio.ControlsLogic.Client
 
 		public void CopyFrom(GReaderSpictsp from)
 		{
-			Data = from.Data;
+			Data = GDtoConverter.DeepClone(from.Data);
+			m_bDataValid = from.DataValid;
 		}
 
 		public bool SetValidData(GInt16 typ_spi, GString typ_spi_txt, GInt16 k_v)

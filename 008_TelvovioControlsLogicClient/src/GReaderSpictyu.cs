@@ -197,7 +197,8 @@ namespace Telvovio.ControlsLogic.Client {
         /// </summary>
         /// <param name="from">Vstupní čtenář</param>
         public void CopyFrom(GReaderSpictyu from) {
-            this.Data = from.Data;
+            this.Data = GDtoConverter.DeepClone(from.Data);
+            this.m_bDataValid = from.DataValid;
         }
         
         /// <summary>

@@ -281,7 +281,8 @@ namespace Telvovio.ControlsLogic.Client
 
 		public void CopyFrom(GReaderSpisulm from)
 		{
-			Data = from.Data;
+			Data = GDtoConverter.DeepClone(from.Data);
+			m_bDataValid = from.DataValid;
 		}
 
 		public bool SetValidData(GString ixs_ulm, GInt16 aktivita, GString popis, GInt16 kod_tyu, GString budova_kod, GString segment_kod, GString mistnost_kod, GString ixs_spi, GString vsxs)

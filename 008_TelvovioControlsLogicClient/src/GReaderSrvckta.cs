@@ -149,7 +149,8 @@ namespace Telvovio.ControlsLogic.Client {
             throw new NotImplementedException();
         }
         public void CopyFrom(GReaderSrvckta from) {
-            this.Data = from.Data;
+            this.Data = GDtoConverter.DeepClone(from.Data);
+            this.m_bDataValid = from.DataValid;
         }
         public bool SetValidData(GInt16 ktg_akce,GString ktg_akce_txt,GInt16 k_v) {
             if (ktg_akce == null || ktg_akce.IsNull) {

@@ -172,7 +172,8 @@ namespace Telvovio.ControlsLogic.Client {
             throw new NotImplementedException();
         }
         public void CopyFrom(GReaderSrvcpsk from) {
-            this.Data = from.Data;
+            this.Data = GDtoConverter.DeepClone(from.Data);
+            this.m_bDataValid = from.DataValid;
         }
         public bool SetValidData(GString skp_akce,GString psk_akce,GString psk_akce_txt,GInt16 k_v) {
             if (skp_akce == null || skp_akce.IsNull) {

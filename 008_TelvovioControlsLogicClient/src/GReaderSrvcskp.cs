@@ -241,7 +241,8 @@ namespace Telvovio.ControlsLogic.Client
         /// </summary>
         public void CopyFrom(GReaderSrvcskp from)
         {
-            this.Data = from.Data;
+            this.Data = Telvovio.General.GDtoConverter.DeepClone(from.Data);
+            this.m_bDataValid = from.DataValid;
         }
 
         /// <summary>

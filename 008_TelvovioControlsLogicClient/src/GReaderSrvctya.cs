@@ -193,7 +193,8 @@ namespace Telvovio.ControlsLogic.Client
 
 		public void CopyFrom(GReaderSrvctya from)
 		{
-			Data = from.Data;
+			Data = GDtoConverter.DeepClone(from.Data);
+			m_bDataValid = from.DataValid;
 		}
 
 		public bool SetValidData(GInt16 typ_akce, GString typ_akce_txt, GInt16 k_v)

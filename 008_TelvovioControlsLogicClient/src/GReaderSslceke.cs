@@ -306,7 +306,8 @@ namespace Telvovio.ControlsLogic.Client
 		/// <param name="from"></param>
 		public void CopyFrom(GReaderSslceke from)
 		{
-			Data = from.Data;
+			Data = GDtoConverter.DeepClone(from.Data);
+			m_bDataValid = from.DataValid;
 		}
 		
 		/// <summary>

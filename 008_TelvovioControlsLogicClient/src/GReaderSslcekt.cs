@@ -181,7 +181,8 @@ namespace Telvovio.ControlsLogic.Client
 		/// </summary>
 		public void CopyFrom(GReaderSslcekt from)
 		{
-			Data = from.Data;
+			Data = GDtoConverter.DeepClone(from.Data);
+			m_bDataValid = from.DataValid;
 		}
 		/// <summary>
 		/// nastaví data readeru podle dodaných dat

@@ -158,7 +158,8 @@ namespace Telvovio.ControlsLogic.Client {
     
     /// <summary>Kopírování dat</summary>
     public void CopyFrom(GReaderSslcpdt from) {
-      this.Data = from.Data;
+      this.Data = GDtoConverter.DeepClone(from.Data);
+      this.m_bDataValid = from.DataValid;
     }
 
     /// <summary>Platnost dat</summary>

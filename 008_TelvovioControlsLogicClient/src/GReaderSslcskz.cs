@@ -277,7 +277,8 @@ namespace Telvovio.ControlsLogic.Client
 		/// </summary>
 		public void CopyFrom(GReaderSslcskz from)
 		{
-			this.Data = from.Data;
+			this.Data = Telvovio.General.GDtoConverter.DeepClone(from.Data);
+			this.m_bDataValid = from.DataValid;
 		}
 
         /// <summary>

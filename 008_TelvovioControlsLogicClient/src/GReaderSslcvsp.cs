@@ -188,7 +188,8 @@ namespace Telvovio.ControlsLogic.Client
         // Copy data from another reader
         public void CopyFrom(GReaderSslcvsp from)
         {
-            Data = from.Data;
+            Data = GDtoConverter.DeepClone(from.Data);
+            m_bDataValid = from.DataValid;
         }
 
         // Set valid data from given values

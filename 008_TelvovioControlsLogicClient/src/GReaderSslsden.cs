@@ -1050,10 +1050,8 @@ namespace Telvovio.ControlsLogic.Client {
 		/// Vloží data z jiné reader instance - nikdy nenačítá z DB
 		/// </summary>
 		public void CopyFrom(GReaderSslsden from) {
-			// Shares the Dto instance rather than copying it, so both readers see later field
-			// writes; InternalClear on either replaces only its own reference. The valid flag is
-			// not copied.
-			this.Data = from.Data;
+			this.Data = global::Telvovio.General.GDtoConverter.DeepClone(from.Data);
+			this.m_bDataValid = from.DataValid;
 		}
 		
 		// Fills the current record directly from caller values; returns false and clears when

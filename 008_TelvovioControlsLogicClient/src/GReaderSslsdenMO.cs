@@ -248,9 +248,8 @@ namespace Telvovio.ControlsLogic.Client
         }
         public void CopyFrom(GReaderSslsdenMO from)
         {
-            // Shares the same Dto instance rather than copying it; a later change to one reader's
-            // fields shows in the other until either reader's Clear replaces its Data.
-            this.Data = from.Data;
+            this.Data = GDtoConverter.DeepClone(from.Data);
+            this.m_bDataValid = from.DataValid;
         }
         public bool SetValidData(global::Telvovio.General.GString sslden, global::Telvovio.General.GInt16 aktivita, global::Telvovio.General.GString nazev, global::Telvovio.General.GString zkratka, global::Telvovio.General.GInt16 priz_den_cj)
         {

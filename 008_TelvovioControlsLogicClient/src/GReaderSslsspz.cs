@@ -539,7 +539,8 @@ namespace Telvovio.ControlsLogic.Client {
         /// </summary>
         /// <param name="from">Čtečka, ze které se mají hodnoty zkopírovat</param>
         public void CopyFrom(GReaderSslsspz from) {
-            Data = from.Data;     
+            Data = GDtoConverter.DeepClone(from.Data);     
+            m_bDataValid = from.DataValid;
         }
 
         /// <summary>

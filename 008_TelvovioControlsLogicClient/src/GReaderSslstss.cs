@@ -360,7 +360,8 @@ namespace Telvovio.ControlsLogic.Client
 
         public void CopyFrom(GReaderSslstss from)
         {
-            Data = from.Data;
+            Data = GDtoConverter.DeepClone(from.Data);
+            m_bDataValid = from.DataValid;
         }
 
 

@@ -183,7 +183,8 @@ namespace Telvovio.ControlsLogic.Client
 
         public void CopyFrom( GReaderSslszvs from )
             {
-            Data = from.Data;
+            Data = GDtoConverter.DeepClone(from.Data);
+            m_bDataValid = from.DataValid;
             }
 
         public bool SetValidData(GString zp_vyriz, GInt16 aktivita, GString zp_vyriz_txt, GInt16 priz_cj_only)

@@ -150,7 +150,8 @@ namespace Telvovio.ControlsLogic.Client
 
         public void CopyFrom( GReaderSspcrsp from )
             {
-            Data = from.Data;
+            Data = GDtoConverter.DeepClone(from.Data);
+            m_bDataValid = from.DataValid;
             }
 
         public bool SetValidData(GInt16 s_rezsp, GString s_rezsp_txt)

@@ -101,7 +101,8 @@ protected override void InternalSetData(DataRow row) {
 
 public void CopyFrom(GReaderSspcsvy from)
 {
-    Data = from.Data;
+    Data = GDtoConverter.DeepClone(from.Data);
+    m_bDataValid = from.DataValid;
 }
 
 public bool SetValidData( GInt16 s_vyriz_rezsp, GString s_vyriz_rezsp_txt, GInt16 k_v) {

@@ -206,7 +206,8 @@ namespace Telvovio.ControlsLogic.Client {
         /// Funkce pro skopírování cache z GReader z jiné čtečky, pokud je stejná struktura. Překládá typy do lokálních typů objektu.
         /// </summary>
         public void CopyFrom(GReaderSzrsage from) {
-            Data = from.Data;
+            Data = GDtoConverter.DeepClone(from.Data);
+            m_bDataValid = from.DataValid;
         }
 
         /// <summary>

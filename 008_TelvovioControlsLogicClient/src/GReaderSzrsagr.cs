@@ -316,7 +316,8 @@ namespace Telvovio.ControlsLogic.Client
 
 		public void CopyFrom(GReaderSzrsagr from)
         {
-            Data = from.Data;
+            Data = GDtoConverter.DeepClone(from.Data);
+            m_bDataValid = from.DataValid;
         }
 
         public bool SetValidData(GString agenda, GString agendova_role, GString agenda_nazev, GString nazev, GString nazev_aro, GString seznam_udaju, GString seznam_udaju_ros, GString duvod_ucel, GString poznamka, GInt16 aktivita)

@@ -204,7 +204,8 @@ public class GReaderSzrsobc : Telvovio.General.ApplicationClient.GDataReader,
     }
 
     public void CopyFrom(GReaderSzrsobc from) {
-        Data = from.Data;
+        Data = Telvovio.General.GDtoConverter.DeepClone(from.Data);
+        m_bDataValid = from.DataValid;
     }
 
     public bool SetValidData(Telvovio.General.GInt32 cast_obce_kod,

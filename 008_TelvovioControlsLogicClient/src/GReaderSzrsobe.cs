@@ -228,7 +228,8 @@ public class GReaderSzrsobe : Telvovio.General.ApplicationClient.GDataReader,
     }
 
     public void CopyFrom(GReaderSzrsobe from) {
-        Data = from.Data;
+        Data = Telvovio.General.GDtoConverter.DeepClone(from.Data);
+        m_bDataValid = from.DataValid;
     }
 
     public bool SetValidData(Telvovio.General.GInt32 obec_kod,

@@ -178,7 +178,7 @@ namespace Telvovio.ControlsLogic.Client
 			Data.typ_org = dto.typ_org;
 		}
 
-		public void CopyFrom(GReaderSzrsprf from) => Data = from.Data;
+		public void CopyFrom(GReaderSzrsprf from) { Data = GDtoConverter.DeepClone(from.Data); m_bDataValid = from.DataValid; }
 
 		/// <summary>Подставляет в качестве данных значения по указанным значениям ключей.</summary>
 		///<returns>Подставленные значения прошли проверку и будут использоваться.</returns>

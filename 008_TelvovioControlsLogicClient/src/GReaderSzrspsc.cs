@@ -152,7 +152,8 @@ namespace Telvovio.ControlsLogic.Client
 
         public void CopyFrom(GReaderSzrspsc from)
         {
-            this.Data = from.Data;
+            this.Data = GDtoConverter.DeepClone(from.Data);
+            this.m_bDataValid = from.DataValid;
         }
 
         public bool SetValidData(GInt32 posta_kod, GString posta_nazev, GString psc, GInt16 aktivita)

@@ -160,7 +160,8 @@ namespace Telvovio.ControlsLogic.Client
 
         public void CopyFrom(GReaderSzrsuli from)
         {
-            this.Data = from.Data;
+            this.Data = GDtoConverter.DeepClone(from.Data);
+            this.m_bDataValid = from.DataValid;
         }
 
         public bool SetValidData(GInt32 ulice_kod, GString ulice_nazev, GInt32 obec_kod, GString obec_nazev, GInt16 aktivita)

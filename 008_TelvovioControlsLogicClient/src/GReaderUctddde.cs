@@ -285,7 +285,8 @@ public class GReaderUctddde : GDataReader, GeneratedBy.ELDENIAClientGenerator482
     /// </summary>
     public void CopyFrom(GReaderUctddde from)
     {
-      Data = from.Data;
+      Data = GDtoConverter.DeepClone(from.Data);
+      m_bDataValid = from.DataValid;
     }
     #endregion
 

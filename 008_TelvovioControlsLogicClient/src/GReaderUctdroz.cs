@@ -151,8 +151,6 @@ namespace Telvovio.ControlsLogic.Client
 
 		protected override void InternalClear()
 		{
-			// A new instance is created instead of resetting fields, so a reader that shares the
-			// old Dto through CopyFrom keeps its values.
 			Data = new Dto();
 		}
 
@@ -379,9 +377,8 @@ namespace Telvovio.ControlsLogic.Client
 		}
 		public void CopyFrom(GReaderUctdroz from)
 		{
-			// Only the reference is assigned, so both readers share one Dto instance, and field
-			// changes through either one are seen by both.
-			Data = from.Data;
+			Data = GDtoConverter.DeepClone(from.Data);
+			m_bDataValid = from.DataValid;
 		}
 
 		public bool SetValidData(GString xuete

@@ -276,7 +276,8 @@ namespace Telvovio.ControlsLogic.Client
 		
 		public void CopyFrom(GReaderUctsden from)
 		{
-			Data = from.Data; 
+			Data = GDtoConverter.DeepClone(from.Data); 
+			m_bDataValid = from.DataValid;
 		}
 		
 		public class Dto : IGDto

@@ -495,7 +495,8 @@ namespace Telvovio.ControlsLogic.Client
 
         public void CopyFrom(GReaderUctsroz from)
         {
-            Data = from.Data;
+            Data = GDtoConverter.DeepClone(from.Data);
+            m_bDataValid = from.DataValid;
         }
         public bool SetValidData(GString ixs_roz, GInt16 rok, GString zkratka, GString nazev, GString typ_rzv_txt
             , GDate dat_od, GDate dat_do, GString lic, GInt16 aktivita, GInt16 arw, GString poznamka

@@ -91,7 +91,7 @@ namespace Telvovio.ControlsLogic.Client
 
 		#endregion
 
-		public void CopyFrom(GReaderUrovenPristupu from) => Data = from.Data;
+		public void CopyFrom(GReaderUrovenPristupu from) { Data = GDtoConverter.DeepClone(from.Data); m_bDataValid = from.DataValid; }
 		public bool SetValidData(GInt16 upr, GString upr_txt)
 		{
 			if ((upr == null) || upr.IsNull)

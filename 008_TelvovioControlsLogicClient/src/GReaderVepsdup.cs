@@ -237,7 +237,8 @@ namespace Telvovio.ControlsLogic.Client
         }
 		public void CopyFrom(GReaderVepsdup from)
 		{
-			this.Data = from.Data; 
+			this.Data = GDtoConverter.DeepClone(from.Data); 
+			this.m_bDataValid = from.DataValid;
 		}
  
 

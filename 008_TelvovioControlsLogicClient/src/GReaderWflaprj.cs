@@ -453,7 +453,8 @@ namespace Telvovio.ControlsLogic.Client
 		#region impl. GReaderWflaprj::CopyFrom
 		public void CopyFrom(GReaderWflaprj from)
 		{
-			Data = from.Data;
+			Data = GDtoConverter.DeepClone(from.Data);
+			m_bDataValid = from.DataValid;
 		}
 		#endregion
 		#endregion

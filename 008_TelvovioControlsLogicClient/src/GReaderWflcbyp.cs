@@ -259,7 +259,8 @@ namespace Telvovio.ControlsLogic.Client
 		/// <param name="from">Z jakého čtecího objektu jsou hodnoty klonovány</param>
 		public void CopyFrom(GReaderWflcbyp from)
 		{
-			this.Data = from.Data;
+			this.Data = GDtoConverter.DeepClone(from.Data);
+			this.m_bDataValid = from.DataValid;
 	   	}
 		///<summary>
 		/// Nastavení validních vstupních parametrů

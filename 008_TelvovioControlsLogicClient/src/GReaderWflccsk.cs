@@ -309,7 +309,8 @@ namespace Telvovio.ControlsLogic.Client
     /// </summary>
     public void CopyFrom(GReaderWflccsk from)
     {
-      Data = from.Data;
+      Data = GDtoConverter.DeepClone(from.Data);
+      m_bDataValid = from.DataValid;
     }
 
     /// <summary>

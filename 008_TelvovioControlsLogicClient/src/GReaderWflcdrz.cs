@@ -261,7 +261,8 @@ namespace Telvovio.ControlsLogic.Client {
           Data.povol_sl = rec.povol_sl.Trimmed;
       }
       public void CopyFrom(GReaderWflcdrz from) {
-          Data = from.Data;
+          Data = GDtoConverter.DeepClone(from.Data);
+          m_bDataValid = from.DataValid;
       }
       public bool SetValidData(
         GInt16 druh_zas, 

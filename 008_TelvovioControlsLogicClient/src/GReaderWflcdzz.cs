@@ -131,7 +131,8 @@ namespace Telvovio.ControlsLogic.Client
 				Data.aktivita = r.aktivita;
 		}
 		public void	CopyFrom(GReaderWflcdzz from)	{
-			this.Data = from.Data ;
+			this.Data = GDtoConverter.DeepClone(from.Data) ;
+			this.m_bDataValid = from.DataValid;
 		}
 		public bool	SetValidData(GInt16 druh_zas_zach, GString druh_zas_zach_txt, GInt16 k_v, GInt16 aktivita)	{
 			//	Prázdná data?

@@ -314,7 +314,8 @@ namespace Telvovio.ControlsLogic.Client
 		#region GReaderWflcfor::CopyFrom
 		public void CopyFrom(GReaderWflcfor from)
 		{
-			Data = from.Data;
+			Data = GDtoConverter.DeepClone(from.Data);
+			m_bDataValid = from.DataValid;
 		}
 		#endregion
 		#endregion

@@ -249,7 +249,8 @@ namespace Telvovio.ControlsLogic.Client
 		// CopyFrom2Wflchod	
 		public void CopyFrom(GReaderWflchod from)
 		{			
-			Data = from.Data;
+			Data = GDtoConverter.DeepClone(from.Data);
+			m_bDataValid = from.DataValid;
 		}
 
 		// --------------------------------------------------------------------------

@@ -362,7 +362,8 @@ namespace Telvovio.ControlsLogic.Client
 		
 		public void CopyFrom(GReaderWflckdp from) 
 		{
-			Data = from.Data;
+			Data = GDtoConverter.DeepClone(from.Data);
+			m_bDataValid = from.DataValid;
 		}
 		
 		public bool SetValidData(GInt16 ktg_duv_podp, GString ktg_duv_podp_txt, GInt16 k_v, GString k_s, GInt16 pri_multi, GInt32 ktg_duv_podp_rsx)

@@ -220,7 +220,8 @@ namespace Telvovio.ControlsLogic.Client
 		
 		public void CopyFrom(GReaderWflckrs from) 
 		{
-			Data = from.Data;
+			Data = GDtoConverter.DeepClone(from.Data);
+			m_bDataValid = from.DataValid;
 		}
 		
 		public bool SetValidData(GInt16 krg_rsp, GString krg_rsp_txt)

@@ -240,7 +240,8 @@ public class GReaderWflcksr : Telvovio.General.ApplicationClient.GDataReader, Te
 
     public void CopyFrom(Telvovio.ControlsLogic.Client.GReaderWflcksr from)
     {
-        this.Data = from.Data;
+        this.Data = GDtoConverter.DeepClone(from.Data);
+        this.m_bDataValid = from.DataValid;
     }
         
 #region = Direct data set of member values: =

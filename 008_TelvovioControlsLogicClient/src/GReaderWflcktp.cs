@@ -149,7 +149,8 @@ namespace Telvovio.ControlsLogic.Client
 
       public void CopyFrom(GReaderWflcktp from)
       {
-         Data = from.Data;
+         Data = GDtoConverter.DeepClone(from.Data);
+         m_bDataValid = from.DataValid;
       }
 
       public bool SetValidData(GInt16 ktg_typ_pri, GString ktg_typ_pri_txt, GInt16 aktivita, GInt16 k_v)

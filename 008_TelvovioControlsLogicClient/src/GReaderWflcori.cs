@@ -186,7 +186,8 @@ public class GReaderWflcori : GDataReader, ELDENIAClientGenerator482
 	/// <param name="from">Instance.</param>
 	public void CopyFrom(GReaderWflcori from)
 	{
-		Data = from.Data;
+		Data = GDtoConverter.DeepClone(from.Data);
+		m_bDataValid = from.DataValid;
 	}
 
 	/// <summary>Pokus o načtení hodnot. Pokud nenske, volá se clear.</summary>

@@ -175,7 +175,8 @@ public class GReaderWflcpcj : GDataReader, ELDENIAClientGenerator482
 	/// <param name="from">Instance.</param>
 	public void CopyFrom(GReaderWflcpcj from)
 	{
-		Data = from.Data;
+		Data = GDtoConverter.DeepClone(from.Data);
+		m_bDataValid = from.DataValid;
 	}
 
 	/// <summary>Pokus o načtení hodnot. Pokud nenske, volá se clear.</summary>

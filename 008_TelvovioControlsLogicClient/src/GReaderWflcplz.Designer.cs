@@ -167,7 +167,8 @@ namespace Telvovio.ControlsLogic.Client {
         }
 
         public void CopyFrom(global::Telvovio.ControlsLogic.Client.GReaderWflcplz from) {
-            Data = from.Data;
+            Data = global::Telvovio.General.GDtoConverter.DeepClone(from.Data);
+            m_bDataValid = from.DataValid;
         }
                 
       

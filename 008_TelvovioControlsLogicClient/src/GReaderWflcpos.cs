@@ -284,7 +284,8 @@ namespace Telvovio.ControlsLogic.Client {
         /// Prekopirovani dat, asi pro quick dataset/dataset
         /// </summary>
         public void CopyFrom(GReaderWflcpos from) {
-            Data = from.Data;
+            Data = GDtoConverter.DeepClone(from.Data);
+            m_bDataValid = from.DataValid;
         }
 
         /// <summary>

@@ -259,7 +259,8 @@ namespace Telvovio.ControlsLogic.Client
     /// <param name="from">GReaderWflcpro to be copied</param>
     public void CopyFrom(GReaderWflcpro from)
     {
-      Data = from.Data;
+      Data = GDtoConverter.DeepClone(from.Data);
+      m_bDataValid = from.DataValid;
     }
 
     public bool SetValidData(GInt16 priz_ro, GString priz_ro_txt)

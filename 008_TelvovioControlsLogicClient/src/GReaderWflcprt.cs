@@ -297,7 +297,8 @@ namespace Telvovio.ControlsLogic.Client
     /// <param name="from">GReaderWflcprt to be copied</param>
     public void CopyFrom(GReaderWflcprt from)
     {
-      Data = from.Data;
+      Data = GDtoConverter.DeepClone(from.Data);
+      m_bDataValid = from.DataValid;
     }
 
     public bool SetValidData(GInt16 typ_prilohy, GString typ_prilohy_txt, GInt16 k_v)

@@ -202,7 +202,8 @@ public class GReaderWflcpsp : Telvovio.General.ApplicationClient.GDataReader, Te
 
     public void CopyFrom(Telvovio.ControlsLogic.Client.GReaderWflcpsp from)
     {
-        this.Data = from.Data;
+        this.Data = GDtoConverter.DeepClone(from.Data);
+        this.m_bDataValid = from.DataValid;
     }
         
 #region = Direct data set of member values: =

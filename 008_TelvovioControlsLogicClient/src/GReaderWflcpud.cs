@@ -118,7 +118,7 @@ namespace Telvovio.ControlsLogic.Client {
 
         }
 
-        public void CopyFrom(GReaderWflcpud from) { Data = from.Data; }
+        public void CopyFrom(GReaderWflcpud from) { Data = GDtoConverter.DeepClone(from.Data); m_bDataValid = from.DataValid; }
 
         public bool SetValidData(GInt16 priz_ud, GString priz_ud_txt)
         {

@@ -153,7 +153,8 @@ namespace Telvovio.ControlsLogic.Client
 		}
 		public void CopyFrom(GReaderWflcpuv from)
 		{
-		  Data = from.Data;
+		  Data = GDtoConverter.DeepClone(from.Data);
+		  m_bDataValid = from.DataValid;
 		}
 		public bool SetValidData(GInt16 puvod, GString puvod_txt, GInt16 k_v)
 		{

@@ -146,7 +146,8 @@ namespace Telvovio.ControlsLogic.Client
 
         public void CopyFrom(GReaderWflcsdo from)
         {
-            this.Data = from.Data;
+            this.Data = GDtoConverter.DeepClone(from.Data);
+            this.m_bDataValid = from.DataValid;
         }
 
         public bool SetValidData(GInt16 s_dor, GString s_dor_txt, GInt16 k_v)

@@ -118,7 +118,7 @@ namespace Telvovio.ControlsLogic.Client {
 
         }
 
-        public void CopyFrom(GReaderWflcspu from) { Data = from.Data; }
+        public void CopyFrom(GReaderWflcspu from) { Data = GDtoConverter.DeepClone(from.Data); m_bDataValid = from.DataValid; }
 
         public bool SetValidData(GInt16 sch_pov, GString sch_pov_txt)
         {

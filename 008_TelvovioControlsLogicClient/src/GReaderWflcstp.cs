@@ -239,7 +239,8 @@ namespace Telvovio.ControlsLogic.Client
 
     public void CopyFrom(GReaderWflcstp from)
     {
-      Data = from.Data;
+      Data = GDtoConverter.DeepClone(from.Data);
+      m_bDataValid = from.DataValid;
     }
 
 

@@ -165,7 +165,8 @@ namespace Telvovio.ControlsLogic.Client
 
       public void CopyFrom(GReaderWflcstv from)
       {
-         Data = from.Data;
+         Data = GDtoConverter.DeepClone(from.Data);
+         m_bDataValid = from.DataValid;
       }
 
       public bool SetValidData(GInt16 stav_vyriz, GString stav_vyriz_txt, GString stav_vyriz_zkr, GInt16 k_v, GInt16 aktivita)

@@ -156,7 +156,8 @@ namespace Telvovio.ControlsLogic.Client
 
         public void CopyFrom(GReaderWflcsve from)
         {
-            this.Data = from.Data;
+            this.Data = GDtoConverter.DeepClone(from.Data);
+            this.m_bDataValid = from.DataValid;
         }
 
         public bool SetValidData(GInt16 stav_verif, GString stav_verif_txt, GInt16 k_v)

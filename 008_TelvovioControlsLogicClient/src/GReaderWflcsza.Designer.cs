@@ -240,7 +240,8 @@ namespace Telvovio.ControlsLogic.Client {
         }
 
         public void CopyFrom(global::Telvovio.ControlsLogic.Client.GReaderWflcsza from) {
-            Data = from.Data;
+            Data = global::Telvovio.General.GDtoConverter.DeepClone(from.Data);
+            m_bDataValid = from.DataValid;
         }
                 
       

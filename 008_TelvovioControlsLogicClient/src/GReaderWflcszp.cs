@@ -110,7 +110,8 @@ namespace Telvovio.ControlsLogic.Client {
 		}
 
 		public void CopyFrom(GReaderWflcszp from) {
-			Data = from.Data;
+			Data = GDtoConverter.DeepClone(from.Data);
+			m_bDataValid = from.DataValid;
 		}
 
 		public bool SetValidData(GInt16 stav_zpv, GString stav_zpv_txt)

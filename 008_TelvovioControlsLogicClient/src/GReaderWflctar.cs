@@ -137,7 +137,8 @@ namespace Telvovio.ControlsLogic.Client {
 		}
 
 		public void CopyFrom(GReaderWflctar from) {
-			Data = from.Data;
+			Data = GDtoConverter.DeepClone(from.Data);
+			m_bDataValid = from.DataValid;
 		}
 
 		public bool SetValidData(GInt16 typ_archivace, GString typ_archivace_txt, GInt16 k_v, GInt16 aktivita)

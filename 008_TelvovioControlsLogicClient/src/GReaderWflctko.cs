@@ -227,7 +227,8 @@ namespace Telvovio.ControlsLogic.Client {
       /// Provede kopii dat
       /// </summary>
       public void CopyFrom(GReaderWflctko from) {
-         Data = from.Data;
+         Data = GDtoConverter.DeepClone(from.Data);
+         m_bDataValid = from.DataValid;
       }
 
       /// <summary>

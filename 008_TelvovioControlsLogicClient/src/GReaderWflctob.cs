@@ -303,7 +303,8 @@ namespace Telvovio.ControlsLogic.Client
 		/// </summary>
 		public void CopyFrom(GReaderWflctob from)
 		{
-			Data = from.Data;
+			Data = GDtoConverter.DeepClone(from.Data);
+			m_bDataValid = from.DataValid;
 		}
 
 

@@ -214,7 +214,8 @@ namespace Telvovio.ControlsLogic.Client
 		// CopyFrom2Wflctpp	
 		public void CopyFrom(GReaderWflctpp from)
 		{			
-			Data = from.Data;
+			Data = GDtoConverter.DeepClone(from.Data);
+			m_bDataValid = from.DataValid;
 		}
 
 		// --------------------------------------------------------------------------

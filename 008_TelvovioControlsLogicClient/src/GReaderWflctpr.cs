@@ -225,7 +225,8 @@ namespace Telvovio.ControlsLogic.Client
         /// </summary>
         public void CopyFrom(GReaderWflctpr from)
         {
-            Data = from.Data;
+            Data = GDtoConverter.DeepClone(from.Data);
+            m_bDataValid = from.DataValid;
         }
 
         #region Nastavení platných dat

@@ -188,8 +188,8 @@ namespace Telvovio.ControlsLogic.Client
 
 		public void CopyFrom(GReaderWflctsr from)
 		{
-			// Data is shared by reference, not copied.
-			this.Data = from.Data;
+			this.Data = GDtoConverter.DeepClone(from.Data);
+			this.m_bDataValid = from.DataValid;
 		}
 		
 		/// <summary>

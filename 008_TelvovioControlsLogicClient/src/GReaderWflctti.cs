@@ -189,8 +189,8 @@ namespace Telvovio.ControlsLogic.Client
 
 		public void CopyFrom(GReaderWflctti from)
 		{
-			// Data is shared by reference, so both readers see later field changes.
-			this.Data = from.Data;
+			this.Data = GDtoConverter.DeepClone(from.Data);
+			this.m_bDataValid = from.DataValid;
 		}
 		
 		/// <summary>

@@ -229,7 +229,8 @@ namespace Telvovio.ControlsLogic.Client
 
     public void CopyFrom(GReaderWflctys from)
     {
-      Data = from.Data;
+      Data = GDtoConverter.DeepClone(from.Data);
+      m_bDataValid = from.DataValid;
     }
 
 

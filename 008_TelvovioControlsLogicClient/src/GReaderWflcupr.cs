@@ -211,7 +211,8 @@ namespace Telvovio.ControlsLogic.Client {
       /// Provede kopii dat
       /// </summary>
       public void CopyFrom(GReaderWflcupr from) {
-         Data = from.Data;
+         Data = GDtoConverter.DeepClone(from.Data);
+         m_bDataValid = from.DataValid;
       }
 
       /// <summary>

@@ -165,7 +165,8 @@ namespace Telvovio.ControlsLogic.Client
 
         public void CopyFrom(GReaderWflcvap from)
         {
-            Data = from.Data;
+            Data = GDtoConverter.DeepClone(from.Data);
+            m_bDataValid = from.DataValid;
         }
 
         public bool SetValidData(GInt16 ktg_typ, GInt16 var_proc, GString var_proc_txt, GInt16 aktivita)

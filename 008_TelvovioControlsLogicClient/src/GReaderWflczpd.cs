@@ -187,8 +187,8 @@ namespace Telvovio.ControlsLogic.Client
             }
         }
 
-        // Replaces Data with a new instance instead of blanking its fields, so a Dto shared
-        // through CopyFrom or returned by Verify keeps its values.
+        // Replaces Data with a new instance instead of blanking its fields, so a Dto returned
+        // by Verify keeps its values.
         protected override void InternalClear()
         {
             this.Data = new GReaderWflczpd.Dto();
@@ -449,12 +449,10 @@ namespace Telvovio.ControlsLogic.Client
             this.Data.ixs_fun_evyp = rw.ixs_fun_evyp.Trimmed;
         }
 
-        // Assigns the same Dto instance, so both readers share one object until either one clears.
-        // InternalClear then gives the clearing reader a new Dto, leaving the other reader's data
-        // as it was.
         public void CopyFrom(GReaderWflczpd from)
         {
-            this.Data = from.Data;
+            this.Data = GDtoConverter.DeepClone(from.Data);
+            this.m_bDataValid = from.DataValid;
         }
 
         // Fills the current row from the values passed in, without reading the server. The strings

@@ -195,7 +195,8 @@ namespace Telvovio.ControlsLogic.Client
 		}
 		public void CopyFrom(GReaderWfldulz from)
 		{
-		  Data = from.Data;
+		  Data = GDtoConverter.DeepClone(from.Data);
+		  m_bDataValid = from.DataValid;
 		}
 		public bool SetValidData(GString ixs_ulz, GString ktg_dms, GString ktg_dms_nad, GString nazev, GInt16 aktivita, GInt16 ude_sejmuti_dne)
 		{

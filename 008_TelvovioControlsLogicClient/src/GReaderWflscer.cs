@@ -373,7 +373,8 @@ namespace Telvovio.ControlsLogic.Client
 
         public void CopyFrom(GReaderWflscer from)
         {
-            Data = from.Data;
+            Data = GDtoConverter.DeepClone(from.Data);
+            m_bDataValid = from.DataValid;
         }
 
         public bool SetValidData(GString ixs_cer, GString jmeno, GString stat, GString ulice, GString obec, GString firma, GString utvar, GString email, GString id_cert, GString otisk, GString ixs_cau, GString poznamka, GDateTime dat_od, GDateTime dat_do, GInt16 aktivita, GDateTime dat_zmena, GString zmenu_prov, GString adresa, GString tel, GDecimal bio, GInt16 typ_cer, GString alg_h, GString jmeno_cau, GString jmeno_txt)

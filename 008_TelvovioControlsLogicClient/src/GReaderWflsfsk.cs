@@ -136,7 +136,8 @@ namespace Telvovio.ControlsLogic.Client
 
 		public void CopyFrom(GReaderWflsfsk from)
 		{
-			Data = from.Data;
+			Data = GDtoConverter.DeepClone(from.Data);
+			m_bDataValid = from.DataValid;
 		}
 
 		public bool SetValidData(GString ixs_fsk, GString nazev, GString eform_id, GString eformversion)

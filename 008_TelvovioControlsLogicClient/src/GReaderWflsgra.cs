@@ -151,7 +151,8 @@ namespace Telvovio.ControlsLogic.Client
 
 		public void CopyFrom(GReaderWflsgra from)
 		{
-			Data = from.Data;
+			Data = GDtoConverter.DeepClone(from.Data);
+			m_bDataValid = from.DataValid;
 		}
 
 		public bool SetValidData(GString spis_graf, GInt16 aktivita, GString nazev, GInt16 typ_gra)

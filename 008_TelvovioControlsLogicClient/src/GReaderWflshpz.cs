@@ -221,8 +221,6 @@ namespace Telvovio.ControlsLogic.Client
                  /// </summary>
         protected override void InternalClear()
         {
-            // A new instance is assigned rather than fields being reset, so a reader that got this
-            // Dto through CopyFrom keeps the old values.
             this.Data = new Dto();
         }
         #region Filter
@@ -409,9 +407,8 @@ namespace Telvovio.ControlsLogic.Client
                  /// </summary>
         public void CopyFrom( GReaderWflshpz from)
         {
-            // Both readers now share one Dto instance, so a field written through either reader
-            // shows in the other until one of them replaces its Data.
-            this.Data = from.Data;
+            this.Data = GDtoConverter.DeepClone(from.Data);
+            this.m_bDataValid = from.DataValid;
         }
         #endregion//Copy --------------------------------------------------------      
 

@@ -185,7 +185,8 @@ public class GReaderWflsksl: GDataReader, ELDENIAClientGenerator482
 
    public void CopyFrom(GReaderWflsksl from)
    {
-      Data = from.Data;
+      Data = GDtoConverter.DeepClone(from.Data);
+      m_bDataValid = from.DataValid;
    }
 
    public bool SetValidData(GString komb_sluzeb, GString nazev, GString zkratka, GInt16 aktivita)

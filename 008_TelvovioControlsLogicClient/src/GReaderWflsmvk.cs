@@ -95,7 +95,8 @@ namespace Telvovio.ControlsLogic.Client
 		///<summary> Copies the data from inner structure of another GWflsmvk object </summary>
 		public void CopyFrom(GReaderWflsmvk from)
 		{
-			Data = from.Data;
+			Data = GDtoConverter.DeepClone(from.Data);
+			m_bDataValid = from.DataValid;
 		}
 
 		///<summary> Tries to validate the data if all values are valid, sets data valid </summary>

@@ -307,7 +307,8 @@ namespace Telvovio.ControlsLogic.Client
 
 		public void CopyFrom(GReaderWflsmvo from)
 		{
-			Data = from.Data;
+			Data = GDtoConverter.DeepClone(from.Data);
+			m_bDataValid = from.DataValid;
 		}
 
 		public bool SetValidData(GString mvokr, GString mvokr_txt, GString mvkraj

@@ -242,10 +242,8 @@ public class GReaderWflssro:GDataReader, GeneratedBy.ELDENIAClientGenerator482 {
  }
 
  public void CopyFrom(GReaderWflssro from) {
-  // Shares the same Dto instance rather than copying it, so later field writes made by
-  // SetValidData on either reader show in both. InternalClear replaces the instance, which breaks
-  // the link.
-  Data = from.Data;
+  Data = GDtoConverter.DeepClone(from.Data);
+  m_bDataValid = from.DataValid;
  }
  public bool SetValidData(GString ixs_sro, GString ico, GString nazev, GString zkratka, GInt16 ktg_sch_role, GInt16 aktivita, GDateTime dat_zmena, GString zmenu_prov,  GString ktg_sch_role_txt, GInt16 sch_role_char) {
   // A missing or null key clears the reader and reports failure, so a record never stays marked

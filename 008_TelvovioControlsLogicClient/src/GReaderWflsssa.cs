@@ -457,7 +457,8 @@ namespace Telvovio.ControlsLogic.Client
 		/// </summary>
 		public void CopyFrom(GReaderWflsssa from)
 		{
-		    Data = from.Data;
+		    Data = GDtoConverter.DeepClone(from.Data);
+		    m_bDataValid = from.DataValid;
 		}
 		
 		/// <summary>

@@ -210,7 +210,8 @@ namespace Telvovio.ControlsLogic.Client
         /// </summary>
         public void CopyFrom(GReaderWflsstp from)
         {
-            Data = from.Data;
+            Data = GDtoConverter.DeepClone(from.Data);
+            m_bDataValid = from.DataValid;
         }
 
         #region Nastavení platných dat

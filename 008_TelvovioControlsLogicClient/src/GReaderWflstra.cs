@@ -185,7 +185,8 @@ public class GReaderWflstra: GDataReader, ELDENIAClientGenerator482
 
    public void CopyFrom(GReaderWflstra from)
    {
-      Data = from.Data;
+      Data = GDtoConverter.DeepClone(from.Data);
+      m_bDataValid = from.DataValid;
    }
 
    public bool SetValidData(GString ixs_tra, GString nazev, GString poznamka, GInt16 aktivita)

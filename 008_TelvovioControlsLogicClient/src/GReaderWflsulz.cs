@@ -204,7 +204,8 @@ namespace Telvovio.ControlsLogic.Client
     }
     public void CopyFrom(GReaderWflsulz from)
     {
-      Data = from.Data;
+      Data = GDtoConverter.DeepClone(from.Data);
+      m_bDataValid = from.DataValid;
     }
     #endregion
     
@@ -418,7 +419,8 @@ namespace Telvovio.ControlsLogic.Client
     }
     public void CopyFrom(GReaderWflcver from)
     {
-      Data = from.Data;
+      Data = GDtoConverter.DeepClone(from.Data);
+      m_bDataValid = from.DataValid;
     }
     #endregion
     

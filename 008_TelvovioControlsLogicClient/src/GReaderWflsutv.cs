@@ -112,8 +112,6 @@ namespace Telvovio.ControlsLogic.Client {
         }
         
         protected override void InternalClear() {
-            // Clearing replaces the Dto with a new instance instead of resetting fields. Any
-            // reader that received the old instance through CopyFrom keeps its previous values.
             this.Data = new GReaderWflsutv.Dto();
         }
         
@@ -252,9 +250,8 @@ namespace Telvovio.ControlsLogic.Client {
         }
         
         public void CopyFrom(GReaderWflsutv from) {
-            // Assigns the other reader's Dto instance instead of copying its fields, so both
-            // readers share one object until either of them replaces Data.
-            this.Data = from.Data;
+            this.Data = GDtoConverter.DeepClone(from.Data);
+            this.m_bDataValid = from.DataValid;
         }
         
         public bool SetValidData(global::Telvovio.General.GString utvar, global::Telvovio.General.GString utvar_txt, global::Telvovio.General.GString mvokr, global::Telvovio.General.GInt16 aktivita, global::Telvovio.General.GDateTime dat_zmena, global::Telvovio.General.GString zmenu_prov) {

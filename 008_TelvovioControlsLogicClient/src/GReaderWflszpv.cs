@@ -377,7 +377,8 @@ namespace Telvovio.ControlsLogic.Client
 
         public void CopyFrom(GReaderWflszpv from)
         {
-            Data = from.Data;
+            Data = GDtoConverter.DeepClone(from.Data);
+            m_bDataValid = from.DataValid;
         }
 
         public bool SetValidData(

@@ -130,7 +130,7 @@ public class GReaderPamcs52
 		Data.hodnota = dbRow.hodnota;
 	}
 
-	public void CopyFrom(GReaderPamcs52 from) => this.Data = from.Data;
+	public void CopyFrom(GReaderPamcs52 from) { this.Data = GDtoConverter.DeepClone(from.Data); this.m_bDataValid = from.DataValid; }
 	
 	#region SetData / SetValidData
 

@@ -655,7 +655,8 @@ namespace Telvovio.ControlsLogic.Client
 
 		public void CopyFrom(GReaderSslstyp from)
 		{
-			Data = from.Data;
+			Data = GDtoConverter.DeepClone(from.Data);
+			m_bDataValid = from.DataValid;
 		}
 		
 		public bool SetValidData(GString ixs_typ, GString nazev, GString st_utaj_id_txt, GInt16 lhuta_vyr, GInt32 szr_agenda_count, GString popis, GString zakon_duvod_gdpr, GInt16 aktivita, GInt16 arw, GString poznamka, GDate dat_od, GDate dat_do, GDateTime dat_zmena, GString zmenu_prov, GInt16 ktg_typ, GInt16 st_utaj_id, GString zkratka, GString ixs_ulz, GInt16 aktivita_ssl, GString spis_pl, GString spis_znak, GInt16 s_gen_cj, GString ixs_esu, GString ixs_frm_gform, GString ixs_fsk, GInt16 priz_dd, GString ktg_typ_txt, GString ixs_skr, GString nazev_spu, GInt16 ktg_spu, GString skar_znak, GInt16 skar_lhuta)

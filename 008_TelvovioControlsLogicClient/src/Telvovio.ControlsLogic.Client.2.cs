@@ -444,7 +444,8 @@ namespace Telvovio.ControlsLogic.Client
 		/// <param name="from">readeru z kterého se provádí kopírování.</param>
 		public void CopyFrom(GReaderSslsumi from)
 		{
-			Data = from.Data;
+			Data = GDtoConverter.DeepClone(from.Data);
+			m_bDataValid = from.DataValid;
 		}
         #endregion
 

@@ -243,7 +243,8 @@ namespace Telvovio.ControlsLogic.Client
 
         public void CopyFrom(GReaderDdpsden from)
         {
-            this.Data = from.Data;
+            this.Data = GDtoConverter.DeepClone(from.Data);
+            this.m_bDataValid = from.DataValid;
         }
 
         ///<summary>

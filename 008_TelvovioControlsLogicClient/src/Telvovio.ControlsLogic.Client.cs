@@ -60,7 +60,8 @@ namespace Telvovio.ControlsLogic.Client {
             Data.priz_opa_txt = dto.priz_opa_txt.Trimmed;
         }
         public void CopyFrom(GReaderWflcopa from) { 
-            Data = from.Data; 
+            Data = GDtoConverter.DeepClone(from.Data); 
+            m_bDataValid = from.DataValid;
         }
 		public bool SetValidData(Telvovio.General.GInt16 priz_opa, Telvovio.General.GString priz_opa_txt) {
             if(priz_opa == null ||priz_opa.IsNull) { Clear(); return false; }
@@ -137,7 +138,8 @@ namespace Telvovio.ControlsLogic.Client {
             Data.priz_edit_termin_t = dto.priz_edit_termin_t.Trimmed;
         }
         public void CopyFrom(GReaderWflcpet from) { 
-            Data = from.Data; 
+            Data = GDtoConverter.DeepClone(from.Data); 
+            m_bDataValid = from.DataValid;
         }
 		public bool SetValidData(Telvovio.General.GInt16 priz_edit_termin, Telvovio.General.GString priz_edit_termin_t) {
             if(priz_edit_termin == null ||priz_edit_termin.IsNull) { Clear(); return false; }
@@ -214,7 +216,8 @@ namespace Telvovio.ControlsLogic.Client {
             Data.priz_opak_txt = dto.priz_opak_txt.Trimmed;
         }
         public void CopyFrom(GReaderWflcpok from) { 
-            Data = from.Data; 
+            Data = GDtoConverter.DeepClone(from.Data); 
+            m_bDataValid = from.DataValid;
         }
 		public bool SetValidData(Telvovio.General.GInt16 priz_opak, Telvovio.General.GString priz_opak_txt) {
             if(priz_opak == null ||priz_opak.IsNull) { Clear(); return false; }

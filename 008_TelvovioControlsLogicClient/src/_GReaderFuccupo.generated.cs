@@ -279,7 +279,8 @@ namespace Telvovio.ControlsLogic.Client
         
 		public void CopyFrom(GReaderFuccupo from)
 		{
-			Data = from.Data;
+			Data = GDtoConverter.DeepClone(from.Data);
+			m_bDataValid = from.DataValid;
 		}
 		
      	public bool SetValidData(GInt16 ktg_upo, GString ktg_upo_txt, GInt16 priz_dd, GInt16 druh_upo, GString uponazev)

@@ -227,7 +227,8 @@ namespace Telvovio.ControlsLogic.Client
         
 		public void CopyFrom(GReaderFucstup from)
 		{
-			Data = from.Data;
+			Data = GDtoConverter.DeepClone(from.Data);
+			m_bDataValid = from.DataValid;
 		}
 		
      	public bool SetValidData(GString typ_upr, GString nazev_upr, GInt16 aktivita)

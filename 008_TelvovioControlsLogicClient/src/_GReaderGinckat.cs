@@ -900,7 +900,8 @@ namespace Telvovio.ControlsLogic.Client
 		/// <param name="from">Reader, ktery obsahuje platna data.</param>
 		public void CopyFrom(GReaderGinckat from)
 		{
-			this.Data = from.Data;
+			this.Data = GDtoConverter.DeepClone(from.Data);
+			this.m_bDataValid = from.DataValid;
 		}
 
 		

@@ -247,7 +247,8 @@ namespace Telvovio.ControlsLogic.Client
 		/// </summary>
 		public void CopyFrom(GReaderEkoszpo from)
 		{
-			Data = from.Data;
+			Data = GDtoConverter.DeepClone(from.Data);
+			m_bDataValid = from.DataValid;
 		}
 		/// <summary>
 		/// Set valid data form components

@@ -212,7 +212,8 @@ namespace Telvovio.ControlsLogic.Client
 		/// </summary>
 		public void CopyFrom(GReaderWflsdos from)
 		{
-			Data = from.Data;
+			Data = GDtoConverter.DeepClone(from.Data);
+			m_bDataValid = from.DataValid;
 		}
 		/// <summary>
 		/// Set valid data form components

@@ -129,7 +129,8 @@ namespace Telvovio.Eko.Client
 		}
 		
 		public void CopyFrom(GReaderEkockry from) {
-			Data = from.Data;
+			Data = GDtoConverter.DeepClone(from.Data);
+			m_bDataValid = from.DataValid;
 		}
 		
 		public bool SetValidData(GInt16 s_kry, GString s_kry_txt, GString s_kry_zkr) {

@@ -129,7 +129,8 @@ namespace Telvovio.Eko.Client
 		}
 		
 		public void CopyFrom(GReaderEkoclik from) {
-			Data = from.Data;
+			Data = GDtoConverter.DeepClone(from.Data);
+			m_bDataValid = from.DataValid;
 		}
 		
 		public bool SetValidData(GInt16 s_lik, GString s_lik_txt, GString s_lik_zkr) {

@@ -249,7 +249,8 @@ namespace Telvovio.Eko.Client
 		}
 
 		public void CopyFrom(GReaderEkosden from) {
-			this.Data = from.Data;
+			this.Data = GDtoConverter.DeepClone(from.Data);
+			this.m_bDataValid = from.DataValid;
 		}
 	
 		public bool SetValidData(GString ixp_den, GString nazev, GString ktg_den_txt, GInt16 rok, GInt16 aktivita, GString prefix, GString suffix) {

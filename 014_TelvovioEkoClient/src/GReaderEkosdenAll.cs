@@ -274,7 +274,8 @@ namespace Telvovio.Eko.Client
 
 		public void CopyFrom(GReaderEkosdenAll from)
 		{
-			Data = from.Data;
+			Data = GDtoConverter.DeepClone(from.Data);
+			m_bDataValid = from.DataValid;
 		}
 
 		public bool SetValidData(GString ixp_den, GString nazev, GInt16 rok, GInt16 aktivita, GString prefix, GString suffix, GInt16 ktg_den)

@@ -156,7 +156,8 @@ namespace Telvovio.Eko.Client
 		}
 
 		public void CopyFrom(GReaderEkoskls from) {
-			Data = from.Data;
+			Data = GDtoConverter.DeepClone(from.Data);
+			m_bDataValid = from.DataValid;
 		}
 
 		public bool SetValidData(Telvovio.General.GString kod_klas, Telvovio.General.GString nazev, Telvovio.General.GInt16 typ_klas, Telvovio.General.GInt16 aktivita)  {

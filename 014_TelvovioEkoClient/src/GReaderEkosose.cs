@@ -340,7 +340,8 @@ namespace Telvovio.Eko.Client
 		}
 		public void CopyFrom(GReaderEkosose from)
 		{
-			Data = from.Data;
+			Data = GDtoConverter.DeepClone(from.Data);
+			m_bDataValid = from.DataValid;
 		}
 		public bool SetValidData(GString ixs_ose, GInt16 aktivita, GString poznamka, GDate dat_od, GDate dat_do, GString nazev, GString zkratka, GInt16 priz_osv, GInt16 typ_elem, GInt16 typ_ose, GDateTime dat_zmena, GString zmenu_prov, GString ixs_kto, GString rokmes_od, GString rokmes_do, GString typ_ose_txt, GString k_s, GInt16 aktivita_typ)
 		{

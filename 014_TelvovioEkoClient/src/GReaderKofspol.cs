@@ -490,7 +490,8 @@ public class GReaderKofspol: GDataReader, ELDENIAClientGenerator482
 
     public void CopyFrom(GReaderKofspol from)
     {
-        Data = from.Data;
+        Data = GDtoConverter.DeepClone(from.Data);
+        m_bDataValid = from.DataValid;
     }
 
     #region SetValid members

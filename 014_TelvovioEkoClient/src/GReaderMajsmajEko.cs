@@ -330,7 +330,8 @@ namespace Telvovio.Eko.Client
 		/// <summary>Nastavení ze vstupního objektu</summary>
 		public void CopyFrom(GReaderMajsmajEko from)
 		{
-			Data = from.Data;
+			Data = GDtoConverter.DeepClone(from.Data);
+			m_bDataValid = from.DataValid;
 		}
 
 		/// <summary>Nastavení dat - bez DB</summary>

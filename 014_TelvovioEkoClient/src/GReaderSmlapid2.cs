@@ -759,7 +759,8 @@ namespace Telvovio.Eko.Client
 
 		public void CopyFrom(GReaderSmlapid2 from)
 		{
-			Data = from.Data;
+			Data = GDtoConverter.DeepClone(from.Data);
+			m_bDataValid = from.DataValid;
 		}
 
 		public bool SetValidData(GString ixp_sml_pri, GString ac_sml, GString ac, GInt16 ktg_sml, GInt16 ktg_typ, GString ktg_typ_txt, GString ixs_prev, GString bu_ci, GString sk_ci, GInt16 zak_upr, GInt16 typ_pen, GInt16 typ_spo, GDecimal c_sazba_pen, GDecimal c_spo, GDecimal c_fak, GDecimal c_mena, GDecimal kurz, GInt16 mena, GDecimal proc_sazba_pen, GDecimal proc_spo, GInt16 priz_uroc, GInt16 priz_spo, GInt16 priz_pzp, GString popis, GString nazev, GDate dat_platnost, GDate dat_ucinnost, GDate dat_uzavreni, GInt16 fin_od, GInt16 fin_do, GString ico, GString ico_esu, GString rc_esu, GString ucs, GString nks, GInt16 sml_stav, GInt16 typ_ag_blok, GInt16 typ_ceny, GString ixs_esu, GInt16 rok_smlsden)

@@ -864,7 +864,8 @@ namespace Telvovio.Eko.Client
 
     public void CopyFrom(GReaderSmlspol from)
     {
-      this.Data = from.Data;
+      this.Data = GDtoConverter.DeepClone(from.Data);
+      this.m_bDataValid = from.DataValid;
     }
     public bool SetValidData(GString ixp, GInt16 rok, GInt32 cislo, GString lic, GString ac_sml, 
        GString cis_pol_pla, GString nazev, GInt16 up_stav, GDecimal c, GString ico, GString ucs, 

@@ -186,7 +186,8 @@ namespace Telvovio.Eko.Client
 
         public void CopyFrom(GReaderUctcdrv from)
         {
-            this.Data = from.Data;
+            this.Data = GDtoConverter.DeepClone(from.Data);
+            this.m_bDataValid = from.DataValid;
         }
 
         public bool SetValidData(GInt16 ktg_ueab, GString ktg_ueab_txt, GInt16 k_v)

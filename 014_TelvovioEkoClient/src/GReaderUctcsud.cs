@@ -244,7 +244,8 @@ namespace Telvovio.Eko.Client
         
         public void CopyFrom(GReaderUctcsud from)
         {
-            Data = from.Data;
+            Data = GDtoConverter.DeepClone(from.Data);
+            m_bDataValid = from.DataValid;
         }
         
         /// <summary>

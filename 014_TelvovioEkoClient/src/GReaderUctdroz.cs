@@ -226,7 +226,8 @@ namespace Telvovio.Eko.Client
 
         public void CopyFrom(GReaderUctdroz from)
         {
-            Data = from.Data;
+            Data = GDtoConverter.DeepClone(from.Data);
+            m_bDataValid = from.DataValid;
         }
 
         #region Set valid data

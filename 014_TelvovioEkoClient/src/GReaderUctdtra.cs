@@ -243,7 +243,8 @@ namespace Telvovio.Eko.Client
 
         public void CopyFrom(GReaderUctdtra from)
         {
-            Data = from.Data;
+            Data = GDtoConverter.DeepClone(from.Data);
+            m_bDataValid = from.DataValid;
         }
 
         #region Set valid data

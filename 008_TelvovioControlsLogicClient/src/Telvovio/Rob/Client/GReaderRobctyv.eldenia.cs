@@ -172,7 +172,8 @@ namespace Telvovio.Rob.Client
 
         public void CopyFrom(GReaderRobctyv from)
         {
-            Data = from.Data;
+            Data = GDtoConverter.DeepClone(from.Data);
+            m_bDataValid = from.DataValid;
         }
 
         #region Verify
