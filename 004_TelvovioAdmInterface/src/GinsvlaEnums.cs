@@ -37,7 +37,7 @@ namespace Telvovio.Adm.Interface
 		}
 		/// <summary>
 		/// Meta is set only by the protected DTO constructor. Instances built from a bare value
-		/// that is not in the list leave it null, so calling ToString on them throws.
+		/// that is not in the list leave it null, and ToString on them gives the base text.
 		/// </summary>
 		public GReaderGincuvlDto Meta;
 		/// <summary>
@@ -64,7 +64,7 @@ namespace Telvovio.Adm.Interface
 		/// </summary>
 		public static implicit operator GReaderGincuvlEnum(GInt16 s) { return GEnum<GReaderGincuvlEnum, GInt16, Enum>.FindByValue(((GDbType)s).DbValue) ?? new GReaderGincuvlEnum(s); }
 		
-		public override string ToString() { return Meta.uroven_vla_txt; }
+		public override string ToString() { return Meta == null ? base.ToString() : (string)Meta.uroven_vla_txt; }
 		protected GReaderGincuvlEnum(GReaderGincuvlDto meta) : base(meta.uroven_vla) { this.Meta = meta; }
 		/// <summary>
 		/// This conversion is what lets the static fields above be initialised directly from DTO
@@ -130,10 +130,9 @@ namespace Telvovio.Adm.Interface
 		public static implicit operator GGincsveEnum(GInt16 s) { return GEnum<GGincsveEnum, GInt16, Enum>.FindByValue(((GDbType)s).DbValue) ?? new GGincsveEnum(s); }
 		
 		/// <summary>
-		/// This returns null text or throws for values created from an unlisted code, because Meta
-		/// is unset on them.
+		/// Values created from an unlisted code have no Meta and give the base text.
 		/// </summary>
-		public override string ToString() { return Meta.svetadil_txt; }
+		public override string ToString() { return Meta == null ? base.ToString() : (string)Meta.svetadil_txt; }
 		protected GGincsveEnum(GGincsveDto meta) : base(meta.svetadil) { this.Meta = meta; }
 		public static implicit operator GGincsveEnum(GGincsveDto d) { return new GGincsveEnum(d); }
 	}

@@ -343,9 +343,10 @@ namespace Telvovio.Ginis.DbModel
 
 		public override string ToString()
 		{
-			// This reads Meta, so only instances that were built from a table entry have a name to
-			// return. Instances made from a bare number, or by the parameterless constructor, have
-			// no Meta.
+			// Only instances that were built from a table entry have Meta and a name to return.
+			// Instances made from a bare number, or by the parameterless constructor, give the base
+			// text.
+			if (Meta == null) return base.ToString();
 			return (string)Meta.typ_ag_txt;
 		}
 

@@ -106,8 +106,9 @@ namespace Telvovio.Ginis.DbModel
 
         public override string ToString()
         {
-            // Relies on Meta, so it works only for instances created from a Dto, such as the
-            // static members below.
+            // Only instances created from a Dto, such as the static members below, have Meta;
+            // the others give the base text.
+            if (Meta == null) return base.ToString();
             return Meta.stav_spis_txt;
         }
 

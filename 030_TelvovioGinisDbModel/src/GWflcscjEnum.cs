@@ -100,7 +100,9 @@ namespace Telvovio.Ginis.DbModel
 
         public override string ToString()
         {
-            // Needs Meta, so only Dto-built instances such as the static members have text.
+            // Only Dto-built instances such as the static members have Meta; the others give the
+            // base text.
+            if (Meta == null) return base.ToString();
             return Meta.stav_cj_txt;
         }
 

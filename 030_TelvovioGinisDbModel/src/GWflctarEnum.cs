@@ -92,7 +92,8 @@ namespace Telvovio.Ginis.DbModel
 
         public override string ToString()
         {
-            // Requires Meta, which only Dto-built instances have.
+            // Only Dto-built instances have Meta; the others give the base text.
+            if (Meta == null) return base.ToString();
             return Meta.typ_archivace_txt;
         }
 

@@ -94,7 +94,8 @@ namespace Telvovio.Ginis.DbModel
 
         public override string ToString()
         {
-            // Depends on Meta, so only Dto-built instances have text.
+            // Only Dto-built instances have Meta; the others give the base text.
+            if (Meta == null) return base.ToString();
             return Meta.typ_vyh_dor_txt;
         }
 

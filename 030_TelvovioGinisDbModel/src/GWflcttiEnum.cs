@@ -94,7 +94,8 @@ namespace Telvovio.Ginis.DbModel
 
         public override string ToString()
         {
-            // Depends on Meta being present.
+            // Without Meta the base text is given.
+            if (Meta == null) return base.ToString();
             return Meta.typ_tisku_txt;
         }
 

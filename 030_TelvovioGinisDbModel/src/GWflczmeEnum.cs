@@ -418,8 +418,9 @@ namespace Telvovio.Ginis.DbModel
     /// </summary>
     public override string ToString()
     {
-      // Depends on Meta being set, which holds only for catalogue entries and not for instances
-      // wrapping unknown numbers.
+      // Meta is set only for catalogue entries; instances wrapping unknown numbers give the base
+      // text.
+      if (Meta == null) return base.ToString();
       return Meta.zmena_txt;
     }
 

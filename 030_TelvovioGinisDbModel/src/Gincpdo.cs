@@ -27,10 +27,10 @@ namespace Telvovio.Ginis.DbModel {
         public static implicit operator GGincpdoEnum(short s) {    return FindByValue((object)s) ?? new GGincpdoEnum((GInt16)s);}
         public static implicit operator GGincpdoEnum(GInt16 s) {    return FindByValue((object)((GDbType)s).DbValue) ?? new GGincpdoEnum(s); }
         /// <summary>
-        /// Throws a NullReferenceException for instances made from an unknown number, because only
-        /// the static entries have Meta.
+        /// Gives the base text for instances made from an unknown number, because only the static
+        /// entries have Meta.
         /// </summary>
-        public override string ToString() { return (string)Meta.priz_dotaz_txt; }
+        public override string ToString() { return Meta == null ? base.ToString() : (string)Meta.priz_dotaz_txt; }
         protected GGincpdoEnum(GGincpdoDto meta) : base(meta.priz_dotaz) { Meta = meta; }
         public static implicit operator GGincpdoEnum(GGincpdoDto d) { return new GGincpdoEnum(d); }
 

@@ -27,10 +27,10 @@ namespace Telvovio.Ginis.DbModel {
         public static implicit operator GGincpopEnum(short s) {    return FindByValue((object)s) ?? new GGincpopEnum((GInt16)s);}
         public static implicit operator GGincpopEnum(GInt16 s) {    return FindByValue((object)((GDbType)s).DbValue) ?? new GGincpopEnum(s); }
         /// <summary>
-        /// Only the four static entries have Meta; calling this on an instance built from another
-        /// number throws.
+        /// Only the four static entries have Meta; an instance built from another number gives the
+        /// base text.
         /// </summary>
-        public override string ToString() { return (string)Meta.priz_podp_txt; }
+        public override string ToString() { return Meta == null ? base.ToString() : (string)Meta.priz_podp_txt; }
         protected GGincpopEnum(GGincpopDto meta) : base(meta.priz_podp) { Meta = meta; }
         public static implicit operator GGincpopEnum(GGincpopDto d) { return new GGincpopEnum(d); }
 

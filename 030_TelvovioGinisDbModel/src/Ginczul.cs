@@ -27,9 +27,10 @@ namespace Telvovio.Ginis.DbModel {
         public static implicit operator GGinczulEnum(short s) {    return FindByValue((object)s) ?? new GGinczulEnum((GInt16)s);}
         public static implicit operator GGinczulEnum(GInt16 s) {    return FindByValue((object)((GDbType)s).DbValue) ?? new GGinczulEnum(s); }
         /// <summary>
-        /// Works only for the five static entries; other instances have a null Meta and throw here.
+        /// Gives the text of the five static entries; other instances have a null Meta and give the
+        /// base text.
         /// </summary>
-        public override string ToString() { return (string)Meta.zpus_uloz_txt; }
+        public override string ToString() { return Meta == null ? base.ToString() : (string)Meta.zpus_uloz_txt; }
         protected GGinczulEnum(GGinczulDto meta) : base(meta.zpus_uloz) { Meta = meta; }
         public static implicit operator GGinczulEnum(GGinczulDto d) { return new GGinczulEnum(d); }
 

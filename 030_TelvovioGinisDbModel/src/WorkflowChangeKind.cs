@@ -2752,7 +2752,7 @@ namespace Telvovio.Ginis.DbModel {
     public static implicit operator WorkflowChangeKind(WorkflowChangeKind.Enum e) { return (WorkflowChangeKind)(short)e; }
     /// <summary>
     /// Returns the listed instance when FindByValue matches the number. For an unlisted number (for
-    /// example, 7) it returns a fresh instance with no Meta. ToString relies on a listed kind.
+    /// example, 7) it returns a fresh instance with no Meta, whose ToString gives the base text.
     /// </summary>
     public static implicit operator WorkflowChangeKind(short s) { return FindByValue((object)s) ?? new WorkflowChangeKind((GInt16)s); }
     /// <summary>
@@ -2762,10 +2762,10 @@ namespace Telvovio.Ginis.DbModel {
     public static implicit operator WorkflowChangeKind(GInt16 s) { return FindByValue((object)((GDbType)s).DbValue) ?? new WorkflowChangeKind(s); }
     
     /// <summary>
-    /// Returns the display text fixed when the catalogue was built. Callers should only use it on a
-    /// listed kind, since Meta is dereferenced without a check.
+    /// Returns the display text fixed when the catalogue was built. A kind that is not listed has
+    /// no Meta and gives the base text.
     /// </summary>
-    public override string ToString() => (string)Meta.zmena_ktg_txt;
+    public override string ToString() => Meta == null ? base.ToString() : (string)Meta.zmena_ktg_txt;
 
     /// <summary>
     /// Used only through the DTO conversion in the static constructor. The value becomes

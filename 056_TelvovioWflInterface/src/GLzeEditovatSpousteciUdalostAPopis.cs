@@ -79,6 +79,7 @@ namespace Telvovio.Wfl.Interface
     }
     public override string ToString()
     {
+      if (Meta == null) return base.ToString();
       return Meta.Text;
     }
     /// <summary>
