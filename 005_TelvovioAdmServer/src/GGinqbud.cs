@@ -322,13 +322,13 @@ namespace Telvovio.Adm.Server
       // false, so SetValue then treats the name as a column.
       if (a_var_name == "budova_nazev" && a_value is GString)
         {
-        budova_nazev = (GString)a_value;
+        _budova_nazev = (GString)a_value;
         v_value = true;
         }
 
       if (a_var_name == "acckey_txt" && a_value is GString)
         {
-        acckey_txt = (GString)a_value;
+        _acckey_txt = (GString)a_value;
         v_value = true;
         }
 

@@ -222,11 +222,11 @@ namespace Telvovio.Adm.Server
             Boolean setted = false;       
             if (a_var_name == "segment_nazev" && a_value is GString)
             {
-                this.segment_nazev = (GString)a_value; setted = true;
+                this._segment_nazev = (GString)a_value; setted = true;
             }           
             if (a_var_name == "acckey_txt" && a_value is GString)
             {
-                this.acckey_txt = (GString)a_value; setted = true;
+                this._acckey_txt = (GString)a_value; setted = true;
             }
             return setted;
         }
