@@ -56,43 +56,43 @@ namespace Telvovio.Adm.Server
     public GString ixs_su
     {
       get { return _ixs_su; }
-      set { SetValue("_ixs_su", value); }
+      set { SetValue("ixs_su", value); }
     }
 
     public GInt32 ac_cislo_od
     {
       get { return _ac_cislo_od; }
-      set { SetValue("_ac_cislo_od", value); }
+      set { SetValue("ac_cislo_od", value); }
     }
 
     public GInt32 ac_cislo_do
     {
       get { return _ac_cislo_do; }
-      set { SetValue("_ac_cislo_do", value); }
+      set { SetValue("ac_cislo_do", value); }
     }
 
     public GInt32 ac_cislo_max
     {
       get { return _ac_cislo_max; }
-      set { SetValue("_ac_cislo_max", value); }
+      set { SetValue("ac_cislo_max", value); }
     }
 
     public GInt16 akt_subrady
     {
       get { return _akt_subrady; }
-      set { SetValue("_akt_subrady", value); }
+      set { SetValue("akt_subrady", value); }
     }
 
     public GString zkratka
     {
       get { return _zkratka; }
-      set { SetValue("_zkratka", value); }
+      set { SetValue("zkratka", value); }
     }
 
     public GBoolean is_used
     {
       get { return _is_used; }
-      set { SetValue("_is_used", value); }
+      set { SetValue("is_used", value); }
     }
 
     #region Base methods

@@ -71,13 +71,13 @@ namespace Telvovio.Adm.Server
     public GString ixs_fun_txt
     {
       get { return _ixs_fun_txt; }
-      set { SetValue("_ixs_fun_txt", value); }
+      set { SetValue("ixs_fun_txt", value); }
     }
 
     public GString ixp_den_txt
     {
       get { return _ixp_den_txt; }
-      set { SetValue("_ixp_den_txt", value); }
+      set { SetValue("ixp_den_txt", value); }
     }
 
     #endregion

@@ -51,7 +51,7 @@ namespace Telvovio.Adm.Server {
         #region Properties
         public GString ixs_ose_txt {
             get { return _ixs_ose_txt; }
-            set { SetValue("_ixs_ose_txt", value); }
+            set { SetValue("ixs_ose_txt", value); }
         }
         public GInt16 typ_ose {
             get { return _typ_ose; }
@@ -59,11 +59,11 @@ namespace Telvovio.Adm.Server {
         }
         public GString element_ose_txt {
             get { return _element_ose_txt; }
-            set { SetValue("_element_ose_txt", value); }
+            set { SetValue("element_ose_txt", value); }
         }
         public GString ico {
             get { return _ico; }
-            set { SetValue("_ico", value); }
+            set { SetValue("ico", value); }
         }
         #endregion
         #region Constructor/destructor

@@ -23,7 +23,7 @@ namespace Telvovio.Adm.Server
 		public GString ixs_fun_txt
 		{
 			get { return _ixs_fun_txt; }
-			set { this.SetValue("_ixs_fun_txt", value); }
+			set { this.SetValue("ixs_fun_txt", value); }
 		}
 
 		#endregion

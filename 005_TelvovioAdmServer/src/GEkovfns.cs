@@ -208,14 +208,14 @@ namespace Telvovio.Adm.Server
     public GString ixs_fun_txt
     {
       get { return _ixs_fun_txt; }
-      set { SetValue("_ixs_fun_txt", value); }
+      set { SetValue("ixs_fun_txt", value); }
     }
     private GString _ixs_fun_txt;
 
     public GString ucs_txt
     {
       get { return _ucs_txt; }
-      set { SetValue("_ucs_txt", value); }
+      set { SetValue("ucs_txt", value); }
     }
     private GString _ucs_txt;
 

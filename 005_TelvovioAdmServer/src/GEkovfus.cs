@@ -21,15 +21,15 @@ namespace Telvovio.Adm.Server
 	{
 
 
-		public GString ixs_fun_txt { get { return _ixs_fun_txt; } set { SetValue("_ixs_fun_txt", value); } }
+		public GString ixs_fun_txt { get { return _ixs_fun_txt; } set { SetValue("ixs_fun_txt", value); } }
 		private GString _ixs_fun_txt;
 
-		public GString uus_txt { get { return _uus_txt; } set { SetValue("_uus_txt", value); } }
+		public GString uus_txt { get { return _uus_txt; } set { SetValue("uus_txt", value); } }
 		private GString _uus_txt;
 
-		public GString ucs_txt { get { return _ucs_txt; } set { SetValue("_ucs_txt", value); } }
+		public GString ucs_txt { get { return _ucs_txt; } set { SetValue("ucs_txt", value); } }
 		private GString _ucs_txt;
-		public GInt16 priz_create_ucs { get { return _priz_create_ucs; } set { SetValue("_priz_create_ucs", value); } }
+		public GInt16 priz_create_ucs { get { return _priz_create_ucs; } set { SetValue("priz_create_ucs", value); } }
 		private GInt16 _priz_create_ucs = GInt16.Null;
 
 		public GEkovfus() : base()

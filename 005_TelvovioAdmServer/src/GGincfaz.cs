@@ -390,7 +390,7 @@ namespace Telvovio.Adm.Server
     public GString faze_typ_txt
     {
       get => _faze_typ_txt;
-      set => SetValue(nameof(_faze_typ_txt), value);
+      set => SetValue(nameof(faze_typ_txt), value);
     }
 
 

@@ -18,11 +18,11 @@ namespace Telvovio.Adm.Server
     #region   // Globální přístupy
     public GString ixs_fun_txt
     {
-      get => _ixs_fun_txt; set => SetValue(nameof(_ixs_fun_txt), value);
+      get => _ixs_fun_txt; set => _ixs_fun_txt = value;
     }
     public GString ixs_sfu_txt
     {
-      get => _ixs_sfu_txt; set => SetValue(nameof(_ixs_sfu_txt), value);
+      get => _ixs_sfu_txt; set => _ixs_sfu_txt = value;
     }
     #endregion
 

@@ -1425,7 +1425,7 @@ namespace Telvovio.Adm.Server
             }
             set
             {
-                SetValue("_zpusob_ulozeni_hesla", value);
+                SetValue("zpusob_ulozeni_hesla", value);
             }
         }
 

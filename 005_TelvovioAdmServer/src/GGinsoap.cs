@@ -23,7 +23,7 @@ namespace Telvovio.Adm.Server
     {
       set
       {
-        SetValue("_zpusob_ulozeni_hesla", (IGDbType)value);
+        SetValue("zpusob_ulozeni_hesla", (IGDbType)value);
       }
       get
       {
@@ -38,7 +38,7 @@ namespace Telvovio.Adm.Server
     {
       set
       {
-        SetValue("_csas_api_key_zpusob_ulozeni", (IGDbType)value);
+        SetValue("csas_api_key_zpusob_ulozeni", (IGDbType)value);
       }
       get
       {

@@ -52,7 +52,7 @@ namespace Telvovio.Adm.Server
 		public GInt16 viditelnost
 		{
 			get => this._viditelnost;
-			set => base.SetValue("_viditelnost", value);
+			set => base.SetValue("viditelnost", value);
 		}
 
 		private GGinssagDto ginssag => (GGinssagDto)this._dto;

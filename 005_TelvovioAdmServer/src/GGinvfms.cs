@@ -29,7 +29,7 @@ namespace Telvovio.Adm.Server
             }
             set
             {
-                base.SetValue("_pronom_id_puv_txt", value);
+                base.SetValue("pronom_id_puv_txt", value);
             }
         }
         public Telvovio.General.GString pronom_id_konc_txt
@@ -40,7 +40,7 @@ namespace Telvovio.Adm.Server
             }
             set
             {
-                base.SetValue("_pronom_id_konc_txt", value);
+                base.SetValue("pronom_id_konc_txt", value);
             }
         }
         public GGinvfms() : 

@@ -166,7 +166,7 @@ namespace Telvovio.Adm.Server
             }
             set
             {
-                base.SetValue("_ixs_ref_txt", value);
+                base.SetValue("ixs_ref_txt", value);
             }
         }
         
@@ -183,7 +183,7 @@ namespace Telvovio.Adm.Server
             }
             set
             {
-                base.SetValue("_st_utaj_id_txt", value);
+                base.SetValue("st_utaj_id_txt", value);
             }
         }
         

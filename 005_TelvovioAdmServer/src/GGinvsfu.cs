@@ -146,7 +146,7 @@ namespace Telvovio.Adm.Server
             }
             set
             {
-                SetValue(nameof(_ixs_fun_txt), value);               
+                _ixs_fun_txt = value;               
             }
         }
         /// <summary>
@@ -163,7 +163,7 @@ namespace Telvovio.Adm.Server
             }
             set
             {
-                SetValue(nameof(_ixs_sfu_txt), value);               
+                _ixs_sfu_txt = value;               
             }
         }
         /// <summary>
@@ -180,7 +180,7 @@ namespace Telvovio.Adm.Server
             }
             set
             {
-                SetValue(nameof(_typ_prist_sfu_txt), value);               
+                _typ_prist_sfu_txt = value;               
             }
         }
         #endregion // Textové sloupce pro číselníky

@@ -21,13 +21,13 @@ namespace Telvovio.Adm.Server
       public GString ixs_spi_txt
       {
          get { return this._ixs_spi_txt; }
-         set { this.SetValue("_ixs_spi_txt", value); }
+         set { this.SetValue("ixs_spi_txt", value); }
       }
       
       public GString ktg_typ_txt
       {
          get { return this._ktg_typ_txt; }
-         set { this.SetValue("_ktg_typ_txt", value); }
+         set { this.SetValue("ktg_typ_txt", value); }
       }
       
       public GSpivktg() : base() { GSpivktgInit(); }

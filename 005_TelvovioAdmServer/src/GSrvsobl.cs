@@ -30,22 +30,22 @@ namespace Telvovio.Adm.Server
       public GString uroven
       {
          get { return _uroven;}
-         set { SetValue("_uroven", value); }
+         set { SetValue("uroven", value); }
       }
       public GString id_eds_txt
       {
          get { return _id_eds_txt;}
-         set { SetValue("_id_eds_txt", value); }
+         set { SetValue("id_eds_txt", value); }
       }
       public GString id_vyb_txt
       {
          get { return _id_vyb_txt;}
-         set { SetValue("_id_vyb_txt", value); }
+         set { SetValue("id_vyb_txt", value); }
       }
       public GString id_tzd_txt
       {
          get { return _id_tzd_txt;}
-         set { SetValue("_id_tzd_txt", value); }
+         set { SetValue("id_tzd_txt", value); }
       }
    
 

@@ -27,7 +27,7 @@ namespace Telvovio.Adm.Server
         public GString id_eds_txt
         {
             get { return _id_eds_txt; }
-            set { SetValue(nameof(_id_eds_txt), value); }
+            set { SetValue(nameof(id_eds_txt), value); }
         }
 
         private GString _id_vyb_txt = GString.Null;
@@ -38,7 +38,7 @@ namespace Telvovio.Adm.Server
         public GString id_vyb_txt
         {
             get { return _id_vyb_txt; }
-            set { SetValue(nameof(_id_vyb_txt), value); }
+            set { SetValue(nameof(id_vyb_txt), value); }
         }
 
         private GString _id_tzd_txt = GString.Null;
@@ -49,7 +49,7 @@ namespace Telvovio.Adm.Server
         public GString id_tzd_txt
         {
             get { return _id_tzd_txt; }
-            set { SetValue(nameof(_id_tzd_txt), value); }
+            set { SetValue(nameof(id_tzd_txt), value); }
         }
 
         private GString _ixs_fun_txt = GString.Null;
@@ -60,7 +60,7 @@ namespace Telvovio.Adm.Server
         public GString ixs_fun_txt
         {
             get { return _ixs_fun_txt; }
-            set { SetValue(nameof(_ixs_fun_txt), value); }
+            set { SetValue(nameof(ixs_fun_txt), value); }
         }
 
         /// <summary>

@@ -63,8 +63,8 @@ namespace Telvovio.Adm.Server
         #endregion
 
         #region public variables
-        public GString ixs_pla_txt { get { return _ixs_pla_txt; } set { base.SetValue("_ixs_pla_txt", value); } }
-        public GString ixs_prr_txt { get { return _ixs_prr_txt; } set { base.SetValue("_ixs_prr_txt", value); } }
+        public GString ixs_pla_txt { get { return _ixs_pla_txt; } set { base.SetValue("ixs_pla_txt", value); } }
+        public GString ixs_prr_txt { get { return _ixs_prr_txt; } set { base.SetValue("ixs_prr_txt", value); } }
         #endregion
 
         #region Konstruktory

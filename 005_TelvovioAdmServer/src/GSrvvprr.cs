@@ -62,7 +62,7 @@ namespace Telvovio.Adm.Server
          }
          set
          {
-            base.SetValue(nameof(_ixs_tip_txt), value);
+            base.SetValue(nameof(ixs_tip_txt), value);
          }
       }
       /// <summary>
@@ -76,7 +76,7 @@ namespace Telvovio.Adm.Server
          }
          set
          {
-            base.SetValue(nameof(_ixs_prr_txt), value);
+            base.SetValue(nameof(ixs_prr_txt), value);
          }
       }
       #endregion Verejne upravovany kod

@@ -28,10 +28,10 @@ namespace Telvovio.Adm.Server
         private GString? _ixs_tip_txt;
         private GString? _ico;
         private GInt16? _rok;
-        public GString? ixs_pla_txt { get { return _ixs_pla_txt; } set { SetValue("_ixs_pla_txt", value); } }
-        public GString? ixs_tip_txt { get { return _ixs_tip_txt; } set { SetValue("_ixs_tip_txt", value); } }
-        public GString? ico { get { return _ico; } set { SetValue("_ico", value); } }
-        public GInt16? rok { get { return _rok; } set { SetValue("_rok", value); } }
+        public GString? ixs_pla_txt { get { return _ixs_pla_txt; } set { SetValue("ixs_pla_txt", value); } }
+        public GString? ixs_tip_txt { get { return _ixs_tip_txt; } set { SetValue("ixs_tip_txt", value); } }
+        public GString? ico { get { return _ico; } set { SetValue("ico", value); } }
+        public GInt16? rok { get { return _rok; } set { SetValue("rok", value); } }
         #endregion
 
         #region konstruktory

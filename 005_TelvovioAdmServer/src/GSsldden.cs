@@ -54,7 +54,7 @@ namespace Telvovio.Adm.Server
     public GInt32 por_cislo_od
     {
       get { return _por_cislo_od; }
-      set { SetValue("_por_cislo_od", value); }
+      set { SetValue("por_cislo_od", value); }
     }
 
     /// <summary>
@@ -65,7 +65,7 @@ namespace Telvovio.Adm.Server
     public GInt32 por_cislo_do
     {
       get { return _por_cislo_do; }
-      set { SetValue("_por_cislo_do", value); }
+      set { SetValue("por_cislo_do", value); }
     }
 
     /// <summary>
@@ -75,7 +75,7 @@ namespace Telvovio.Adm.Server
     public GInt32 por_cislo_max
     {
       get { return _por_cislo_max; }
-      set { SetValue("_por_cislo_max", value); }
+      set { SetValue("por_cislo_max", value); }
     }
 
     /// <summary>
@@ -85,7 +85,7 @@ namespace Telvovio.Adm.Server
     public GInt16 stav_uzav
     {
       get { return _stav_uzav; }
-      set { SetValue("_stav_uzav", value); }
+      set { SetValue("stav_uzav", value); }
     }
 
     #endregion //Definice properties tabulky

@@ -24,7 +24,7 @@ namespace Telvovio.Adm.Server
     public GString ixs_su_txt 
 		{ 
 			get { return _ixs_su_txt; }  
-			set { base.SetValue("_ixs_su_txt", value); }
+			set { _ixs_su_txt = value; }
 		}
     
 		/// <summary>

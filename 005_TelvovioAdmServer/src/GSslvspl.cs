@@ -15,7 +15,7 @@ namespace Telvovio.Adm.Server
         public GString ixs_tre_txt
         {
             get { return _ixs_tre_txt; }
-            set { SetValue(nameof(_ixs_tre_txt), value); }
+            set { _ixs_tre_txt = value; }
         }
 
         #region "Konstruktory"

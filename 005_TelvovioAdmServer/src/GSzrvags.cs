@@ -80,7 +80,7 @@ namespace Telvovio.Adm.Server
         public GString ixs_tre_txt
         {
             get { return _ixs_tre_txt; }
-            set { SetValue("_ixs_tre_txt", value); }
+            set { SetValue("ixs_tre_txt", value); }
         }
 
         #region konstruktor

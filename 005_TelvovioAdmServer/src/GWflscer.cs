@@ -159,7 +159,7 @@ namespace Telvovio.Adm.Server {
 		private GString _ixs_ref;
 		public GString ixs_ref {
 			get {return _ixs_ref;}
-			set {base.SetValue(nameof(_ixs_ref), value); }
+			set {base.SetValue(nameof(ixs_ref), value); }
 		}
 
 		/// <summary>

@@ -43,7 +43,7 @@ namespace Telvovio.Adm.Server
             }
             set
             {
-                SetValue("_pozadi_viz_podp_txt", value);
+                SetValue("pozadi_viz_podp_txt", value);
             }
         }
 

@@ -22,15 +22,13 @@ namespace Telvovio.Adm.Server
         public GString ixs_fun_txt
         {
             get { return _ixs_fun_txt; }
-            // Goes through the base SetValue by the backing field name rather than assigning the
-            // field directly.
-            set { base.SetValue("_ixs_fun_txt", value); }
+            set { _ixs_fun_txt = value; }
         }
 
         public GString ixs_sro_txt
         {
             get { return _ixs_sro_txt; }
-            set { base.SetValue("_ixs_sro_txt", value); }
+            set { _ixs_sro_txt = value; }
         }
 
         public GWflvsfu()

@@ -20,7 +20,7 @@ namespace Telvovio.Adm.Server
             }
             set
             {
-                SetValue("_ixs_fun_txt", value);
+                _ixs_fun_txt = value;
             }
         }
 
@@ -33,7 +33,7 @@ namespace Telvovio.Adm.Server
             }
             set
             {
-                SetValue("_ixs_sro_txt", value);
+                _ixs_sro_txt = value;
             }
         }
 
@@ -46,7 +46,7 @@ namespace Telvovio.Adm.Server
             }
             set
             {
-                SetValue("_ixs_ssa_txt", value);
+                _ixs_ssa_txt = value;
             }
         }
         public GWflvsrf()

@@ -16,14 +16,14 @@ namespace Telvovio.Adm.Server
         private GString _ixs_ssa_txt;
         public GString ixs_ssa_txt
         { 
-            set { SetValue(nameof(_ixs_ssa_txt), value); }
+            set { _ixs_ssa_txt = value; }
             get { return _ixs_ssa_txt; }
         }
           
         private GString _ixs_typ_txt;
         public GString ixs_typ_txt
         { 
-            set { SetValue(nameof(_ixs_typ_txt), value); }
+            set { _ixs_typ_txt = value; }
             get { return _ixs_typ_txt; }
         }
 

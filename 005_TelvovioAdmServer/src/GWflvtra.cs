@@ -18,9 +18,9 @@ namespace Telvovio.Adm.Server
     private GString _ixs_tra_txt = null!;
     private GString _ixs_typ_txt = null!;
     public GString ixs_tra_txt
-      { get { return this._ixs_tra_txt; } set { SetValue("_ixs_tra_txt", value); }  }
+      { get { return this._ixs_tra_txt; } set { SetValue("ixs_tra_txt", value); }  }
     public GString ixs_typ_txt
-      { get { return this._ixs_typ_txt; } set { SetValue("_ixs_typ_txt", value); }  }
+      { get { return this._ixs_typ_txt; } set { SetValue("ixs_typ_txt", value); }  }
 
     #region constructors
     public GWflvtra()

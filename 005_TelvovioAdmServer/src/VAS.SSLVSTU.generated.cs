@@ -94,7 +94,7 @@ namespace Telvovio.Adm.Server
 					get{ return _st_utaj_id_txt; }
 					set	
 					{
-                        SetValue("_st_utaj_id_txt", value);
+                        _st_utaj_id_txt = value;
                     }
 				}
 
