@@ -229,7 +229,7 @@ namespace Telvovio.Ehpn.Server
                 // appends the parameter again. The "&" assumes the URL already has a query string.
                 if (test == true) oConfig.AdisPortalUrl += "&test=1";
 
-                string sAdisUrlPortal = ((oConfig.AIB_Enabled) ? UrlSluzby(oConfig.WsUrl, "ehpn/", ".asmx") : oConfig.AdisPortalUrl);
+                string sAdisUrlPortal = ((oConfig.AIB_Enabled && !m_bAib) ? UrlSluzby(oConfig.WsUrl, "ehpn/", ".asmx") : oConfig.AdisPortalUrl);
 
                 EhpnLog("URL final={0}", sAdisUrlPortal);
                 AibComment("URL = " + sAdisUrlPortal);
