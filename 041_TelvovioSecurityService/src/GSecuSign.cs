@@ -16,7 +16,8 @@ namespace Telvovio.Security.Service
 
     public class GSecuSign : GRemoteSigningServiceClientBase
     {
-        private bool m_CertificateValidationCallbackAssigned;
+        private static readonly object m_CertificateValidationCallbackLock = new object();
+        private static RemoteCertificateValidationCallback m_CertificateValidationCallback;
         public string CertificateThumbprint;
         private string m_Url;
         private string m_UserId;
@@ -29,15 +30,15 @@ namespace Telvovio.Security.Service
             this.m_UserId = userId;
             this.m_Password = password;
 
-            // The flag is an instance field and starts false for each new object, so every
-            // constructed client adds another handler to the process-wide ServicePointManager
-            // callback and none are ever removed.
-            if (!m_CertificateValidationCallbackAssigned)
+            // The handler of an earlier client is removed before this client's is added, so the
+            // process-wide ServicePointManager callback holds only one of them.
+            lock (m_CertificateValidationCallbackLock)
             {
                 // This callback is static and global, so it applies to every HTTPS request in the
                 // process, not only to this service.
-                ServicePointManager.ServerCertificateValidationCallback += ServerCertificateValidationCallback;
-                m_CertificateValidationCallbackAssigned = true;
+                ServicePointManager.ServerCertificateValidationCallback -= m_CertificateValidationCallback;
+                m_CertificateValidationCallback = ServerCertificateValidationCallback;
+                ServicePointManager.ServerCertificateValidationCallback += m_CertificateValidationCallback;
             }
         }
 
