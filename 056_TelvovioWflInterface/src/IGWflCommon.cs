@@ -3840,11 +3840,12 @@ namespace Telvovio.Wfl.Interface {
         /// <returns></returns>
         public static int GetTiffCompressionType(Stream tiffStream) {
             try {
-                Image i = Image.FromStream(tiffStream);
-                int l = Array.IndexOf(i.PropertyIdList, 259);
-                // Reads TIFF tag 259. A missing tag gives index −1, which throws and so returns
-                // −1.
-                return BitConverter.ToInt16(i.PropertyItems[l].Value, 0);
+                using (Image i = Image.FromStream(tiffStream)) {
+                    int l = Array.IndexOf(i.PropertyIdList, 259);
+                    // Reads TIFF tag 259. A missing tag gives index −1, which throws and so returns
+                    // −1.
+                    return BitConverter.ToInt16(i.PropertyItems[l].Value, 0);
+                }
             }
             catch {
                 return -1;
