@@ -101,5 +101,19 @@ namespace Telvovio.Adm.Client.Tests {
             Assert.Equal("#23920024", refused.ExceptionInfo.Message);   // the step's own refusal (subject not allowed)
             Assert.Empty(process.Configuration.Calls.Where(c => c.StartsWith("ReloadDatabaseConfiguration")));
         }
+
+        [Fact]
+        public void GlobalScope_AnotherChosenSubjectTakesOverTheMenuAndTheDatabase() {
+            var process = new AdmLoginProcess("00000002", "1", Service());
+
+            Assert.Equal(InitialSequenceResult.Success, Login(process, new Dictionary<string, string> { { "ico", "00000001" } }).Code);
+            Assert.Equal(InitialSequenceResult.NeedMoreInfo, Login(process, new Dictionary<string, string> { { "ico", "_?_" } }).Code);   // the menu's change action
+            Assert.Equal(InitialSequenceResult.Success, Login(process, new Dictionary<string, string> { { "ico", "00000002" } }).Code);
+
+            Assert.Equal("00000002 Mesto B", process.UserMenu.Infos.Single(i => i.Id == "ico").Value);
+            Assert.Single(process.UserMenu.Actions, a => a.Id == "ico");
+            Assert.Equal(new[] { "ReloadDatabaseConfiguration(00000001,)", "ReloadDatabaseConfiguration(00000002,)" },
+                process.Configuration.Calls.Where(c => c.StartsWith("ReloadDatabaseConfiguration")));
+        }
     }
 }
