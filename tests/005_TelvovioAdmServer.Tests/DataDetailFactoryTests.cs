@@ -50,6 +50,21 @@ namespace Telvovio.Adm.Server.Tests
             Assert.True(detail.data_right.Read);
         }
 
+        /// <summary>A unit's journal row is opened by its whole key, sub-row included.</summary>
+        [Fact]
+        public void UnitJournalDetail_LoadsTheRequestedSubRow()
+        {
+            m_Session.Db.Db.SQL.ExecuteDdl("CREATE TABLE vas.ginspod (ixs_su VARCHAR(12), nazev VARCHAR(100))");
+            m_Session.Db.Sql("INSERT INTO vas.ginspod (ixs_su, nazev) VALUES ('SU0000000001', 'Podatelna')");
+            m_Session.Db.Sql("INSERT INTO vas.sslvrsu (ixs_su, sslden, subrada, aktivita) VALUES ('SU0000000001', 'DEN1', 1, 100)");
+            m_Session.Db.Sql("INSERT INTO vas.sslvrsu (ixs_su, sslden, subrada, aktivita) VALUES ('SU0000000001', 'DEN1', 2, 900)");
+            m_Session.Db.Db.Commit();
+
+            GDataDetailResponse detail = m_Details.GetDataDetail(new GDataDetailRequest("detail_sslvrsu_full", new GDbTypeDictionary { { "ixs_su", (GString)"SU0000000001" }, { "sslden", (GString)"DEN1" }, { "subrada", new GInt32(2) } }));
+
+            Assert.Equal("900", detail.detail_data["aktivita"].ToString());
+        }
+
         [Fact]
         public void UnknownDetailName_IsRefused()
         {

@@ -59,6 +59,21 @@ namespace Telvovio.Adm.Server.Tests
             Assert.Equal("300", Assert.Single(list.list_data)["telvenia_por_cislo"].ToString().Trim());
         }
 
+        /// <summary>The update-run log gives each run the name of its own package, read from vas.ginsgdt.</summary>
+        [Fact]
+        public void UpdateRunLog_GivesEachRunItsOwnPackage()
+        {
+            m_Session.Db.Sql("INSERT INTO vas.ginsgdt (ixs_gdt, nazev) VALUES ('GDT000000001', 'Balik A')");
+            m_Session.Db.Sql("INSERT INTO vas.ginsgdt (ixs_gdt, nazev) VALUES ('GDT000000002', 'Balik B')");
+            m_Session.Db.Sql("INSERT INTO vas.ginlgdt (ixs_gdt, vysledek_txt) VALUES ('GDT000000001', 'OK')");
+            m_Session.Db.Sql("INSERT INTO vas.ginlgdt (ixs_gdt, vysledek_txt) VALUES ('GDT000000002', 'OK')");
+            m_Session.Db.Db.Commit();
+
+            GDataList list = m_Lists.GetDataList(new GDataListRequest<GFilterReaderAdmGinskey> { list_name = "seznam_ginlgdt_full", list_filters = new GFilter<GFilterReaderAdmGinskey>[0] }).data_list;
+
+            Assert.Equal(new[] { "GDT000000001 Balik A", "GDT000000002 Balik B" }, list.list_data.Select(r => r["ixs_gdt"] + " " + r["nazev"]).OrderBy(s => s));
+        }
+
         [Fact]
         public void UnknownListName_IsRefused()
         {

@@ -10,7 +10,8 @@ namespace Telvovio.Adm.Server.Tests
     /// <summary>
     /// A register reader (IGReaderAdmGinstre activated by the session's server context → 005
     /// GReaderAdmGinstre on vas.ginstre): its "GPC ico or shared" key limits the centres to the
-    /// session's organisation and the shared ones (ico 00000000).
+    /// session's organisation and the shared ones (ico 00000000). The parameter reader (IGReaderGincpar → 005
+    /// GReaderGincpar on vas.gincpar) lists the active parameters unless a filter asks for an activity.
     /// </summary>
     public class ReaderFilterTests : IDisposable
     {
@@ -34,6 +35,18 @@ namespace Telvovio.Adm.Server.Tests
             var rows = reader.GetData(new GFilter<GFilterReaderAdmGinstre>(GFilterReaderAdmGinstre.GpcIcoOrSharedIco, OperatorEnum.Equals, new GBoolean(true)));
 
             Assert.Equal(new[] { "0000TR000001", "0000TR000002" }, rows.Select(r => r.ixs_tre.ToString().Trim()).OrderBy(x => x).ToArray());
+        }
+
+        [Fact]
+        public void Parameters_AreTheActiveOnes_UnlessAnActivityIsAsked()
+        {
+            m_Session.Db.Sql("INSERT INTO vas.gincpar (param, param_txt, aktivita, priz_zobr, priz_zobr_adm) VALUES ('par_platny', 'Platny', 100, 1, 1)");
+            m_Session.Db.Sql("INSERT INTO vas.gincpar (param, param_txt, aktivita, priz_zobr, priz_zobr_adm) VALUES ('par_zruseny', 'Zruseny', 900, 1, 1)");
+            m_Session.Db.Db.Commit();
+            var reader = (IGReaderGincpar)((IGServerContext)m_Session.Context).CreateObject(Guid.NewGuid().ToString("N"), typeof(IGReaderGincpar).FullName);
+
+            Assert.Equal("par_platny", reader.GetData().Single().param.ToString().Trim());
+            Assert.Equal("par_zruseny", reader.GetData(new GFilter<GFilterReaderGincpar>(GFilterReaderGincpar.aktivita, OperatorEnum.Equals, new GInt16(900))).Single().param.ToString().Trim());
         }
     }
 }

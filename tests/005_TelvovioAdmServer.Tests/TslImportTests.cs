@@ -50,6 +50,7 @@ namespace Telvovio.Adm.Server.Tests
         private static readonly RSACryptoServiceProvider s_Key = new RSACryptoServiceProvider(2048);
         private static readonly X509Certificate2 s_Operator = Certificate("CN=Scheme Operator CZ");
         private static readonly X509Certificate2 s_Service = Certificate("CN=Test QTSP, O=Test Trust, C=CZ");
+        private static readonly X509Certificate2 s_Service2 = Certificate("CN=Test QTSP 2, O=Test Trust, C=CZ");
 
         private readonly AdmServerSession m_Session = new AdmServerSession();
         private readonly HttpListener m_Listener = new HttpListener();
@@ -101,8 +102,11 @@ namespace Telvovio.Adm.Server.Tests
             return new X509Certificate2(generator.Generate(new Asn1SignatureFactory("SHA256WITHRSA", key.Private)).GetEncoded());
         }
 
-        /// <summary>A country's trusted list (ETSI TS 119 612) with one service, signed by the certificate given.</summary>
-        private static byte[] CountryList(X509Certificate2 signer)
+        /// <summary>
+        /// A country's trusted list (ETSI TS 119 612) with one service, signed by the certificate given; the
+        /// service may carry a second certificate.
+        /// </summary>
+        private static byte[] CountryList(X509Certificate2 signer, X509Certificate2 second = null)
         {
             const string tsl = "http://uri.etsi.org/02231/v2#";
             var doc = new XmlDocument { PreserveWhitespace = true };
@@ -111,7 +115,9 @@ namespace Telvovio.Adm.Server.Tests
                 + "<TSPInformation><TSPName><Name xml:lang='en'>Test Trust</Name></TSPName></TSPInformation><TSPServices><TSPService>"
                 + "<ServiceInformation><ServiceTypeIdentifier>http://uri.etsi.org/TrstSvc/Svctype/CA/QC</ServiceTypeIdentifier>"
                 + "<ServiceName><Name xml:lang='en'>Test QTSP</Name></ServiceName><ServiceDigitalIdentity><DigitalId><X509Certificate>"
-                + Convert.ToBase64String(s_Service.RawData) + "</X509Certificate></DigitalId></ServiceDigitalIdentity>"
+                + Convert.ToBase64String(s_Service.RawData) + "</X509Certificate></DigitalId>"
+                + (second == null ? "" : "<DigitalId><X509Certificate>" + Convert.ToBase64String(second.RawData) + "</X509Certificate></DigitalId>")
+                + "</ServiceDigitalIdentity>"
                 + "<ServiceStatus>" + Granted + "</ServiceStatus></ServiceInformation></TSPService></TSPServices>"
                 + "</TrustServiceProvider></TrustServiceProviderList></TrustServiceStatusList>");
             var signed = new SignedXml(doc) { SigningKey = s_Key };
@@ -125,9 +131,9 @@ namespace Telvovio.Adm.Server.Tests
             return Encoding.UTF8.GetBytes(doc.OuterXml);
         }
 
-        private List<GSaveDataResult> Import(X509Certificate2 signer)
+        private List<GSaveDataResult> Import(X509Certificate2 signer, X509Certificate2 second = null)
         {
-            m_List = CountryList(signer);
+            m_List = CountryList(signer, second);
             GServiceCatalog.Register<IGTslLoader>(new OneCountryTslLoader(m_Url, s_Operator));
             var loader = (IGDbTslLoader)((IGServerContext)m_Session.Context).CreateObject(Guid.NewGuid().ToString("N"), typeof(IGDbTslLoader).FullName);
             List<GSaveDataResult> results;
@@ -153,6 +159,15 @@ namespace Telvovio.Adm.Server.Tests
 
             Assert.Contains(results, r => r.result_type == GSaveDataResultEnum.ErrorAction && r.result_text.Contains("podepsán jiným certifikátem"));
             Assert.Equal(0L, (long)m_Session.Db.Db.DbSelectCount(3, "SELECT COUNT(*) FROM vas.wflscau"));
+        }
+
+        [Fact]
+        public void ServiceWithTwoCertificates_LandsWithBoth()
+        {
+            Import(s_Operator, s_Service2);
+
+            Assert.Equal(1L, (long)m_Session.Db.Db.DbSelectCount(4, "SELECT COUNT(*) FROM vas.wflscau WHERE otisk = '" + s_Service.Thumbprint + "'"));
+            Assert.Equal(1L, (long)m_Session.Db.Db.DbSelectCount(5, "SELECT COUNT(*) FROM vas.wflscau WHERE otisk = '" + s_Service2.Thumbprint + "'"));
         }
     }
 }

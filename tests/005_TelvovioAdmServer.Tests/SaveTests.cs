@@ -1,0 +1,52 @@
+using System;
+using Telvovio.General;
+using Telvovio.General.ApplicationInterface;
+using Xunit;
+
+namespace Telvovio.Adm.Server.Tests
+{
+    /// <summary>
+    /// Saving records of the code lists in the signed-in session: 005 GGinshvl (allowed values of a property,
+    /// vas.ginshvl) and GGinsdbp (database profiles, vas.ginsdbp).
+    /// </summary>
+    public class SaveTests : IDisposable
+    {
+        private readonly AdmServerSession m_Session = new AdmServerSession();
+
+        public SaveTests()
+        {
+            m_Session.Db.Sql("INSERT INTO vas.ginszmp (ixs_zmp, nazev_rf) VALUES (?, ?)", (GString)"0000ZMP00001", (GString)"Novak");
+            m_Session.Db.Db.Commit();
+        }
+
+        public void Dispose() { m_Session.Dispose(); }
+
+        [Fact]
+        public void AllowedValue_UpdateWithoutTheLongText_KeepsTheStoredText()
+        {
+            m_Session.Db.Sql("INSERT INTO vas.ginsvla (ixs_vla, nazev, kod, aktivita, priz_edit, priz_add, typ_vla, dat_typ, priz_del, uroven_vla, s_view_detail) VALUES (?, ?, 'BAR', 100, 1, 1, 1, 1, 0, 0, 0)", (GString)"VLA000000001", (GString)"Barva");
+            m_Session.Db.Sql("INSERT INTO vas.ginshvl (ixs_vla, hovla, hovla_txt, hovla_txt2, aktivita) VALUES (?, ?, ?, ?, 100)", (GString)"VLA000000001", (GString)"R", (GString)"Cervena", (GString)"Cervena");
+            m_Session.Db.Db.Commit();
+
+            var hodnota = new GGinshvl();
+            hodnota.SetValues(new GDbTypeDictionary(new { ixs_vla = (GString)"VLA000000001", hovla = (GString)"R", aktivita = (GInt16)900 }));
+            hodnota.DbSave(GRezimObjEnum.update);
+
+            Assert.Equal(1L, (long)m_Session.Db.Db.DbSelectCount(1, "SELECT COUNT(*) FROM vas.ginshvl WHERE hovla = 'R' AND aktivita = 900 AND hovla_txt = 'Cervena'"));
+        }
+
+        [Fact]
+        public void DbProfile_WithoutAutomaticInstall_IsSavedBesideTheProfileThatHasIt()
+        {
+            m_Session.Db.Sql("INSERT INTO vas.ginsdbp (dbprofil, nazev, aktivita, auto_inst, priz_msm, priz_ginis, priz_akt, priz_zast, priz_mat, priz_slg, priz_zip) VALUES ('hlavni', 'Hlavni', 100, 1, 0, 1, 0, 0, 0, 0, 0)");
+            m_Session.Db.Db.Commit();
+
+            var profil = new GGinsdbp();
+            profil.SetValues(new GDbTypeDictionary(new { dbprofil = (GString)"druhy", nazev = (GString)"Druhy", aktivita = (GInt16)100, auto_inst = (GInt16)0,
+                priz_msm = (GInt16)0, priz_ginis = (GInt16)1, priz_akt = (GInt16)0, priz_zast = (GInt16)0, priz_mat = (GInt16)0, priz_slg = (GInt16)0, priz_zip = (GInt16)0 }));
+            profil.DbSave(GRezimObjEnum.insert);
+
+            Assert.Equal(1L, (long)m_Session.Db.Db.DbSelectCount(2, "SELECT COUNT(*) FROM vas.ginsdbp WHERE dbprofil = 'druhy' AND auto_inst = 0"));
+        }
+    }
+}
