@@ -1,0 +1,87 @@
+using System;
+using System.Data;
+using System.Linq;
+using Telvovio.ControlsLogic.Interface;
+using Telvovio.General;
+using Telvovio.ModuleTests;
+using Xunit;
+
+namespace Telvovio.ControlsLogic.Server.Tests
+{
+    /// <summary>Lists of 010's servers through their interfaces in a signed-in session (user 12) on SQLite tables the
+    /// tests make.</summary>
+    public class ListQueryTests : IDisposable
+    {
+        private readonly ModuleSession m_session = new ModuleSession();
+
+        public void Dispose()
+        {
+            m_session.Dispose();
+        }
+
+        private void Sql(params string[] statements)
+        {
+            foreach (string sql in statements)
+                m_session.Db.SQL.ExecuteDdl(sql);
+            m_session.Db.Commit();
+        }
+
+        [Fact]
+        public void CodeListsReadTheirOwnTableAndFilterOnTheCombinedName()
+        {
+            Sql("CREATE TABLE vas.ddpczvu (typ_zvu SMALLINT, typ_zvu_txt VARCHAR(254), k_xml VARCHAR(254))",
+                "INSERT INTO vas.ddpczvu VALUES (5, 'Zvyseni', 'ZV')",
+                "CREATE TABLE vas.fuccupo (ktg_upo SMALLINT, ktg_upo_txt VARCHAR(50), priz_dd SMALLINT, druh_upo SMALLINT)",
+                "INSERT INTO vas.fuccupo VALUES (1, 'Stravenky', 0, 10)", "INSERT INTO vas.fuccupo VALUES (2, 'Poukazky', 0, 10)");
+
+            DataRow zvu = Assert.Single(m_session.Server<IGDdpczvu>().GetData(new GFilter<FilterDdpczvu>[0]).Rows.Cast<DataRow>());
+            Assert.Equal("Zvyseni", zvu["typ_zvu_txt"].ToString());
+            DataRow upo = Assert.Single(m_session.Server<IGFuccupo>().GetData(new[] { new GFilter<FilterFuccupo>(FilterFuccupo.uponazev, new GString("2 - Poukazky")) }).Rows.Cast<DataRow>());
+            Assert.Equal("2", upo["ktg_upo"].ToString());
+        }
+
+        [Fact]
+        public void InsolvencyStatesGetTheNotInInsolvencyRowByItsOwnFlag()
+        {
+            Sql("CREATE TABLE vas.gincisr (druh_stav_rizeni SMALLINT, druh_stav_r_txt VARCHAR(50), k_v SMALLINT, k_xml VARCHAR(254), aktivita_isir SMALLINT)",
+                "INSERT INTO vas.gincisr VALUES (1, 'Zahajeno', 1, 'ZAH', 100)", "CREATE TABLE vas.ginscas (c_test DECIMAL(10,2))", "INSERT INTO vas.ginscas VALUES (1)");
+            IGGincisr server = m_session.Server<IGGincisr>();
+            Func<FilterGincisr[], short[]> states = flags => server.GetData(flags.Select(f => new GFilter<FilterGincisr>(f, new GBoolean(true))).ToArray())
+                .Rows.Cast<DataRow>().Select(r => Convert.ToInt16(r["druh_stav_rizeni"])).OrderBy(s => s).ToArray();
+
+            Assert.Equal(new short[] { 1, 9999 }, states(new[] { FilterGincisr.PridejNeniVInsolvenci }));
+            Assert.Equal(new short[] { 1 }, states(new[] { FilterGincisr.PridejVsechnyStavyInsolvence }));
+            Assert.Equal(new short[] { 0, 1, 9999 }, states(new[] { FilterGincisr.PridejVsechnyStavyInsolvence, FilterGincisr.PridejNeniVInsolvenci }));
+        }
+
+        [Fact]
+        public void AccountListFiltersByThePeriodOfItsLinkWithoutTheLinksCode()
+        {
+            Sql("CREATE TABLE vas.ekosuus (uus CHAR(6), ucs VARCHAR(12), ico VARCHAR(10), aktivita SMALLINT, poznamka VARCHAR(254), dat_od DATE, dat_do DATE, nazev VARCHAR(100), zkratka VARCHAR(20), ixs_su VARCHAR(12), ixs_esu VARCHAR(12), rok_od SMALLINT, rok_do SMALLINT, akt_prohl SMALLINT, rezim_fin SMALLINT)",
+                "CREATE TABLE vas.ekovnus (ico VARCHAR(10), ucs VARCHAR(12), uus CHAR(6), aktivita SMALLINT, rokmes_od VARCHAR(6), nks VARCHAR(12))",
+                "CREATE TABLE vas.ginspod (ixs_su VARCHAR(12), nazev VARCHAR(100))", "CREATE TABLE vas.ginsesu (ixs_esu VARCHAR(12), esu_txt VARCHAR(254))",
+                "INSERT INTO vas.ginspod VALUES ('SU1', 'Odbor')", "INSERT INTO vas.ginsesu VALUES ('ESU1', 'Mesto')",
+                "INSERT INTO vas.ekosuus (uus, ucs, ico, aktivita, nazev, ixs_su, ixs_esu) VALUES ('U1', 'UCS', '001', 100, 'Prvni', 'SU1', 'ESU1')",
+                "INSERT INTO vas.ekosuus (uus, ucs, ico, aktivita, nazev, ixs_su, ixs_esu) VALUES ('U2', 'UCS', '001', 100, 'Druha', 'SU1', 'ESU1')",
+                "INSERT INTO vas.ekovnus VALUES ('001', 'UCS', 'U1', 100, '202401', 'NKS1')");
+
+            GEkosuusDataSet.SeznamDataTable rows = m_session.Server<IGEkosuus>().GetData(new[] {
+                new GFilter<FilterEkosuus>(FilterEkosuus.vazbaNksNaEkovnus_rokmes_od, OperatorEnum.LessThanOrEquals, new GEkoDate(2024, 6)) });
+
+            Assert.Equal("U1", Assert.Single(rows.Rows.Cast<DataRow>())["uus"].ToString().Trim());
+        }
+
+        [Fact]
+        public void JournalsOfAUserWithNoAllowedJournalAreAllMarkedNotAllowed()
+        {
+            Sql("CREATE TABLE vas.sslsden (sslden VARCHAR(12), zkratka VARCHAR(20), aktivita SMALLINT, arw SMALLINT, poznamka VARCHAR(254), dat_od DATE, dat_do DATE, dat_zmena DATETIME, zmenu_prov VARCHAR(12), nazev VARCHAR(100), format_cj VARCHAR(254), typ_den SMALLINT, priz_ext_den SMALLINT, krok_uza SMALLINT, format_cj_pis VARCHAR(254), format_cj_ext VARCHAR(254), sslden1 VARCHAR(12), sslden2 VARCHAR(12), sslden3 VARCHAR(12), rok_akt SMALLINT, priz_stu SMALLINT, priz_den_cj SMALLINT, format_spz VARCHAR(254), priz_uzav SMALLINT, sslden4 VARCHAR(12), priz_den_ts SMALLINT, rezim_nakl SMALLINT)",
+                "CREATE TABLE vas.ssltden (sslden VARCHAR(12), log_por_cislo INTEGER, priz_den_cj SMALLINT)",
+                "INSERT INTO vas.sslsden (sslden, nazev, aktivita) VALUES ('DEN1', 'Podatelna', 100)", "INSERT INTO vas.sslsden (sslden, nazev, aktivita) VALUES ('DEN2', 'Sekretariat', 100)",
+                "INSERT INTO vas.ssltden VALUES ('DEN1', 99, 0)");
+
+            GSslsdenDataSet.SeznamDataTable rows = m_session.Server<IGSslsden>().GetData(new[] { new GFilter<FilterSslsden>(FilterSslsden.aktivita, new GInt16(100)) });
+
+            Assert.Equal(new[] { "DEN1:0", "DEN2:0" }, rows.Rows.Cast<DataRow>().Select(r => r["sslden"].ToString().Trim() + ":" + r["user_allowed"]).ToArray());
+        }
+    }
+}
