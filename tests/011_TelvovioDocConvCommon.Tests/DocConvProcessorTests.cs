@@ -60,6 +60,20 @@ namespace Telvovio.DocConv.Common.Tests
         }
 
         [Fact]
+        public void ValidatedStatusReportsAnErrorForAnInvalidDocumentOnly()
+        {
+            foreach (bool valid in new[] { true, false })
+            {
+                string id = Guid.NewGuid().ToString("N");
+                using (GCommandParameters p = new GCommandParameters { Prm_FileID = id, Prm_IsValid = valid })
+                    Assert.True(p.SaveToFileTimeout(SYSALIXCommon.AddSlash(GMainConfig.StaticInstance.GetModuleFolderPath(GMainConfig.FolderType.ParamsDestFolder, ServiceModuleType.ValidationPdfA)) + id + ".XML", 5));
+
+                Assert.True(GDocConvProcessor.WSValidatedStatus(id, out _, out _, out bool error, out string err), err);
+                Assert.Equal(!valid, error);
+            }
+        }
+
+        [Fact]
         public void RequestWithoutTemplateIsRefused()
         {
             Assert.False(GDocConvProcessor.WSUploadDoc(new byte[] { 1 }, Request(GCommandParameters.TemplateType.NOT_DEFINED), null, out string id, out string err));

@@ -25,5 +25,12 @@ namespace Telvovio.DocConv.Common.Tests
             Assert.Equal(new short[] { 101, 50, 11, 2 }, priorities);
             Assert.True(GCheckConversion.CanConvertExtension("DOCX", "pdf"));
         }
+
+        [Fact]
+        public void RulesComeBackFromTheirTableWithoutTheRowOfThePdfToPdfARule()
+        {
+            SupportedConversionRules rules = GCheckConversion.LoadFromTable(GCheckConversion.GenerateBasicSuppConv());
+            Assert.Equal(rules.Rule.Length, GCheckConversion.LoadFromTable(GCheckConversion.ToTable(rules)).Rule.Length);
+        }
     }
 }
