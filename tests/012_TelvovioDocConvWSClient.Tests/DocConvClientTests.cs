@@ -134,6 +134,17 @@ namespace Telvovio.DocConv.WSClient.Tests
         }
 
         [Fact]
+        public void AnExistingDestinationFileIsReplacedByTheConvertedDocument()
+        {
+            string src = Path.Combine(Root, "again.txt"), dest = Path.Combine(Root, "again.out.txt");
+            File.WriteAllText(src, "Novy dokument");
+            File.WriteAllText(dest, "Starsi vystup z predchozi konverze");
+            GDocConvClient client = new GDocConvClient(url, false);
+            Assert.True(client.ConvertDocument(url, src, dest, Request(GCommandParameters.TemplateType.CONVERT), 30, null, out string err, out string debug), err + debug);
+            Assert.Equal("Novy dokument", File.ReadAllText(dest));
+        }
+
+        [Fact]
         public void RequestWithoutTemplateIsRefusedAtUpload()
         {
             string src = Path.Combine(Root, "bad.txt");
