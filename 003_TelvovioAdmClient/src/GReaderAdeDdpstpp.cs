@@ -173,10 +173,7 @@ namespace Telvovio.Adm.Client
             
       public void CopyFrom(GReaderAdeDdpstpp from)
       {
-         Data = new GDdpstppDto();
-         Data.typ_phl = from.Data.typ_phl;
-         Data.nazev = from.Data.nazev;
-         Data.aktivita = from.Data.aktivita;
+         Data = GDtoConverter.DeepClone(from.Data);
          m_bDataValid = from.m_bDataValid;
       }
       #region key

@@ -223,12 +223,8 @@ namespace Telvovio.Adm.Client
         /// </summary>
         public void CopyFrom(GReaderAdeSrvstzd from)
         {
-            Data = new Interface.GSrvstzdDto();
-            Data.id_tzd = from.Data.id_tzd;
-            Data.nazev = from.Data.nazev;
-            Data.zkratka = from.Data.zkratka;
-            Data.poznamka = from.Data.poznamka;
-            Data.aktivita = from.Data.aktivita;
+            Data = GDtoConverter.DeepClone(from.Data);
+            m_bDataValid = from.DataValid;
         }
 
 

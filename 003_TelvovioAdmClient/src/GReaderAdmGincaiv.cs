@@ -143,11 +143,7 @@ namespace Telvovio.Adm.Client
 
 		public void CopyFrom(GReaderAdmGincaiv from)
 		{
-			Data = new GGincaivDto();
-			Data.aiv_poskyt = from.Data.aiv_poskyt;
-			Data.aiv_poskyt_txt = from.Data.aiv_poskyt_txt;
-			Data.k_v = from.Data.k_v;
-			Data.k_s = from.Data.k_s;
+			Data = GDtoConverter.DeepClone(from.Data);
 			m_bDataValid = from.DataValid;
 		}
 

@@ -220,10 +220,8 @@ namespace Telvovio.Adm.Client
 		/// <param name="from">Zdrojový klient.</param>
 		public void CopyFrom(GReaderAdmGinskey from)
 		{
-			Data = new GGinskeyDto();
-			Data.acckey = from.Data.acckey;
-			Data.nazev = from.Data.nazev;
-			Data.aktivita = from.Data.aktivita;
+			Data = GDtoConverter.DeepClone(from.Data);
+			m_bDataValid = from.DataValid;
 		}
 
 		/// <summary>

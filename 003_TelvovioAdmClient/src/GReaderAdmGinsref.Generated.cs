@@ -581,24 +581,7 @@ namespace Telvovio.Adm.Client
 
 		public void CopyFrom(GReaderAdmGinsref from)
 		{
-			Data = new GGinsrefExtDto
-			{
-				ixs_ref = from.Data.ixs_ref,
-				aktivita = from.Data.aktivita,
-				ixs_su = from.Data.ixs_su,
-				nazev = from.Data.nazev,
-				tit_pred = from.Data.tit_pred,
-				jmeno = from.Data.jmeno,
-				prijmeni = from.Data.prijmeni,
-				tit_za = from.Data.tit_za,
-				oc = from.Data.oc,
-				rc = from.Data.rc,
-				login_name = from.Data.login_name,
-				zkratka = from.Data.zkratka,
-				ico = from.Data.ico,
-				cs_nazev = from.Data.cs_nazev,
-				ixs_su_txt = from.Data.ixs_su_txt
-			};
+			Data = GDtoConverter.DeepClone(from.Data);
 			m_bDataValid = from.DataValid;
 		}
 

@@ -241,11 +241,8 @@ namespace Telvovio.Adm.Client
 		/// </summary>
 		public void CopyFrom(GReaderGinccst from)
 		{
-			Data = new GGinccstDto();
-			Data.csas_type = from.Data.csas_type;
-			Data.csas_type_txt = from.Data.csas_type_txt;
-			Data.k_v = from.Data.k_v;
-			Data.k_s = from.Data.k_s;
+			Data = GDtoConverter.DeepClone(from.Data);
+			m_bDataValid = from.DataValid;
 		}
 
 		/// <summary>

@@ -275,10 +275,8 @@ public class GReaderGincsve
   /// <param name='from'>Ten, ze ktereho se zapisuji hodnoty</param>
   public void CopyFrom (GReaderGincsve from)
     {
-    GGincsveDto src = from.Data;
-    Data = new GGincsveDto();
-    Data.svetadil = src.svetadil;
-    Data.svetadil_txt = src.svetadil_txt;
+    Data = GDtoConverter.DeepClone(from.Data);
+    m_bDataValid = from.DataValid;
     }
 
   /// <summary>

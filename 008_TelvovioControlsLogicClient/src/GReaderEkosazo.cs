@@ -336,24 +336,7 @@ namespace Telvovio.ControlsLogic.Client
 
   public void CopyFrom(GReaderEkosazo from)
   {
-    Data = new Dto
-    {
-      ico = from.Data.ico,
-      rok = from.Data.rok,
-      mesic = from.Data.mesic,
-      dat_priz_max = from.Data.dat_priz_max,
-      dat_priz_dph = from.Data.dat_priz_dph,
-      dat_zjist_dod = from.Data.dat_zjist_dod,
-      typ_priz_dph = from.Data.typ_priz_dph,
-      s_dph = from.Data.s_dph,
-      s_prep_dph = from.Data.s_prep_dph,
-      aktivita = from.Data.aktivita,
-      dat_zmena = from.Data.dat_zmena,
-      zmenu_prov = from.Data.zmenu_prov,
-      platce_dph = from.Data.platce_dph,
-      koef_zal = from.Data.koef_zal,
-      koef_vyp = from.Data.koef_vyp
-    };
+    Data = GDtoConverter.DeepClone(from.Data);
     m_bDataValid = from.DataValid;
   }
 

@@ -235,24 +235,7 @@ namespace Telvovio.ControlsLogic.Client
         }
         public void CopyFrom(GReaderEkoskom from)
         {
-            Data = new Dto
-            {
-                ico = from.Data.ico,
-                ixs_fun = from.Data.ixs_fun,
-                nazev_ref = from.Data.nazev_ref,
-                nazev = from.Data.nazev,
-                cis_real = from.Data.cis_real,
-                num_komp = from.Data.num_komp,
-                priz_kom = from.Data.priz_kom,
-                zkratka = from.Data.zkratka,
-                nazev_rf = from.Data.nazev_rf,
-                ixs_su = from.Data.ixs_su,
-                nazev_su = from.Data.nazev_su,
-                zkratka_su = from.Data.zkratka_su,
-                ixs_orj = from.Data.ixs_orj,
-                nazev_orj = from.Data.nazev_orj,
-                aktivita = from.Data.aktivita
-            };
+            Data = GDtoConverter.DeepClone(from.Data);
             m_bDataValid = from.DataValid;
         }
 

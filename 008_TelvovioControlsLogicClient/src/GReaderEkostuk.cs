@@ -364,18 +364,7 @@ namespace Telvovio.ControlsLogic.Client
 
         public void CopyFrom(GReaderEkostuk from)
         {
-            Data = new Dto()
-            {
-                ixs_tuk = from.Data.ixs_tuk,
-                nazev = from.Data.nazev,
-                zkratka = from.Data.zkratka,
-                aktivita = from.Data.aktivita,
-                ktg_tuk = from.Data.ktg_tuk,
-                typ_kuk = from.Data.typ_kuk,
-                typ_oduk = from.Data.typ_oduk,
-                dat_zmena = from.Data.dat_zmena,
-                zmenu_prov = from.Data.zmenu_prov
-            };
+            Data = GDtoConverter.DeepClone(from.Data);
             m_bDataValid = from.DataValid;
         }
 

@@ -238,7 +238,7 @@ namespace Telvovio.ControlsLogic.Client
 		/// <param name="from">Zdrojový objekt</param>
 		public void CopyFrom(GReaderEvsctot from)
 		{
-			Data = new Dto() { typ_otazky = from.Data.typ_otazky, typ_otazky_txt = from.Data.typ_otazky_txt };
+			Data = GDtoConverter.DeepClone(from.Data);
 			m_bDataValid = from.DataValid;
 		}
 

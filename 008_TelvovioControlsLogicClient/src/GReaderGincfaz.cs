@@ -477,21 +477,7 @@ namespace Telvovio.ControlsLogic.Client
 		
 		public void CopyFrom(GReaderGincfaz from)
 		{
-			Data = new Dto();
-			Data.faze	=	from.Data.faze;
-			Data.faze_txt	=	from.Data.faze_txt;
-			Data.faze_typ	=	from.Data.faze_typ;
-			Data.verze	=	from.Data.verze;
-			Data.sub_verze	=	from.Data.sub_verze;
-			Data.k_v	=	from.Data.k_v;
-			Data.typ_ag	=	from.Data.typ_ag;
-			Data.aktivita	=	from.Data.aktivita;
-			Data.submodel	=	from.Data.submodel;
-			Data.agt	=	from.Data.agt;
-			Data.subsyst	=	from.Data.subsyst;
-			Data.priz_ext	=	from.Data.priz_ext;
-			Data.priz_gentag	=	from.Data.priz_gentag;
-			Data.skoleni	=	from.Data.skoleni;
+			Data = GDtoConverter.DeepClone(from.Data);
 			m_bDataValid = from.DataValid;
 		}
 

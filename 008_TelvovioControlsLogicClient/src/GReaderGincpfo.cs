@@ -215,12 +215,7 @@ namespace Telvovio.ControlsLogic.Client {
         }
         
         public void CopyFrom(GReaderGincpfo from) {
-            this.Data = new GGincpfoDto();
-            this.Data.pr_forma = from.Data.pr_forma;
-            this.Data.pr_forma_txt = from.Data.pr_forma_txt;
-            this.Data.dat_od = from.Data.dat_od;
-            this.Data.dat_akt = from.Data.dat_akt;
-            this.Data.pr_forma_def = from.Data.pr_forma_def;
+            this.Data = GDtoConverter.DeepClone(from.Data);
             m_bDataValid = from.DataValid;
         }
         

@@ -151,18 +151,7 @@ public class GReaderGinsoap : GDataReader, ELDENIAClientGenerator482 {
 		Data.poznamka = dto.poznamka.Trimmed;
 	}
 	public void CopyFrom(GReaderGinsoap from) {
-		Data = new GGinsoapDto();
-		Data.ixs_oap = from.Data.ixs_oap;
-		Data.nazev = from.Data.nazev;
-		Data.dat_od = from.Data.dat_od;
-		Data.dat_do = from.Data.dat_do;
-		Data.tenant_id = from.Data.tenant_id;
-		Data.typ_cloudu = from.Data.typ_cloudu;
-		Data.clie_id = from.Data.clie_id;
-		Data.o365_url = from.Data.o365_url;
-		Data.typ_aut_oauth = from.Data.typ_aut_oauth;
-		Data.aktivita = from.Data.aktivita;
-		Data.poznamka = from.Data.poznamka;
+		Data = GDtoConverter.DeepClone(from.Data);
 		m_bDataValid = from.DataValid;
 	}
 	/// <summary>

@@ -265,18 +265,7 @@ namespace Telvovio.ControlsLogic.Client {
 		}
 	
 		public void CopyFrom(GReaderGinspro from) {
-			Data = new Dto() {
-				ixs_pro = from.Data.ixs_pro,
-				nazev = from.Data.nazev,
-				zkratka = from.Data.zkratka,
-				aktivita = from.Data.aktivita,
-				ixb_det = from.Data.ixb_det,
-				ixb_sez = from.Data.ixb_sez,
-				dat_zmena = from.Data.dat_zmena,
-				zmenu_prov = from.Data.zmenu_prov,
-				priz_vir = from.Data.priz_vir,
-				kod = from.Data.kod
-			};
+			Data = Telvovio.General.GDtoConverter.DeepClone(from.Data);
 			m_bDataValid = from.DataValid;
 		}
 	

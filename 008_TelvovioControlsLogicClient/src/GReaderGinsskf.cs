@@ -328,16 +328,7 @@ namespace Telvovio.ControlsLogic.Client
 
 		public void CopyFrom(GReaderGinsskf from)
 		{
-			this.Data = new Dto
-			{
-				ixs_skf = from.Data.ixs_skf,
-				zkratka = from.Data.zkratka,
-				nazev = from.Data.nazev,
-				poznamka = from.Data.poznamka,
-				aktivita = from.Data.aktivita,
-				dat_zmena = from.Data.dat_zmena,
-				zmenu_prov = from.Data.zmenu_prov
-			};
+			this.Data = GDtoConverter.DeepClone(from.Data);
 			this.m_bDataValid = from.m_bDataValid;
 		}
 

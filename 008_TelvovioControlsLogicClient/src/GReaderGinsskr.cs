@@ -546,23 +546,7 @@ namespace Telvovio.ControlsLogic.Client
     /// <param name="from">GReaderGinsskr we copy data from</param>
     public void CopyFrom(GReaderGinsskr from)
     {
-      Data = new GGinsskrDto();
-      Data.ixs_skr = from.Data.ixs_skr;
-      Data.ixs_spu = from.Data.ixs_spu;
-      Data.zkratka = from.Data.zkratka;
-      Data.nazev = from.Data.nazev;
-      Data.poznamka = from.Data.poznamka;
-      Data.skar_znak = from.Data.skar_znak;
-      Data.skar_lhuta = from.Data.skar_lhuta;
-      Data.komentar = from.Data.komentar;
-      Data.oduvodneni = from.Data.oduvodneni;
-      Data.dat_od = from.Data.dat_od;
-      Data.dat_do = from.Data.dat_do;
-      Data.aktivita = from.Data.aktivita;
-      Data.kontrolni_lhuta = from.Data.kontrolni_lhuta;
-      Data.rok_vyrazeni = from.Data.rok_vyrazeni;
-      Data.dat_zmena = from.Data.dat_zmena;
-      Data.zmenu_prov = from.Data.zmenu_prov;
+      Data = GDtoConverter.DeepClone(from.Data);
       m_bDataValid = from.DataValid;
     }
 

@@ -257,12 +257,7 @@ namespace Telvovio.ControlsLogic.Client
     /// </summary>
     public void CopyFrom(GReaderGinsurl from)
     {
-      Data = new GModuleDto();
-      Data.faze = from.Data.faze;
-      Data.description = from.Data.description;
-      Data.url = from.Data.url;
-      Data.namedByUser = from.Data.namedByUser;
-      Data.representedName = from.Data.representedName;
+      Data = GDtoConverter.DeepClone(from.Data);
       m_bDataValid = from.DataValid;
     }
     #endregion GDataReader

@@ -325,14 +325,7 @@ namespace Telvovio.ControlsLogic.Client
 		// Zkopíruje data z jiného objektu.
 		public void CopyFrom(GReaderGinsurp from)
 		{
-			Data = new GGinsurpDto();
-			Data.ur_pri = from.Data.ur_pri;
-			Data.ur_pri_txt = from.Data.ur_pri_txt;
-			Data.popis = from.Data.popis;
-			Data.poznamka = from.Data.poznamka;
-			Data.aktivita = from.Data.aktivita;
-			Data.dat_zmena = from.Data.dat_zmena;
-			Data.zmenu_prov = from.Data.zmenu_prov;
+			Data = GDtoConverter.DeepClone(from.Data);
 			m_bDataValid = from.DataValid;
 		}
 

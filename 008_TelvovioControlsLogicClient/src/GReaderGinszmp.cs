@@ -401,18 +401,7 @@ namespace Telvovio.ControlsLogic.Client
     /// </summary>
     public void CopyFrom( GReaderGinszmp from )
     {
-      Data = new Dto
-      {
-        ixs_zmp = from.Data.ixs_zmp,
-        ixs_ref = from.Data.ixs_ref,
-        ixs_fun = from.Data.ixs_fun,
-        ixs_su = from.Data.ixs_su,
-        nazev_ref = from.Data.nazev_ref,
-        nazev_fun = from.Data.nazev_fun,
-        nazev_su = from.Data.nazev_su,
-        nazev_rf = from.Data.nazev_rf,
-        aktivita = from.Data.aktivita
-      };
+      Data = GDtoConverter.DeepClone(from.Data);
       m_bDataValid = from.DataValid;
     }
 

@@ -269,13 +269,7 @@ namespace Telvovio.ControlsLogic.Client
     /// </summary>
     public void CopyFrom(GReaderGinvpsu from)
     {
-      Data = new GGinvpsuDto();
-      Data.ixs_su = from.Data.ixs_su;
-      Data.cj_ext = from.Data.cj_ext;
-      Data.k_v = from.Data.k_v;
-      Data.aktivita = from.Data.aktivita;
-      Data.dat_zmena = from.Data.dat_zmena;
-      Data.zmenu_prov = from.Data.zmenu_prov;
+      Data = GDtoConverter.DeepClone(from.Data);
       m_bDataValid = from.DataValid;
     }
     #endregion GDataReader

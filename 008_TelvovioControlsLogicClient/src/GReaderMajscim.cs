@@ -282,21 +282,7 @@ namespace Telvovio.ControlsLogic.Client
 
       public void CopyFrom(GReaderMajscim from)
       {
-         var src = from.Data;
-         Data = new Dto
-         {
-            mat_cis = src.mat_cis,
-            nazev = src.nazev,
-            skp = src.skp,
-            mj = src.mj,
-            aktivita = src.aktivita,
-            distribuce = src.distribuce,
-            pmj_min = src.pmj_min,
-            pmj_max = src.pmj_max,
-            dan_typ = src.dan_typ,
-            typ_rp = src.typ_rp,
-            typ_rp_txt = src.typ_rp_txt
-         };
+         Data = GDtoConverter.DeepClone(from.Data);
          m_bDataValid = from.DataValid;
       }
 

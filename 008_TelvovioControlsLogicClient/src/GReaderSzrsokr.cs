@@ -156,11 +156,7 @@ namespace Telvovio.ControlsLogic.Client {
         /// Funkce pro skopírování cache z GReader z jiné čtečky, pokud je stejná struktura. Překládá typy do lokálních typů objektu.
         /// </summary>
         public void CopyFrom(GReaderSzrsokr from) {
-            Data = new Dto();
-            Data.okres_kod = from.Data.okres_kod;
-            Data.okres_nazev = from.Data.okres_nazev;
-            Data.vusc_kod = from.Data.vusc_kod;
-            Data.aktivita = from.Data.aktivita;
+            Data = GDtoConverter.DeepClone(from.Data);
             m_bDataValid = from.DataValid;
         }
 

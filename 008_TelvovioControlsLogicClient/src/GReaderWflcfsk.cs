@@ -245,9 +245,7 @@ namespace Telvovio.ControlsLogic.Client
     /// </summary>
     public void CopyFrom(GReaderWflcfsk from)
     {
-      Data = new GWflcfskReaderDto();
-      Data.typ_zarazeni = from.Data.typ_zarazeni;
-      Data.typ_zarazeni_txt = from.Data.typ_zarazeni_txt;
+      Data = GDtoConverter.DeepClone(from.Data);
       m_bDataValid = from.DataValid;
     }
 

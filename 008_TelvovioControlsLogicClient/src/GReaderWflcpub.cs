@@ -256,9 +256,7 @@ namespace Telvovio.ControlsLogic.Client
     /// <param name="from">GReaderWflcpub to be copied</param>
     public void CopyFrom(GReaderWflcpub from)
     {
-      Data = new GWflcpubReaderDto();
-      Data.priz_pub = from.Data.priz_pub;
-      Data.priz_pub_txt = from.Data.priz_pub_txt;
+      Data = GDtoConverter.DeepClone(from.Data);
       m_bDataValid = from.DataValid;
     }
 

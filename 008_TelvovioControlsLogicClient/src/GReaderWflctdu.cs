@@ -108,9 +108,7 @@ namespace Telvovio.ControlsLogic.Client {
 		}
 
 		public void CopyFrom(GReaderWflctdu from) {
-			Data = new GReaderWflctduDto();
-			Data.duvod_prist = from.Data.duvod_prist;
-			Data.duvod_prist_txt = from.Data.duvod_prist_txt;
+			Data = GDtoConverter.DeepClone(from.Data);
 			m_bDataValid = from.DataValid;
 		}
 

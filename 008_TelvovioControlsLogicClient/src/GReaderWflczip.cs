@@ -150,9 +150,7 @@ namespace Telvovio.ControlsLogic.Client
 
         public void CopyFrom(GReaderWflczip from)
         {
-            Data = new GReaderWflczipDto();
-            Data.typ_zip = from.Data.typ_zip;
-            Data.typ_zip_txt = from.Data.typ_zip_txt;
+            Data = GDtoConverter.DeepClone(from.Data);
             m_bDataValid = from.DataValid;
         }
 

@@ -97,12 +97,7 @@ namespace Telvovio.ControlsLogic.Client
 		///<summary> Copies the data from inner structure of another GWflsdva object </summary>
 		public void CopyFrom(GReaderWflsdva from)
 		{
-			Data = new Dto();
-			Data.ixs_dva = from.Data.ixs_dva;
-			Data.nazev = from.Data.nazev;
-			Data.poznamka = from.Data.poznamka;
-			Data.typ_vazby = from.Data.typ_vazby;
-			Data.aktivita = from.Data.aktivita;
+			Data = GDtoConverter.DeepClone(from.Data);
 			m_bDataValid = from.DataValid;
 		}
 

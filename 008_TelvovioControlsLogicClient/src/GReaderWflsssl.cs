@@ -316,16 +316,7 @@ namespace Telvovio.ControlsLogic.Client
 		/// <param name="from">Z jakého čtecího objektu jsou hodnoty klonovány</param>
 		public void CopyFrom(GReaderWflsssl from)
 		{
-			this.Data = new Dto
-			{
-				nazev = from.Data.nazev,
-				druh_zas_txt = from.Data.druh_zas_txt,
-				druh_zas = from.Data.druh_zas,
-				sablona_sluzeb = from.Data.sablona_sluzeb,
-				aktivita = from.Data.aktivita,
-				soubor_obr_m = from.Data.soubor_obr_m,
-				soubor_obr_v = from.Data.soubor_obr_v
-			};
+			this.Data = GDtoConverter.DeepClone(from.Data);
 			m_bDataValid = from.DataValid;
 	   	}
 		///<summary>

@@ -459,26 +459,7 @@ namespace Telvovio.ControlsLogic.Client
 
 		public void CopyFrom(GReaderGinsvla from)
 		{
-			this.Data = new Dto
-			{
-				ixs_vla = from.Data.ixs_vla,
-				nazev = from.Data.nazev,
-				zkratka = from.Data.zkratka,
-				dat_typ_txt = from.Data.dat_typ_txt,
-				velikost = from.Data.velikost,
-				maska = from.Data.maska,
-				rpp_name = from.Data.rpp_name,
-				kod = from.Data.kod,
-				aktivita = from.Data.aktivita,
-				typ_vla = from.Data.typ_vla,
-				dat_typ = from.Data.dat_typ,
-				ixs_cis = from.Data.ixs_cis,
-				hovla = from.Data.hovla,
-				hovla_txt = from.Data.hovla_txt,
-				priz_add = from.Data.priz_add,
-				priz_edit = from.Data.priz_edit,
-				priz_del = from.Data.priz_del
-			};
+			this.Data = GDtoConverter.DeepClone(from.Data);
 			this.m_bDataValid = from.m_bDataValid;
 		}
 

@@ -356,20 +356,7 @@ namespace Telvovio.ControlsLogic.Client {
 
     public void CopyFrom(GReaderSslsspl from)
     {
-      Data = new Dto {
-        spis_pl = from.Data.spis_pl,
-        lic = from.Data.lic,
-        aktivita = from.Data.aktivita,
-        arw = from.Data.arw,
-        poznamka = from.Data.poznamka,
-        dat_od = from.Data.dat_od,
-        dat_do = from.Data.dat_do,
-        dat_zmena = from.Data.dat_zmena,
-        zmenu_prov = from.Data.zmenu_prov,
-        nazev = from.Data.nazev,
-        popis = from.Data.popis,
-        ixs_tre = from.Data.ixs_tre
-      };
+      Data = GDtoConverter.DeepClone(from.Data);
       m_bDataValid = from.DataValid;
     }
 

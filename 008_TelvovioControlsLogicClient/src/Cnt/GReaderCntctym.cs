@@ -221,13 +221,7 @@ namespace Telvovio.ControlsLogic.Client.Cnt
 		/// <param name="from">Objekt, jehož platná data zkopírovat.</param>
 		public void CopyFrom(GReaderCntctym from)
 		{
-			Data = new GCntctymDto();
-			Data.typ_masky = from.Data.typ_masky;
-			Data.typ_masky_zkr = from.Data.typ_masky_zkr;
-			Data.typ_masky_txt = from.Data.typ_masky_txt;
-			Data.aktivita = from.Data.aktivita;
-			Data.k_v = from.Data.k_v;
-			Data.k_s = from.Data.k_s;
+			Data = GDtoConverter.DeepClone(from.Data);
 			m_bDataValid = from.DataValid;
 		}
 
