@@ -236,7 +236,7 @@ namespace Telvovio.Eko.Client
                   bool odsazenyRadek = false;
                   // Indentation is checked before Trim, since trimming would hide it. An indented
                   // line continues the account list of the current exception.
-                  if (radek.Trim().Length > 0 && radek.Substring(0, 3) == "   ")
+                  if (radek.Trim().Length > 0 && radek.StartsWith("   "))
                     odsazenyRadek = true;
                   radek = radek.Trim();
                   string prvniZnak = "";
@@ -282,9 +282,8 @@ namespace Telvovio.Eko.Client
                     if (prvniDvaZnaky != "XA" && radek.Length > 10 && prvniZnak == "X")
                     {
                       uroven = (short) 0;
-                      // Only the first 15 values are reset; slots 15 to 23 keep whatever the
-                      // previous level line left in them.
-                      for (int index = 0; index < 15; ++index)
+                      // All 24 values are reset before each level line.
+                      for (int index = 0; index < 24; ++index)
                         hodnotyUrovni[index] = " ";
                       priznak1 = "";
                       kontrola1 = (short) 0;
@@ -693,7 +692,7 @@ namespace Telvovio.Eko.Client
       }
       if (num == (short) 0)
       {
-        if (atribut == atribut.ToLower())
+        if (atribut == atribut.ToLower() && atribut != atribut.ToUpper())
         {
           num = this.Uroven_num_z_atribut(atribut.ToUpper());
         }
