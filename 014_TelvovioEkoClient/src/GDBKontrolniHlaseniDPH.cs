@@ -87,7 +87,7 @@ namespace Telvovio.Eko.Client
 		public void CopyFromSourceRecord(GString ixpSource, GInt32 radekPDESource, GString ixpDest, GInt32 radekPDEDest, GInt16 ktgTypDest,
 		                                 GString ixsTypDest, GString ixpDenDest)
 		{
-			CopyFromSourceRecord(ixpSource, radekPDESource, ixpDest, radekPDEDest, ktgTypDest, ixsTypDest, ixpDenDest);
+			DBObjekt.CopyFromSourceRecord(ixpSource, radekPDESource, ixpDest, radekPDEDest, ktgTypDest, ixsTypDest, ixpDenDest);
 		}
 
 
@@ -95,7 +95,7 @@ namespace Telvovio.Eko.Client
 		public void CopyFromSourceRecord(GString ixpSource, GInt32 radekPDESource, GString ixpDest, GInt32 radekPDEDest, GInt16 ktgTypDest,
 		                                 GString ixsTypDest, GString ixpDenDest, GDate datumUpd)
 		{
-			CopyFromSourceRecord(ixpSource, radekPDESource, ixpDest, radekPDEDest, ktgTypDest, ixsTypDest, ixpDenDest, datumUpd);
+			DBObjekt.CopyFromSourceRecord(ixpSource, radekPDESource, ixpDest, radekPDEDest, ktgTypDest, ixsTypDest, ixpDenDest, datumUpd);
 		}
 
 
