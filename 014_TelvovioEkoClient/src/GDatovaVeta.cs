@@ -211,7 +211,7 @@ namespace Telvovio.Eko.Client
 			// This replaces the field object instead of resizing it, so the lengths in the field
 			// initializers only apply when the settings or the item are missing. A configured
 			// length of 20 for "te0" gives Te0 a new 20-character string, whatever it held before.
-			if(item != null) slovo = new GString((ushort)item.Delka);
+			if(item != null) slovo = new GString((ushort)item.Delka, true);
 		}
 		
         public void SetDefaults()
