@@ -209,9 +209,12 @@ namespace Telvovio.Eko.Client
                 if (value == null || value.IsNullOrEmpty) continue;
                 DataTable dt = new DataTable();
                 string errMsg = null;
+                StavAdministrace urovenStav;
+                GString urovenZkratka;
                 dt = m_oAppLogic.NapovedaKontrolaDatoveVety(new GString(254),
-                    m_gsIco, m_gsUcs, m_gnTypAg, m_gnRok, m_gnMesic, (GInt16)uroven, default(Rezim), m_oUea, m_oUeb, m_oUec, m_oUed, m_oUee, m_oUef, m_oUeg, m_oUeh, m_oUei, m_oUej, m_oTe0, m_oTe1, m_oTe2, m_oTe3, m_oTe4, m_oUek, m_oUel, m_oUem, m_oUen, m_oTe5, m_oTe6, m_oTe7, m_oTe8, m_oTe9,
-                    out errMsg, out stav, out zkratka);
+                    m_gsIco, m_gsUcs, m_gnTypAg, m_gnRok, m_gnMesic, (GInt16)uroven, m_oRezim, m_oUea, m_oUeb, m_oUec, m_oUed, m_oUee, m_oUef, m_oUeg, m_oUeh, m_oUei, m_oUej, m_oTe0, m_oTe1, m_oTe2, m_oTe3, m_oTe4, m_oUek, m_oUel, m_oUem, m_oUen, m_oTe5, m_oTe6, m_oTe7, m_oTe8, m_oTe9,
+                    out errMsg, out urovenStav, out urovenZkratka);
+                if (stav == StavAdministrace.Ok) { stav = urovenStav; zkratka = urovenZkratka; }
                 if (errMsg != null && errMsg.Length > 0)
                     txtErr = txtErr == null ? errMsg : txtErr + "\n" + errMsg;
             }
