@@ -167,6 +167,11 @@ namespace Telvovio.Eko.Client
                 return YearBook(rok_den ?? UserProcess.EkoParams.Rok);
             }
 
+            if (ixp_den?.Value?.StartsWith("*") == true && Int16.TryParse(ixp_den.Value.Substring(1), out var rokIxp))
+            {
+                return YearBook(new GInt16((int)rokIxp));
+            }
+
             return null;
         }
 
