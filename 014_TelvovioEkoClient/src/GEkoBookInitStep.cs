@@ -260,7 +260,7 @@ namespace Telvovio.Eko.Client
             // The stored choice takes precedence over the single-book rule. A concrete stored book
             // must match exactly one listed book.
             if (storedIxpDen != null && ((storedCurrentYear && storedIxpDen == "*" && Config.EnableAllBooks)//stored value is all books for current year and all books are enabled
-                || (storedCurrentYear && Config.EnableYearBooks)//stored value is year books and year books are enabled
+                || (storedCurrentYear && storedIxpDen != "*" && Config.EnableYearBooks)//stored value is year books and year books are enabled
                 || (!storedCurrentYear && bookList.Where(book => storedIxpDen == book.ixp_den).Count() == 1)//stored value is a concrete book and it is among existing books
                 ))
             {
