@@ -639,10 +639,11 @@ namespace Telvovio.Eko.Client
 				// Customer / Unit / IČO
 				case GItemType.Ico:
 					// Clears NksVl and Cfu so values tied to the previous IČO are not kept after
-					// the organisation changes; a null "ico" or "nazev" cell throws a
+					// the organisation changes; a null "ico" cell throws a
 					// NullReferenceException here because the cast yields null before Trim.
+					// A null "nazev" cell stores DBNull.
 					ekoParams.Ico.DbValue       = (row["ico"] as string).Trim();
-					ekoParams.IcoPopis.DbValue	= (row["nazev"] as string).Trim();
+					ekoParams.IcoPopis.DbValue	= row["nazev"] is string ? (object)((string)row["nazev"]).Trim() : DBNull.Value;
 					ekoParams.NksVl.DbValue		= DBNull.Value;
 					ekoParams.Cfu.DbValue		= DBNull.Value;
 
@@ -652,9 +653,10 @@ namespace Telvovio.Eko.Client
 
 				case GItemType.Ucs:
 					// A new ÚČS clears NksVl but keeps Cfu, unlike the IČO and year branches; a
-					// null "ucs" or "nazev" cell throws before any field is written.
+					// null "ucs" cell throws before any field is written; a null "nazev" cell
+					// stores DBNull.
 					ekoParams.Ucs.DbValue		= (row["ucs"] as string).Trim();
-					ekoParams.UcsPopis.DbValue	= (row["nazev"] as string).Trim();
+					ekoParams.UcsPopis.DbValue	= row["nazev"] is string ? (object)((string)row["nazev"]).Trim() : DBNull.Value;
 					ekoParams.NksVl.DbValue		= DBNull.Value;
 
 					return true;
