@@ -494,10 +494,10 @@ namespace Telvovio.Eko.Client
             GImportList seznamRadku = new GImportList();
             foreach (KeyValuePair<Int16, string[]> sloupec in m_SeznamSloupcu)
             {
-                if (sloupec.Value[1][0].ToString() == "D")
+                if (sloupce.GetLength(0) > (posun + sloupec.Key) && sloupec.Value[1][0].ToString() == "D")
                 {//Double se vetsinou zadavaji s teckami...
                     // Any type code starting with "D" gets its dots turned into commas, so "12.50"
-                    // becomes "12,50". This happens before the length check below.
+                    // becomes "12,50". Cells beyond the row length are skipped.
                     sloupce[sloupec.Key + posun] = sloupce[sloupec.Key + posun].Replace(".", ",");
                 }
                 if (sloupce.GetLength(0) > (posun + sloupec.Key) && sloupec.Value[1] != "X")
