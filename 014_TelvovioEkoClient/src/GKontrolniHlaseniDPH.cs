@@ -428,7 +428,7 @@ namespace Telvovio.Eko.Client
             mOriginDetailKH = null;
             mPolozkyKH = null;
             mOriginmPolozkyKH = null;
-            ClearEsu();
+            Stat = NazevSubjektu = RC = GString.Null;
         }
 
         private void ClearEsu()
