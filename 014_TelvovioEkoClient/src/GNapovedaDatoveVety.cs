@@ -456,7 +456,7 @@ namespace Telvovio.Eko.Client
                     var ueb = (string)m_table.Rows[rowIndex]["ueb"].ToString();
                     try
                     {
-                        veta.CheckTypRR(rok, icoProKontroluRR, ucsProKontroluRR, ixs_typ, uea, ueb);
+                        veta.CheckTypRR(veta.Rok, icoProKontroluRR, ucsProKontroluRR, ixs_typ, uea, ueb);
                     }
                     catch (GNonFatalException ex)
                     {
