@@ -37,6 +37,8 @@ namespace Telvovio.Eko.Client
         GReaderEkosnks nks;
         Eko.Interface.GVysledekNapovedy m_vysledek;
         private GEkoParams m_ekoParams;
+        private string m_vysledekColumn;
+        private int m_vysledekRow;
 
         public GNapovedaTopologie(GUserProcess userProcess, DataTable table = null)
             : base(userProcess)
@@ -49,6 +51,9 @@ namespace Telvovio.Eko.Client
             // Init takes nks before ucs, unlike this method's signature, so the arguments are
             // reordered here on purpose.
             Init(useIco, useNks, useUcs, useUus, useInternalIco, useUcsFromUserProcess, useIcoFromUserProcess, useAktivitaFilter100, UserProcess, m_table, ekoParams ?? UserProcess.EkoParamsOrNull);
+            // Only an explicitly passed set is kept; without one the user process parameters are
+            // read on every access.
+            this.m_ekoParams = ekoParams;
         }
 
         public void Init(bool useIco, bool useNks, bool useUcs, bool useUus, bool useInternalIco, bool useUcsFromUserProcess, bool icoFromUserProcess, bool useAktivitaFilter100, GUserProcess userProcess, DataTable table, GEkoParams ekoParams)
@@ -83,6 +88,7 @@ namespace Telvovio.Eko.Client
             {
                 throw new GException(21000033, 23420026);
             }
+            this.m_ekoParams = ekoParams;
             // This assigns the parameter, not the field, so the field stays false when neither ucs
             // source is set. Only the table check below sees the defaulted value.
             if (!ucsFromUserProcess && !useUcs)
@@ -223,9 +229,9 @@ namespace Telvovio.Eko.Client
         
         public Eko.Interface.GVysledekNapovedy GetNapoveda(string columnName, int rowIndex, string originalValue)
         {
-            // A result cached by SetValueIfOnlyOneRowInNapoveda is returned for any column and row
-            // until GetNapovedaCheck clears it.
-            if (m_vysledek != null)
+            // A result cached by SetValueIfOnlyOneRowInNapoveda is returned for the same column and
+            // row until GetNapovedaCheck clears it.
+            if (m_vysledek != null && columnName == m_vysledekColumn && rowIndex == m_vysledekRow)
             {
                 return m_vysledek;
             }
@@ -448,13 +454,16 @@ namespace Telvovio.Eko.Client
 
         public void SetValueIfOnlyOneRowInNapoveda(string columnName, int rowIndex)
         {
-            // The result is kept in m_vysledek, so later GetNapoveda calls return it until
-            // GetNapovedaCheck runs. This throws if the column gives no pick list.
+            // The result is kept in m_vysledek, so later GetNapoveda calls for the same column and
+            // row return it until GetNapovedaCheck runs. This throws if the column gives no pick list.
+            m_vysledek = null;
             m_vysledek = GetNapoveda(columnName, rowIndex, "");
+            m_vysledekColumn = columnName;
+            m_vysledekRow = rowIndex;
             if (m_vysledek.tbl.Rows.Count == 1)
             {
                 // The value is filled in only when exactly one code is offered.
-                m_table.Rows[rowIndex][columnName] = m_vysledek.tbl.Rows[0]["code"].ToString();
+                m_table.Rows[rowIndex][columnName] = m_vysledek.tbl.Rows[0]["code"].ToString().Trim();
             }
         }
     }
