@@ -571,7 +571,7 @@ namespace Telvovio.Eko.Client {
 
 			// The flag is set only on request. It is never derived from the data.
 			if (JeRozvrhovyCiselnik) {
-				radekTransf[cfuItem.DbNazev] = new GString("".PadLeft((Int32)cfuItem.DelkaDb, '_'));
+				this.radek[cfuItem.DbNazev] = new GString("".PadLeft((Int32)cfuItem.DelkaDb, '_'));
 				m_JeRozvrhovyCiselnik = true;
 			}
 		}
