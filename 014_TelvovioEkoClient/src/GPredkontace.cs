@@ -556,9 +556,12 @@ namespace Telvovio.Eko.Client
         /// </summary>
         private void ClearCache()
         {
-            // Only the DataTable caches are cleared here; the DTO header and DTO rows stay loaded.
+            // The DataTable caches, the DTO header, the DTO rows and the grid row list are cleared here.
             mHlavickaKontace = null;
             mRadkyKontace = null;
+            mHlavickaKontaceDto = null;
+            mRadkyKontaceDto = null;
+            mSeznamRadkuPredkontaci = new List<GPredkontaceList>();
         }
         #endregion
 
