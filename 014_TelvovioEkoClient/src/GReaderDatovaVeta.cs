@@ -92,7 +92,8 @@ namespace Telvovio.Eko.Client
 
         protected override DataTable ReadDbData()
         {
-            return ReadData();
+            // The current code is the filter; with no code yet every code is offered.
+            return ReadData(new GFilter<FilterDatovaVeta>(FilterDatovaVeta.kod, Telvovio.General.OperatorEnum.Equals, m_sKod.IsNull ? (GString)"" : m_sKod));
         }
 
         public DataTable ReadData(params GFilter<FilterDatovaVeta>[] filters)
