@@ -177,8 +177,9 @@ namespace Telvovio.Eko.Client
       {
         OnDbReadStart();
         // Only the value of the last filter is used, as the prefix. A value that is not a GString
-        // becomes null through the as cast.
-        GString sPrefix = filters[filters.Length - 1].Value as GString;
+        // becomes null through the as cast. With no filter the prefix is a null value, so every
+        // code is offered.
+        GString sPrefix = filters.Length > 0 ? filters[filters.Length - 1].Value as GString : new GString(254);
         GString sKodInt;
         // Error text and administration state go into fields, so TxtErr and Stav reflect the
         // latest read. The internal code returned is discarded.
