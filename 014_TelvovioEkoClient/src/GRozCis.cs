@@ -165,8 +165,8 @@ namespace Telvovio.Eko.Client
         rozvrh_seznamCfu.Add((string)radekRozvrh, cfu);
       }
 
-      // This uses EkoParams.Rok, not the rok parameter, so the two can refer to different years.
-      VynulujStavHodnotCiselniku(ciselnik, EkoParams.Rok);
+      // Resets the state of the values for the processed year given by the rok parameter.
+      VynulujStavHodnotCiselniku(ciselnik, rok);
 
       return rozvrh_seznamCfu;
     }
