@@ -53,7 +53,7 @@ namespace Telvovio.Eko.Client
             {
                 if (m_BplSmlRezim == null)
                 {                    
-                    UserProcess.Configuration.GetDatabaseParameter("bpl_sml_rezim", "");
+                    m_BplSmlRezim = UserProcess.Configuration.GetDatabaseParameter("bpl_sml_rezim", "");
                     bool bSystem = UserProcess.SessionInfo.TypAg == 40;
                 }
                 return m_BplSmlRezim;
