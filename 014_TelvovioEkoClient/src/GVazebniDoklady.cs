@@ -235,7 +235,7 @@ namespace Telvovio.Eko.Client
       }
       else
       {
-        // For any other Rezim, list stays null. The filtering steps below then dereference it.
+        // For any other Rezim, list stays null. The filtering steps below then skip it.
         switch (povoleneVazbyAgendy.Rezim)
         {
           case GERezimPraceSVazbami.VazbaSekundaruNaPrimarni:
@@ -251,7 +251,7 @@ namespace Telvovio.Eko.Client
 
         // Only when the session agenda type is 40: tax-related agenda types are removed. The loop
         // runs backwards so removing an item does not skip the next one.
-        if (opravnyDanovyDokladUct && SessionInfo.TypAg == 40)
+        if (list != null && opravnyDanovyDokladUct && SessionInfo.TypAg == 40)
         {
           for (int i = list.Count - 1; i > -1; i--)
           {
@@ -267,7 +267,7 @@ namespace Telvovio.Eko.Client
         }
         // Keeps only agenda types 70, 80, 260, 180 and 90, iterating backwards for the same
         // reason.
-        if (povolitVazbuDanovyDokladNaPrim)
+        if (list != null && povolitVazbuDanovyDokladNaPrim)
         {
           for (int i = list.Count - 1; i > -1; i--)
           {
