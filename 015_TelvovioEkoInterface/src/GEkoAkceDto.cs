@@ -577,7 +577,7 @@ namespace Telvovio.Eko.Interface
         public GString new_ixs_pla = GString.Null;
 
         [GFragment("main")]
-        [GLength(12)]
+        [GLength(16)]
         public GString new_cislo = GString.Null;
         
         [GFragment("main")]
