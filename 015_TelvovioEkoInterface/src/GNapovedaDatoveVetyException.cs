@@ -44,7 +44,7 @@ namespace Telvovio.Eko.Interface
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public GNapovedaDatoveVetyException(int localization, int resourceCode, GInt32 code, GString slovo, GEkoCfuItem cfuItem) : this(localization, resourceCode, code, slovo)
+		public GNapovedaDatoveVetyException(int localization, int resourceCode, GInt32 code, GString slovo, GEkoCfuItem cfuItem) : this(localization, resourceCode, Assembly.GetCallingAssembly(), code, slovo, cfuItem)
 		{
 			m_ErrorItem = cfuItem;
 		}
