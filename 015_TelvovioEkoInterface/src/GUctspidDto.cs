@@ -404,20 +404,21 @@ namespace Telvovio.Eko.Interface
         /// </summary>
         public void FillFromDS(GUctspidDataSet.SeznamRow data)
         {
-            // FillFromDS writes through reflection, so every column name in the row must match a
-            // field of this type.
+            // FillFromDS writes through reflection into the properties named like the row's
+            // columns.
             var obj = this;
             var oType = typeof(GUctspidDto);
             foreach (var column in data.Table.Columns.OfType<System.Data.DataColumn>())
             {
-                // GetField looks up fields only. Members declared here as properties, or any
-                // column without a same-named field, give null, and reading FieldType then throws.
-                var fld = oType.GetField(column.ColumnName);
+                // GetProperty looks up public properties. A column without a same-named
+                // property (such as preevid or c0) is skipped.
+                var fld = oType.GetProperty(column.ColumnName);
+                if (fld == null) continue;
                 // The flag true is passed to GetDbValue on every read.
                 IGDbType val = data.GetDbValue(column.ColumnName, true);
                 // Matched by type name. A value for a GDate field is first parsed as GDateTime and
                 // then cut to its date.
-                if (fld.FieldType.Name == nameof(GDate))
+                if (fld.PropertyType.Name == nameof(GDate))
                 {
                     // A null value stays GDate.Null, so a missing date never reaches DateTime
                     // parsing.
