@@ -470,10 +470,10 @@ namespace Telvovio.Eko.Interface
             R = from.R;
             B = from.B;
             V = from.V;
-            // R_bool and B_bool are derived only from whether R and B hold non-blank text, so a
-            // round trip through ToDetailDokladuRow can overwrite them with ixs_roz.
-            R_bool = !R.IsNullOrWhiteSpace;
-            B_bool = !B.IsNullOrWhiteSpace;
+            // R_bool and B_bool are set only when R and B refer to this record's own ixs_roz, so a
+            // round trip through ToDetailDokladuRow keeps references to other records.
+            R_bool = !R.IsNullOrWhiteSpace && !ixs_roz.IsNullOrWhiteSpace && R.Value.Trim() == ixs_roz.Value.Trim();
+            B_bool = !B.IsNullOrWhiteSpace && !ixs_roz.IsNullOrWhiteSpace && B.Value.Trim() == ixs_roz.Value.Trim();
             ico = from.ico;
         }
 
