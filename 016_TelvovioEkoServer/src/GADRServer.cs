@@ -271,9 +271,8 @@ namespace Telvovio.Eko.Server
 
       try
       {
-        // The table name comes from a fresh instance, not from this one, so it does not use the
-        // TypAgendy set on this object.
-        iub.RunInsert(Database, new GEkoPrekontaceVarianta().TableNameLink);
+        // The table name comes from this instance, so it uses the TypAgendy set on this object.
+        iub.RunInsert(Database, TableNameLink);
       }
       catch (Exception ex)
       {
