@@ -132,7 +132,9 @@ namespace Telvovio.Eko.Server
 			string prefix = tableName.BaseValue.Substring(0, 3).ToUpper();
 			// An unmapped prefix gives 0, which is rejected below, so every table must start with
 			// a prefix listed in mUlohyTypy.
-			int typAg = findTypAg(prefix);
+			int typAg = findTypAg(tableName.Trimmed.BaseValue.ToUpper());
+			if (typAg == 0)
+				typAg = findTypAg(prefix);
 			GString popis = "";
 
 			// The switch matches only lower-case names with no surrounding spaces.
