@@ -280,7 +280,7 @@ namespace Telvovio.Eko.Server
             // every HTTPS connection the server opens afterwards.
             System.Net.ServicePointManager.SecurityProtocol = GetSecurityProtocolTieto();
 
-            Binding b = GetServiceBinding(true, false);
+            Binding b = GetServiceBinding(detBanky.cert_id3.IsBlank(), false);
             EndpointAddress p = new EndpointAddress(detBanky.url3);
 
             // All four timeouts are set to 2 minutes.
@@ -334,7 +334,7 @@ namespace Telvovio.Eko.Server
 
             GCbaInitDataSet.EkosbebRow detBanky = DetailBanky(skCi);
 
-            Binding b = GetServiceBinding(true, true);
+            Binding b = GetServiceBinding(detBanky.cert_id2.IsBlank(), true);
             EndpointAddress p = new EndpointAddress(detBanky.url2);
 
             UploadWSPortTypeClient klient = new UploadWSPortTypeClient(b, p);
@@ -384,9 +384,9 @@ namespace Telvovio.Eko.Server
 
             GCbaInitDataSet.EkosbebRow detBanky = DetailBanky(skCi);
 
-            // Unlike upload and download, this service uses certificate-capable transport (no
-            // Basic scheme) and plain text encoding.
-            Binding b = GetServiceBinding(false, false);
+            // As in upload and download, the transport follows the login type. This service uses
+            // plain text encoding.
+            Binding b = GetServiceBinding(detBanky.cert_id1.IsBlank(), false);
             EndpointAddress p = new EndpointAddress(detBanky.url1);
 
             BAN_userAccount.UserAccountStatusRequestCredentials l_LoginData = new BAN_userAccount.UserAccountStatusRequestCredentials();
