@@ -249,9 +249,26 @@ WHERE ";
   EKOHAEB.dat_zmena,
   EKOHAEB.zmenu_prov
 FROM vas.ekohaeb EKOHAEB
-";
+WHERE ";
+			GWhereBuilder where = new GWhereBuilder();
+			if (!GExtensionMethods.IsBlank(idEb))
+			{
+				where.Add("EKOHAEB.id_eb", OperatorEnum.Equals, idEb);
+			}
+			if (!GExtensionMethods.IsBlank(skCi))
+			{
+				where.Add("EKOHAEB.sk_ci", OperatorEnum.Equals, skCi);
+			}
+			if (!GExtensionMethods.IsBlank(buCi))
+			{
+				where.Add("EKOHAEB.bu_ci", OperatorEnum.Equals, buCi);
+			}
+			if (!GExtensionMethods.IsBlank(ixp))
+			{
+				where.Add("EKOHAEB.ixp", OperatorEnum.Equals, ixp);
+			}
 			GEkohaebDataSet.EkohaebDataTable tabulka = new GEkohaebDataSet().Ekohaeb;
-			FillDataTable(tabulka, from);
+			FillDataTable(tabulka, from, where);
 			return tabulka;
 		}
 		#endregion
