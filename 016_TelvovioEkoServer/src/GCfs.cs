@@ -616,12 +616,9 @@ namespace Telvovio.Eko.Server {
             // EKOSSGX musí být před EKOSHCF a před update EKOCKTS !!!
             UlozEkossgx(ekossgxRow, false);
             
-            // In debug mode only the parameters are written and EKOCKTS keeps pointing to its
-            // current version. Otherwise the parameters are left alone and EKOCKTS is switched to
-            // this version. The two branches never both run.
-            if (debugRezim) {
-                UlozEkoshcf(parametry, parametrySOR, ekossgxRow.verze_ktg_sax);
-            }
+            // The parameters are always written. In debug mode EKOCKTS keeps pointing to its
+            // current version. Otherwise EKOCKTS is switched to this version.
+            UlozEkoshcf(parametry, parametrySOR, ekossgxRow.verze_ktg_sax);
             if (!debugRezim) {
                 UpdateEkockts(ekossgxRow.ktg_sax, ekossgxRow.verze_ktg_sax);
             }
@@ -712,6 +709,7 @@ namespace Telvovio.Eko.Server {
                 sqlParams = new GInsertUpdateBuilder();
                 sqlParams.Add("IXS_SAX", ixs_sax);
                 sqlParams.Add("VYJIMKA", ekovsax[i].vyjimka);
+                sqlParams.Add("POPIS", ekovsax[i].popis);
                 SQL.Execute("INSERT INTO vas.ekovsax " + sqlParams.Insert + " VALUES " + sqlParams.Values, sqlParams.InParams);
             }
         }
