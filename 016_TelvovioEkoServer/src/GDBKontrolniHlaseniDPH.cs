@@ -85,7 +85,10 @@ namespace Telvovio.Eko.Server
 				clsHpis.PridejZmenuDoHistorie( ixp, isNewRecord ? GResources.GetResourceText( 30250035 ) : GResources.GetResourceText( 30250036 ), typoper, plc, iductf, "",  false );
 
 				if( trans )
+				{
 					DbHead.DBObjekt.CommitTransaction();
+					trans = false;
+				}
 			}
 			catch( GException es )
 			{
