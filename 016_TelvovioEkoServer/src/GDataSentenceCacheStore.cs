@@ -85,6 +85,9 @@ namespace Telvovio.Eko.Server
 								foreach (var file in Directory.GetFiles(path, "dstor*.json"))
 								{
 									var rec = JsonConvert.DeserializeObject<StoredDSCache>(File.ReadAllText(Path.Combine(path, file)));
+									// No request can still be loading a record read from disk.
+									if (rec.Loading)
+										rec.DatZmena = DateTime.MinValue;
 									// Keys are ixsRoz plus "_" plus profile, matching the key
 									// built in RunAsync; a duplicate throws and empties the whole
 									// index.
@@ -233,7 +236,10 @@ namespace Telvovio.Eko.Server
 			{
 				logger.Trace("cache nacteni ke klientovi - neni cache na serveru uložená");
 				// A record with a null date marks the key as loading for concurrent requests.
-				storedCaches[key] = new StoredDSCache(data.dataCacheId, data.cfuId, profName, GTempName.tempPath, null);
+				lock (locker)
+				{
+					storedCaches[key] = new StoredDSCache(data.dataCacheId, data.cfuId, profName, GTempName.tempPath, null);
+				}
 			}
 
 			if (!data.onlySettings)
