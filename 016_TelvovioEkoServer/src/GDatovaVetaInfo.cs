@@ -263,6 +263,33 @@ namespace Telvovio.Eko.Server
         case "te4":
           return datovaslova.nazev_te4;
 
+        case "uek":
+          return datovaslova.nazev_uek;
+
+        case "uel":
+          return datovaslova.nazev_uel;
+
+        case "uem":
+          return datovaslova.nazev_uem;
+
+        case "uen":
+          return datovaslova.nazev_uen;
+
+        case "te5":
+          return datovaslova.nazev_te5;
+
+        case "te6":
+          return datovaslova.nazev_te6;
+
+        case "te7":
+          return datovaslova.nazev_te7;
+
+        case "te8":
+          return datovaslova.nazev_te8;
+
+        case "te9":
+          return datovaslova.nazev_te9;
+
 
       }
       return "";
