@@ -127,7 +127,7 @@ namespace Telvovio.Eko.Server
 				.Where("evzspri.ucs=?", EkoParams.Ucs)
 				.When(!ac_ag.IsNullOrEmptyOrWhiteSpaceValue(), s => s.Where("evzspri.ac_ag", OperatorEnum.Like, ac_ag))
 				.When(!rokFinancovani.IsNullOrEmptyOrWhiteSpaceValue() && rokFinancovani != 0 && ucastnik.IsNullOrEmptyOrWhiteSpaceValue(), s => s.Where("evzspri.fin_od<=?", rokFinancovani).Where("evzspri.fin_do>=?", rokFinancovani))
-				.When(!dodavatel.IsNullOrEmptyOrWhiteSpaceValue() && ucastnik.IsNullOrEmptyOrWhiteSpaceValue(), s => s.Where("evzsesu.ixp IN(SELECT ginsesu.ixs_esu FROM vas.ginsesu ginsesu WHERE evzsesu.s_ess=40 AND ixs_esu = ?)", dodavatel))
+				.When(!dodavatel.IsNullOrEmptyOrWhiteSpaceValue() && ucastnik.IsNullOrEmptyOrWhiteSpaceValue(), s => s.Where("evzsesu.ixs_esu IN(SELECT ginsesu.ixs_esu FROM vas.ginsesu ginsesu WHERE evzsesu.s_ess=40 AND ixs_esu = ?)", dodavatel))
 
 
 				.Where(VytvorWhere("evzspri", rq.Filters))
@@ -248,7 +248,7 @@ namespace Telvovio.Eko.Server
 
 				.OrderBy("smlapid.ico, smlapid.ucs, smlapid.ac_sml");
 
-			if(kategorieSmluv == 1) //Vzor
+			if(kategorieSmluv == 0) //Vzor
 			{
 				rs.Where("smlspid.sml_stav = 10");
 			}
