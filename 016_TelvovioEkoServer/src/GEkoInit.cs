@@ -786,22 +786,22 @@ namespace Telvovio.Eko.Server
             foreach (DataRow dr in dt.Rows)
             {
                 GEkoCfuItem item = new GEkoCfuItem();
-                item.Uroven.DbValue = (dr["uroven"] as String).Trim();
-                item.DbNazev.DbValue = (dr["db_nazev"] as String).Trim();
-                item.Nazev.DbValue = (dr["nazev"] as String).Trim();
-                item.Zkratka.DbValue = (dr["zkratka"] as String).Trim();
+                item.Uroven.DbValue = (object)(dr["uroven"] as String)?.Trim() ?? DBNull.Value;
+                item.DbNazev.DbValue = (object)(dr["db_nazev"] as String)?.Trim() ?? DBNull.Value;
+                item.Nazev.DbValue = (object)(dr["nazev"] as String)?.Trim() ?? DBNull.Value;
+                item.Zkratka.DbValue = (object)(dr["zkratka"] as String)?.Trim() ?? DBNull.Value;
                 item.Poradi.DbValue = dr["poradi"];
                 item.Pouziti.DbValue = dr["pouziti"];
                 item.UrovenNum.DbValue = dr["uroven_num"];
-                item.Prazdny.DbValue = (dr["prazdny"] as String).Trim();
-                item.Zobrazovany.DbValue = (dr["zobrazovany"] as String).Trim();
+                item.Prazdny.DbValue = (object)(dr["prazdny"] as String)?.Trim() ?? DBNull.Value;
+                item.Zobrazovany.DbValue = (object)(dr["zobrazovany"] as String)?.Trim() ?? DBNull.Value;
                 item.Delka.DbValue = dr["delka"];
                 item.DelkaDb.DbValue = dr["delka_db"];
                 item.PrizKry.DbValue = dr["priz_kry"];
                 item.PrizLik.DbValue = dr["priz_lik"];
                 item.UrovenDos.DbValue = dr["uroven_dos"];
                 item.Atribut.DbValue = dr["atribut"];
-                item.UrovenGinis.DbValue = (dr["uroven_ginis"] as String).Trim();
+                item.UrovenGinis.DbValue = (object)(dr["uroven_ginis"] as String)?.Trim() ?? DBNull.Value;
                 lst.Add(item);
             }
             return new GEkoCfuSet(lst);
