@@ -140,10 +140,13 @@ namespace Telvovio.Eko.Server
                 filters.Add(new GFilter<FilterEkosden>(Telvovio.Eko.Interface.FilterEkosden.typ_ag, OperatorEnum.Equals, rq.Data.typ_ag));
             }
 
-            return Trans_List(new GServiceListRequest<FilterEkosden>()
+            return new GServiceReadResponse<GEkosdenDto>()
             {
-                Filters = filters.ToArray(),
-            }).Data.FirstOrDefault();
+                Data = Trans_List(new GServiceListRequest<FilterEkosden>()
+                {
+                    Filters = filters.ToArray(),
+                }).Data.FirstOrDefault(),
+            };
         }
 
         internal static GSelectBuilder GetSelect(string zkratkaAg, GString ixs_fun, GString ico)
@@ -243,7 +246,7 @@ namespace Telvovio.Eko.Server
 
         GServiceListResponse<GEkosdenDto> Telvovio.Eko.Interface.IGEkoKniha.List(GServiceListRequest<FilterEkosden> rq)
         {
-            return List(rq, false);
+            return List(rq, true);
         }
     }
 }
