@@ -398,6 +398,7 @@ namespace Telvovio.Eko.Server
       }
       GPredkontaceData prdData = CreateServer<GPredkontaceData>();
 
+      prdData.TypAgendy = TypAgendy;
       prdData.UlozeniHlavicky(rq.Data);
       Log.Debug("ISL:GEkoPrekontaceSablona.Upsert", "Konec");
 
@@ -434,7 +435,7 @@ namespace Telvovio.Eko.Server
       }
       TypAgendy = rq.Data.TypAgendy;
       GString errMsg = "";
-      GServiceReadResponse<GUctRozskonDto> uct = Read(new GServiceReadRequest<GUctRozskonDto>() { Data = new GUctRozskonDto() { ixs_kon = rq.Data.Identifikator } });
+      GServiceReadResponse<GUctRozskonDto> uct = Read(new GServiceReadRequest<GUctRozskonDto>() { Data = new GUctRozskonDto() { ixs_kon = rq.Data.Identifikator, typAg = rq.Data.TypAgendy } });
       if (!IsPovolenPrevod(uct.Data.ixs_fun, rq.Data.IsEditace, rq.Data.IsDataChanged, ref errMsg))
       {
         throw new GMessageException(new GTransferMessage("prevodv_verejna-error", errMsg, GETypeTransferMessage.WarningMessage));
