@@ -28,12 +28,12 @@ namespace Telvovio.Eko.Server
       // table is empty even when reduced rates exist. The reduced rates are scalar subqueries, so
       // they are null when no record matches.
       string sql = "SELECT "
-                 + "(select ekocdap.rokmes_od from vas.ekocdap ekocdap where ekocdap.dan_TYP = 20 AND ekocdap.rokmes_od < '" + t_datum + "' AND ekocdap.rokmes_do > '" + t_datum + "') S_datumOd, "
-                 + "(select ekocdap.rokmes_do from vas.ekocdap ekocdap where ekocdap.dan_TYP = 20 AND ekocdap.rokmes_od < '" + t_datum + "' AND ekocdap.rokmes_do > '" + t_datum + "') S_datumDo, "
+                 + "(select ekocdap.rokmes_od from vas.ekocdap ekocdap where ekocdap.dan_TYP = 20 AND ekocdap.rokmes_od <= '" + t_datum + "' AND ekocdap.rokmes_do >= '" + t_datum + "') S_datumOd, "
+                 + "(select ekocdap.rokmes_do from vas.ekocdap ekocdap where ekocdap.dan_TYP = 20 AND ekocdap.rokmes_od <= '" + t_datum + "' AND ekocdap.rokmes_do >= '" + t_datum + "') S_datumDo, "
                  + "(select ekocdap.dan_proc from vas.ekocdap ekocdap where ekocdap.dan_TYP = 20 AND ekocdap.rokmes_od <= '" + t_datum + "' AND ekocdap.rokmes_do >= '" + t_datum + "' ) S_DPH, "
                  + "(select ekocdap.dan_typ_txt from vas.ekocdap ekocdap where ekocdap.dan_TYP = 20 AND ekocdap.rokmes_od <= '" + t_datum + "' AND ekocdap.rokmes_do >= '" + t_datum + "' ) S_DPH_txt, "
-                 + "(select ekocdap.rokmes_od from vas.ekocdap ekocdap where ekocdap.dan_TYP = 30 AND ekocdap.rokmes_od < '" + t_datum + "' AND ekocdap.rokmes_do > '" + t_datum + "') S2_datumOd, "
-                 + "(select ekocdap.rokmes_do from vas.ekocdap ekocdap where ekocdap.dan_TYP = 30 AND ekocdap.rokmes_od < '" + t_datum + "' AND ekocdap.rokmes_do > '" + t_datum + "') S2_datumDo, "
+                 + "(select ekocdap.rokmes_od from vas.ekocdap ekocdap where ekocdap.dan_TYP = 30 AND ekocdap.rokmes_od <= '" + t_datum + "' AND ekocdap.rokmes_do >= '" + t_datum + "') S2_datumOd, "
+                 + "(select ekocdap.rokmes_do from vas.ekocdap ekocdap where ekocdap.dan_TYP = 30 AND ekocdap.rokmes_od <= '" + t_datum + "' AND ekocdap.rokmes_do >= '" + t_datum + "') S2_datumDo, "
                  + "(select ekocdap.dan_proc from vas.ekocdap ekocdap where ekocdap.dan_TYP = 30 AND ekocdap.rokmes_od <= '" + t_datum + "' AND ekocdap.rokmes_do >= '" + t_datum + "') S2_DPH, "
                  + "(select ekocdap.dan_typ_txt from vas.ekocdap ekocdap where ekocdap.dan_TYP = 30 AND ekocdap.rokmes_od <= '" + t_datum + "' AND ekocdap.rokmes_do >= '" + t_datum + "' ) S2_DPH_txt, "
                  + "ekocdap.rokmes_od Z_datumOd, ekocdap.rokmes_do Z_datumDo, ekocdap.dan_proc Z_DPH, ekocdap.dan_typ_txt Z_DPH_txt "
@@ -116,12 +116,12 @@ namespace Telvovio.Eko.Server
 
         // Same query as the date overload, so both overloads must be changed together.
         string sql = "SELECT "
-                     + "(select ekocdap.rokmes_od from vas.ekocdap ekocdap where ekocdap.dan_TYP = 20 AND ekocdap.rokmes_od < '" + datum + "' AND ekocdap.rokmes_do > '" + datum + "') S_datumOd, "
-                     + "(select ekocdap.rokmes_do from vas.ekocdap ekocdap where ekocdap.dan_TYP = 20 AND ekocdap.rokmes_od < '" + datum + "' AND ekocdap.rokmes_do > '" + datum + "') S_datumDo, "
+                     + "(select ekocdap.rokmes_od from vas.ekocdap ekocdap where ekocdap.dan_TYP = 20 AND ekocdap.rokmes_od <= '" + datum + "' AND ekocdap.rokmes_do >= '" + datum + "') S_datumOd, "
+                     + "(select ekocdap.rokmes_do from vas.ekocdap ekocdap where ekocdap.dan_TYP = 20 AND ekocdap.rokmes_od <= '" + datum + "' AND ekocdap.rokmes_do >= '" + datum + "') S_datumDo, "
                      + "(select ekocdap.dan_proc from vas.ekocdap ekocdap where ekocdap.dan_TYP = 20 AND ekocdap.rokmes_od <= '" + datum + "' AND ekocdap.rokmes_do >= '" + datum + "' ) S_DPH, "
                      + "(select ekocdap.dan_typ_txt from vas.ekocdap ekocdap where ekocdap.dan_TYP = 20 AND ekocdap.rokmes_od <= '" + datum + "' AND ekocdap.rokmes_do >= '" + datum + "' ) S_DPH_txt, "
-                     + "(select ekocdap.rokmes_od from vas.ekocdap ekocdap where ekocdap.dan_TYP = 30 AND ekocdap.rokmes_od < '" + datum + "' AND ekocdap.rokmes_do > '" + datum + "') S2_datumOd, "
-                     + "(select ekocdap.rokmes_do from vas.ekocdap ekocdap where ekocdap.dan_TYP = 30 AND ekocdap.rokmes_od < '" + datum + "' AND ekocdap.rokmes_do > '" + datum + "') S2_datumDo, "
+                     + "(select ekocdap.rokmes_od from vas.ekocdap ekocdap where ekocdap.dan_TYP = 30 AND ekocdap.rokmes_od <= '" + datum + "' AND ekocdap.rokmes_do >= '" + datum + "') S2_datumOd, "
+                     + "(select ekocdap.rokmes_do from vas.ekocdap ekocdap where ekocdap.dan_TYP = 30 AND ekocdap.rokmes_od <= '" + datum + "' AND ekocdap.rokmes_do >= '" + datum + "') S2_datumDo, "
                      + "(select ekocdap.dan_proc from vas.ekocdap ekocdap where ekocdap.dan_TYP = 30 AND ekocdap.rokmes_od <= '" + datum + "' AND ekocdap.rokmes_do >= '" + datum + "') S2_DPH, "
                      + "(select ekocdap.dan_typ_txt from vas.ekocdap ekocdap where ekocdap.dan_TYP = 30 AND ekocdap.rokmes_od <= '" + datum + "' AND ekocdap.rokmes_do >= '" + datum + "' ) S2_DPH_txt, "
                      + "ekocdap.rokmes_od Z_datumOd, ekocdap.rokmes_do Z_datumDo, ekocdap.dan_proc Z_DPH, ekocdap.dan_typ_txt Z_DPH_txt "
