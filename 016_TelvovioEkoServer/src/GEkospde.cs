@@ -141,7 +141,7 @@ namespace Telvovio.Eko.Server
             GDate datumEvidence, GDate datumUpd)
         {
             gspg_ekopdecp1 gspKopieceni = new gspg_ekopdecp1();
-            gspKopieceni.SetInParams(pidKopirovany, radekKopirovany, pidNovy, radekKopirovany, this.SessionInfo.IxsZmp, datumEvidence, datumUpd);
+            gspKopieceni.SetInParams(pidKopirovany, radekKopirovany, pidNovy, radekNovy, this.SessionInfo.IxsZmp, datumEvidence, datumUpd);
 
             try
             {
