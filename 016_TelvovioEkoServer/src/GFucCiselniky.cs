@@ -119,6 +119,8 @@ namespace Telvovio.Eko.Server
 			{
 				whereClause.Add("c.ktg_upo IN(SELECT ktg_upo FROM vas.fucckat c WHERE c.ktg_upr=?)", ktg_upr);
 			}
+			else
+				whereClause.Add("1=1");
 
 			sqlQ += whereClause.Where + " ORDER BY ktg_upo";
 
