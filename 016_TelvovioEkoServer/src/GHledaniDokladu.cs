@@ -229,14 +229,22 @@ namespace Telvovio.Eko.Server
 							"(SELECT nazev_rf FROM vas.ginsfun fun WHERE fun.ixs_fun=wflspid.ixs_fun_akt) as ixs_fun_akt_txt, " +
 							"spid.ixp_den, " +
 							"(SELECT sden.nazev FROM vas." + Agenda + "sden sden WHERE sden.ixp_den = spid.ixp_den) as kniha, " +
-							"(SELECT sden.rok FROM vas." + Agenda + "sden sden WHERE sden.ixp_den = spid.ixp_den) as rok " +
+							"(SELECT sden.rok FROM vas." + Agenda + "sden sden WHERE sden.ixp_den = spid.ixp_den) as rok, " +
+							"spid.ac as ec, spid.ac_ag, " +
+							"(SELECT esu.ico FROM vas.ginsesu esu WHERE esu.ixs_esu = spid.ixs_esu) as EsuIco, " +
+							"(SELECT esu.esu_txt FROM vas.ginsesu esu WHERE esu.ixs_esu = spid.ixs_esu) as EsuNazev, " +
+							"(SELECT esu.esu_txt FROM vas.ginsesu esu WHERE esu.ixs_esu = spid.ixs_esu) as esu_txt " +
 							"FROM vas.wflspid wflspid, vas." + Agenda + "spid spid " +
 							"WHERE ";
 
 				query2 = "SELECT wflspid.ixp, wflspid.akt_znacka as ac, wflspid.lic, wflspid.ixs_fun_akt, wflspid.ixs_su_akt,wflspid.nazev,wflspid.akt_znacka,wflspid.typ_ag,wflspid.ktg_typ,wflspid.ixs_typ,wflspid.dat_zmena,wflspid.zmenu_prov,1 as historickyZapis, (SELECT zkr_ag from vas.ginctag gin where wflspid.typ_ag=gin.typ_ag) as zkr_ag, (SELECT nazev FROM vas.sslstyp ssl WHERE wflspid.ixs_typ=ssl.ixs_typ) as ixs_typ_txt, (SELECT nazev_rf FROM vas.ginsfun fun WHERE fun.ixs_fun=wflspid.ixs_fun_akt) as ixs_fun_akt_txt, " +
 						  "spid.ixp_den, " +
 							"(SELECT sden.nazev FROM vas." + Agenda + "sden sden WHERE sden.ixp_den = spid.ixp_den) as kniha, " +
-							"(SELECT sden.rok FROM vas." + Agenda + "sden sden WHERE sden.ixp_den = spid.ixp_den) as rok " +
+							"(SELECT sden.rok FROM vas." + Agenda + "sden sden WHERE sden.ixp_den = spid.ixp_den) as rok, " +
+							"spid.ac as ec, spid.ac_ag, " +
+							"(SELECT esu.ico FROM vas.ginsesu esu WHERE esu.ixs_esu = spid.ixs_esu) as EsuIco, " +
+							"(SELECT esu.esu_txt FROM vas.ginsesu esu WHERE esu.ixs_esu = spid.ixs_esu) as EsuNazev, " +
+							"(SELECT esu.esu_txt FROM vas.ginsesu esu WHERE esu.ixs_esu = spid.ixs_esu) as esu_txt " +
 						  "FROM vas.wflspidxx wflspid " +
 						  ", vas." + Agenda + "spidxx spid " +
 						  "WHERE ";
@@ -320,19 +328,19 @@ namespace Telvovio.Eko.Server
 							"wflspid.akt_znacka,wflspid.typ_ag,wflspid.ktg_typ,wflspid.ixs_typ,wflspid.dat_zmena," +
 							"wflspid.zmenu_prov,0 as historickyZapis, (SELECT zkr_ag from vas.ginctag gin where wflspid.typ_ag=gin.typ_ag) as zkr_ag, " +
 							"(SELECT nazev FROM vas.sslstyp ssl WHERE wflspid.ixs_typ=ssl.ixs_typ) as ixs_typ_txt, " +
+							"(SELECT nazev_ref FROM vas.ginsfun fun WHERE fun.ixs_fun=wflspid.ixs_fun_akt) as ixs_fun_akt_txt, " +
 							"spid.ixp_den, " +
 							"(SELECT sden.nazev FROM vas." + Agenda + "sden sden WHERE sden.ixp_den = spid.ixp_den) as kniha, " +
 							"(SELECT sden.rok FROM vas." + Agenda + "sden sden WHERE sden.ixp_den = spid.ixp_den) as rok, " +
-							"(SELECT nazev_ref FROM vas.ginsfun fun WHERE fun.ixs_fun=wflspid.ixs_fun_akt) as ixs_fun_akt_txt, " +
 							"spid.ac as ec, spid.ac_ag, " +
 							"esu.ico as EsuIco, esu.esu_txt as EsuNazev, esu.esu_txt as esu_txt " +
 							"FROM vas.wflspid wflspid, vas.intddav d, vas.ginsesu esu, vas." + Agenda + "spid spid " +
 							"WHERE ";
 
-					query2 = "SELECT wflspid.ixp, wflspid.akt_znacka as ac, wflspid.lic, wflspid.ixs_fun_akt, wflspid.ixs_su_akt,wflspid.nazev,wflspid.akt_znacka,wflspid.typ_ag,wflspid.ktg_typ,wflspid.ixs_typ,wflspid.dat_zmena,wflspid.zmenu_prov,1 as historickyZapis, (SELECT zkr_ag from vas.ginctag gin where wflspid.typ_ag=gin.typ_ag) as zkr_ag, (SELECT nazev FROM vas.sslstyp ssl WHERE wflspid.ixs_typ=ssl.ixs_typ) as ixs_typ_txt, spid.ixp_den,  " +
+					query2 = "SELECT wflspid.ixp, wflspid.akt_znacka as ac, wflspid.lic, wflspid.ixs_fun_akt, wflspid.ixs_su_akt,wflspid.nazev,wflspid.akt_znacka,wflspid.typ_ag,wflspid.ktg_typ,wflspid.ixs_typ,wflspid.dat_zmena,wflspid.zmenu_prov,1 as historickyZapis, (SELECT zkr_ag from vas.ginctag gin where wflspid.typ_ag=gin.typ_ag) as zkr_ag, (SELECT nazev FROM vas.sslstyp ssl WHERE wflspid.ixs_typ=ssl.ixs_typ) as ixs_typ_txt, " +
+						  "(SELECT nazev_ref FROM vas.ginsfun fun WHERE fun.ixs_fun=wflspid.ixs_fun_akt) as ixs_fun_akt_txt, spid.ixp_den, " +
 						  "(SELECT sden.nazev FROM vas." + Agenda + "sden sden WHERE sden.ixp_den = spid.ixp_den) as kniha, " +
 							"(SELECT sden.rok FROM vas." + Agenda + "sden sden WHERE sden.ixp_den = spid.ixp_den) as rok, " +
-						  "(SELECT nazev_ref FROM vas.ginsfun fun WHERE fun.ixs_fun=wflspid.ixs_fun_akt) as ixs_fun_akt_txt, " +
 							"spid.ac as ec, spid.ac_ag, " +
 							"esu.ico as EsuIco, esu.esu_txt as EsuNazev, esu.esu_txt as esu_txt " +
 						  "FROM vas.wflspidxx wflspid, vas.intddav d, vas.ginsesu esu" +
@@ -371,14 +379,22 @@ namespace Telvovio.Eko.Server
 							"(SELECT nazev_rf FROM vas.ginsfun fun WHERE fun.ixs_fun=wflspid.ixs_fun_akt) as ixs_fun_akt_txt,  " +
 							"spid.ixp_den, " +
 							"(SELECT sden.nazev FROM vas." + Agenda + "sden sden WHERE sden.ixp_den = spid.ixp_den) as kniha, " +
-							"(SELECT sden.rok FROM vas." + Agenda + "sden sden WHERE sden.ixp_den = spid.ixp_den) as rok " +
+							"(SELECT sden.rok FROM vas." + Agenda + "sden sden WHERE sden.ixp_den = spid.ixp_den) as rok, " +
+							"spid.ac as ec, spid.ac_ag, " +
+							"(SELECT esu.ico FROM vas.ginsesu esu WHERE esu.ixs_esu = spid.ixs_esu) as EsuIco, " +
+							"(SELECT esu.esu_txt FROM vas.ginsesu esu WHERE esu.ixs_esu = spid.ixs_esu) as EsuNazev, " +
+							"(SELECT esu.esu_txt FROM vas.ginsesu esu WHERE esu.ixs_esu = spid.ixs_esu) as esu_txt " +
 						  "FROM vas.wflspid wflspid" +
 						  ", vas." + Agenda + "spid spid " +
 						  "WHERE ";
 
 				query2 = "SELECT wflspid.ixp, wflspid.akt_znacka as ac, wflspid.lic, wflspid.ixs_fun_akt, wflspid.ixs_su_akt,wflspid.nazev,wflspid.akt_znacka,wflspid.typ_ag,wflspid.ktg_typ,wflspid.ixs_typ,wflspid.dat_zmena,wflspid.zmenu_prov,0 as historickyZapis, (SELECT zkr_ag from vas.ginctag gin where wflspid.typ_ag=gin.typ_ag) as zkr_ag,(SELECT nazev FROM vas.sslstyp ssl WHERE wflspid.ixs_typ=ssl.ixs_typ) as ixs_typ_txt, (SELECT nazev_rf FROM vas.ginsfun fun WHERE fun.ixs_fun=wflspid.ixs_fun_akt) as ixs_fun_akt_txt, spid.ixp_den, " +
 						  "(SELECT sden.nazev FROM vas." + Agenda + "sden sden WHERE sden.ixp_den = spid.ixp_den) as kniha, " +
-							"(SELECT sden.rok FROM vas." + Agenda + "sden sden WHERE sden.ixp_den = spid.ixp_den) as rok " +
+							"(SELECT sden.rok FROM vas." + Agenda + "sden sden WHERE sden.ixp_den = spid.ixp_den) as rok, " +
+							"spid.ac as ec, spid.ac_ag, " +
+							"(SELECT esu.ico FROM vas.ginsesu esu WHERE esu.ixs_esu = spid.ixs_esu) as EsuIco, " +
+							"(SELECT esu.esu_txt FROM vas.ginsesu esu WHERE esu.ixs_esu = spid.ixs_esu) as EsuNazev, " +
+							"(SELECT esu.esu_txt FROM vas.ginsesu esu WHERE esu.ixs_esu = spid.ixs_esu) as esu_txt " +
 						  "FROM vas.wflspidxx wflspid" +
 						  ", vas." + Agenda + "spidxx spid " +
 						  "WHERE ";
@@ -410,7 +426,11 @@ namespace Telvovio.Eko.Server
 							"(SELECT zkr_ag from vas.ginctag gin where wflspid.typ_ag=gin.typ_ag) as zkr_ag,(SELECT nazev FROM vas.sslstyp ssl WHERE wflspid.ixs_typ=ssl.ixs_typ) as ixs_typ_txt, " +
 							"(SELECT nazev_rf FROM vas.ginsfun fun WHERE fun.ixs_fun=wflspid.ixs_fun_akt) as ixs_fun_akt_txt,  spid.ixp_den, " +
 							"(SELECT sden.nazev FROM vas." + Agenda + "sden sden WHERE sden.ixp_den = spid.ixp_den) as kniha, " +
-							"(SELECT sden.rok FROM vas." + Agenda + "sden sden WHERE sden.ixp_den = spid.ixp_den) as rok " +
+							"(SELECT sden.rok FROM vas." + Agenda + "sden sden WHERE sden.ixp_den = spid.ixp_den) as rok, " +
+							"spid.ac as ec, spid.ac_ag, " +
+							"(SELECT esu.ico FROM vas.ginsesu esu WHERE esu.ixs_esu = spid.ixs_esu) as EsuIco, " +
+							"(SELECT esu.esu_txt FROM vas.ginsesu esu WHERE esu.ixs_esu = spid.ixs_esu) as EsuNazev, " +
+							"(SELECT esu.esu_txt FROM vas.ginsesu esu WHERE esu.ixs_esu = spid.ixs_esu) as esu_txt " +
 						  "FROM vas.wflspid wflspid" +
 						  ", vas." + Agenda + "spac spac" +
 						  ", vas." + Agenda + "spid spid " +
@@ -420,7 +440,11 @@ namespace Telvovio.Eko.Server
 						  "(SELECT zkr_ag from vas.ginctag gin where wflspid.typ_ag=gin.typ_ag) as zkr_ag,(SELECT nazev FROM vas.sslstyp ssl WHERE wflspid.ixs_typ=ssl.ixs_typ) as ixs_typ_txt, " +
 							"(SELECT nazev_rf FROM vas.ginsfun fun WHERE fun.ixs_fun=wflspid.ixs_fun_akt) as ixs_fun_akt_txt,  spid.ixp_den, " +
 							"(SELECT sden.nazev FROM vas." + Agenda + "sden sden WHERE sden.ixp_den = spid.ixp_den) as kniha, " +
-							"(SELECT sden.rok FROM vas." + Agenda + "sden sden WHERE sden.ixp_den = spid.ixp_den) as rok " +
+							"(SELECT sden.rok FROM vas." + Agenda + "sden sden WHERE sden.ixp_den = spid.ixp_den) as rok, " +
+							"spid.ac as ec, spid.ac_ag, " +
+							"(SELECT esu.ico FROM vas.ginsesu esu WHERE esu.ixs_esu = spid.ixs_esu) as EsuIco, " +
+							"(SELECT esu.esu_txt FROM vas.ginsesu esu WHERE esu.ixs_esu = spid.ixs_esu) as EsuNazev, " +
+							"(SELECT esu.esu_txt FROM vas.ginsesu esu WHERE esu.ixs_esu = spid.ixs_esu) as esu_txt " +
 						  "FROM vas.wflspidxx wflspid" +
 						  ", vas." + Agenda + "spacxx spac" +
 						  ", vas." + Agenda + "spidxx spid " +
