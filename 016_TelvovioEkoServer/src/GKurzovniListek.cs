@@ -386,7 +386,7 @@ namespace Telvovio.Eko.Server
             GDateTime lastWorkDay = new GDateTime();
             if (!Database.SQL.SelectImmediate(@"SELECT max( datum ) FROM vas.ginskal ginskal WHERE " +
                                               @"   ginskal.datum <= ? and "+
-                                              @"   ginskal.rok = ? and "+
+                                              @"   ginskal.rok <= ? and "+
                                               @"   ginskal.typ_dne = 10", new IGDbType[] { transactionTime, new GInt16((short)transactionTime.Value.Year) },
                                                 new IGDbType[] { lastWorkDay })) 
                 throw new GEkoServerException(23400043, 23420025);
