@@ -41,7 +41,7 @@ namespace Telvovio.Eko.Server {
                     .From("vas.majsmaj majsmaj");
             selectBuilder.OrderBy("majsmaj.ixs_maj,majsmaj.inv_cis,majsmaj.ser_cis,majsmaj.evi_cis,majsmaj.vyr_cis,majsmaj.skp,majsmaj.nazev_skp,majsmaj.drh_id,majsmaj.skupina_id,majsmaj.mj,majsmaj.mat_cis,majsmaj.sarze");
             //Vycistici podminky
-            if (filters.Length > 0 &&  filters[0].FilterId != FilterMajsmajEko.NemajItItemsKtereNemajiMaterialAktivaVSapu)
+            if (filters.Length == 0 || filters[0].FilterId != FilterMajsmajEko.NemajItItemsKtereNemajiMaterialAktivaVSapu)
             {
                 selectBuilder.Where("majsmaj.nks", OperatorEnum.Equals, EkoParams.Nks);
             }
