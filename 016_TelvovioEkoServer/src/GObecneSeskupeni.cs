@@ -429,11 +429,17 @@ namespace Telvovio.Eko.Server
 
 		private GString[] Trans_VsechnyHodnotyStromuUUS(GString rootIxsOse, GEkoDate rokMesPlatnosti)
 		{
-			// This flag stays set on the instance, so every later InternalHodnotyUzlu and
-			// HodnotyUzluInterval call on the same object also applies the ekovnus filter,
-			// whatever UUSexists is.
+			// This flag is set only for the duration of this call, so the nested InternalHodnotyUzlu
+			// and HodnotyUzluInterval calls apply the ekovnus filter, whatever UUSexists is.
 			m_bEKOVNUStest = true; //predpokladame vytvorenou tabulku, takze vyfiltrujeme hodnoty, ktere by v pripade volby "Neplatna" byly vraceny v interni funkci InternalHodnotyUzlu
-			return this.InternalVsechnyHodnotyStromu(rootIxsOse, rokMesPlatnosti, rokMesPlatnosti);
+			try
+			{
+				return this.InternalVsechnyHodnotyStromu(rootIxsOse, rokMesPlatnosti, rokMesPlatnosti);
+			}
+			finally
+			{
+				m_bEKOVNUStest = false;
+			}
 		}
 
 		/// <summary>
@@ -1345,9 +1351,8 @@ namespace Telvovio.Eko.Server
 				{
 					// Each subnode is searched over its own interval, which SynovskeUzly already
 					// reports as the overlap of the ekosose and ekodses validity. The parent
-					// window is not intersected again here, whereas leaves are intersected
-					// explicitly below.
-					GHodnotyUzluDataSet.SeznamDataTable subtable = ObsahSeskupeniIntervalR(poduzel.IxsOse, poduzel.RokmesOd, poduzel.RokmesDo);
+					// window is intersected here too, as leaves are intersected below.
+					GHodnotyUzluDataSet.SeznamDataTable subtable = ObsahSeskupeniIntervalR(poduzel.IxsOse, GEkoDate.Max(poduzel.RokmesOd, rokMesOd), GEkoDate.Min(poduzel.RokmesDo, rokMesDo));
 					// Merge joins rows by the table's primary key if it has one. Values reached
 					// through several branches may then be combined instead of repeated.
 					values.Merge(subtable);
@@ -1413,7 +1418,7 @@ namespace Telvovio.Eko.Server
 									if(ks.Contains("$"))
 										w.Add("ekoctyg.k_s", OperatorEnum.Different, new GString(ks));
 									else
-										w.Add("ekoctyg.k_s", OperatorEnum.Contains, new GString(ks + "$%"));
+										w.Add("ekoctyg.k_s", OperatorEnum.NotLike, new GString(ks + "$%"));
 
 								}
 							}
