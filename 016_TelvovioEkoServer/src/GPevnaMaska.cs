@@ -317,7 +317,7 @@ namespace Telvovio.Eko.Server
             {
                 builder = this.GetWhere(rokmes, ixsfun, typag, null, defaultSes, false);
             }
-            if (!table.Columns.Contains(type))
+            if ((type != null) && !table.Columns.Contains(type))
             {
                 string str = "hodnota";
                 if (table.Columns.Contains("element_ose"))
