@@ -45,17 +45,20 @@ namespace Telvovio.Eko.Server
         public GUctsrozRBVDataSet.SeznamDataTable VratRozvrhy(GInt32 rok, List<GString> rozvrhy)
         {
             var filter = "";
+            List<IGDbType> parametry = new List<IGDbType>();
+            parametry.Add(EkoParams.Ico);
             if (rozvrhy != null && rozvrhy.Count > 0)
             {
                 filter = " WHERE uctsroz.ixs_roz IN(";
                 foreach (var item in rozvrhy)
                 {
                     string sitem = item;
-                    if (sitem.ToString().Substring(0, 1) != "'")
+                    if (sitem.Length > 1 && sitem.StartsWith("'") && sitem.EndsWith("'"))
                     {
-                        sitem = "'" + item + "'";
+                        sitem = sitem.Substring(1, sitem.Length - 2);
                     }
-                    filter += sitem + ", ";
+                    parametry.Add(new GString(sitem));
+                    filter += "?, ";
                 }
                 filter += ")";
                 filter = filter.Replace(", )", ")");
@@ -70,8 +73,8 @@ namespace Telvovio.Eko.Server
                 " ( select vykvroz.ixs_roz from vas.vykvroz vykvroz where vykvroz.ixs_roz = uctsroz.ixs_roz ) V " +
                 " from vas.uctsroz uctsroz" + filter + " order by uctsroz.nazev";
 
-            FillDataTable(result1, command, EkoParams.Ico);
-            FillDataTable(result, command, EkoParams.Ico);
+            FillDataTable(result1, command, parametry.ToArray());
+            FillDataTable(result, command, parametry.ToArray());
 
             return result;
         }
@@ -434,7 +437,7 @@ namespace Telvovio.Eko.Server
                 "FROM vas.uctdroz uctdroz, vas.ekoscfu ekoscfu, vas.ginszmp ginszmp, vas.ekocczd ekocczd " +
                 "WHERE  " + filterWhere +
                 " and ginszmp.ixs_zmp = uctdroz.zmenu_prov and uctdroz.zd = ekocczd.zd " +
-                " ORDER BY ekoscfu.poradi " + orderBy;
+                " ORDER BY ekoscfu.poradi " + OrderByText(orderBy);
 
             FillDataTable(result, command);
 
@@ -1179,7 +1182,7 @@ namespace Telvovio.Eko.Server
                 " (SELECT uctsind.soubor FROM vas.uctsind uctsind WHERE h.ixs_indir_n = uctsind.ixs_indir) " + Udaj.soubor_n + " " +
                 "FROM vas.ucthroz h, vas.ekoscfu ekoscfu, vas.ginszmp ginszmp WHERE  " + filterWhere +
                 " and ginszmp.ixs_zmp = h.zmenu_prov_n" + softwhere +
-                " ORDER BY h.dat_zmena_n DESC, ekoscfu.poradi " + orderBy;
+                " ORDER BY h.dat_zmena_n DESC, ekoscfu.poradi " + OrderByText(orderBy);
 
             result.DataSet.EnforceConstraints = false;
 
@@ -1490,6 +1493,8 @@ namespace Telvovio.Eko.Server
 
             mmslsactive1 = MmslsActive(sU1, cfuItem);
             mmslsactive2 = MmslsActive(sU2, cfuItem);
+            sU1 = sU1.Replace("'", "''");
+            sU2 = sU2.Replace("'", "''");
 
             string stringBuilder = "";
 
@@ -1584,13 +1589,27 @@ namespace Telvovio.Eko.Server
             }
             else if (mmslsactivebupsrr1)
             {
-                return " and uctdroz.bupsrr >= '" + b1 + "'";
+                return " and uctdroz.bupsrr >= '" + b1 + "'" + (mmslsactivebupsrr2 ? " and uctdroz.bupsrr <= '" + b2 + "'" : "");
             }
             else if (mmslsactivebupsrr2)
             {
                 return " and uctdroz.bupsrr <= '" + b2 + "'";
             }
             return "";
+        }
+
+        private static string OrderByText(GString orderBy)
+        {
+            string sOrderBy = orderBy;
+            if (sOrderBy != null)
+            {
+                foreach (char c in sOrderBy)
+                {
+                    if (!char.IsLetterOrDigit(c) && c != '_' && c != '.' && c != ',' && c != ' ')
+                        throw new ArgumentException("orderBy");
+                }
+            }
+            return sOrderBy;
         }
 
         bool MmslsActiveBupsrr(string b)
@@ -1614,7 +1633,7 @@ namespace Telvovio.Eko.Server
                 {
                     if (!zd1.IsNull)
                     {
-                        return " and uctdroz.zd >= '" + zd1.ToString() + "'";
+                        return " and uctdroz.zd >= '" + zd1.ToString() + "'" + (!zd2.IsNull ? " and uctdroz.zd <= '" + zd2.ToString() + "'" : "");
                     }
                     if (!zd2.IsNull)
                     {
