@@ -297,8 +297,12 @@ namespace Telvovio.Eko.Server
 				GInsertUpdateBuilder InsertUpdateEKO = new GInsertUpdateBuilder();
 				InsertUpdateEKO.Add("IXS_ROZ", pomixs_roz);
 				
-				Database.SQL.Execute($"UPDATE vas.ekodico SET " + InsertUpdateEKO.UpdateSet + " WHERE ROK =? AND ICO = ?"
-					, InsertUpdateEKO.InParamsExtended(rq.Data.rok, EkoParams.Ico));
+				if (!rq.Data.R.IsNull)
+					Database.SQL.Execute($"UPDATE vas.ekodico SET " + InsertUpdateEKO.UpdateSet + " WHERE ROK =? AND ICO = ?"
+						, InsertUpdateEKO.InParamsExtended(rq.Data.rok, EkoParams.Ico));
+				else
+					Database.SQL.Execute($"UPDATE vas.ekodico SET " + InsertUpdateEKO.UpdateSet + " WHERE ROK =? AND ICO = ? AND IXS_ROZ = ?"
+						, InsertUpdateEKO.InParamsExtended(rq.Data.rok, EkoParams.Ico, rq.Data.ixs_roz));
 
 				GString pomixs_roz2 = GString.Null;
                 if (!rq.Data.B.IsNull) pomixs_roz2 = rq.Data.ixs_roz;
@@ -309,11 +313,19 @@ namespace Telvovio.Eko.Server
 				InsertUpdateSOBD.Add("IXS_ROZ_VLZR", pomixs_roz2);
 				InsertUpdateSOBD.AddDZ();
 
-				Database.SQL.Execute($"UPDATE vas.ekosobd SET " + InsertUpdateSOBD.UpdateSet + " WHERE ROK =?"
-					, InsertUpdateSOBD.InParamsExtended(rq.Data.rok));
+				if (!rq.Data.B.IsNull)
+					Database.SQL.Execute($"UPDATE vas.ekosobd SET " + InsertUpdateSOBD.UpdateSet + " WHERE ROK =?"
+						, InsertUpdateSOBD.InParamsExtended(rq.Data.rok));
+				else
+					Database.SQL.Execute($"UPDATE vas.ekosobd SET " + InsertUpdateSOBD.UpdateSet + " WHERE ROK =? AND IXS_ROZ_VLZR = ?"
+						, InsertUpdateSOBD.InParamsExtended(rq.Data.rok, rq.Data.ixs_roz));
 
 				// Edit záznamu v tabulce VYKVROZ
-				Database.SQL.Execute($"DELETE FROM vas.vykvroz WHERE jeden = 0");
+				if (!rq.Data.V.IsNull)
+					Database.SQL.Execute($"DELETE FROM vas.vykvroz WHERE jeden = 0");
+				else
+					Database.SQL.Execute($"DELETE FROM vas.vykvroz WHERE jeden = 0 AND ixs_roz = ?"
+						, new GInsertUpdateBuilder().InParamsExtended(rq.Data.ixs_roz));
 
 				if (!rq.Data.V.IsNull) 
 				{
