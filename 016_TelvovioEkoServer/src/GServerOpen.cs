@@ -740,6 +740,8 @@ namespace Telvovio.Eko.Server
                 // 2. uprava - rok na TO ROK + plan
                 Database.SQL.Execute("UPDATE tmpsrvscia SET rok =?, ixs_pla = ? WHERE 1 = 1", DO.Rok, DO.IxsPlaNew);
 
+                Database.SQL.Execute("INSERT INTO vas.srvscia SELECT * FROM tmpsrvscia");
+
                 Database.SQL.Execute("DROP TABLE tmpsrvscia");
             }
 
@@ -848,6 +850,7 @@ namespace Telvovio.Eko.Server
                 Database.SQL.Execute(
                   "SELECT * INTO #tmpsrvscia FROM vas.srvscia WHERE rok = ? AND fin_od <= ? AND fin_do >= ?;" +
                   " UPDATE #tmpsrvscia SET rok =?, ixs_pla = ? WHERE 1 = 1;" +
+                  " INSERT INTO vas.srvscia SELECT * FROM #tmpsrvscia;" +
                   " DROP TABLE #tmpsrvscia; ", DO.RokPrevKopieAkce, DO.Rok, DO.Rok, DO.Rok, DO.IxsPlaNew);
             }
         }
@@ -933,7 +936,7 @@ namespace Telvovio.Eko.Server
 
                 // presypu data
                 Database.SQL.Execute("INSERT INTO vas." + tableOrig + "(" + columnsList + ") " +
-                    "SELECT  " + columnsList + " FROM  " + destinationt);
+                    "SELECT  " + columnsList + " FROM  vastmp." + destinationt);
 
                 Database.SQL.Execute("DELETE FROM vastmp." + destinationt);
             }
