@@ -601,6 +601,7 @@ uea, ueb, uec, ued, uee, uef, ueg, ueh, uei, uej, te0, te1, te2, te3, te4, popis
                   "SELECT * FROM vas.srvscia WHERE rok = ? AND fin_od <= ? AND fin_do >= ? INTO TEMP tmpsrvscia WITH NO LOG",
                   DO.RokPrevKopieAkce, DO.Rok, DO.Rok);
                 this.Database.SQL.Execute("UPDATE tmpsrvscia SET rok =?, ixs_pla = ? WHERE 1 = 1", DO.Rok, DO.IxsPlaNew);
+                this.Database.SQL.Execute("INSERT INTO vas.srvscia SELECT * FROM tmpsrvscia");
                 this.Database.SQL.Execute("DROP TABLE tmpsrvscia");
             }
 
@@ -656,6 +657,7 @@ uea, ueb, uec, ued, uee, uef, ueg, ueh, uei, uej, te0, te1, te2, te3, te4, popis
                 this.Database.SQL.Execute(
                                       @"SELECT * INTO #tmpsrvscia FROM vas.srvscia WHERE rok = ? AND fin_od <= ? AND fin_do >= ?; " + @"
                                         UPDATE #tmpsrvscia SET rok =?, ixs_pla = ? WHERE 1 = 1; " + @"
+                                        INSERT INTO vas.srvscia SELECT * FROM #tmpsrvscia; " + @"
                                         DROP TABLE #tmpsrvscia; ",
                                       DO.RokPrevKopieAkce, DO.Rok, DO.Rok, DO.Rok, DO.IxsPlaNew);
             }
@@ -707,7 +709,7 @@ uea, ueb, uec, ued, uee, uef, ueg, ueh, uei, uej, te0, te1, te2, te3, te4, popis
 
                 this.Database.SQL.Execute("INSERT INTO vas." + tableOrig
                          + "(" + columns + ") SELECT  " + columns
-                    + " FROM  " + tableTemp);
+                    + " FROM  vastmp." + tableTemp);
                 this.Database.SQL.Execute("DELETE FROM vastmp." + tableTemp);
             }
 
@@ -789,7 +791,7 @@ uea, ueb, uec, ued, uee, uef, ueg, ueh, uei, uej, te0, te1, te2, te3, te4, popis
         private string GetTableColums(string tableOrig)
         {
             DataTable dt = new DataTable();
-            base.FillDataTable(dt, "SELECT * FROM vas." + tableOrig + " WHERE ROWNUM <= 10");
+            base.FillDataTable(dt, "SELECT * FROM vas." + tableOrig + " LIMIT 10");
             string columns = "";
             foreach (DataColumn dc in dt.Columns)
             {
