@@ -356,7 +356,7 @@ namespace Telvovio.Eko.Server
                 try
                 {
                     // Physical DELETE is used only when no deactivation value is set; otherwise
-                    // the rows go through Save with updateOnly set instead.
+                    // the matching rows are updated to the deactivation value instead.
                     if (this.AktivitaProMazani == null || AktivitaProMazani.IsNull)
                     {
                         //reseni delete
@@ -365,7 +365,11 @@ namespace Telvovio.Eko.Server
                     }
                     else
                     {
-                        this.Save(filters, null, true);
+                        GInsertUpdateBuilder update = new GInsertUpdateBuilder();
+                        update.Add("aktivita", this.AktivitaProMazani);
+                        if (this.UseDatumZmeny)
+                            update.AddDZ(null);
+                        update.RunUpdateWhere(this.Database, this.TableName, VytvorPodminku(filters));
                     }
                 }
                 catch (GException)
@@ -589,7 +593,7 @@ namespace Telvovio.Eko.Server
 
             // datumy pro postgres
             if (val is GDateTime && ServerContext.IsAuthorized && ServerContext.GetDatabase().Setup.ActiveDatabase == GDBCommon.DatabaseType.Postgres)
-                return ((GDateTime)val).ToString("yyyy-MM-dd HH:mm:ss");
+                return "'" + ((GDateTime)val).ToString("yyyy-MM-dd HH:mm:ss") + "'";
 
             // Invariant culture keeps a decimal point regardless of server locale, e.g. 1.5 rather
             // than 1,5.
