@@ -152,46 +152,64 @@ namespace Telvovio.Eko.Server
             List<IGDbType> zapval = new List<IGDbType>();
             List<IGDbType> stvval = new List<IGDbType>();
 
+            // element bez podmínky vyhovuje všem záznamům, celá podmínka je pak prázdná
+            bool zapVse = false;
+            bool stvVse = false;
+
             foreach (GW.ElementRow el in elementy)
             {
                 GWhereBuilder mskzap2, mskstv2;
                 GetWhere(el, out mskzap2, out mskstv2);
 
-                if (zap.Length > 0)
+                if (mskzap2.Count == 0)
                 {
-                    zap.Append(@" OR ");
+                    zapVse = true;
                 }
-                if (stv.Length > 0)
+                else
                 {
-                    stv.Append(@" OR ");
+                    if (zap.Length > 0)
+                    {
+                        zap.Append(@" OR ");
+                    }
+                    if (mskzap2.Count > 1)
+                    {
+                        zap.Append("(");
+                    }
+                    zap.Append(mskzap2.WhereQM);
+                    zapval.AddRange(mskzap2.WhereValues);
+                    if (mskzap2.Count > 1)
+                    {
+                        zap.Append(")");
+                    }
                 }
-                if (mskzap2.Count > 1)
+                if (mskstv2.Count == 0)
                 {
-                    zap.Append("(");
+                    stvVse = true;
                 }
-                zap.Append(mskzap2.WhereQM);
-                zapval.AddRange(mskzap2.WhereValues);
-                if (mskzap2.Count > 1)
+                else
                 {
-                    zap.Append(")");
-                }
-                if (mskstv2.Count > 1)
-                {
-                    stv.Append("(");
-                }
-                stv.Append(mskstv2.WhereQM);
-                stvval.AddRange(mskstv2.WhereValues);
-                if (mskstv2.Count > 1)
-                {
-                    stv.Append(")");
+                    if (stv.Length > 0)
+                    {
+                        stv.Append(@" OR ");
+                    }
+                    if (mskstv2.Count > 1)
+                    {
+                        stv.Append("(");
+                    }
+                    stv.Append(mskstv2.WhereQM);
+                    stvval.AddRange(mskstv2.WhereValues);
+                    if (mskstv2.Count > 1)
+                    {
+                        stv.Append(")");
+                    }
                 }
             }
 
-            if (zap.Length > 0)
+            if (zap.Length > 0 && !zapVse)
             {
                 mskzap.Add("(" + zap.ToString() + ")", zapval.ToArray());
             }
-            if (stv.Length > 0)
+            if (stv.Length > 0 && !stvVse)
             {
                 mskstv.Add("(" + stv.ToString() + ")", stvval.ToArray());
             }
