@@ -793,7 +793,7 @@ namespace Telvovio.Eko.Server
 			// SpustitKontrolu returns false and removes 30100413 from _questions once a listed
 			// question code has been answered. In that case the question is not raised again and
 			// the entered number is kept.
-			if (GInt32.Parse(m_oHeader.ac_ixe) > indexTestovanehoCisla && SpustitKontrolu(30100413)) // pokud bylo zadano skutecne cislo, nez se najde volne a nejde o "vse za mne udelejte sam"
+			if (indexTestovanehoCisla > -1 && GInt32.Parse(m_oHeader.ac_ixe) > indexTestovanehoCisla && SpustitKontrolu(30100413)) // pokud bylo zadano skutecne cislo, nez se najde volne a nejde o "vse za mne udelejte sam"
 			{
 				if (_lastCode == 0)
 				{
