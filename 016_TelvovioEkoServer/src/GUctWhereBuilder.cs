@@ -82,7 +82,7 @@ namespace Telvovio.Eko.Server
                 return;
             }
 
-            GString v = new GString(v0.BaseValue.Replace('X', '_'));
+            GString v = new GString(v0.BaseValue.Replace('X', '_').Replace('x', '_'));
             this.Add(col, OperatorEnum.Like, v);
         }
 
