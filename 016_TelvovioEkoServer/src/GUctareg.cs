@@ -56,9 +56,9 @@ namespace Telvovio.Eko.Server {
         AddInterval(wb, col, v0, v1);
         return;
       }
-      // X becomes the SQL single-character wildcard; lowercase x only triggers the LIKE branch and
-      // is left as a literal. The upper bound is ignored here.
-      GString gs =  new GString(v0.BaseValue.Replace('X', '_'));
+      // X and lowercase x become the SQL single-character wildcard. The upper bound is ignored
+      // here.
+      GString gs =  new GString(v0.BaseValue.Replace('X', '_').Replace('x', '_'));
       String v0X= gs.BaseValue.TrimEnd('_'); // Trim nevyužitých na pravé straně
       // A mask made only of wildcards matches everything, so no condition is added.
       if (v0X.Length == 0)
