@@ -432,8 +432,8 @@ namespace Telvovio.Eko.Server
             DataTable t = new DataTable();
             String sqlstMinActive = "select min(aktivita) from vas.uctsdrv where ico=? and ucs=? and uea_reg=? and ueb_reg=? and rok_od=?";
             FillDataTable(t, sqlstMinActive, ico, ucs, uea_reg, ueb_reg, rok_od);
-            // An empty result is treated as a fully cancelled group (900).
-            if (t.Rows.Count == 0)
+            // An empty result or a NULL minimum is treated as a fully cancelled group (900).
+            if (t.Rows.Count == 0 || t.Rows[0][0] == DBNull.Value)
                 return new GInt16(900);
             else
                 return GInt16.Parse(t.Rows[0][0]);
