@@ -281,8 +281,10 @@ namespace Telvovio.Eko.Server
             ServerContext.Log.Write("Tabulka primarni agendy: {0}", tabulkaAgendy);
             ServerContext.Log.Write("Pid sekundarniho dokladu: {0}", (string)pidSekundarnihoDokladu);
 
-            AutomatickaZmenaStavuHlavnihoDokladu(vazbaNaPrimarniDoklad, (GInt16)datumUcetnihoPripadu.Year,
-                (GInt16)datumUcetnihoPripadu.Month, (GInt16)datumUcetnihoPripadu.Day);
+            AutomatickaZmenaStavuHlavnihoDokladu(vazbaNaPrimarniDoklad,
+                datumUcetnihoPripadu.IsNull ? GInt16.Null : (GInt16)datumUcetnihoPripadu.Year,
+                datumUcetnihoPripadu.IsNull ? GInt16.Null : (GInt16)datumUcetnihoPripadu.Month,
+                datumUcetnihoPripadu.IsNull ? GInt16.Null : (GInt16)datumUcetnihoPripadu.Day);
 
             var s = new GInsertUpdateBuilder();
             s.Add("s_zau", new GInt16(stavZauctovaniPrimarnihoDokladu));
