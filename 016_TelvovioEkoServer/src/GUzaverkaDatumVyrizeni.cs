@@ -23,7 +23,7 @@ namespace Telvovio.Eko.Server
             if (datumVyrizeniDefault > endOfYear)
             {
                 // je plynuly nebo nasledujici rok
-                if (datumPrijetiPodani > endOfYear)
+                if (datumPrijetiPodani.BaseValue.Year > (int)rokKnihy)
                 {
                     // plynuly rok
                     result = datumVyrizeniDefault;
