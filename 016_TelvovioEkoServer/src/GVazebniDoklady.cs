@@ -2223,7 +2223,7 @@ public class GVazebniDoklady : GEkoBaseAppLogic, IGVazebniDoklady
 	{
 		string sql = "SELECT ixp FROM vas.ekospde WHERE ";
 		GWhereBuilder where = new GWhereBuilder();
-		where.AddIn("ixp IN(?)", seznamPidu.ToArray());
+		where.AddIn("ixp", seznamPidu.ToArray());
 		return SelectImmediateDto<List<GString>>(sql, where);
 	}
 }
