@@ -24,6 +24,7 @@ namespace Telvovio.Eko.Server
         private GString m_sArchivePath;
         private String m_sArchiveKey = string.Empty;
         private String m_sMethodName;
+        private readonly object m_oArchiveLock = new object();
   
 
         #region Constructors
@@ -295,7 +296,11 @@ namespace Telvovio.Eko.Server
 
         public void AfterReceiveReply(ref Message reply, object correlationState)
         {
-            WriteResponseToArchive(reply);
+            lock (m_oArchiveLock)
+            {
+                m_sArchiveKey = (String)correlationState;
+                WriteResponseToArchive(reply);
+            }
         }
 
         public object BeforeSendRequest(ref Message request, System.ServiceModel.IClientChannel channel)
@@ -303,11 +308,14 @@ namespace Telvovio.Eko.Server
             // The key must be set before the request is written, because the file name is built
             // from it. The reply reuses the same key, so the .Request and .Response or .Fault
             // files of one call share a common name.
-            SetArchiveKey();
-            WriteRequestToArchive(request);
-            // No correlation state is needed, since the reply finds its file name through the
-            // shared archive key.
-            return null;        // null success; non-null for client correlation (returned to AfterReceiveReply)
+            lock (m_oArchiveLock)
+            {
+                SetArchiveKey();
+                WriteRequestToArchive(request);
+                // The key of this call is passed as correlation state, so the reply finds its
+                // own file name.
+                return m_sArchiveKey;        // non-null for client correlation (returned to AfterReceiveReply)
+            }
         }
         #endregion
     }
