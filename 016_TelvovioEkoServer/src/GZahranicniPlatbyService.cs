@@ -869,7 +869,7 @@ namespace Telvovio.Eko.Server
 						mojeChyby.AppendLine(GResources.GetResourceText(33600058));
 					}
 
-					if (podminkyEuroUhradyZkontorlvane.Find(x => x.name == "sha").value != 1 && reqData.sk_vl == "600")
+					if (podminkyEuroUhradyZkontorlvane.Find(x => x.name == "sha").value != 1 && reqData.sk_vl == "6000")
 					{
 						if (!reqData.serverMessageSHA)
 						{
