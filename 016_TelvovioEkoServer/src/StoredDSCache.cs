@@ -95,16 +95,15 @@ namespace Telvovio.Eko.Server
 			}
 		}
 		/// <summary>
-		/// With update, the new settings are merged with those already on disk; Union compares
-		/// key/value pairs, so a key present in both with a different value makes ToDictionary
-		/// throw and the method return false.
+		/// With update, the new settings are merged with those already on disk; a key present
+		/// in both keeps the new value.
 		/// </summary>
 		public bool storeSettings(Dictionary<string, PSettingsDto> settings, bool update)
 		{
 			try
 			{
 				var cachedSettings = update ? GetCacheSettings() : new Dictionary<string, PSettingsDto>();
-				settings = settings.Union(cachedSettings).ToDictionary(i => i.Key, v => v.Value);
+				settings = settings.Concat(cachedSettings.Where(c => !settings.ContainsKey(c.Key))).ToDictionary(i => i.Key, v => v.Value);
 
 				lock (GDataSentenceCacheStore.locker)
 				{
