@@ -638,7 +638,7 @@ namespace Telvovio.Eko.Server
 			ixs_typ_p = task.ixs_typ_p;
 			eko_akt_p = task.eko_akt_p;
 			dat_evid_p = task.dat_evid_p;
-			cis_pid_e_p = task.cis_pid_p;
+			cis_pid_e_p = task.cis_pid_e_p;
 			ac_ag_p = task.ac_ag_p;
 			s_bvy_p = task.s_bvy_p;
 
