@@ -2157,6 +2157,9 @@ namespace Telvovio.Eko.Server
 			ekossgx.ktg_sax = cfsInterface.Vrat_ktg_sax(ixsSax);
 			GEkossgxDataSet.SeznamRow ekossgxNew = new GEkossgxDataSet().Seznam.NewSeznamRow();
 			GDtoConverter.CopyToRow(ekossgxRow, ekossgxNew);
+			ekossgxNew.aktivita = ekossgx.aktivita;
+			ekossgxNew.ixs_sgx = ekossgx.ixs_sgx;
+			ekossgxNew.ktg_sax = ekossgx.ktg_sax;
 			cfsInterface.UlozEkossgx(ekossgxNew, false);
 		}
 
