@@ -599,9 +599,9 @@ namespace Telvovio.Ele.Server
                     database.Rollback();
                 }
 
-                // If the procedure never filled err_code, -1 is used so that the final commit
+                // If the procedure never filled err_code or returned 0, -1 is used so that the final commit
                 // check cannot treat the failure as success.
-                if (gsp_potvr.err_code.IsNull)
+                if (gsp_potvr.err_code.IsNull || gsp_potvr.err_code == 0)
                 {
                     ErrCode = -1;
                 }
@@ -732,6 +732,7 @@ namespace Telvovio.Ele.Server
             catch (Exception exc)
             {
                 // uzavře rootbranch a vrátí false
+                eleFileInfo.nerrorresult = -1;
                 eleFileInfo.serrorresult = eleFileInfo.serrorresult.Trim()
                     + "Vyjímka : " + exc.Message;
             }
@@ -778,7 +779,14 @@ namespace Telvovio.Ele.Server
                 // The error text is built from the procedure's partial outputs plus the exception
                 // message. Any exception is swallowed, and the failure is reported only through
                 // ErrCode and ErrTxt.
-                ErrCode = gsp_zrus.err_code;
+                if (gsp_zrus.err_code.IsNull || gsp_zrus.err_code == 0)
+                {
+                    ErrCode = -1;
+                }
+                else
+                {
+                    ErrCode = gsp_zrus.err_code;
+                }
                 SqlErr = gsp_zrus.sql_err;
                 IsamErr = gsp_zrus.isam_err;
                 ErrTxt = gsp_zrus.err_txt.Trim()
