@@ -495,13 +495,17 @@ namespace Telvovio.Ele.Server
                 Database.SQL.Execute(
                     "Delete from vas.wfltprm where log_por_cislo=? ",
                     new IGDbType[] { a_log_por_cislo });
+
+                // The commit runs only on success and also persists the delete above.
+                Database.Commit();
+            }
+            catch
+            {
+                Database.Rollback();
+                throw;
             }
             finally
             {
-                // The commit runs in finally, so it runs on both success and exception paths and
-                // also persists the delete above.
-                Database.Commit();
-
                 gServerCtx.ConditionalDatabaseDisconnect();
             }
 
@@ -667,7 +671,11 @@ namespace Telvovio.Ele.Server
                     }
                 }
             }
-            catch { }
+            catch (Exception e)
+            {
+                MyLog(gServerCtx.Log, "  - exception : " + e.Message);
+                throw;
+            }
             finally
             {
                 gServerCtx.ConditionalDatabaseDisconnect();
