@@ -619,7 +619,7 @@ namespace Telvovio.Ele.Server {
                             , Ixp
                             , KovTypSoub
                             , GString.Null
-                            , PronomID
+                            , new GInt16(0)
                             , DownloadTest
                             , SouborH
                             , PronomID
