@@ -754,6 +754,13 @@ namespace Telvovio.Ele.Server
                
                 throw ex;
             }
+            finally
+            {
+                if (context != null)
+                {
+                    context.ConditionalDatabaseDisconnect(null, null);
+                }
+            }
         }
 
         public void Publicate(Stream stream, GString sourcefilename, GString ixs_ulz,
@@ -780,6 +787,13 @@ namespace Telvovio.Ele.Server
                 }
 
                 throw ex;
+            }
+            finally
+            {
+                if (context != null)
+                {
+                    context.ConditionalDatabaseDisconnect(null, null);
+                }
             }
         }
         #endregion DOCUMENT PUBLICATE 
