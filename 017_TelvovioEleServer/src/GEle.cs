@@ -136,13 +136,13 @@ namespace Telvovio.Ele.Server
                 {
                     b.DbValue = null;
                 }
-                if (a.IsNull && b.IsNull)
+                if (a.IsNull || b.IsNull)
                 {
                     return;
                 }
                 // Nothing is moved when neither version number is positive; a document with a
-                // single version gets a null b from the second query and is not guarded by this
-                // check.
+                // single version gets a null b from the second query and returns at the check
+                // above.
                 if ((a.Value <= 0) && (b.Value <= 0))
                 {
                     return;
