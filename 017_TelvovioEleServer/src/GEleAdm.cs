@@ -1000,9 +1000,8 @@ namespace Telvovio.Ele.Server
                         dr["P_FILE"] = IxsUlo.Value;
                 }
 
-                // Completion uses the IxsUlo buffer, which holds only the last fetched id, so
-                // every row gets the file data of the last document; on an empty result the table
-                // stays empty.
+                // Completion reads the file data of each row by that row's own id; on an empty
+                // result the table stays empty.
                 CompleteVerifTable(context, dbs, Server, Disk, IxsUlo, data);
             }
             catch(Exception ex)
@@ -1065,7 +1064,7 @@ namespace Telvovio.Ele.Server
                     throw new Exception("Error selecting from[vas.wflsdis]");
                 }
 
-                libs = new IGDbType[] { IxsUlo };
+                libs = new IGDbType[] { new GString((String)dr["IXS_ULO"]) };
                 args = new IGDbType[] {   
                           new GString(15)       // IxsulO
                         , new GString(250)      // ID_DMS
@@ -1121,9 +1120,8 @@ namespace Telvovio.Ele.Server
                     dr["A_DISK_NAME_FYZ"] = "";
                     dr["A_FILE"] = "";
                     dr["A_FILE_EXT"] = "";
-                    // An empty string is put into an Int16 column, which makes DataRow raise an
-                    // ArgumentException for every row.
-                    dr["A_FILE_ZIPPED"] = "";
+                    // The Int16 column is left empty.
+                    dr["A_FILE_ZIPPED"] = DBNull.Value;
             }
 
             // Always returns false; failures show only as exceptions.
@@ -1756,7 +1754,7 @@ namespace Telvovio.Ele.Server
                                ref finfo, out ErrorMessage, out ErrorText);
 
                 // The hash is the SHA256 computed by InitFileInfo on the final, unpacked file. The
-                // local file that DownloadStatic creates is not deleted here after it is read into
+                // local file that DownloadStatic creates is deleted here after it is read into
                 // memory.
                 strHash = finfo.SHA256;
 
@@ -1768,6 +1766,11 @@ namespace Telvovio.Ele.Server
                     fs.Read(DownloadedData, 0, DownloadedData.Length);
                     fs.Flush();
                     fs.Close();
+                }
+
+                if (File.Exists(finfo.FullFileName))
+                {
+                    File.Delete(finfo.FullFileName);
                 }
 
                 return true;
