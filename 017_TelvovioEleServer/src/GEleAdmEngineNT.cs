@@ -803,9 +803,9 @@ namespace Telvovio.Ele.Server
                     // uploaded to primary.
                     if (ProcRes.Result && ProcRes.DownloadedFromAltern)
                     {
-                        // PrimarFileInfo is passed both by ref and as the out target of IdDms, so
-                        // the new primary id ends up in PrimarFileInfo for CheckAndSave_AtoP.
-                        ProcRes.UploadedToPrimar = GEleAdmDMS.UploadPrimary(context, Database, EleAP, SerDisRow, DcInfo, ref PrimarFileInfo, out PrimarFileInfo.IdDms, out ProcRes.PrmErrorMessage, out ProcRes.PrmErrorText);
+                        // The downloaded alternative file is the upload source, and PrimarFileInfo is
+                        // the out target of IdDms, so the new primary id ends up in PrimarFileInfo for CheckAndSave_AtoP.
+                        ProcRes.UploadedToPrimar = GEleAdmDMS.UploadPrimary(context, Database, EleAP, SerDisRow, DcInfo, ref AlternFileInfo, out PrimarFileInfo.IdDms, out ProcRes.PrmErrorMessage, out ProcRes.PrmErrorText);
                         CheckAndSave_AtoP(TestStartedAt, context, Database, EleAP, SerDisRow, DcInfo, TestType, UpdateDB, ref ProcRes, ref PrimarFileInfo, ref AlternFileInfo);
                     }
                 }
@@ -833,19 +833,21 @@ namespace Telvovio.Ele.Server
 
                     CheckAndSave_TestRepair(TestStartedAt, context, Database, EleAP, SerDisRow, DcInfo, TestType, UpdateDB, ref TmpProcRes, ref PrimarFileInfo, ref AlternFileInfo, out OKPrimary, out OKAltern);
 
-                    // Both sides match the database. Overall status 20 is written through
+                    // Both sides match the database. With UpdateDB, overall status 20 is written through
                     // UpdateStatus, which commits, and primary_dms and altern_dms are both set to
                     // 1.
                     if (OKPrimary && OKAltern)
                     {
                         ProcRes = new ProcessDocResult(TmpProcRes);
-                        UpdateStatus(Database, ProcRes.Ixs_Ulo, VerifStatus.Verifikováno_20, 1, 1);
+                        if (UpdateDB)
+                            UpdateStatus(Database, ProcRes.Ixs_Ulo, VerifStatus.Verifikováno_20, 1, 1);
                     }
                     else if (!OKPrimary && !OKAltern) /* chyba stahovani z primar i altern*/
                     {
                         // With both sides bad there is no good copy to repair from, so only the
                         // error status is written.
-                        UpdateErrStatus(context, Database, ProcRes.Ixs_Ulo, TestStartedAt, TestType, TmpProcRes, true, true);
+                        if (UpdateDB)
+                            UpdateErrStatus(context, Database, ProcRes.Ixs_Ulo, TestStartedAt, TestType, TmpProcRes, true, true);
                         ProcRes = new ProcessDocResult(TmpProcRes);
                     }
                     else if (OKPrimary && !OKAltern)
