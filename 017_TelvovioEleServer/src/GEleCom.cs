@@ -252,23 +252,26 @@ namespace Telvovio.Ele.Server
 		}
 
 		/// <summary>
-		/// Each digest reads from the stream's current position. The position is never reset, so
-		/// when more than one flag is set the later digests may see a stream already read to its
-		/// end.
+		/// Each digest reads from the stream's current position. A seekable stream is returned to
+		/// that position before each digest; a non-seekable one is not, so when more than one flag
+		/// is set the later digests may see a stream already read to its end.
 		/// </summary>
 		public static GAllHashesInfo GetSHA(Stream s, bool do_sha1, bool do_sha2, bool do_md5)
 		{
 			GAllHashesInfo hashes = new GAllHashesInfo();
+			long startPos = s.CanSeek ? s.Position : 0;
 			if (do_sha1)
 			{
 				hashes.Sha1 = GetSHA1(s);
 			}
 			if (do_sha2)
 			{
+				if (s.CanSeek) s.Position = startPos;
 				hashes.Sha2 = GetSHA256(s);
 			}
 			if (do_md5)
 			{
+				if (s.CanSeek) s.Position = startPos;
 				hashes.MD5 = GetMD5(s);
 			}
 			return hashes;
