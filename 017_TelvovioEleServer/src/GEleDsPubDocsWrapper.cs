@@ -96,17 +96,21 @@ namespace Telvovio.Ele.Server
 			int id = -1;
 			// At most one main document is kept. Adding a new one deletes the old one and its
 			// parameters and reuses its ID, or 0 when there was none. An attachment takes the
-			// current row count as its ID, e.g. 2 rows give ID 2.
+			// current row count as its ID, e.g. 2 rows give ID 2; while no main document is there
+			// yet, one more, so that ID 0 stays free for it.
 			if (isattache == false)
 				id = DeleteMainDocument(dataset);
 			else
-				id = dataset.Tables[C_TBNAME_DOCUMENTS].Rows.Count;
+				id = dataset.Tables[C_TBNAME_DOCUMENTS].Rows.Count + (dataset.Tables[C_TBNAME_DOCUMENTS].Select("IsAttache='false'").Length == 0 ? 1 : 0);
 			byte[] binary = null;
-			// Buffers the whole stream from its current position in one Read call, so the length
+			// Buffers the rest of the stream from its current position, so the length
 			// must fit in an int.
-			binary = new byte[data.Length];
-			data.Read(binary, 0, (int)data.Length);
-			content = Convert.ToBase64String(binary);
+			binary = new byte[data.Length - data.Position];
+			int offset = 0;
+			int read;
+			while (offset < binary.Length && (read = data.Read(binary, offset, binary.Length - offset)) > 0)
+				offset += read;
+			content = Convert.ToBase64String(binary, 0, offset);
 			dataset.Tables[C_TBNAME_DOCUMENTS].Rows.Add(id, content, isattache);
 			return id;
 		}
