@@ -127,7 +127,7 @@ namespace Telvovio.Ele.Server
             // its leading dot, e.g. "pdf" becomes ".pdf".
             RegistryKey reg = Registry.ClassesRoot.OpenSubKey(s);
 
-            string contenttype = (string)reg.GetValue("Content Type");
+            string contenttype = reg == null ? null : (string)reg.GetValue("Content Type");
 
             return contenttype;
         }
