@@ -42,7 +42,7 @@ namespace Telvovio.Esu.Interface
 
         public static string CreateSearchNazevOsobyUrl(string value)
         {
-            return CreateSearchUrl(new[] { "nazev_osoby=" + value.Trim(), URL_HLEDANI_PARAM_AKTUALNOST, URL_HLEDANI_PARAM_ROWS });
+            return CreateSearchUrl(new[] { "nazev_osoby=" + Uri.EscapeDataString(value.Trim()), URL_HLEDANI_PARAM_AKTUALNOST, URL_HLEDANI_PARAM_ROWS });
         }
 
         /// <summary>
