@@ -343,9 +343,9 @@ namespace Telvovio.Evz.Server
             // Only the first row is used when the joins return several.
             if (l_tab.Rows.Count > 0)
             {
-                // Column 0 is the function name in the SELECT, not i_esu.tel, so the phone field
-                // receives the name.
-                l_pidDto.elvz_telefon = l_tab.Rows[0][0].ToString();
+                // Column 1 is i_esu.tel in the SELECT, so the phone field receives the phone
+                // number.
+                l_pidDto.elvz_telefon = l_tab.Rows[0][1].ToString();
                 // nazev zakladni ESU
                 if (l_tab.Rows[0][3].ToString() != null || l_tab.Rows[0][4].ToString() != null)
                 {
