@@ -56,7 +56,7 @@ public partial class GDetailVZService : GAppLogicService<EvzspidDto, FilDetailVZ
 					// t_soutSpec is derived from the untrimmed soutez, before line 59 trims it.
 					// Every later string comparison sees the trimmed value.
 					var t_soutSpec = PapCommon.NastavNadTypSou(d.soutez);
-					d.soutez = d.soutez.Trim();
+					if (d.soutez != null) d.soutez = d.soutez.Trim();
 					// The HO check is on when kontrolaHO is positive. It controls the P21 check at
 					// line 100 and whether date errors name their field.
 					var jeStretnCislo = rq.Data.kontrolaHO > 0;
@@ -242,7 +242,7 @@ public partial class GDetailVZService : GAppLogicService<EvzspidDto, FilDetailVZ
 					{
 						// The justification is checked only on the form where the field is enabled
 						// and only for super-type 101.
-						if (d.soutez == "§49" || d.soutez == "§50" || d.soutez == "'§50 odst.1 písm. f)")
+						if (d.soutez == "§49" || d.soutez == "§50" || d.soutez == "§50 odst.1 písm. f)")
 						{
 							if (((d.elvz_oduvodneni == null) || (d.elvz_oduvodneni.IsNull)))
 							{
@@ -318,17 +318,17 @@ public partial class GDetailVZService : GAppLogicService<EvzspidDto, FilDetailVZ
                     	
 					}
 					//ochrana lesa
-					if ((d.soutez == "§18 odst.5 kat.I a" && d.c_plan > 40000) || (d.soutez == "§18 odst.5 kat.II a" && d.c_plan < 40000 && d.c_plan > 10000) || (d.soutez == "§18 odst.5 kat.III a" && d.c_plan < 100000 && d.c_plan > 50000) || (d.soutez == "§18 odst.5 kat.IV a" && d.c_plan < 50000 && d.c_plan > 100000))
+					if ((d.soutez == "§18 odst.5 kat.I a" && d.c_plan > 40000) || (d.soutez == "§18 odst.5 kat.II a" && d.c_plan < 40000 && d.c_plan > 10000) || (d.soutez == "§18 odst.5 kat.III a" && d.c_plan < 100000 && d.c_plan > 50000) || (d.soutez == "§18 odst.5 kat.IV a" && d.c_plan < 100000 && d.c_plan > 50000))
 					{
 						throw new GValidationException(26600046, "pidDto.c_plan", GResources.GetResourceText(26600185, GResources.GetResourceText(26600078)));										
                     	}
 					//Prodej PLEMENIT
-					if ((d.soutez == "§31 kat.I a" && d.c_plan > 50000) || (d.soutez == "§31 kat.II a" && d.c_plan < 50000 && d.c_plan > 10000) || (d.soutez == "§31 kat.III a" && d.c_plan < 100000 && d.c_plan > 50000) || (d.soutez == "§31 kat.IV a" && d.c_plan < 50000 && d.c_plan > 200000))
+					if ((d.soutez == "§31 kat.I a" && d.c_plan > 50000) || (d.soutez == "§31 kat.II a" && d.c_plan < 50000 && d.c_plan > 10000) || (d.soutez == "§31 kat.III a" && d.c_plan < 100000 && d.c_plan > 50000) || (d.soutez == "§31 kat.IV a" && d.c_plan < 200000 && d.c_plan > 50000))
 					{
 						throw new GValidationException(26600047, "pidDto.c_plan", GResources.GetResourceText(26600185, GResources.GetResourceText(26600078)));										
                     	}
 					// Loterie a podobne hry
-					if ((d.soutez == "§31 kat.I b" && d.c_plan > 200000) || (d.soutez == "§31 kat.II b" && d.c_plan < 200000 && d.c_plan > 500000) || (d.soutez == "§31 kat.III b" && d.c_plan < 100000 && d.c_plan > 50000 && ((d.pred_urc == 30 || d.pred_urc == 60) && (d.c_plan < 500000 && d.c_plan > 6000000) || d.c_plan < 500000 && d.c_plan > 2000000)))
+					if ((d.soutez == "§31 kat.I b" && d.c_plan > 200000) || (d.soutez == "§31 kat.II b" && d.c_plan < 500000 && d.c_plan > 200000) || (d.soutez == "§31 kat.III b" && ((d.c_plan < 100000 && d.c_plan > 50000) || ((d.pred_urc == 30 || d.pred_urc == 60) && (d.c_plan < 6000000 && d.c_plan > 500000)) || d.c_plan < 2000000 && d.c_plan > 500000)))
 					{
 						throw new GValidationException(26600048, "pidDto.c_plan", GResources.GetResourceText(26600185, GResources.GetResourceText(26600078)));										
                     	}
