@@ -201,7 +201,7 @@ namespace Telvovio.Evz.Server
                 {
                     // A manual backup account that validates as 1 is rejected for the listed
                     // NadTyp03 types. rr.dotaz names the form and field to focus.
-                    if (PapCommon.NadTyp03 == 2101 || PapCommon.NadTyp03 == 2401 || PapCommon.NadTyp03 == 2441 || PapCommon.NadTyp03 == 2401 || PapCommon.NadTyp03 == 2641)
+                    if (PapCommon.NadTyp03 == 2101 || PapCommon.NadTyp03 == 2401 || PapCommon.NadTyp03 == 2441 || PapCommon.NadTyp03 == 2601 || PapCommon.NadTyp03 == 2641)
                     {
                         rr.hlas = GResources.GetResourceText(26600139);
                         rr.dotaz = "FormZakladniUdaje|ac_ag";
@@ -299,7 +299,7 @@ namespace Telvovio.Evz.Server
                         }
                     }
                     //kontrolaSIU
-                    if (GDate.Parse(o.dat_lhu_pod) != p.dat_uzaS_sav)
+                    if (GDate.Parse(o.dat_uza_s) != p.dat_uzaS_sav)
                     {
                         zmZPSou = true;
                     }
@@ -504,8 +504,8 @@ namespace Telvovio.Evz.Server
                     }
 
                     // The results 0, -1 and -2 are treated as a failed store. All follow-up writes
-                    // below are skipped for them. rr.ok stays unchanged, though the message may
-                    // carry text from hlasekHO.
+                    // below are skipped for them, and rr.ok is set to false. hlasekHO only receives
+                    // the record key, so the message is left as it is.
                     GInt16 ret = VerejneZakazky.UlozEvzPid(o, "edit", ref hlasekHO);
 
 
@@ -718,7 +718,7 @@ namespace Telvovio.Evz.Server
                         }
 
                         //ukladani datumu otevreni obalky
-                        if (o.soutez == @"§138" && o.evz_stav == 30 && PapCommon.NadTyp03 == 2601 && VerejneZakazky.VratVkdn(o.ixs_pri, 1, o.ixp, 2) == "" && VerejneZakazky.VratVkdn(o.ixs_pri, 1, o.ixs_pri, 2) == "1" && VerejneZakazky.VratVkdn(o.ixs_pri, 1, o.ixs_pri, new GInt16()) == "0000ASB0A00O")
+                        if (o.soutez == @"§138" && o.evz_stav == 30 && PapCommon.NadTyp03 == 2601 && VerejneZakazky.VratVkdn(o.ixs_pri, 1, o.ixp, 2) == "" && VerejneZakazky.VratVkdn(o.ixs_pri, 1, o.ixs_pri, 2) == "1" && VerejneZakazky.VratVkdn(o.ixs_pri, 1, o.ixs_pri, 3) == "0000ASB0A00O")
                         {
                             rr.hlas += GResources.GetResourceText(26600144);
                             UlozVkdn(o.ixs_pri, o.ixp);
@@ -904,6 +904,10 @@ namespace Telvovio.Evz.Server
 
                         //UVZ INA
                         UpdIxsPriRoiNewVriz(o.ixs_pri, o.vys_riz);
+                    }
+                    else
+                    {
+                        rr.ok = false;
                     }
                     if (rr.ok)
                     {
