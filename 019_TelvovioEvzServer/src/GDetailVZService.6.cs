@@ -96,11 +96,12 @@ namespace Telvovio.Evz.Server
             GInt32 l_maxCisSou = PapCommon.VratMaxPorCisSou(l_pid.ixs_pri_nad);
             GEvzssouDto l_evzSous = VerejneZakazky.NactiEvzSou(l_pid.ixs_pri_nad, l_maxCisSou);
 
-            // When the target has no round number yet, the parent's latest round record is saved
-            // as round 1 and the target is marked, so later steps can always use cis_por 1.
+            // When the target has no round number yet, the parent's latest round record is copied
+            // to the target as round 1 and the target is marked, so later steps can always use cis_por 1.
             if (PapCommon.VratIxsPriPocCisPor(l_pid.ixs_pri) == 0)
             {
                 l_evzSous.cis_por = GInt32.Parse(1);
+                l_evzSous.ixs_pri = l_pid.ixs_pri;
                 VerejneZakazky.SaveEvzssou(l_evzSous);
                 PapCommon.UpdIxsPriCisPor(l_pid.ixs_pri);
             }
@@ -221,6 +222,7 @@ namespace Telvovio.Evz.Server
             if (PapCommon.VratIxsPriPocCisPor(priDto.ixs_pri, false) == 0)
             {
                 l_evzSous.cis_por = GInt32.Parse(1);
+                l_evzSous.ixs_pri = priDto.ixs_pri;
                 VerejneZakazky.SaveEvzssou(l_evzSous, false);
                 PapCommon.UpdIxsPriCisPor(priDto.ixs_pri, false);
             }
@@ -552,14 +554,14 @@ namespace Telvovio.Evz.Server
             l_newDto.cis_zakon = 30;
             // dat_zmena is read again before each save, so each save carries the value stored last
             // time.
-            var dtozz = VerejneZakazky.NactiDetailEvzPid(l_pid.ixs_pri, false);
+            var dtozz = VerejneZakazky.NactiDetailEvzPid(ixp, false);
             l_newDto.dat_zmena = dtozz.dat_zmena;
             GString exist = new GString();
 
             VerejneZakazky.UlozEvzPid(l_newDto, "edit", ref exist);
 
             l_newDto.evz_stav = 30;
-            dtozz = VerejneZakazky.NactiDetailEvzPid(l_pid.ixs_pri, false);
+            dtozz = VerejneZakazky.NactiDetailEvzPid(ixp, false);
             l_newDto.dat_zmena = dtozz.dat_zmena;
             VerejneZakazky.UlozEvzPid(l_newDto, "edit", ref exist);
 
@@ -631,14 +633,14 @@ namespace Telvovio.Evz.Server
             l_newDto.ktg_typ = ktg_typ;
             l_newDto.pr_forma = "000";
             l_newDto.cis_zakon = 40;
-            var dtozz = VerejneZakazky.NactiDetailEvzPid(l_pid.ixs_pri, false);
+            var dtozz = VerejneZakazky.NactiDetailEvzPid(ixp, false);
             l_newDto.dat_zmena = dtozz.dat_zmena;
             GString exist = new GString();
 
             VerejneZakazky.UlozEvzPid(l_newDto, "edit", ref exist);
 
             l_newDto.evz_stav = 30;
-            dtozz = VerejneZakazky.NactiDetailEvzPid(l_pid.ixs_pri, false);
+            dtozz = VerejneZakazky.NactiDetailEvzPid(ixp, false);
             l_newDto.dat_zmena = dtozz.dat_zmena;
             VerejneZakazky.UlozEvzPid(l_newDto, "edit", ref exist);
 
