@@ -659,7 +659,7 @@ namespace Telvovio.Evz.Server
 						break;
 					case 5:  // cast 06
 						// Same rule as in section 05, but for subtype 2044.
-						if (soutez != "§1" && soutez != "§49 odst.2" && soutez != "§49 odst.2 písm. d)" && PapCommon.NadTyp03 == 2044 && !PapCommon.VratIxsPriVyzvy(ixs_pri, false).IsNullOrEmpty)
+						if (soutez != null && !soutez.IsNullOrEmpty && soutez != "§1" && soutez != "§49 odst.2" && soutez != "§49 odst.2 písm. d)" && PapCommon.NadTyp03 == 2044 && !PapCommon.VratIxsPriVyzvy(ixs_pri, false).IsNullOrEmpty)
 						{
 							en.popis_hl = false;
 						}
