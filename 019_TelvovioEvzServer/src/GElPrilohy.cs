@@ -152,7 +152,7 @@ namespace Telvovio.Evz.Server
                 for (Int32 i = 1; i <= l_iMaxScan; i++)
                 {
                     l_sIxb = l_IXbTbl.Rows[l_iMaxScan - i]["ixb"].ToString();
-                    l_oEle.SmazPosledniVerziEDokumentu(m_oIdDokumentu, l_sIxb, m_bPhysicalyRemove);
+                    l_oEle.SmazPosledniVerziEDokumentu(idDokladu, l_sIxb, m_bPhysicalyRemove);
                 }
                 if (typDokumentu=="0")
                 {
