@@ -1423,7 +1423,7 @@ namespace Telvovio.Evz.Server
 							break;
                         case Evz.FilDokladyEvz.avz_vlast:
                             Gin.GGinVlastnostiFilterDto[] dtovlast = (filter as GDtoArrayFilter<Evz.FilDokladyEvz>).Dtos as Gin.GGinVlastnostiFilterDto[];
-                            Telvovio.Gin.Server.GGinVlastnostiExtensions.AddVlastnostiFiltr(sb, "evzpspid.ixp", dtovlast);
+                            Telvovio.Gin.Server.GGinVlastnostiExtensions.AddVlastnostiFiltr(sb, "evzspid.ixp", dtovlast);
                             break;
 						#endregion
 						default:
