@@ -24,7 +24,7 @@ namespace Telvovio.Evz.Server
 				gWhereBuilder.Add("skdn.dat_do", OperatorEnum.GreaterThanOrEquals, dat_pri);
 			}
 			gWhereBuilder.Add("aktivita = 100");
-			if (ixs_pri != ixp)
+			if (ixs_pri != null && !ixs_pri.IsNull && ixp != null && !ixp.IsNull)
 			{
 				gWhereBuilder.Add("skdn.ixs_kdn in (select vkdn.ixs_kdn from vas.evzvkdn vkdn where vkdn.ixs_pri = '" + EscapeSql(ixs_pri) + "' and vkdn.ixp = '" + EscapeSql(ixp) + "')");
 			}
