@@ -161,7 +161,7 @@ namespace Telvovio.Evz.Server
                         else dto.stav_nov = 0;
                     }
                 }
-                if (bCiZal)
+                if (bCiZal && dto.cis_zakon != null && !dto.cis_zakon.IsNull)
                 {
                     switch (dto.cis_zakon.Value)
                     {
@@ -192,7 +192,7 @@ namespace Telvovio.Evz.Server
                         c.AddIkonaTechnickeVlastnosti(dto);
                         c.AddIkonaStavZpracovani(dto);
                     }
-                    if (bStavNov)
+                    if (bStavNov && dto.lim_zac != null && !dto.lim_zac.IsNull)
                     {
                         switch (dto.lim_zac.Value)
                         {
