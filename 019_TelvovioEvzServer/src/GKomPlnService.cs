@@ -196,7 +196,7 @@ namespace Telvovio.Evz.Server
             GInsertUpdateBuilder builder = new GInsertUpdateBuilder();
             builder.AddKey("ixs_pri", zaznam.ixs_pri.Trim());
             builder.AddKey("id_kmd", zaznam.id_kmd.Trim());
-            builder.Add("popis", zaznam.popis.Trim());
+            builder.Add("popis", (object)zaznam.popis == null ? null : zaznam.popis.Trim());
             builder.Add("mj", zaznam.mj.Trim());
             builder.Add("pmj_pl", zaznam.pmj_pl);
             builder.Add("pmj_sk", zaznam.pmj_sk);
