@@ -164,7 +164,7 @@ namespace Telvovio.Evz.Server
                             }
                         }
 
-                        uchazeci.dan_typ_txt = SelectImmediateString("select dan_typ_txt from vas.ekocdap where dan_typ = " + uchazeci.dan_typ + " and rokmes_od > (select max(rokmes_od) from vas.ekocdap d )");
+                        uchazeci.dan_typ_txt = SelectImmediateString("select dan_typ_txt from vas.ekocdap where dan_typ = " + uchazeci.dan_typ + " and rokmes_od = (select max(rokmes_od) from vas.ekocdap d where d.dan_typ = ekocdap.dan_typ)");
 
                         uchazeci.vlastnik = uchazeci.ixs_fun_akt == SessionInfo.IxsFun;
                     }
