@@ -570,6 +570,7 @@ namespace Telvovio.Evz.Server
 				if (rs == null)
 				{
 					rsGlobalnich.AddError(rsm, "Záznam nenalezen v databázi");
+					continue;
 				}
 
 				bool aplikuj = false;
