@@ -39,8 +39,10 @@ namespace Telvovio.Calletix.ChromeFFNativeClient
                 // Every part after the first is a JSON array fragment. Turning its opening bracket
                 // into a comma and dropping the closing one lets the parts join into one array,
                 // e.g. "[1,2]" + "[3]" becomes "[1,2,3]".
-                msgPart = msgPart.Replace("[", ",");
-                msgPart = msgPart.Replace("]", "");
+                int open = msgPart.IndexOf('[');
+                if (open >= 0) msgPart = msgPart.Remove(open, 1).Insert(open, ",");
+                int close = msgPart.LastIndexOf(']');
+                if (close >= 0) msgPart = msgPart.Remove(close, 1);
 
 
 
@@ -59,7 +61,8 @@ namespace Telvovio.Calletix.ChromeFFNativeClient
 
                 // The first part keeps its opening bracket. The single closing bracket is added
                 // back only once the last part arrives.
-                msgPart = msgPart.Replace("]", "");
+                int close = msgPart.LastIndexOf(']');
+                if (close >= 0) msgPart = msgPart.Remove(close, 1);
 
 
                 recivedMsg[uniqueId] = o;
