@@ -48,11 +48,19 @@ namespace Telvovio.Calletix.IEClient
             if (state == VersionStateEnum.StronglyRecommended)
             {
                 System.Windows.Forms.NotifyIcon myNotifyIcon = new System.Windows.Forms.NotifyIcon();
+                myNotifyIcon.Icon = System.Drawing.SystemIcons.Information;
+                myNotifyIcon.Visible = true;
+                myNotifyIcon.BalloonTipClosed += delegate { myNotifyIcon.Dispose(); };
+                myNotifyIcon.BalloonTipClicked += delegate { myNotifyIcon.Dispose(); };
                 myNotifyIcon.ShowBalloonTip(2000, "Kontrola verze doplňku", "Byla vydána novější verze doplňku. Můžete si ho stáhnout na webových stránkách na adrese www.telvovio.example/download.", System.Windows.Forms.ToolTipIcon.Info);
             }
             else if (state == VersionStateEnum.Required)
             {
                 System.Windows.Forms.NotifyIcon myNotifyIcon = new System.Windows.Forms.NotifyIcon();
+                myNotifyIcon.Icon = System.Drawing.SystemIcons.Error;
+                myNotifyIcon.Visible = true;
+                myNotifyIcon.BalloonTipClosed += delegate { myNotifyIcon.Dispose(); };
+                myNotifyIcon.BalloonTipClicked += delegate { myNotifyIcon.Dispose(); };
                 myNotifyIcon.ShowBalloonTip(2000, "Kontrola verze doplňku", "Vaše verze doplňku není aktuální. Je nutné abyste si jej aktualizovali. Postupujte dle pokynů v prohlížeči, nebo si můžete stáhnout aktuální verzi z webových stránek firmy Telvovio na adrese www.telvovio.example/download.", System.Windows.Forms.ToolTipIcon.Error);
                 m_oNativeClient.RecievedMsgList.Clear();
             }
@@ -237,15 +245,19 @@ namespace Telvovio.Calletix.IEClient
                 Int32 iGcontentIndex = m_sRecievedMessage.IndexOf("\"msgContent\"");
                 {
                     //try to parse recieved message
-                    GComunicateMessage m_oRecievedMessageDeserialized = JsonConvert.DeserializeObject<GComunicateMessage>(m_sRecievedMessage);
+                    GComunicateMessage m_oRecievedMessageDeserialized = null;
+                    System.Windows.Forms.NotifyIcon myNotifyIcon = null;
 
                     try
                     {
+                        m_oRecievedMessageDeserialized = JsonConvert.DeserializeObject<GComunicateMessage>(m_sRecievedMessage);
                         // A content holding "newSign" first shows a balloon asking the user to
                         // check for a password or confirmation prompt.
                         if (m_oRecievedMessageDeserialized.MsgContent.IndexOf("\"newSign\"") != -1)
                         {
-                            System.Windows.Forms.NotifyIcon myNotifyIcon = new System.Windows.Forms.NotifyIcon();
+                            myNotifyIcon = new System.Windows.Forms.NotifyIcon();
+                            myNotifyIcon.Icon = System.Drawing.SystemIcons.Information;
+                            myNotifyIcon.Visible = true;
                             myNotifyIcon.ShowBalloonTip(2000, "Probíhá podepisování", "Prosím zkontrolujte si, zda není vyžadováno heslo nebo potvrzení", System.Windows.Forms.ToolTipIcon.Info);
                         }
                         ResultDto result;
@@ -277,7 +289,13 @@ namespace Telvovio.Calletix.IEClient
                     {
                         // Any exception, such as failed parsing or a missing part buffer, becomes
                         // an error reply with SpecialError as the version state.
-                        m_sResp = PrepareError(m_oRecievedMessageDeserialized.MID, m_oRecievedMessageDeserialized.MsgID, e.Message, VersionStateEnum.SpecialError.ToString());
+                        m_sResp = PrepareError(m_oRecievedMessageDeserialized != null ? m_oRecievedMessageDeserialized.MID : "", m_oRecievedMessageDeserialized != null ? m_oRecievedMessageDeserialized.MsgID : "", e.Message, VersionStateEnum.SpecialError.ToString());
+                    }
+                    finally
+                    {
+                        // The signing notice is taken off the tray once the request is answered.
+                        if (myNotifyIcon != null)
+                            myNotifyIcon.Dispose();
                     }
                 }
             }
