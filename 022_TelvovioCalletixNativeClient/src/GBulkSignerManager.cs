@@ -98,11 +98,11 @@ namespace Telvovio.Calletix.NativeClient
                     var configParams = JsonConvert.DeserializeObject<GCustomSignCreateConfig>(config);
                     result = GSignerManager.SignFile(configParams);
                     var bulkID = message.GetData("bulkID");
-                    if (!result.HasError && !String.IsNullOrWhiteSpace(bulkID))
+                    if (!result.HasError && !String.IsNullOrWhiteSpace(bulkID) && chunks.TryGetValue(bulkID, out var pendingIDs))
                     {
-                        // Throws if the bulkID was never initialised; the catch then reports a
-                        // sign error even though the file was already signed.
-                        chunks[bulkID].Remove(message.msgID);
+                        // A bulkID that was never initialised is skipped; the file was already
+                        // signed at this point.
+                        pendingIDs.Remove(message.msgID);
                     }
                 }
                 else
