@@ -175,7 +175,14 @@ namespace Telvovio.Calletix.NativeClient
                         {
                             if (wait)
                             {
-                                p.WaitForInputIdle();
+                                try
+                                {
+                                    p.WaitForInputIdle();
+                                }
+                                catch (InvalidOperationException)
+                                {
+                                    // The process has no window or has already exited.
+                                }
                                 p.WaitForExit();
                                 if (p.HasExited)
                                 {
