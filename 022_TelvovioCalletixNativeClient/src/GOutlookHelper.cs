@@ -351,14 +351,18 @@ namespace Telvovio.Calletix.NativeClient
         {
             // The first recipient of a reply is the original sender, which gives the sender's
             // address as Outlook resolves it.
-            string cc = mailItem.Reply().Recipients(1).Address as string;
+            dynamic recipient = mailItem.Reply().Recipients(1);
+            string cc = recipient.Address as string;
             var outlookDef = cc;
             // An address that fails the pattern but contains "CN=" is treated as a directory name
-            // rather than an SMTP address, and the first account's SMTP address is used instead.
+            // rather than an SMTP address, and the sender's Exchange SMTP address is used instead.
             if (!System.Text.RegularExpressions.Regex.IsMatch(cc, emailPattern) && cc.LastIndexOf("CN=") != -1)
             {
-                dynamic tmpApp = CreateOutlookApp();
-                outlookDef = tmpApp.Session.Accounts[1].SmtpAddress as string;
+                dynamic exchangeUser = recipient.AddressEntry.GetExchangeUser();
+                if (exchangeUser != null)
+                {
+                    outlookDef = exchangeUser.PrimarySmtpAddress as string;
+                }
             }
 
             return outlookDef;
