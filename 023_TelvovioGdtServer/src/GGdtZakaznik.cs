@@ -131,7 +131,7 @@ namespace Telvovio.Gdt.Server
                         lic = revizeRequest.lic,
                         db_guid = revizeRequest.db_guid,
                         doporucene = revizeRequest.doporucene,
-                        rezimAktualizaceDatabase = specialFaze.Where(p => p.faze == revizeRequest.faze).Count() > 0 ? 5 : rezimAktualizaceDatabase
+                        rezimAktualizaceDatabase = specialFaze.Where(p => p.faze == faze1.faze).Count() > 0 ? 5 : rezimAktualizaceDatabase
                     };
                     GGdtZakaznikPovolenaRevize[] arr = PovoleneRevizeProFazi(database, request1);
                     // The table is reused for every phase. Clearing it keeps the version
@@ -237,6 +237,9 @@ namespace Telvovio.Gdt.Server
             GGdtZakaznikPovoleneRevizeRequest revReq = new GGdtZakaznikPovoleneRevizeRequest
             {
                 lic = revizeRequest.lic,
+                verze_db = revizeRequest.verze_db,
+                sub_verze_db = revizeRequest.sub_verze_db,
+                revize_adz = revizeRequest.revize_adz,
                 db_guid = revizeRequest.db_guid,
                 doporucene = revizeRequest.doporucene,
                 rezimAktualizaceDatabase = rezimAktualizaceDatabase
