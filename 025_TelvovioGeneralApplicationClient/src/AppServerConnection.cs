@@ -41,7 +41,7 @@ namespace Telvovio.General.ApplicationClient
         {
             // With no handler, the ticket client sends no credentials (developer, OAuth or
             // malformed URL).
-            var client = TicketHandler == null ? new HttpClient() : new HttpClient(TicketHandler);
+            var client = TicketHandler == null ? new HttpClient() : new HttpClient(TicketHandler, false);
 
             client.BaseAddress = new Uri(AppUrl);
             client.DefaultRequestHeaders.Accept.Clear();
@@ -163,10 +163,10 @@ namespace Telvovio.General.ApplicationClient
             using (var client = CreateTicketClient())
             {
                 var content = new StringContent(JsonConvert.SerializeObject(request), Encoding.UTF8, "application/json");
-                // The response is neither checked nor processed; the context keeps the old ticket
-                // value.
+                // The response is neither checked nor processed; the stored ticket is cleared.
                 var response = client.PostAsync("secured/Tickets.ashx", content).Result;
             }
+            Ticket = null;
         }
 
         public string EstablishConnection()
