@@ -240,7 +240,7 @@ namespace Telvovio.General.ApplicationClient
     /// </summary>
     public virtual void ResetUserSetting()
     {
-      if (HasKey)
+      if (!string.IsNullOrEmpty(m_sUserConfigKey))
       {
         // Clears only the single key, not the key list; Delete clears both.
         UserSettings.SetUserSetting(UserConfigKey, "");
@@ -434,8 +434,8 @@ namespace Telvovio.General.ApplicationClient
     /// </summary>
     protected void DoAutoSave()
     {
-      // Throws if only a key list was configured, because UserConfigKey requires the single key.
-      if (AutoSave && !string.IsNullOrEmpty(UserConfigKey))
+      // Saves under the key list or the single key, whichever is configured.
+      if (AutoSave && HasKey)
         InternalSave();
     }
     private int GetItemIndexByID(string ID)
