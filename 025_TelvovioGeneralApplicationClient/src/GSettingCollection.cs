@@ -350,7 +350,7 @@ namespace Telvovio.General.ApplicationClient
             GSettingCollectionDataSet.KolekceDataTable table = new GSettingCollectionDataSet.KolekceDataTable();
             GSettingCollectionDataSet.KolekceRow row = table.NewKolekceRow();
 
-            if (this.SaveToDbRow(row))
+            if (this.SaveToDbRow(row, false))
             {
                 table.AddKolekceRow(row);
             }
@@ -360,6 +360,7 @@ namespace Telvovio.General.ApplicationClient
             }
 
             this.Logic.UlozProfily(sxs, table);
+            this.HeadChanged = this.DataChanged = false;
 
             return true;
         }
