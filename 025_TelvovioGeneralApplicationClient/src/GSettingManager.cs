@@ -258,7 +258,7 @@ namespace Telvovio.General.ApplicationClient
 							throw new GNonFatalException(25000007, 25020002, ThisAssembly, name);
 						
 						// U prefabů se stav profilu neujímá
-						if (value.CollectionType == GSettingCollectionType.Prefab)
+						if (l_oOld.CollectionType == GSettingCollectionType.Prefab)
 							return;
 						
 						this.InternalRemoveCollection(l_oOld);
