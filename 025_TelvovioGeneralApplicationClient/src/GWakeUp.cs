@@ -467,7 +467,9 @@ namespace Telvovio.General.ApplicationClient
             {
                 stream.Write(byteData, 0, byteData.Length);
                 stream.Close();
-                request.GetResponse();
+                using (WebResponse response = request.GetResponse())
+                {
+                }
             }
         }
     }
