@@ -21,7 +21,16 @@ namespace Telvovio.General.ApplicationInterface {
 		/// <summary>
 		/// List of country codes and separated with '|'. For property only.
 		/// </summary>
-		public string Country { get; set; }
+		public string Country {
+			get { return _Country; }
+			set {
+				_Country = value;
+				if (value != null && value.Length > 0) {
+					m_oValidatorArgs["countries"] = _Countries = value.ToUpper().Split('|');
+				}
+			}
+		}
+		private string _Country;
 		/// <summary>
 		/// Constructor
 		/// </summary>
@@ -32,7 +41,7 @@ namespace Telvovio.General.ApplicationInterface {
 			}
 
 			// Runs in the constructor, before any property initializer in the attribute usage is
-			// applied, so Country set that way is not seen here and _Countries stays null.
+			// applied, so Country set that way is handled by its setter instead.
 			if (Country != null && Country.Length > 0) {
 				m_oValidatorArgs["countries"] = _Countries = Country.ToUpper().Split('|');
 			}
