@@ -297,6 +297,11 @@ namespace Telvovio.General.ApplicationInterface
                             dt = tb;
                             break;
                         }
+                    if (dt == null)
+                    {
+                        dt = (DataTable)Activator.CreateInstance(t);
+                        ds.Tables.Add(dt);
+                    }
                 }
                 else
                     dt = (DataTable)Activator.CreateInstance(Type.GetType(dtType));
