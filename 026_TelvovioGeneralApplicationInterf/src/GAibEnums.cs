@@ -210,7 +210,7 @@ namespace Telvovio.General.ApplicationInterface
         WHIRLPOOL = 28941,
         POLY1305 = 28942,
         SHA3_224 = 28943,
-        SHA3_256 = 28946,
+        SHA3_256 = 28944,
         SHA3_384 = 28946,
         SHA3_512 = 28945,
         BLAKE2S_128 = 28947,
