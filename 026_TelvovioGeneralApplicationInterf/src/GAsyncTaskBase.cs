@@ -158,7 +158,14 @@ namespace Telvovio.General.ApplicationInterface
 			CurrentTask = Create(data);
 			// Blocks the caller for up to WaitToAsync milliseconds; the default of 0 only checks
 			// the task and returns at once.
-			CurrentTask.Wait(WaitToAsync);
+			try
+			{
+				CurrentTask.Wait(WaitToAsync);
+			}
+			catch (AggregateException)
+			{
+				// A faulted or cancelled task is reported by the continuation set up in Run.
+			}
 			return CurrentTask;
 		}
 
