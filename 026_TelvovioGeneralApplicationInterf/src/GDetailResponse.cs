@@ -23,7 +23,10 @@ namespace Telvovio.General.ApplicationInterface
         /// </summary>
         public GDetailResponse(GDataDetailResponse a_zdroj):base(a_zdroj) { }
 
-        public GDetailResponse(GDetailResponse<TDtoResp, TDtoReq> a_zdroj):base(a_zdroj) { }
+        public GDetailResponse(GDetailResponse<TDtoResp, TDtoReq> a_zdroj):base(a_zdroj)
+        {
+            this.detail_full_data = a_zdroj.detail_full_data;
+        }
 
 
     }
