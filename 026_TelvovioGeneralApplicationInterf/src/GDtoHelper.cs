@@ -78,6 +78,7 @@ namespace Telvovio.General.ApplicationInterface
             }
 
             JObject result = new JObject();
+            bool isRoot = visited == null;
             visited = visited ?? new List<Type>();
             // A null groups value keeps every validator; any given value keeps only validators
             // with no groups or with a group matching one of its parts.
@@ -207,7 +208,7 @@ namespace Telvovio.General.ApplicationInterface
                 /// Pokud je property typu dto  - pokracuji v rekurzi
 
                 // Ziskam validatory pro nizsi strom
-                JObject subtreeResult = ((JObject)GetValidators(t, visited)).DeepClone().ToObject<JObject>();
+                JObject subtreeResult = ((JObject)GetValidators(t, visited, groups)).DeepClone().ToObject<JObject>();
 
                 // A pridam zpet do rekurzivniho mechanismu
                 if (valAttrs.Length > 0)
@@ -220,7 +221,10 @@ namespace Telvovio.General.ApplicationInterface
             }
 
             // Add does not overwrite an entry that was stored concurrently under the same key.
-            _cache.Add(cacheKey, result, _cachePolicy);
+            if (isRoot)
+            {
+                _cache.Add(cacheKey, result, _cachePolicy);
+            }
 
             return result;
         }
