@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Text;
 
 namespace Telvovio.General.ApplicationInterface
@@ -86,7 +87,7 @@ namespace Telvovio.General.ApplicationInterface
                 {
                     Problem.RetryAfter = retryAfterDelta;
                 }
-                else if (DateTime.TryParse(retryAfter, out DateTime retryAfterDate))
+                else if (DateTime.TryParse(retryAfter, CultureInfo.InvariantCulture, DateTimeStyles.AdjustToUniversal | DateTimeStyles.AssumeUniversal, out DateTime retryAfterDate))
                 {
                     // this is another format of Retry-After header where the client should wait until provided date.
                     // Signal will accept value in seconds if present, if not it is zero.
