@@ -211,6 +211,11 @@ namespace Telvovio.General. ApplicationInterface
 
         public static void UpdateFileInfo(string guid, T fileInfoDto)
         {
+            UpdateFileInfoDto(guid, fileInfoDto);
+        }
+
+        private static void UpdateFileInfoDto(string guid, GFileInfoDto fileInfoDto)
+        {
             lock (m_oLockSave)
             {
                 logger.Trace("update metadat podle guidu");
@@ -238,9 +243,8 @@ namespace Telvovio.General. ApplicationInterface
 
         public static void UpdateFileInfo(string guid, string fileName)
         {
-            // "as T" yields null when T is a subclass of GFileInfoDto, and UpdateFileInfo then
-            // fails on the null argument.
-            UpdateFileInfo(guid, 
+            // Only the file name is set; the other fields keep their current values.
+            UpdateFileInfoDto(guid, 
                 new GFileInfoDto()
                 {
                     filename = fileName,
@@ -249,14 +253,14 @@ namespace Telvovio.General. ApplicationInterface
                     fileSize = null,
                     fileDescription = null,
                     lifetime = null
-                } as T);
+                });
         }
 
         public static void UpdateFileInfo(string guid, string fileName, long fileSize, string fileDescription = null, TimeSpan? lifetime = null)
         {
             string fileSizeTxt = GFileService.GetFileSizeTxt(fileSize);
             string fileTypeIcon = GFileService.GetFileIcon(System.IO.Path.GetExtension(fileName));
-            UpdateFileInfo(guid, new GFileInfoDto()
+            UpdateFileInfoDto(guid, new GFileInfoDto()
             {
                 filename = fileName,
                 sizeB = fileSize,
@@ -264,7 +268,7 @@ namespace Telvovio.General. ApplicationInterface
                 fileSize = fileSizeTxt,
                 fileDescription = fileDescription,
                 lifetime = lifetime
-            } as T);
+            });
         }
 
         /// <summary>
@@ -319,18 +323,17 @@ namespace Telvovio.General. ApplicationInterface
                         else
                         {
                             logger.Trace("uložení metadat - update");
-                            // Copies from fi, which is the cached instance found by the same guid,
-                            // not from the new fileInfo. After an update, only the disk file holds
-                            // the new values until the next reload.
-                            fiCache.id = fi.id;
-                            fiCache.tempName = fi.tempName;
-                            fiCache.sizeB = fi.sizeB;
-                            fiCache.fileDescription = fi.fileDescription;
-                            fiCache.filename = fi.filename;
-                            fiCache.fileSize = fi.fileSize;
-                            fiCache.lifetime = fi.lifetime;
+                            // Copies the new values from fileInfo into the cached instance found
+                            // by the same guid.
+                            fiCache.id = fileInfo.id;
+                            fiCache.tempName = fileInfo.tempName;
+                            fiCache.sizeB = fileInfo.sizeB;
+                            fiCache.fileDescription = fileInfo.fileDescription;
+                            fiCache.filename = fileInfo.filename;
+                            fiCache.fileSize = fileInfo.fileSize;
+                            fiCache.lifetime = fileInfo.lifetime;
                             // Saving any record that already exists restarts its expiry from now.
-                            fiCache.expiredBy = DateTime.Now.Add(fi.lifetime ?? defaultLifetime);
+                            fiCache.expiredBy = DateTime.Now.Add(fileInfo.lifetime ?? defaultLifetime);
                             logger.Trace("uložení metadat - update hotovy");
                         }
                     }
