@@ -258,8 +258,9 @@ namespace Telvovio.General.ApplicationInterface {
                 logger.Trace("update souboru - update obsahu souboru");
 
                 return metadata;
-            } catch {
-                return null;
+            } catch (Exception e) {
+                logger.Error(string.Format("update souboru - {0}", e.Message));
+                throw;
             }
         }
 
