@@ -152,10 +152,10 @@ namespace Telvovio.General.ApplicationInterface
         }
         bool IGGroupResult.IsError(GString key)
         {
-            // The key argument is not compared here, so any failed item makes this return true.
+            // Only a failed item whose key matches the given key makes this return true.
             foreach (GOperationResult <TDto>val in m_results)
             {
-                if (((IGGroupResultItem)val).IsError)
+                if (((IGGroupResultItem)val).Key == key && ((IGGroupResultItem)val).IsError)
                 {
                     return true;
                 }
