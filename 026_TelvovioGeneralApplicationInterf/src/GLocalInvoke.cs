@@ -66,29 +66,41 @@ namespace Telvovio.General.ApplicationInterface
 
             if (split.Length > 1)
             {
-                MethodInfo method = type.GetMethod(split[1], Type.GetTypeArray(args));
+                MethodInfo method = args.Any(a => a == null)
+                    ? FindMatch(type.GetMethods().Where(m => m.Name == split[1]).ToArray(), args)
+                    : type.GetMethod(split[1], Type.GetTypeArray(args));
                 if (method != null)
                     return method.Invoke(null, args) as T;
                 else
                 {
                     method = type.GetMethod(split[1], Type.EmptyTypes);
                     if (method == null)
-                        throw new GException(21000025, 21090018, split[1], typeName, string.Join(", ", Type.GetTypeArray(args).Select(t => t.FullName)));
+                        throw new GException(21000025, 21090018, split[1], typeName, string.Join(", ", args.Select(a => a == null ? "null" : a.GetType().FullName)));
                     return method.Invoke(null, null) as T;
                 }
             }
 
-            ConstructorInfo cInfo = type.GetConstructor(Type.GetTypeArray(args));
+            ConstructorInfo cInfo = args.Any(a => a == null)
+                ? FindMatch(type.GetConstructors(), args)
+                : type.GetConstructor(Type.GetTypeArray(args));
             if (cInfo != null)
                 return cInfo.Invoke(args) as T;
             else
             {
                 cInfo = type.GetConstructor(Type.EmptyTypes);
                 if (cInfo == null)
-                    throw new GException(21000026, 21090019, typeName, string.Join(", ", Type.GetTypeArray(args).Select(t => t.FullName)));
+                    throw new GException(21000026, 21090019, typeName, string.Join(", ", args.Select(a => a == null ? "null" : a.GetType().FullName)));
 
                 return cInfo.Invoke(new object[] { }) as T;
             }
+        }
+
+        private static T FindMatch<T>(T[] candidates, object[] args) where T : MethodBase
+        {
+            return candidates.FirstOrDefault(m => m.GetParameters().Length == args.Length
+                && m.GetParameters().Select((p, i) => args[i] == null
+                    ? !p.ParameterType.IsValueType || Nullable.GetUnderlyingType(p.ParameterType) != null
+                    : p.ParameterType.IsAssignableFrom(args[i].GetType())).All(ok => ok));
         }
 
         /// <summary>
