@@ -77,7 +77,11 @@ namespace Telvovio.General.ApplicationInterface
                         return streamPosition - stringFound + 1;
                 }
                 else
+                {
+                    streamPosition -= stringFound - 1;
+                    stream.Position = streamPosition + 1;
                     stringFound = 0;
+                }
                 ++streamPosition;
             }
         }
@@ -103,7 +107,10 @@ namespace Telvovio.General.ApplicationInterface
                         return stream.Position - 1;
                 }
                 else
+                {
+                    stream.Position += findStringBuffer.Length - 2 - stringFound;
                     stringFound = findStringBuffer.Length - 1;
+                }
 
                 // Stops with -1 when it can no longer step back two bytes, that is, at the start
                 // of the stream.
