@@ -227,6 +227,7 @@ namespace Telvovio.General.ApplicationInterface
             filter = System.Text.RegularExpressions.Regex.Escape(filter);
             filter = filter.Replace("\\*", ".*");
             filter = filter.Replace("\\?", ".");
+            filter = "\\A" + filter + "\\z";
             return System.Text.RegularExpressions.Regex.IsMatch(text, filter, System.Text.RegularExpressions.RegexOptions.Singleline);
         }
         private bool? TryOptimizeWildcard(string filter, string text)
