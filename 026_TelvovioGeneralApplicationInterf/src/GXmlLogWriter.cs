@@ -499,6 +499,12 @@ namespace Telvovio.General.ApplicationInterface
 					catch
 					{
 						// A missing or unreadable file is created again with a new header.
+						if (m_oFileStream != null)
+						{
+							m_oFileStream.Close();
+							m_oFileStream = null;
+						}
+						m_oXmlWriter = null;
 						bCreateOutput = false;
 					}
 				}
