@@ -78,7 +78,7 @@ namespace Telvovio.General.ApplicationServer
                     });
                     ms.Flush();
                     ms.Seek(0, SeekOrigin.Begin);
-                    return ms.GetBuffer();
+                    return ms.ToArray();
                 }
             }
             catch (Exception ex)
