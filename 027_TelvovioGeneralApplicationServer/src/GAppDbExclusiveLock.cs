@@ -40,6 +40,16 @@ namespace Telvovio.General.ApplicationServer
         {
           // On any failure the monitor is released and the flag cleared before rethrowing, so the
           // monitor is never left held.
+          if (_dbForLock != null)
+          {
+            if (_dbForLock.Connected)
+            {
+              try { _dbForLock.Rollback(); } catch { }
+              try { _dbForLock.Disconnect(false); } catch { }
+            }
+            try { _dbForLock.Dispose(); } catch { }
+            _dbForLock = null;
+          }
           _lockWasTaken = false;
           System.Threading.Monitor.Exit(_lockObject);
           throw;
