@@ -1532,6 +1532,7 @@ namespace Telvovio.General.ApplicationServer
 
                             //další cyklus pro hodnotu NAD
                             l_act_val = l_nad;
+                            l_nad = new GString(12);
                         }
                     }
                 }
@@ -1774,7 +1775,7 @@ namespace Telvovio.General.ApplicationServer
                 }
             }
             if (!l_value_exists)
-                throw new GAppDataException(21300032, 21300070, a_value.ToString(), a_coll_name) { field_name = a_coll_name };
+                throw new GAppDataException(21300032, 21300070, a_value?.ToString() ?? "", a_coll_name) { field_name = a_coll_name };
 
             return l_errorMessage;
         }
