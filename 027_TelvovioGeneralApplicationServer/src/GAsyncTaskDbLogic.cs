@@ -452,6 +452,7 @@ namespace Telvovio.General.ApplicationServer
                 catch (Exception)
                 {
                     db.Rollback();
+                    throw;
                 }
             }
             if (progSerialized != null)
