@@ -46,13 +46,17 @@ namespace Telvovio.General.ApplicationServer
                 using (BsonDataReader bsonReader = new BsonDataReader(stream))
                 {
                     var jsonSerializer = JsonSerializer.Create(new JsonSerializerSettings { Converters = GCommon.Converters, TypeNameHandling = TypeNameHandling.Objects });
-                    // The wrapper restores the stored type; toType is used only when the value
-                    // comes back as a raw JToken.
+                    // The wrapper restores the stored type; toType is used when the value
+                    // comes back as a raw JToken or as a primitive of another type.
                     var result = (jsonSerializer.Deserialize(bsonReader, typeof(WrapperDto)) as WrapperDto).Dto;
 
                     if (result is JToken)
                     {
                         result = (result as JToken).ToObject(toType);
+                    }
+                    else if (result != null && toType != null && result.GetType().IsPrimitive && !toType.IsInstanceOfType(result))
+                    {
+                        result = JToken.FromObject(result).ToObject(toType);
                     }
 
                     return result;
