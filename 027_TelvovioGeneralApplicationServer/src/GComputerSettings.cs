@@ -670,7 +670,7 @@ public class GComputerSettings: MarshalByRefObject, IGComputerSettings, IGObject
 
                 // "CONSOLE" means a local console session rather than a remote client, so it does
                 // not identify a distinct computer.
-                if( ( string.IsNullOrWhiteSpace( sClientName ) == false ) && string.Compare( sClientName.Trim(), "CONSOLE", false ) != 0 )
+                if( ( string.IsNullOrWhiteSpace( sClientName ) == false ) && string.Compare( sClientName.Trim(), "CONSOLE", true ) != 0 )
                 {
                     m_gsComputerId.Value = sClientName.Trim().ToUpper();
                 }
