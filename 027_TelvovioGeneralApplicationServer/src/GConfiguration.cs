@@ -1658,6 +1658,8 @@ namespace Telvovio.General.ApplicationServer
 			else
 			{
 				GDatabase l_oDatabase = GetDatabase();
+				try
+				{
 
 				if (l_oDatabase == null || !l_oDatabase.Connected)
 				{
@@ -1714,6 +1716,11 @@ namespace Telvovio.General.ApplicationServer
 					}
 				}
 				l_dtoDbParametrDetails = l_dtoDetailDtosList.ToArray();
+				}
+				finally
+				{
+					CloseDatabase(l_oDatabase);
+				}
 			}
 
 
@@ -3387,16 +3394,19 @@ namespace Telvovio.General.ApplicationServer
 					if (l_oApplicationInfo != null && l_oApplicationInfo.LoadDatabaseConfiguration.BaseValue && ServerContext.TestDatabaseExists())
 					{
 						string value = null;
+						GDatabase l_oDatabase = GetDatabase();
+						try
+						{
 						// A single missing name is read directly. Several are read with one
 						// batched request and then picked up from this instance's table.
 						if (parametersToReadFromDB.Count == 1)
 						{
-							value = GDbGinspar.ReadDatabaseParameter(GetDatabase(), ServerContext, DatabaseParametersContext, parametersToReadFromDB[0], false);
+							value = GDbGinspar.ReadDatabaseParameter(l_oDatabase, ServerContext, DatabaseParametersContext, parametersToReadFromDB[0], false);
 							setParameter(parametersToReadFromDB[0], value);
 						}
 						else
 						{
-							ReadDatabaseParameters(GetDatabase(), ServerContext.GetSessionInfo().LogPorCislo, DatabaseParametersContext, string.Join(",", parametersToReadFromDB));
+							ReadDatabaseParameters(l_oDatabase, ServerContext.GetSessionInfo().LogPorCislo, DatabaseParametersContext, string.Join(",", parametersToReadFromDB));
 
 							foreach (var name in parametersToReadFromDB)
 							{
@@ -3408,6 +3418,11 @@ namespace Telvovio.General.ApplicationServer
 								setParameter(name, value);
 
 							}
+						}
+						}
+						finally
+						{
+							CloseDatabase(l_oDatabase);
 						}
 					}
 
