@@ -338,16 +338,19 @@ namespace Telvovio.General.ApplicationServer
 
 				// These tables are filled lazily into the shared cached dataset and only when
 				// empty, so a later reload that keeps them clears that state.
-				if (_GINCPAR.Rows.Count == 0)
+				lock (ginspar)
 				{
-					database.SQL.FillDataTable(_GINCPAR,
-					 $@"SELECT param, param_txt, priz_passwd, priz_zobr FROM vas.gincpar");
-				}
+					if (_GINCPAR.Rows.Count == 0)
+					{
+						database.SQL.FillDataTable(_GINCPAR,
+						 $@"SELECT param, param_txt, priz_passwd, priz_zobr FROM vas.gincpar");
+					}
 
-				if (_GINCCFG.Rows.Count == 0)
-				{
-					database.SQL.FillDataTable(_GINCCFG,
-					 $"SELECT uroven_cfg, uroven_cfg_txt FROM vas.ginccfg");
+					if (_GINCCFG.Rows.Count == 0)
+					{
+						database.SQL.FillDataTable(_GINCCFG,
+						 $"SELECT uroven_cfg, uroven_cfg_txt FROM vas.ginccfg");
+					}
 				}
 
 				//Parametry kterými se bude řídit fáze zpracování.
@@ -508,10 +511,18 @@ namespace Telvovio.General.ApplicationServer
 				// Základ hlavního dat modelu parametrů.
 				ginspar = GDbGinsparCache.GetGinspar(profil);
 
-				// Null while no dataset is cached, e.g. after a failed load; callers must handle
-				// this.
+				// Null while no dataset is cached, e.g. after a failed load; a full load is then
+				// started unless one is already running.
 				if (ginspar == null)
-					return null;
+				{
+					lock (_lock)
+					{
+						if (_GetIsCurrentInReading(profil))
+							return null;
+						_SetIsCurrentInReading(profil, true);
+					}
+					FullReadGINSPARNeeded = true;
+				}
 			}
 
 			if (!FullReadGINSPARNeeded && CheckDatZmenaNeeded)
