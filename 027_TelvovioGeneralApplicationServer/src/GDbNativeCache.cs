@@ -106,7 +106,10 @@ public class GDbNativeCache : IDisposable
     [SecurityCritical]
     public void DoDisconnect()
     {
+        if (_dbCacheNativePoolItem == null)
+            return;
         GDbNativeCachePool.ReleaseRawNativeDatabase(_dbCacheNativePoolItem);
+        _dbCacheNativePoolItem = null;
     }
 
     #endregion
