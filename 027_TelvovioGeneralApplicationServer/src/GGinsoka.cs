@@ -111,7 +111,7 @@ namespace Telvovio.General.ApplicationServer
     }
 
 		/// <summary>
-		/// Blocks the calling thread until MAX(dat_zmena) in ginsoka differs from its value at
+		/// Blocks the calling thread until MAX(dat_zmena) in ginroka differs from its value at
 		/// entry, re-querying every 5000 ms. It returns only on a change or when a query throws.
 		/// </summary>
 		public void WaitToChange()
@@ -119,9 +119,9 @@ namespace Telvovio.General.ApplicationServer
 			GDateTime av_aktualni = new GDateTime(), av_puvodni = new GDateTime();
 			ReinitServerContext();
 			try {
-				Database.SQL.SelectImmediate("SELECT MAX(dat_zmena) FROM vas.ginsoka", new IGDbType[] { av_puvodni });
+				Database.SQL.SelectImmediate("SELECT MAX(dat_zmena) FROM vas.ginroka", new IGDbType[] { av_puvodni });
 				while (true) {
-					Database.SQL.SelectImmediate("SELECT MAX(dat_zmena) FROM vas.ginsoka", new IGDbType[] { av_aktualni });
+					Database.SQL.SelectImmediate("SELECT MAX(dat_zmena) FROM vas.ginroka", new IGDbType[] { av_aktualni });
 					if (av_puvodni != av_aktualni)
 						break;
 					System.Threading.Thread.Sleep(5000);
