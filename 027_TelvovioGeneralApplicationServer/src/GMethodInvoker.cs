@@ -146,7 +146,7 @@ namespace Telvovio.General.ApplicationServer
 
 					memoryStreamResponse.Flush();
 					memoryStreamResponse.Seek(0, SeekOrigin.Begin);
-					return memoryStreamResponse.GetBuffer();
+					return memoryStreamResponse.ToArray();
 				}
 			}
 			catch(Exception ex)
