@@ -997,7 +997,7 @@ namespace Telvovio.General.ApplicationServer
                 throw new GNonFatalException(23200393, 23200393, ThisAssembly);
 
             // A patch larger than the destiny file is rejected as too large.
-            if (PatchFile.Size.BaseValue > (DestinyFile.Size * m_cnMaxPatchRatio) / m_cnMaxPatchRatio)
+            if (PatchFile.Size.BaseValue > ((long)DestinyFile.Size.BaseValue * m_cnMaxPatchRatio) / m_cnMaxPatchRatio)
                 throw new GNonFatalException(23200395, 23200395, ThisAssembly);
         }
 
