@@ -467,7 +467,7 @@ namespace Telvovio.General.ApplicationServer
                         return StopOnFirst(where.Substring(otx + 1).TrimStart(), ' ') + a;
                     int ox;
                     if (ix > 0 && PrevCharIs(where, ix - 1, out ox, '='))
-                        return FromLast(where.Substring(0, ox - 1).TrimEnd(), ' ') + a;
+                        return FromLast(where.Substring(0, ox).TrimEnd(), ' ') + a;
                 }
                 return select;
             }
@@ -1126,8 +1126,8 @@ namespace Telvovio.General.ApplicationServer
 
         string NewAlias()
         {
-            // The aliases are unique only within this builder instance; the counter is not copied
-            // by Copy.
+            // The aliases are unique only within this builder instance; Copy carries the counter
+            // over together with the items.
             return String.Format("q_{0}", ++m_aliasIndex);
         }
 
@@ -2361,6 +2361,7 @@ namespace Telvovio.General.ApplicationServer
             if (copyItems)
             {
                 sb.m_computes = from.m_computes;
+                sb.m_aliasIndex = from.m_aliasIndex;
             }
             sb.PrizMultikult = from.PrizMultikult;
         }
@@ -2626,7 +2627,8 @@ namespace Telvovio.General.ApplicationServer
                             insertWithAt += nest_sb.Length;
                             // CTE binds are inserted at the front in CTE order, because the WITH
                             // text precedes every other placeholder in the final SQL.
-                            bcx.Binds.InsertRange(ciCommaAfterWith++, nest_bcx.Binds);
+                            bcx.Binds.InsertRange(ciCommaAfterWith, nest_bcx.Binds);
+                            ciCommaAfterWith += nest_bcx.Binds.Count;
                         }
                     }
                 }
