@@ -27,6 +27,7 @@ namespace Telvovio.General.ApplicationServer
         private GServerContext m_oServerContext = null;
         protected GServerContext ServerContext { get { if (m_oServerContext == null) { m_oServerContext = new GServerContext(); } return m_oServerContext; } }
         private gspg_get_gpc004 m_get = null;
+        private static readonly object s_scopeStoreLock = new object();
 
         public GServerThread(GServerContext baseServerContext)
         {
@@ -63,9 +64,15 @@ namespace Telvovio.General.ApplicationServer
         {
             if (!m_bIsInitialized)
             {
-                // Each worker gets a new thread-local scope store, so scope data from a previous
-                // worker is not seen here.
-                GAppLogicContext._threadLocalGGinisScope = new ThreadLocal<GGinisScopeData>(true);
+                // The thread-local scope store is created once and shared; each worker thread has
+                // its own slot in it, so scope data from a previous worker is not seen here.
+                lock (s_scopeStoreLock)
+                {
+                    if (GAppLogicContext._threadLocalGGinisScope == null)
+                    {
+                        GAppLogicContext._threadLocalGGinisScope = new ThreadLocal<GGinisScopeData>(true);
+                    }
+                }
 
                 GCallContext.Internal_SetThreadId(ThreadProcessId);
 
