@@ -346,9 +346,9 @@ namespace Telvovio.General.ApplicationServer
                         continue;
 
                     var val = fieldInfo.GetValue(a_dto);
-                    // The "is" test is false for null, so fields that are null never reach the key
-                    // branch below. missing_pk is therefore set only for non-null values.
-                    if (!(val is IGDbType))
+                    // Null fields of an IGDbType type still reach the key branch below, so a null
+                    // key value sets missing_pk.
+                    if (val == null ? !typeof(IGDbType).IsAssignableFrom(fieldInfo.FieldType) : !(val is IGDbType))
                         continue;
 
                     IGDbType data_type = val as IGDbType;
@@ -410,7 +410,7 @@ namespace Telvovio.General.ApplicationServer
                         continue;
 
                     var val = fieldInfo.GetValue(a_dto);
-                    if (!(val is IGDbType))
+                    if (val == null ? !typeof(IGDbType).IsAssignableFrom(fieldInfo.FieldType) : !(val is IGDbType))
                         continue;
 
                     IGDbType data_type = val as IGDbType;
@@ -681,7 +681,7 @@ namespace Telvovio.General.ApplicationServer
                     FieldInfo fieldInfo = minfo as FieldInfo;
 
                     var val = fieldInfo.GetValue(a_dto);
-                    if (!(val is IGDbType))
+                    if (val == null ? !typeof(IGDbType).IsAssignableFrom(fieldInfo.FieldType) : !(val is IGDbType))
                         continue;
 
                     IGDbType data_type = val as IGDbType;
@@ -1078,8 +1078,8 @@ namespace Telvovio.General.ApplicationServer
             string tables;
             string fields;
             string select_f;
-            // The field arrays hold 20 slots and are indexed from 1, so a select list of 20 or
-            // more fields would overrun them.
+            // The field arrays are indexed from 1 and are sized again below once the number of
+            // fields is known.
             string[] tables_a = new string[20];
             string[] fields_a = new string[20];
 
@@ -1169,6 +1169,8 @@ namespace Telvovio.General.ApplicationServer
                 s = GStrFce.SubsSubstr(fields);
                 s = GStrFce.SubsSubstr(s, "(", ")");
                 num = GStrFce.CountExist(s, ",");
+                tables_a = new string[num + 1];
+                fields_a = new string[num + 1];
 
                 for (i2 = 1; i2 <= num; i2++)
                 {
@@ -1385,6 +1387,7 @@ namespace Telvovio.General.ApplicationServer
             string y, z;
             var ret = new StringBuilder();
             bool in_text = false;
+            bool continued = false;
             var text = new StringBuilder();
             string ss = a_text;
 
@@ -1394,9 +1397,19 @@ namespace Telvovio.General.ApplicationServer
                 y = cc.ToString();
                 if (y == "'")
                 {
-                    if (!in_text)
+                    if (!in_text && z == "'")
+                    {
+                        // A doubled quote right after a closed literal continues the same literal.
+                        in_text = true;
+                        continued = true;
+                        text = new StringBuilder();
+                        text.Append(y);
+                        y = "";
+                    }
+                    else if (!in_text)
                     {
                         in_text = true;
+                        continued = false;
                         text = new StringBuilder();
                         text.Append(y);
                         y = "";
@@ -1405,7 +1418,7 @@ namespace Telvovio.General.ApplicationServer
                     {
                         in_text = false;
                         // An existing N is kept so that text already marked is not prefixed twice.
-                        if (ret.EndsWith("N"))
+                        if (continued || ret.EndsWith("N"))
                         {
                             ret.Append(text.ToString());
                             ret.Append(y);
