@@ -769,7 +769,7 @@ namespace Telvovio.General.ApplicationServer
             {
                 NLog.Trace($"TOTP - CloseExpertMode started");
 
-                if (ExpertModeOpened())
+                if (ExpertModeOpened((ServerContext.GetObject(m_csExpertModeLevelSerializationName) as ushort?) ?? 0))
                 {
                     ServerContext.ReleaseObject(m_csExpertModeKeyEntropySerializationName);
                     ServerContext.ReleaseObject(m_csExpertModeLevelSerializationName);
