@@ -490,8 +490,14 @@ namespace Telvovio.General.ApplicationServer
         {
             m_sColumn = "EXISTS (" + GAppLogic.AddWhereToSelect(select, wb) + ")";
 
+            IGDbType[] whereValues = wb.WhereValues;
+            if (wb.Contains(this))
+            {
+                whereValues = (IGDbType[])whereValues.Clone();
+            }
+
             ClearValues();
-            foreach (IGDbType val in wb.WhereValues)
+            foreach (IGDbType val in whereValues)
             {
                 AddFilterValue(new GWhereOperatorValue(OperatorEnum.In, val));
             }
@@ -526,8 +532,14 @@ namespace Telvovio.General.ApplicationServer
         {
             m_sColumn = "NOT EXISTS (" + GAppLogic.AddWhereToSelect(select, wb) + ")";
 
+            IGDbType[] whereValues = wb.WhereValues;
+            if (wb.Contains(this))
+            {
+                whereValues = (IGDbType[])whereValues.Clone();
+            }
+
             ClearValues();
-            foreach (IGDbType val in wb.WhereValues)
+            foreach (IGDbType val in whereValues)
             {
                 AddFilterValue(new GWhereOperatorValue(OperatorEnum.In, val));
             }
@@ -548,20 +560,30 @@ namespace Telvovio.General.ApplicationServer
             if (m_aoWhereOperatorValues.Count > 0)
             {
                 OperatorEnum operato = m_aoWhereOperatorValues[0].Operator;
-                // Items are flipped in place only for a single item, or when the first item is In
-                // or NotIn. In the latter case every item receives the negation of the first
-                // item's operator.
-                if (m_aoWhereOperatorValues.Count == 1 || operato == OperatorEnum.In || operato == OperatorEnum.NotIn)
+                // Items are flipped in place only in WithOperators mode, for a single item, or when
+                // the first item is In or NotIn. In the latter case every item receives the
+                // negation of the first item's operator.
+                if (ColumnFilterMode == FilterMode.WithOperators &&
+                    (m_aoWhereOperatorValues.Count == 1 || operato == OperatorEnum.In || operato == OperatorEnum.NotIn))
                 {
                     negOperator = GOperatorValueBase.NegateOperator(operato);
                 }
             }
 
             // With no items, several items of another kind, or no negation from NegateOperator,
-            // the placeholder text is wrapped in NOT(...) and the filter becomes plain text.
+            // the placeholder text is wrapped in NOT(...) and the filter becomes text, keeping its
+            // placeholder values.
             if (negOperator == null)
             {
-                SetTextWhere("NOT(" + WhereQM + ")");
+                IGDbType[] values = WhereValues;
+                if (values.Length == 0)
+                {
+                    SetTextWhere("NOT(" + WhereQM + ")");
+                }
+                else
+                {
+                    SetTextWhereWithQM("NOT(" + WhereQM + ")", values);
+                }
                 return;
             }
 
