@@ -100,6 +100,8 @@ namespace Telvovio.General.ApplicationServer
             if (File.Exists(StorageFilePath))
             {
                 var storageDto = JsonConvert.DeserializeObject<TokenStorageDTO>(File.ReadAllText(StorageFilePath));
+                if (storageDto?.Tokens == null)
+                    return Enumerable.Empty<OAuthTokenSecret>();
                 // Deserialization happens at once, but the conversion to OAuthTokenSecret is
                 // deferred to enumeration.
                 return storageDto.Tokens.Select(jsonToken => jsonToken.AsOAuthTokenSecret());
