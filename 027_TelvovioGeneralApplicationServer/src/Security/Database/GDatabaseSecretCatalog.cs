@@ -35,7 +35,7 @@ internal sealed class GDatabaseSecretCatalog : GAppLogicServer, IGSecretsCatalog
                              path, n, subModule.GetType().Name, secretDefinition);
                    return secretDefinition;
                })
-               .Where((GSecretDefinition secretDefinition) => secretDefinition.Exists)
+               .Where((GSecretDefinition secretDefinition) => secretDefinition != null && secretDefinition.Exists)
                .DefaultIfEmpty(() => GSecretDefinition.NotFound(path))
                .FirstOrDefault();
     }
