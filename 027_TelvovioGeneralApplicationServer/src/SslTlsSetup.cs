@@ -27,12 +27,12 @@ namespace Telvovio.General.ApplicationServer
 
 			if (!success)
 			{
-				Logger.Error($"Nesprávná hodnota parametru [{paramName}] - použit výchozí: ");
+				Logger.Error($"Nesprávná hodnota parametru [{paramName}] - použit výchozí: {fallback}");
 			}
 
 			// Any integer parses, so out-of-range values are cast through unchecked; only a
-			// non-number falls back, and then to Tls, not to the fallback argument.
-			return success ? (SecurityProtocolType)val_int : SecurityProtocolType.Tls;
+			// non-number falls back, and then to the fallback argument.
+			return success ? (SecurityProtocolType)val_int : (SecurityProtocolType)fallback;
 		}
 
 		class ClientSystemConfiguration : IGSystemConfiguration
