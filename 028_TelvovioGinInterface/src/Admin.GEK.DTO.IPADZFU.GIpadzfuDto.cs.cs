@@ -47,7 +47,7 @@ namespace Telvovio.Gin.Interface {
         return true;
 
       return zona.Equals(other.zona) &&
-             faze.Equals(other.faze);
+             object.Equals(faze, other.faze);
     }
 
     /// <summary>
@@ -55,7 +55,7 @@ namespace Telvovio.Gin.Interface {
     /// </summary>
     public override int GetHashCode() {
       int hashzona = zona == null ? 0 : zona.GetHashCode();
-      int hashfaze = faze.GetHashCode();
+      int hashfaze = faze == null ? 0 : faze.GetHashCode();
       return hashzona ^ hashfaze;
     }
   }
