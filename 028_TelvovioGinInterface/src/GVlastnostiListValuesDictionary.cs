@@ -27,7 +27,9 @@ namespace Telvovio.Gin.Interface
         {
             // Entries are replayed through the indexer, so deserialized keys are upper-cased too
             // and a duplicate differing only in case ends up as the last value.
-            foreach (KeyValuePair<string, object> entry in (Dictionary<string, object>)info.GetValue("dict", typeof(Dictionary<string, object>)))
+            Dictionary<string, object> stored = (Dictionary<string, object>)info.GetValue("dict", typeof(Dictionary<string, object>));
+            stored.OnDeserialization(this);
+            foreach (KeyValuePair<string, object> entry in stored)
                 this[entry.Key] = entry.Value;
         }
 
