@@ -160,7 +160,7 @@ namespace Telvovio.Gin.Server
 				?? throw new GArgumentNullException(32125029, 32125002, GThisAssembly.Assembly);
 			GDtoValidator.Validate(rqData);
 
-			return Create(new GServiceSaveRequest<GAIRecognizeRequestUpdateRequestDto>(
+			return Upsert(new GServiceSaveRequest<GAIRecognizeRequestUpdateRequestDto>(
 				new GAIRecognizeRequestUpdateRequestDto(rqData.ixs_ulo,GGincsvyEnum.Kvytezeni)
 			), false);
 		}
