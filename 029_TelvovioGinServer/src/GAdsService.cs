@@ -75,7 +75,7 @@ namespace Telvovio.Gin.Server
                         dateRes = true;
                         dbTypes = f.Values;
                         odDate = f.Values[0].ToString();
-                        doDate = f.Values[1].ToString();
+                        if (f.Values.Length > 1) doDate = f.Values[1].ToString();
                     }
                 }
                 else
@@ -143,9 +143,13 @@ namespace Telvovio.Gin.Server
             sqlBuilder.Add("ginsalv.priz_odloz");
 
             //MORE_COLUMNS
-            if (dateRes)
+            if (dateRes && dbTypes.Length > 1)
             {   
                 sqlBuilder.AddQm("(SELECT MAX(ginlses.dat_zmena) FROM vas.ginlses ginlses WHERE ginlses.ixs_alv = ginsalv.ixs_alv AND ginlses.dat_zmena >= ? AND ginlses.dat_zmena <= ? )", "dat_posl_gener", dbTypes);
+            }
+            else if (dateRes)
+            {
+                sqlBuilder.AddQm("(SELECT MAX(ginlses.dat_zmena) FROM vas.ginlses ginlses WHERE ginlses.ixs_alv = ginsalv.ixs_alv AND ginlses.dat_zmena >= ? )", "dat_posl_gener", dbTypes);
             }
             else
             {
