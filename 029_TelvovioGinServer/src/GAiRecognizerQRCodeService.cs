@@ -184,7 +184,8 @@ namespace Telvovio.Gin.Server
                                     resultValues.Add(new GAiRecognizerQRCodeRecognizeSpecificResponseDto.GQRValueItem("QRCode", code));
                                 }
 
-                                resultValues.AddRange(RecognizeQRItemsFromString(code));
+                                if (code.StartsWith("SPD") || code.StartsWith("SID"))
+                                    resultValues.AddRange(RecognizeQRItemsFromString(code));
                             }
                         }
                     }
