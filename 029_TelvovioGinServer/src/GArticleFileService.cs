@@ -233,14 +233,25 @@ namespace Telvovio.Gin.Server
                 if (newTransaction)
                     ReinitServerContext();
 
-                return Trans_Delete(rq);
+                var out_param = Trans_Delete(rq);
+
+                if (newTransaction)
+                    Commit();
+
+                return out_param;
             }
             catch (GException)
             {
+                if (newTransaction)
+                    Rollback();
+
                 throw;
             }
             catch (Exception ex)
             {
+                if (newTransaction)
+                    Rollback();
+
                 throw GetUnexpectedException(ex);
             }
             finally
@@ -263,14 +274,25 @@ namespace Telvovio.Gin.Server
                 if (newTransaction)
                     ReinitServerContext();
 
-                return Trans_DeleteMore(data);
+                var out_param = Trans_DeleteMore(data);
+
+                if (newTransaction)
+                    Commit();
+
+                return out_param;
             }
             catch (GException)
             {
+                if (newTransaction)
+                    Rollback();
+
                 throw;
             }
             catch (Exception ex)
             {
+                if (newTransaction)
+                    Rollback();
+
                 throw GetUnexpectedException(ex);
             }
             finally
@@ -536,19 +558,26 @@ namespace Telvovio.Gin.Server
             char[] SeparatingChars = { '/' };
 
             // pouze pro obrázky
-            if (rq.Data.mime.Split(SeparatingChars)[0].Equals("image"))
+            if (rq.Data.mime != null && !rq.Data.mime.IsNull && rq.Data.mime.Split(SeparatingChars)[0].Equals("image"))
             {
-                using (MemoryStream ms = new MemoryStream(rq.Data.obsah))
+                try
                 {
-                    Image ImgOriginal = Image.FromStream(ms);
-                    Image ImgThumbnail = ImgOriginal.GetThumbnailImage(150, 150, null, IntPtr.Zero);
-
-                    using (MemoryStream ms2 = new MemoryStream())
+                    using (MemoryStream ms = new MemoryStream(rq.Data.obsah))
                     {
-                        ImgThumbnail.Save(ms2, ImgOriginal.RawFormat);
-                        rq.Data.miniatura = ms2.ToArray();
-                        
+                        Image ImgOriginal = Image.FromStream(ms);
+                        Image ImgThumbnail = ImgOriginal.GetThumbnailImage(150, 150, null, IntPtr.Zero);
+
+                        using (MemoryStream ms2 = new MemoryStream())
+                        {
+                            ImgThumbnail.Save(ms2, ImgOriginal.RawFormat);
+                            rq.Data.miniatura = ms2.ToArray();
+                            
+                        }
                     }
+                }
+                catch (ArgumentException)
+                {
+                    // miniaturu nelze vytvořit, soubor se uloží bez ní
                 }
             }
         }
