@@ -52,6 +52,7 @@ namespace Telvovio.Gin.Server
             updBr.AddKey("ixs_clb", data.ixs_clb);
 
             // Other GIN columns
+            updBr.Add("ixs_clb_novy", data.ixs_clb_novy ?? GString.Null);
             updBr.Add("poznamka", data.poznamka ?? GString.Null);
             updBr.AddDZ(data.aktivita);
             return updBr;
