@@ -2002,11 +2002,11 @@ namespace Telvovio.Eko.Server
             out_nazev_ueh = l_oSp.out_nazev_ueh;
             out_nazev_uei = l_oSp.out_nazev_uei;
             out_nazev_uej = l_oSp.out_nazev_uej;
-            out_nazev_te0 = l_oSp.in_te0;
-            out_nazev_te1 = l_oSp.in_te1;
-            out_nazev_te2 = l_oSp.in_te2;
-            out_nazev_te3 = l_oSp.in_te3;
-            out_nazev_te4 = l_oSp.in_te4;
+            out_nazev_te0 = l_oSp.out_nazev_te0;
+            out_nazev_te1 = l_oSp.out_nazev_te1;
+            out_nazev_te2 = l_oSp.out_nazev_te2;
+            out_nazev_te3 = l_oSp.out_nazev_te3;
+            out_nazev_te4 = l_oSp.out_nazev_te4;
             out_help_zkratka = l_oSp.out_help_zkratka;
             out_help_select = l_oSp.out_help_select;
             out_help_from = l_oSp.out_help_from;
