@@ -144,6 +144,46 @@ namespace Telvovio.Eko.Server.Tests
             Assert.Equal("Snizena", row.S_DPH_txt.BaseValueTrimmed);
         }
 
+        /// <summary>In the month in which the reduced rate starts and the second reduced rate ends, both rates come with
+        /// their validity months.</summary>
+        [Fact]
+        public void VatRatesOfTheFirstOrLastMonthOfTheirValidityComeWithTheirValidityMonths()
+        {
+            foreach (string values in new[] { "10, '202401', '209912', 21, 'Zakladni'", "20, '202401', '209912', 12, 'Snizena'", "30, '201501', '202401', 10, 'Druha snizena'" })
+                m_db.SQL.ExecuteDdl("INSERT INTO vas.ekocdap (dan_typ, rokmes_od, rokmes_do, dan_proc, dan_typ_txt) VALUES (" + values + ")");
+            m_db.Commit();
+
+            DPHDataSet.DPHRow row = Assert.Single(new Telvovio.Eko.Client.GEkoSazbyDPH(m_client).VratDPH(new GDateTime(new DateTime(2024, 1, 15))));
+
+            Assert.Equal(new[] { 12m, 10m }, new[] { row.S_DPH.BaseValue, row.S2_DPH.BaseValue });
+            Assert.Equal(new[] { "202401", "209912", "201501", "202401" },
+                new[] { row.S_datumOd.BaseValueTrimmed, row.S_datumDo.BaseValueTrimmed, row.S2_datumOd.BaseValueTrimmed, row.S2_datumDo.BaseValueTrimmed });
+        }
+
+        /// <summary>014's GCfs saves a new statement version through 016 outside debug mode: the exceptions keep their
+        /// descriptions, the version's parameters are stored and the catalogue points at the version.</summary>
+        [Fact]
+        public void StatementVersionIsSavedWithItsExceptionDescriptionsAndParameters()
+        {
+            m_session.IxsZmp = (GString)"0000SZ00000Z";
+            m_db.SQL.ExecuteDdl("INSERT INTO vas.ekockts (ktg_sax, verze_ktg_sax) VALUES ('SAX000000001', 'VER000000001')");
+            m_db.Commit();
+            Client.GCfs cfs = new Client.GCfs(m_client);
+            GCfsDataSet data = new GCfsDataSet();
+            data.Ekovsax.AddEkovsaxRow((GString)"SGX000000002", (GInt16)1, (GString)"Dotace");
+            GEkossgxDataSet.SeznamRow version = new GEkossgxDataSet().Seznam.NewSeznamRow();
+            version.ktg_sax = (GString)"SAX000000001"; version.verze_ktg_sax = (GString)"VER000000002"; version.ixs_sgx = (GString)"SGX000000002"; version.aktivita = (GInt16)300;
+
+            cfs.UlozCFS(data, version, (GInt16)2026, false, new[] { "P1", "P2" }, new[] { "S1" });
+
+            DataTable vyjimky = new DataTable();
+            m_db.SQL.FillDataTable(vyjimky, "SELECT vyjimka, popis FROM vas.ekovsax WHERE ixs_sax = 'SGX000000002'");
+            Assert.Equal("1:Dotace", vyjimky.Rows[0][0] + ":" + vyjimky.Rows[0][1].ToString().Trim());
+            Assert.Equal(new[] { "P1", "P2" }, cfs.VratWinParametry((GString)"VER000000002", false));
+            Assert.Equal(new[] { "S1" }, cfs.VratWinParametry((GString)"VER000000002", true));
+            Assert.Equal("VER000000002", cfs.Vrat_verze_ktg_sax((GString)"SAX000000001").BaseValueTrimmed);
+        }
+
         /// <summary>Eko's init lists the books of the organisation's unit and year in which the function place may work; a
         /// cancelled book, another year and another organisation are left out.</summary>
         [Fact]
