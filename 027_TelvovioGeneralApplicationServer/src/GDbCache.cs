@@ -101,7 +101,10 @@ public class GDbCache : IDisposable
     [SecurityCritical]
     public void DoDisconnect()
     {
+        if (_dbCachePoolItem == null)
+            return;
         GDbCachePool.ReleaseRawDatabase(_dbCachePoolItem);
+        _dbCachePoolItem = null;
     }
 
     #endregion
