@@ -878,7 +878,7 @@ namespace Telvovio.General.ApplicationServer
                     FieldInfo fieldInfo = minfo as FieldInfo;
 
                     var val = fieldInfo.GetValue(a_dto);
-                    if (!(val is IGDbType))
+                    if (val == null ? !typeof(IGDbType).IsAssignableFrom(fieldInfo.FieldType) : !(val is IGDbType))
                         continue;
 
                     IGDbType data_type = val as IGDbType;
