@@ -6487,6 +6487,7 @@ namespace Telvovio.Support.Database
             // is appended without N.
             string prev_char, current_char, actuall_acumulated_string;
             bool should_we_save_char = false;
+            bool continues_literal = false;
             string buffer_string = "";
 
             string text_in = a_text;
@@ -6501,13 +6502,15 @@ namespace Telvovio.Support.Database
                     if (should_we_save_char == false) //pokud nejde o pokracovani v dane promenne
                     {
                         should_we_save_char = true;
+                        // A doubled quote right after a closed literal continues the same literal.
+                        continues_literal = prev_char == "'";
                         buffer_string = current_char;
                         current_char = "";
                     }
                     else if ((should_we_save_char == true) && (prev_char != "'"))
                     {
                         should_we_save_char = false;
-                        if (GStrFce.Right(actuall_acumulated_string, 1) == "N")
+                        if (continues_literal || GStrFce.Right(actuall_acumulated_string, 1) == "N")
                         {
                             actuall_acumulated_string = actuall_acumulated_string + buffer_string + current_char;
                         }
