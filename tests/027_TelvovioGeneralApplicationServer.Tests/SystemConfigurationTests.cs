@@ -46,11 +46,11 @@ namespace Telvovio.ApplicationServer.Tests
         }
 
         [Fact]
-        public void ValueThatIsNoNumberGivesTls()
+        public void ValueThatIsNoNumberGivesTheFallback()
         {
             Configure("gin_ssl_tls", "TLS1.2");
             SslTlsSetup.SetupSslTls("gin_ssl_tls", 3072);
-            Assert.Equal(System.Net.SecurityProtocolType.Tls, System.Net.ServicePointManager.SecurityProtocol);
+            Assert.Equal(System.Net.SecurityProtocolType.Tls12, System.Net.ServicePointManager.SecurityProtocol);
         }
     }
 }
