@@ -134,5 +134,34 @@ namespace Telvovio.ApplicationServer.Tests
             Assert.Equal("svoboda", read.login_name.Value);
             Assert.True(logic.Sql.DbTestExists(read));
         }
+
+        [GTable("main.ginsref")]
+        public class GTestLoginStavDto : IGDto
+        {
+            [GKey]
+            public GString login_name;
+            [GKey(Order = 1)]
+            public GInt32 stav;
+            public GInt16 aktivita;
+        }
+
+        [Fact]
+        public void SqlBuilderRefusesAnUpdateOfADtoWhoseKeyIsNotSetAndChangesNoRow()
+        {
+            Insert("K1", "novak", 1);
+            Insert("K2", "novak", 2);
+            var logic = new GTestReferenti(m_db);
+
+            Assert.Throws<MissingPrimaryKeyException>(() =>
+                logic.Sql.DbUpdate(new GTestLoginStavDto { login_name = new GString("novak"), aktivita = new GInt16(900) }));
+            Assert.Empty(Rows("aktivita = ?", new GInt16(900)).Rows);
+        }
+
+        [Fact]
+        public void UnicodeMarkKeepsALiteralWithADoubledQuoteWhole()
+        {
+            Assert.Equal("SELECT ixs_ref FROM ginsref WHERE login_name = N'o''brien' AND stav = 1",
+                GSqlBuilder.add_nchar_mark("SELECT ixs_ref FROM ginsref WHERE login_name = 'o''brien' AND stav = 1"));
+        }
     }
 }
