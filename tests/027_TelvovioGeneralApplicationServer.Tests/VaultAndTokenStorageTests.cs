@@ -118,5 +118,15 @@ namespace Telvovio.ApplicationServer.Tests
             Assert.False(m_storage.FindTokenByContent("expired-refresh", OAuthTokenType.RefreshToken).Exists);
             Assert.True(m_storage.FindTokenByContent("expired-code", OAuthTokenType.Code).Exists);
         }
+
+        [Fact]
+        public void EmptyStorageFileReadsAsAnEmptyStoreAndTakesANewToken()
+        {
+            File.WriteAllText(Path.Combine(m_dir, "OAuth_TST_tokens.json"), "");
+
+            Assert.False(m_storage.FindTokenByContent("state-1", OAuthTokenType.State).Exists);
+            m_storage.StoreToken(Token("state-1", OAuthTokenType.State, 600));
+            Assert.True(m_storage.FindTokenByContent("state-1", OAuthTokenType.State).Exists);
+        }
     }
 }
