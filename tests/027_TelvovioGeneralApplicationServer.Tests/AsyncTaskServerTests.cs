@@ -84,5 +84,14 @@ namespace Telvovio.ApplicationServer.Tests
                 Assert.Equal("záporný sčítanec", Assert.IsType<GException>(state.Exception).Message);
             }
         }
+
+        [Fact]
+        public void StoredResultOfATaskIsReadBackAsTheTasksResultType()
+        {
+            using (System.IO.MemoryStream stored = (System.IO.MemoryStream)GBSONSerializer.Serialize(5))
+            {
+                Assert.Equal(5, Assert.IsType<int>(GBSONSerializer.Deserialize(stored.ToArray(), typeof(int))));
+            }
+        }
     }
 }
