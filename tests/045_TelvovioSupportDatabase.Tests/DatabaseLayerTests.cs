@@ -135,5 +135,12 @@ namespace Telvovio.Support.Database.Tests
 		{
 			Assert.Throws<GDbSqlSyntaxException>(() => m_db.DbSelect(40, "SELECT 1 FROM ginsref WHERE ixs_ref = :missing", new { other = "x" }));
 		}
+
+		[Fact]
+		public void UnicodeMarkKeepsALiteralWithADoubledQuoteWhole()
+		{
+			Assert.Equal("SELECT ixs_ref FROM ginsref WHERE login_name = N'o''brien' AND stav = 1",
+				GDatabase.add_nchar_mark("SELECT ixs_ref FROM ginsref WHERE login_name = 'o''brien' AND stav = 1"));
+		}
 	}
 }
