@@ -103,7 +103,7 @@ namespace Telvovio.Eko.Client
 		public void CopyFromActiveRecord(GString ixpSource, GInt32 radekPDESource, GString ixpDest, GInt32 radekPDEDest, GInt16 ktgTypDest,
 		                                 GString ixsTypDest, GString ixpDenDest, GDate datumUpd)
 		{
-			CopyFromSourceRecord(ixpSource, radekPDESource, ixpDest, radekPDEDest, ktgTypDest, ixsTypDest, ixpDenDest, datumUpd);
+			DBObjekt.CopyFromActiveRecord(ixpSource, radekPDESource, ixpDest, radekPDEDest, ktgTypDest, ixsTypDest, ixpDenDest, datumUpd);
 		}
 
 
