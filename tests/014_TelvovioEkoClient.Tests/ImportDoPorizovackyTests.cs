@@ -34,6 +34,15 @@ namespace Telvovio.Eko.Client.Tests {
         }
 
         [Fact]
+        public void FileWithoutHeaderAndFewerCellsThanColumns_FillsTheColumnsItHas() {
+            var import = new GImportDoPorizovacky(Grid, true, null, GImportDoPorizovacky.GEZdrojDatImportu.Soubor);
+            var rows = import.prepareImport(Csv("1;518100\r\n1;511000\r\n"));
+
+            Assert.Equal(new[] { "518100", "511000" }, rows.Select(r => r.items.Single().Value.Value));
+            Assert.All(rows, r => Assert.Equal("ucet", r.items.Single().DBName.Value));
+        }
+
+        [Fact]
         public void RowWithAnotherCellCount_RefusesTheImport() {
             var import = new GImportDoPorizovacky(Grid, true, null, GImportDoPorizovacky.GEZdrojDatImportu.Soubor);
             Assert.Throws<GException>(() => import.prepareImport(Csv("Popis;Účet;Částka\r\nNájem;518100;10\r\nÚdržba;511000\r\n")));
