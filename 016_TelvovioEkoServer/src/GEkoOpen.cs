@@ -1640,7 +1640,10 @@ namespace Telvovio.Eko.Server
             ekossgxR.ixs_sgx = ixsSax;
             ekossgxR.ktg_sax = gc.Vrat_ktg_sax(ixsSax);
 
-            // The row saved is the ekossgxRow passed in by the caller.
+            // The row passed in by the caller is saved with the new id, activity and category.
+            ekossgxRow.aktivita = ekossgxR.aktivita;
+            ekossgxRow.ixs_sgx = ekossgxR.ixs_sgx;
+            ekossgxRow.ktg_sax = ekossgxR.ktg_sax;
             gc.UlozEkossgx(ekossgxRow, false);
         }
 
