@@ -1582,6 +1582,8 @@ namespace Telvovio.Eko.Server
         {
             bool mmslsactivebupsrr1 = MmslsActiveBupsrr(b1);
             bool mmslsactivebupsrr2 = MmslsActiveBupsrr(b2);
+            b1 = ((string)b1).Replace("'", "''");
+            b2 = ((string)b2).Replace("'", "''");
 
             if (mmslsactivebupsrr1 & mmslsactivebupsrr2 && b1 == b2)
             {
