@@ -32,5 +32,19 @@ namespace Telvovio.Eko.Server.Tests
             var ex = Assert.Throws<GArgumentNullException>(() => sp.SetInParams(new GInt16(3), new GString("1"), null, new GString("DEN"), new GDate()));
             Assert.Equal("a_ucs", ex.ParamName);
         }
+
+        /// <summary>GUzaverkaDatumVyrizeni: once the book year is over, a submission received during its last day settles on
+        /// 31 December; one received in the next year settles today.</summary>
+        [Fact]
+        public void SubmissionReceivedOnTheLastDayOfAClosedBookYearSettlesOnItsLastDay()
+        {
+            int rok = DateTime.Now.Year - 1;
+
+            GDateTime datum = GUzaverkaDatumVyrizeni.GetDatumVyrizeni(new GDateTime(new DateTime(rok, 12, 31, 10, 30, 0)), (GInt16)rok);
+            GDateTime pozdeji = GUzaverkaDatumVyrizeni.GetDatumVyrizeni(new GDateTime(new DateTime(rok + 1, 1, 1, 8, 0, 0)), (GInt16)rok);
+
+            Assert.Equal(new DateTime(rok, 12, 31), datum.Value);
+            Assert.Equal(DateTime.Today, pozdeji.Value.Date);
+        }
     }
 }
