@@ -483,6 +483,59 @@ namespace Telvovio.Eko.Server.Tests
             rozvrh.OdstranVlastnickouVazbuUcs(link);
             Assert.Empty(rozvrh.SeznamUcsVlastniku((GInt32)2026, (GString)"00012345", (GString)""));
         }
+
+        /// <summary>016's schedule service (IGISLRozvrh): saving a schedule that is not the register, owner or summary schedule
+        /// leaves those links of another schedule in place; the schedule that holds them loses them when saved without them.</summary>
+        [Fact]
+        public void SavingAScheduleWithoutItsFlagsKeepsTheLinksOfAnotherSchedule()
+        {
+            m_db.SQL.ExecuteDdl("INSERT INTO vas.ekodico (rok, ico, ixs_roz) VALUES (2026, '00012345', 'ROZ000000001')");
+            m_db.SQL.ExecuteDdl("INSERT INTO vas.ekosobd (rok, ixs_roz_vlzr) VALUES (2026, 'ROZ000000001')");
+            m_db.SQL.ExecuteDdl("INSERT INTO vas.vykvroz (ixs_roz, jeden) VALUES ('ROZ000000001', 0)");
+            m_db.Commit();
+            m_session.IxsZmp = (GString)"0000SZ00000Z";
+            IGISLRozvrh service = (IGISLRozvrh)m_client.CreateObject(typeof(IGISLRozvrh));
+            Func<string, GUctsrozDto> schedule = ixs => new GUctsrozDto { ixs_roz = (GString)ixs, aktivita = (GInt16)100, nazev = (GString)"Rozvrh",
+                zkratka = (GString)"R", typ_rzv = (GString)"0000000", dat_od = new GDate(new DateTime(2026, 1, 1)), dat_do = new GDate(new DateTime(2026, 12, 31)),
+                R = new GString(), B = new GString(), V = new GString() };
+            Func<string> links = () =>
+            {
+                DataTable t = new DataTable();
+                m_db.SQL.FillDataTable(t, "SELECT (SELECT ixs_roz FROM vas.ekodico WHERE rok = 2026), (SELECT ixs_roz_vlzr FROM vas.ekosobd WHERE rok = 2026), (SELECT COUNT(*) FROM vas.vykvroz)");
+                return t.Rows[0][0].ToString().Trim() + ":" + t.Rows[0][1].ToString().Trim() + ":" + t.Rows[0][2];
+            };
+
+            service.Create(new GServiceSaveRequest<GUctsrozDto> { Data = schedule("ROZ000000002") });
+            Assert.Equal("ROZ000000001:ROZ000000001:1", links());
+
+            service.Create(new GServiceSaveRequest<GUctsrozDto> { Data = schedule("ROZ000000001") });
+            Assert.Equal("::0", links());
+        }
+
+        /// <summary>016's year opening service (IGISLEkoOpen) copies a CFS check set to the new set: its exceptions, and its
+        /// description saved under the new set and its category.</summary>
+        [Fact]
+        public void CheckSetIsCopiedWithItsDescriptionUnderTheNewSet()
+        {
+            m_db.SQL.ExecuteDdl("INSERT INTO vas.ekossax (ixs_sax, ktg_sax, rok) VALUES ('SAX000002025', 'KTG000000025', 2025)");
+            m_db.SQL.ExecuteDdl("INSERT INTO vas.ekossax (ixs_sax, ktg_sax, rok) VALUES ('SAX000002026', 'KTG000000026', 2026)");
+            m_db.SQL.ExecuteDdl("INSERT INTO vas.ekovsax (ixs_sax, vyjimka, popis) VALUES ('SAX000002025', 1, 'Vyjimka')");
+            m_db.Commit();
+            m_session.IxsZmp = (GString)"0000SZ00000Z";
+            m_session.LogPorCislo = (GInt32)17;
+            IGISLEkoOpen service = (IGISLEkoOpen)m_client.CreateObject(typeof(IGISLEkoOpen));
+
+            service.CopyCFS((GString)"SAX000002026", (GString)"SAX000002025", new GEkossgxDto { ktg_sax = (GString)"KTG000000025",
+                verze_ktg_sax = (GString)"VER000000001", ixs_sgx = (GString)"SAX000002025", aktivita = (GInt16)300, nazev = (GString)"Sada", zkratka = (GString)"S" });
+
+            DataTable rows = new DataTable();
+            m_db.SQL.FillDataTable(rows, "SELECT ixs_sgx, ktg_sax, verze_ktg_sax, aktivita, nazev FROM vas.ekossgx");
+            DataRow row = Assert.Single(rows.Rows.Cast<DataRow>());
+            Assert.Equal("SAX000002026:KTG000000026:VER000000001:100:Sada", string.Join(":", row.ItemArray.Select(v => v.ToString().Trim())));
+            rows = new DataTable();
+            m_db.SQL.FillDataTable(rows, "SELECT popis FROM vas.ekovsax WHERE ixs_sax = 'SAX000002026'");
+            Assert.Equal("Vyjimka", Assert.Single(rows.Rows.Cast<DataRow>())[0]);
+        }
         /// <summary>The values of a schedule code list of the year through IGISLRozvrhovyCiselnikHodnota, with the name of
         /// who changed them: a cancelled value (aktivita 900) only with VcetPrazdnychHodnot and only when the synchronisation
         /// marked it (s_akt_rzv 3); another list's values never.</summary>
