@@ -1423,7 +1423,7 @@ namespace Telvovio.General.ApplicationClient
             }
 
             // wildcard to regex
-            string csRegexFilter = wcFilter.Replace("*", ".*").Replace("?", ".");
+            string csRegexFilter = "^" + wcFilter.Replace("*", ".*").Replace("?", ".") + "$";
 
             return RegexMatchCondition(csRegexFilter, $"'${{{where}}}'");
         }
