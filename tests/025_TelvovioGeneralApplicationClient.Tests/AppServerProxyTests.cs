@@ -191,6 +191,22 @@ namespace Telvovio.General.ApplicationClient.Tests
         }
 
         [Fact]
+        public void AClosedConnectionHoldsNoTicketAndSignsInAgainWithItsCredentials()
+        {
+            m_Server.Login = "tester:Heslo 1";
+            using (var appContext = new GTestAppContext(m_Server.Url + "#APP#tester#Heslo 1"))
+            {
+                string first = appContext.EstablishConnection();
+                appContext.Connection.CloseConnection();
+                Assert.False(appContext.Connection.IsConnected);
+
+                string second = appContext.EstablishConnection();
+                Assert.NotEqual(first, second);
+                Assert.Equal(m_Server.IssuedTicket, second);
+            }
+        }
+
+        [Fact]
         public void AnUnknownApplicationGetsNoTicketAndTheCallFails()
         {
             using (var appContext = new GTestAppContext(m_Server.Url + "#OTHER"))

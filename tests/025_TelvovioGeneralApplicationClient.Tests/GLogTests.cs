@@ -45,6 +45,24 @@ namespace Telvovio.General.ApplicationClient.Tests {
         }
 
         [Fact]
+        public void WildcardLoggerFilterMatchesTheWholeNameNotAPartOfIt() {
+            string file = Path.Combine(Path.GetTempPath(), "glog-" + Guid.NewGuid().ToString("N") + ".log");
+            GLogOutput output = TxtOutput(file);
+            output.LogIdFilters.AddFilter(new GLogFilter("Telvovio.?est", FilterType.Include, FilterUse.Wildcard));
+            GLog log = new GLog();
+
+            string id = log.AddNLogTarget(output, 9, reconfig: true);
+            Write("Telvovio.Test", 5000, "whole-name");
+            Write("Telvovio.Testing", 5000, "longer-name");
+            LogManager.Flush();
+            string text = File.ReadAllText(file);
+            log.RemoveNLogTarget(id);
+
+            Assert.Contains("whole-name", text);
+            Assert.DoesNotContain("longer-name", text);
+        }
+
+        [Fact]
         public void SameTargetAndFileIsReusedNotAddedTwice() {
             string file = Path.Combine(Path.GetTempPath(), "glog-" + Guid.NewGuid().ToString("N") + ".log");
             GLog log = new GLog();

@@ -147,6 +147,19 @@ namespace Telvovio.General.ApplicationClient.Tests {
         }
 
         [Fact]
+        public void AutoSaveUnderAKeyListStoresTheMovedOrder() {
+            var us = new MemoryUserSettings();
+            var keys = new List<string> { "grid", "knihy" };
+            var s = new GGridFormatSettings(keys, () => us, Format()) { AutoSave = true };
+            s.MoveByOffset("rok", -2);
+            Assert.Equal(1, us.Saved);
+
+            var reloaded = new GGridFormatSettings(keys, () => us, Format());
+            reloaded.ApplyUserSettings();
+            Assert.Equal(new[] { "rok", "ico", "nazev" }, reloaded.ConvertAll(c => c.ID));
+        }
+
+        [Fact]
         public void BrokenStoredSettingsLeaveTheFormatOrder() {
             var us = new MemoryUserSettings();
             us.Values["grid.knihy"] = "<neni xml";
