@@ -44,6 +44,12 @@ namespace Telvovio.General.ApplicationInterface.Tests
         }
     }
 
+    public class GTestSubjektDto : IGDto
+    {
+        [GDic(Country = "SK")]
+        public GString dic;
+    }
+
     public class ContractsTests
     {
         [Fact]
@@ -94,6 +100,13 @@ namespace Telvovio.General.ApplicationInterface.Tests
             Assert.True(new GIcoAttribute().IsValid(GString.Null));
             Assert.True(new GDicAttribute().IsValid("CZ25596641"));
             Assert.False(new GDicAttribute().IsValid("CZ25596642"));
+        }
+
+        [Fact]
+        public void DicWithACountryListRefusesTheIdOfAnotherCountry()
+        {
+            Assert.Equal("dic", GDtoValidator.TryValidate(new GTestSubjektDto { dic = new GString("CZ25596641") }).Single().Member);
+            Assert.Empty(GDtoValidator.TryValidate(new GTestSubjektDto { dic = new GString("SK2020317068") }));
         }
     }
 }

@@ -1,3 +1,5 @@
+using System;
+using System.Data;
 using System.IO;
 using Telvovio.App.Core;
 using Telvovio.General;
@@ -34,6 +36,36 @@ namespace Telvovio.General.ApplicationInterface.Tests
             Assert.Equal("Eva", Assert.IsType<GString>(read.inargs[0]).BaseValue);
             Assert.Equal((short)7, Assert.IsType<GInt16>(read.inargs[1]).BaseValue);
             Assert.Null(read.inargs[2]);
+        }
+
+        [Fact]
+        public void BinarySerializerCarriesARowOfATableInAPlainDataSet()
+        {
+            IAppServerMessageSerializer serializer = new AppServerBinaryMessageSerializer();
+            var data = new DataSet();
+            DataTable table = data.Tables.Add("osoby");
+            table.Columns.Add("jmeno");
+            table.Columns.Add("vek", typeof(int));
+            var response = new GAppServerTransportResponse { retval = table.Rows.Add("Eva", 42) };
+            var context = new AppServerMessageSerializerContext(new Type[0], typeof(DataRow));
+
+            var stream = new MemoryStream();
+            serializer.Serialize(stream, response, context);
+            stream.Position = 0;
+            var row = Assert.IsAssignableFrom<DataRow>(serializer.Deserialize<GAppServerTransportResponse>(stream, context).retval);
+
+            Assert.Equal("Eva", row["jmeno"]);
+            Assert.Equal(42, row["vek"]);
+        }
+
+        [Fact]
+        public void WildcardFilterOfALogOutputMatchesTheWholeLoggerName()
+        {
+            var output = new GLogOutput(LogSide.Server, LogWriter.Txt, new GParamCollection());
+            output.LogIdFilters.AddFilter(new GLogFilter("Telvovio.?est", FilterType.Include, FilterUse.Wildcard));
+
+            Assert.True(output.WriteFilterTest("Telvovio.Test", LogLevel.Error, "zprava"));
+            Assert.False(output.WriteFilterTest("Telvovio.Testing", LogLevel.Error, "zprava"));
         }
     }
 }
