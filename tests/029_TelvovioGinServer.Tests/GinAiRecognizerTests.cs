@@ -48,6 +48,30 @@ namespace Telvovio.Gin.Server.Tests
 		}
 
 		[Fact]
+		public void QrCodeThatIsNoPaymentInAPdfIsLeftOutOfTheItems()
+		{
+			string png = Path.GetTempFileName() + ".png", pdf = Path.GetTempFileName() + ".pdf";
+			GBarCode.CreateQRCode("https://example.org/faktura/42", png);
+			using (GPdfEngine engine = new GPdfEngine())
+			{
+				engine.NewPdf(pdf);
+				engine.InsertImage(png);
+				engine.Save();
+			}
+			using (ModuleSession session = new ModuleSession("core.sql"))
+			{
+				IGAiRecognizerQRCode qr = session.Server<IGAiRecognizerQRCode>();
+
+				var items = qr.RecognizeSpecific(new GServiceActionRequest<GAiRecognizerQRCodeRecogniseSpecificRequestDto>(
+					new GAiRecognizerQRCodeRecogniseSpecificRequestDto((GString)pdf))).Data.Items;
+
+				Assert.Empty(items);
+			}
+			File.Delete(png);
+			File.Delete(pdf);
+		}
+
+		[Fact]
 		public void QrStringSplitsTheAccountAndRefusesACodeThatIsNoPayment()
 		{
 			using (ModuleSession session = new ModuleSession("core.sql"))
