@@ -540,14 +540,16 @@ namespace Telvovio.Ele.Server
                     {
                         ProcRes = new ProcessDocResult(prdTest);
                         // UpdateStatus commits on its own, and it sets both presence flags to 1
-                        // along with status 20.
-                        UpdateStatus(Database, ProcRes.Ixs_Ulo, VerifStatus.Verifikováno_20, new GInt16(1), new GInt16(1));
+                        // along with status 20; only with UpdateDB.
+                        if (UpdateDB)
+                            UpdateStatus(Database, ProcRes.Ixs_Ulo, VerifStatus.Verifikováno_20, new GInt16(1), new GInt16(1));
                     }
                     else if (!bOKPrimary && !bOKAltern)
                     {
                         // When both copies fail there is nothing to copy from. The document is
-                        // marked 30 and the run moves on.
-                        UpdateErrStatus(Database, ProcRes.Ixs_Ulo, TestStartedAt, TestType, prdTest);
+                        // marked 30 (with UpdateDB) and the run moves on.
+                        if (UpdateDB)
+                            UpdateErrStatus(Database, ProcRes.Ixs_Ulo, TestStartedAt, TestType, prdTest);
                     }
                     else if (bOKPrimary && !bOKAltern)
                     {
