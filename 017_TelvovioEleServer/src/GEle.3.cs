@@ -436,13 +436,18 @@ namespace Telvovio.Ele.Server
                         sql,
                         new IGDbType[] { a_log_por_cislo });
                 }
+
+                // The commit runs only on success; nothing deletes the vas.wfltprm rows for this
+                // log_por_cislo afterwards.
+                Database.Commit();
+            }
+            catch
+            {
+                Database.Rollback();
+                throw;
             }
             finally
             {
-                // The commit runs in finally even when Execute throws, and nothing deletes the
-                // vas.wfltprm rows for this log_por_cislo afterwards.
-                Database.Commit();
-
                 gServerCtx.ConditionalDatabaseDisconnect();
             }
 
