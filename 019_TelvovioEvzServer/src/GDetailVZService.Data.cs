@@ -62,7 +62,7 @@ namespace Telvovio.Evz.Server
             parametry.dat_kos_sav = l_pid.dat_kos_p;
             parametry.dat_real_sav = l_pid.dat_real_p;
             parametry.dat_uza_sav = l_pid.dat_uza_p;
-            parametry.dat_uzaS_sav = l_pid.dat_lhu_pod == null || l_pid.dat_lhu_pod.IsNull ? new GDate() : GDate.Parse(l_pid.dat_lhu_pod);
+            parametry.dat_uzaS_sav = l_pid.dat_uza_s == null || l_pid.dat_uza_s.IsNull ? new GDate() : GDate.Parse(l_pid.dat_uza_s);
             return l_pid;
         }
 
