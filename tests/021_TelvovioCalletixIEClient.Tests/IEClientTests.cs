@@ -48,5 +48,14 @@ namespace Telvovio.Calletix.Tests
             Assert.Equal(path, (string)saved["responseData"]);
             Assert.Equal("z Exploreru", File.ReadAllText(path));
         }
+
+        [Fact]
+        public void IEClientAnswersATextThatIsNoJsonWithAnErrorReply()
+        {
+            JObject answer = JObject.Parse(new GIEClient().Communicate("zprava"));
+
+            Assert.Equal("NOK", (string)answer["cmd"]);
+            Assert.Equal("SpecialError", (string)answer["versionState"]);
+        }
     }
 }
