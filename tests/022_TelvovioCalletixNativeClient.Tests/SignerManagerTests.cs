@@ -62,6 +62,26 @@ namespace Telvovio.Calletix.Tests
         }
 
         [Fact]
+        public void FileOfABulkThisClientHasNotStartedIsSignedAsWell()
+        {
+            X509Certificate2 cert = CalletixBrowser.AddPersonalCertificate("CN=Calletix bulk signer");
+            string path = Path.Combine(m_TempDir, "davka.txt");
+            File.WriteAllText(path, "Dokument hromadného podpisu");
+            string content = new JObject
+            {
+                ["type"] = "bulkSign", ["version"] = "2.0", ["req"] = "sign", ["bulkID"] = "davka-0001", ["config"] = JsonConvert.SerializeObject(Config(cert.Thumbprint, path))
+            }.ToString();
+
+            JObject answer = JObject.Parse(new GIEClient().Communicate(new JObject
+            {
+                ["mID"] = "ie", ["msgID"] = "bulk-00000000001", ["sendID"] = CalletixBrowser.SendKey, ["msgContent"] = content
+            }.ToString()));
+
+            Assert.Equal("OK", (string)answer["cmd"]);
+            Assert.True(File.Exists(Path.Combine(m_TempDir, "davka.p7m")));
+        }
+
+        [Fact]
         public void FileMissingOnTheClientIsRefused()
         {
             string path = Path.Combine(m_TempDir, "chybi.txt");
