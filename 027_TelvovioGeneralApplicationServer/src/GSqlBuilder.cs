@@ -348,7 +348,7 @@ namespace Telvovio.General.ApplicationServer
                     var val = fieldInfo.GetValue(a_dto);
                     // Null fields of an IGDbType type still reach the key branch below, so a null
                     // key value sets missing_pk.
-                    if (val == null ? !typeof(IGDbType).IsAssignableFrom(fieldInfo.FieldType) : !(val is IGDbType))
+                    if (!(val is IGDbType) && !typeof(IGDbType).IsAssignableFrom(fieldInfo.FieldType))
                         continue;
 
                     IGDbType data_type = val as IGDbType;
@@ -410,7 +410,7 @@ namespace Telvovio.General.ApplicationServer
                         continue;
 
                     var val = fieldInfo.GetValue(a_dto);
-                    if (val == null ? !typeof(IGDbType).IsAssignableFrom(fieldInfo.FieldType) : !(val is IGDbType))
+                    if (!(val is IGDbType) && !typeof(IGDbType).IsAssignableFrom(fieldInfo.FieldType))
                         continue;
 
                     IGDbType data_type = val as IGDbType;
@@ -681,7 +681,7 @@ namespace Telvovio.General.ApplicationServer
                     FieldInfo fieldInfo = minfo as FieldInfo;
 
                     var val = fieldInfo.GetValue(a_dto);
-                    if (val == null ? !typeof(IGDbType).IsAssignableFrom(fieldInfo.FieldType) : !(val is IGDbType))
+                    if (!(val is IGDbType) && !typeof(IGDbType).IsAssignableFrom(fieldInfo.FieldType))
                         continue;
 
                     IGDbType data_type = val as IGDbType;
@@ -878,7 +878,7 @@ namespace Telvovio.General.ApplicationServer
                     FieldInfo fieldInfo = minfo as FieldInfo;
 
                     var val = fieldInfo.GetValue(a_dto);
-                    if (val == null ? !typeof(IGDbType).IsAssignableFrom(fieldInfo.FieldType) : !(val is IGDbType))
+                    if (!(val is IGDbType) && !typeof(IGDbType).IsAssignableFrom(fieldInfo.FieldType))
                         continue;
 
                     IGDbType data_type = val as IGDbType;
