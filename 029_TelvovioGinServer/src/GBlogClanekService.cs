@@ -223,7 +223,7 @@ namespace Telvovio.Gin.Server
                 switch (filter.FilterId)
                 {
                     default:
-                        where.Column = $"{filter.FilterId}";
+                        where.Column = $"{TABLE_NAME_CLANEK}.{filter.FilterId}";
                         break;
                 }
 
