@@ -52,7 +52,7 @@ namespace Telvovio.Gin.Server
                 .Where("aktivita", OperatorEnum.Equals, rq.Data.aktivita)
 			    .ExecuteRequest<GBlogClanekUdalostiDto>(this, rq);
 			}
-			catch (Exception)
+			catch (GNoDataFoundException)
 			{
                 //při načítání poslední události není nalezeno nic
                 return (GServiceReadResponse<GBlogClanekUdalostiDto>)new GBlogClanekUdalostiDto();
