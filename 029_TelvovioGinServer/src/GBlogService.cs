@@ -702,15 +702,15 @@ namespace Telvovio.Gin.Server
                             if (blogDto.priz_blg_all == new GInt16(1))
                                 return new GBlogIcoDto[] { };
 
-                            // Joined to ginsico for the name. Binding rows are taken whatever
-                            // their aktivita, so deactivated IČO still appear here.
+                            // Joined to ginsico for the name. Only active binding rows
+                            // (aktivita 100) are taken, so deactivated IČO do not appear here.
                             return
                                 new GSelectBuilder()
                                 .Add("ginsico.ico", "ico")
                                 .Add("ginsico.nazev", "nazev")
                                 .From("vas.ginvbli", "ginvbli")
                                 .Join("vas.ginsico", "ginvbli.ico = ginsico.ico", "ginsico")
-                                .Where("ginvbli.ixs_blg = ?", blogDto.ixs_blg)
+                                .Where("ginvbli.ixs_blg = ? AND ginvbli.aktivita = 100", blogDto.ixs_blg)
                                 .Execute<GBlogIcoDto>(this)
                                 .ToArray();
                         },
