@@ -924,16 +924,18 @@ namespace Telvovio.Gin.Server
                 PocetOpakovani = datDokudDny;
 
             if (opakovani == (short)30)
-                PocetOpakovani = datDokudDny / 5;
+                PocetOpakovani = datDokudDny;
 
             // Worked counts for a one-year horizon: 10 gives 365 daily copies. 20 gives 365 / 7 =
-            // 52 weekly copies, stepping 7 days. 30 gives 365 / 5 = 73 iterations, stepping 1 day,
+            // 52 weekly copies, stepping 7 days. 30 gives 365 iterations, stepping 1 day,
             // and each iteration is checked by IsWorkingWeek. Any other non-zero value gives 0
             // iterations, so only the first event exists.
+            int posun = 0;
             for (int i = 0; i < PocetOpakovani; i++)
             {
                 dat_od = dat_od.AddDays(Krok);
                 dat_do = dat_do.AddDays(Krok);
+                posun += Krok;
 
                 // && binds tighter than ||, so IsWorkingWeek only filters value 30. Values 10 and
                 // 20 insert on every iteration. For 30, rejected days still move dat_od and dat_do
@@ -954,10 +956,11 @@ namespace Telvovio.Gin.Server
 
                     CreateDbInsert(rq, true);
                     // CreateNotifications changes the same GGinvokaDto objects on each call. Every
-                    // copy therefore moves the reminder dates a further Krok days. For a weekly
-                    // series, the 3rd copy's reminders end up 21 days after the original ones. The
-                    // caller's ginvoka list is changed too.
-                    CreateNotifications(ginvoka, rq.Data.ixs_oka, (int)Krok);
+                    // copy therefore moves the reminder dates by the days passed since the previous
+                    // copy. For a weekly series, the 3rd copy's reminders end up 21 days after the
+                    // original ones. The caller's ginvoka list is changed too.
+                    CreateNotifications(ginvoka, rq.Data.ixs_oka, posun);
+                    posun = 0;
                 }
             }
         }
