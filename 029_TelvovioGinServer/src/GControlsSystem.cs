@@ -92,8 +92,8 @@ namespace Telvovio.Gin.Server
           this.ReinitServerContext();
         GWhereBuilder filterBuilder = this.ConstructControlsResultsFilter(filters);
         // This must match the subquery in GetControlsResults exactly, or the count and the list
-        // will disagree. The result is read as Int16 and then widened.
-        return (int) this.SelectImmediateInt16("SELECT COUNT(*)  FROM vas.gindkon gindkon WHERE gindkon.por_cis_dkon IN (SELECT MAX(a.por_cis_dkon) FROM vas.gindkon a,vas.ginlkon b,vas.ginctob c WHERE b.por_cis_kon = a.por_cis_kon AND c.typ_kobj = a.typ_kobj AND a.dat_od <= " + Database.DBConst.Sysdate + " AND a.dat_do > " + Database.DBConst.Sysdate + " AND " + filterBuilder.WhereQM + " GROUP BY b.typ_koch,a.typ_kobj,a.typ_vkon,a.ixx_1,a.ixx_2,a.ixx_3,a.ixs_fun_akt) ORDER BY 1", filterBuilder.WhereValues);
+        // will disagree. The result is read as Int32.
+        return (int) this.SelectImmediateInt32("SELECT COUNT(*)  FROM vas.gindkon gindkon WHERE gindkon.por_cis_dkon IN (SELECT MAX(a.por_cis_dkon) FROM vas.gindkon a,vas.ginlkon b,vas.ginctob c WHERE b.por_cis_kon = a.por_cis_kon AND c.typ_kobj = a.typ_kobj AND a.dat_od <= " + Database.DBConst.Sysdate + " AND a.dat_do > " + Database.DBConst.Sysdate + " AND " + filterBuilder.WhereQM + " GROUP BY b.typ_koch,a.typ_kobj,a.typ_vkon,a.ixx_1,a.ixx_2,a.ixx_3,a.ixs_fun_akt) ORDER BY 1", filterBuilder.WhereValues);
       }
       catch (Exception ex)
       {
