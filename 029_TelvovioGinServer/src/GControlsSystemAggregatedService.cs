@@ -65,13 +65,13 @@ namespace Telvovio.Gin.Server
             // Starts below any expected zav_kon so the first check always becomes the maximum; on
             // ties the earlier check keeps its text.
             GInt32 max = -1;
-            // An empty dsg array returns this empty text. A null dto or null dsg is not guarded
-            // here, unlike CountCompute.
+            // An empty dsg array returns this empty text, and so does a null dto or null dsg, as
+            // in CountCompute.
             GString maxtxt = "";
             // Stops at the first check whose zav_kon equals 40 and returns its text without
             // reading the rest; otherwise the text of the highest zav_kon wins. Example: values
             // 10, 30, 20 give the text for 30; values 10, 40, 50 give the text for 40.
-            foreach (GControlsSystemDto gControlsSystemDto in data.dsg)
+            foreach (GControlsSystemDto gControlsSystemDto in data?.dsg ?? new GControlsSystemDto[0])
             {
                 if (gControlsSystemDto.zav_kon == hledanaChyba)
                 {
@@ -100,7 +100,7 @@ namespace Telvovio.Gin.Server
             StringBuilder sb = new StringBuilder();
             // The separator goes only between items. Example: texts "A", "B", "C" give "A | B |
             // C"; a single text gives it alone; an empty array gives "".
-            for (int i = 0; i < data.dsg.Length; i++)
+            for (int i = 0; i < (data?.dsg?.Length ?? 0); i++)
             {
                 sb.Append(data.dsg[i].txt);
                 if (i != data.dsg.Length - 1)
