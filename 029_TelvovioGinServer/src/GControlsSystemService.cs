@@ -178,11 +178,11 @@ namespace Telvovio.Gin.Server
             {
                 GWhere whereItem = new GWhere(filter);
 
-                // typ_ag is not a gindkon column, so it is filtered on the joined ginctob table
+                // typ_ag is not a gindkon column, so it is looked up in ginctob through typ_kobj
                 // instead.
                 if (filter.FilterId == GControlsSystemCommon.GControlsResultsFilter.typ_ag)
                 {
-                    whereItem.Column = "ginctob." + filter.FilterId.ToString();
+                    whereItem.Column = String.Format("(SELECT ginctob.typ_ag FROM vas.ginctob ginctob WHERE ginctob.typ_kobj = gindkon{0}.typ_kobj)", a);
                 }
                 else
                 {
