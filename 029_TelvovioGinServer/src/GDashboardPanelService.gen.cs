@@ -796,7 +796,7 @@ namespace Telvovio.Gin.Server
 			}
 
 			//Probehla zmena owner-a z jineho nez soucasneho
-			if (string.Compare(panel.ixsFun, rq.Data.ixsFun, true) != 0)
+			if (rq.Data.ixsFun != null && !rq.Data.ixsFun.IsNull && string.Compare(panel.ixsFun, rq.Data.ixsFun, true) != 0)
 			{
 				if (rq.Data.sharedWith != null)
 				{
