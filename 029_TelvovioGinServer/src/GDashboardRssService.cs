@@ -92,7 +92,7 @@ namespace Telvovio.Gin.Server
 
             if (!string.IsNullOrEmpty(url))
             {
-                using (GXmlReader oXmlReader = new GXmlReader(url))
+                using (GXmlReader oXmlReader = new GXmlReader(CheckFeedUrl(url)))
                 {
                     System.ServiceModel.Syndication.SyndicationFeed feed = System.ServiceModel.Syndication.SyndicationFeed.Load(oXmlReader);
                     List<GDashboardRssDto> lst = new List<GDashboardRssDto>();
@@ -109,7 +109,7 @@ namespace Telvovio.Gin.Server
                         GDashboardRssDto dto = new GDashboardRssDto
                         {
                             title = GSanitizer.Sanitize(it.Title.Text),
-                            description = GSanitizer.Sanitize(it.Summary.Text),
+                            description = it.Summary != null ? GSanitizer.Sanitize(it.Summary.Text) : null,
                             category = GSanitizer.Sanitize(string.Join(", ", cats)),
                             pubDate = (GDateTime)it.PublishDate
                         };
@@ -148,12 +148,20 @@ namespace Telvovio.Gin.Server
             return rsp;
         }
 
+        private static string CheckFeedUrl(string url)
+        {
+            Uri uri;
+            if (!Uri.TryCreate(url, UriKind.Absolute, out uri) || (uri.Scheme != Uri.UriSchemeHttp && uri.Scheme != Uri.UriSchemeHttps))
+                throw new ArgumentException("Nepodporovana adresa RSS kanalu");
+            return uri.AbsoluteUri;
+        }
+
         private string GetRssStringByXDoc(string url)
         {
 
             if (url != null)
             {
-                var doc = XDocument.Load(url);
+                var doc = XDocument.Load(CheckFeedUrl(url));
                 var root = doc.Root;
                 var res = JsonConvert.SerializeXNode(root, Newtonsoft.Json.Formatting.Indented, true).Replace("@xmlns:el", "");
                 return res;
