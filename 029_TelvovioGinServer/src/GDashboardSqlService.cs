@@ -70,7 +70,7 @@ namespace Telvovio.Gin.Server
 
             if (ixs_poh != null)
             {
-                var enumerations = new Dictionary<string, List<GDashboardEnumDto>>();
+                var enumerations = new Dictionary<string, List<GDashboardEnumDto>>(StringComparer.OrdinalIgnoreCase);
 
                 foreach (var p in q.Where("aktivita='100' AND ixs_poh=?", (GString)ixs_poh).Execute<GIpadpohDto>(this))
                 {
@@ -118,7 +118,7 @@ namespace Telvovio.Gin.Server
                 {
                     foreach (var parameter in parameters)
                     {
-                        if (!string.IsNullOrEmpty(parameter.enumName))
+                        if (!string.IsNullOrEmpty(parameter.enumName) && enumerations.ContainsKey(parameter.enumName))
                         {
                             parameter.enumValues = enumerations[parameter.enumName].ToArray();
                             parameter.userEditAllowed = true;
@@ -780,7 +780,7 @@ namespace Telvovio.Gin.Server
 
         private GIpaConfiguration ReadConfigurationFromCommand(string command)
         {
-            List<GDashboardDataColumnDto> columns = null;
+            List<GDashboardDataColumnDto> columns = new List<GDashboardDataColumnDto>();
             List<GDashboardViewParamDto> pars = new List<GDashboardViewParamDto>();
             GSqlChartDto chart = null;
             string sql = null;
