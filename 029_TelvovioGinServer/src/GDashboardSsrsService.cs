@@ -9,6 +9,7 @@ using System.Net.Http.Headers;
 using System.Xml.Linq;
 using System.Xml;
 using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
 using Telvovio.General;
 using Telvovio.General.ApplicationServer;
 using Telvovio.General.ApplicationInterface;
@@ -87,10 +88,37 @@ namespace Telvovio.Gin.Server
 
             var strRes = JsonConvert.SerializeObject(str);
             // odstrani xmlns:gin, @xmlns:msxsl, @msxsl:usehjhk (od verze 31.10 - workaround pro problem ver. - SSRS to nemaji)
-            strRes = strRes.Replace("@", "");
+            strRes = RemoveAttributePrefix(JToken.Parse(strRes)).ToString(Newtonsoft.Json.Formatting.None);
 
             return JsonConvert.DeserializeObject(strRes);
 
+        }
+
+        private static JToken RemoveAttributePrefix(JToken token)
+        {
+            var obj = token as JObject;
+            if (obj != null)
+            {
+                foreach (var prop in obj.Properties().ToList())
+                {
+                    RemoveAttributePrefix(prop.Value);
+                    if (prop.Name.StartsWith("@", StringComparison.Ordinal))
+                    {
+                        var name = prop.Name.Substring(1);
+                        if (obj.Property(name) == null)
+                            prop.Replace(new JProperty(name, prop.Value));
+                        else
+                            prop.Remove();
+                    }
+                }
+            }
+            var arr = token as JArray;
+            if (arr != null)
+            {
+                foreach (var item in arr)
+                    RemoveAttributePrefix(item);
+            }
+            return token;
         }
 
         [DebuggerNonUserCode]
