@@ -318,9 +318,9 @@ namespace Telvovio.Gin.Server
                                       .AddNotNull("poznamka", widgetDto.description)
                                       .AddNotNull("typ_vystup", widgetDto.widgetType != null ? GDashboardCommon.GetWidgetTypeRevert(widgetDto.widgetType) : null)
                                       .AddDZ(new GInt16((short)widgetDto.activity))
-                                      .Add("obsah_json", !rq.Data.viewInTaskSettingsJson.IsNull ?
+                                      .AddNotNull("obsah_json", rq.Data.viewInTaskSettingsJson != null && !rq.Data.viewInTaskSettingsJson.IsNull ?
                                                              new GBlob(Encoding.UTF8.GetBytes(rq.Data.viewInTaskSettingsJson.Value)) :
-                                                             GBlob.Null)
+                                                             null)
                                       .RunUpdateWhere(this.Database, "ipasupo", where);
 
 
