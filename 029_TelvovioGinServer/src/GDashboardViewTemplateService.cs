@@ -458,8 +458,8 @@ namespace Telvovio.Gin.Server
                     new[] { new System.Tuple<string, IGDbType>("ixs_poh", viewTemplateObject.ixs_poh) });
             }
 
-            // Panel rows are updated only when the request carries a panel key; the update still
-            // matches every panel of the template by ixs_poh.
+            // Panel rows are updated only when the request carries a panel key; the update
+            // matches only that panel by ixs_upo.
             if (viewTemplateObject.ixs_upo != GString.Null)
             {
                 Sql.DbUpdate("ipasupo",
@@ -473,7 +473,7 @@ namespace Telvovio.Gin.Server
                     new System.Tuple<string, IGDbType>("zmenu_prov", viewTemplateObject.zmenu_prov),
                     new System.Tuple<string, IGDbType>("obsah_json", viewTemplateObject.obsah_json)
                 },
-                new[] { new System.Tuple<string, IGDbType>("ixs_poh", viewTemplateObject.ixs_poh) });
+                new[] { new System.Tuple<string, IGDbType>("ixs_upo", viewTemplateObject.ixs_upo) });
 
 
                 if (rq.Data.ixs_upo != null)
@@ -484,7 +484,7 @@ namespace Telvovio.Gin.Server
                         .Add("aktivita", new GInt16(100))
                         .Add("zmenu_prov", SessionInfo.IxsZmp)
                         .Add("dat_zmena", new GDateTime(DateTime.Now))
-                        .Add("obsah_json", rq.Data.settingsJson.IsNull ? GBlob.Null : new GBlob(Encoding.UTF8.GetBytes(rq.Data.settingsJson)))
+                        .Add("obsah_json", rq.Data.settingsJson is null || rq.Data.settingsJson.IsNull ? GBlob.Null : new GBlob(Encoding.UTF8.GetBytes(rq.Data.settingsJson)))
                         .RunInsert(Database, "vas.ipadupo", true);
                 }
             }
@@ -585,6 +585,7 @@ namespace Telvovio.Gin.Server
                 // The uploaded stream is parsed as JSON before packing, so malformed content
                 // throws here instead of producing an archive.
                 DeserializeFromStream(file);
+                file.Position = 0;
 
                 // The entry and archive names use a 12-hour clock without an AM/PM marker; the two
                 // names are computed separately and can differ by a second.
@@ -605,14 +606,14 @@ namespace Telvovio.Gin.Server
         }
 
         /// <summary>
-        /// Reads the whole stream as untyped JSON and disposes the reader, which also closes the
-        /// underlying stream.
+        /// Reads the whole stream as untyped JSON and disposes the reader, leaving the
+        /// underlying stream open.
         /// </summary>
         static object DeserializeFromStream(Stream stream)
         {
             var serializer = new JsonSerializer();
 
-            using (var sr = new StreamReader(stream))
+            using (var sr = new StreamReader(stream, Encoding.UTF8, true, 1024, true))
             using (var jsonTextReader = new JsonTextReader(sr))
             {
                 return serializer.Deserialize(jsonTextReader);
