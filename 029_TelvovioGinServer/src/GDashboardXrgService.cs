@@ -349,7 +349,7 @@ namespace Telvovio.Gin.Server
                 IEnumerable<XElement> originElements = firsNode.Elements(ns + "complexType").Elements(ns + "sequence").Elements(ns + "element").Where(el => el.HasAttributes);
 
                 //Načtení elementů sekvence ze skupin
-                IEnumerable<XElement> originElements2 = doc.DescendantNodes().OfType<XElement>().FirstOrDefault(xNode => xNode.Name.LocalName.Equals("group")).Elements(ns + "sequence").Elements(ns + "element").Where(el => el.HasAttributes);
+                IEnumerable<XElement> originElements2 = doc.DescendantNodes().OfType<XElement>().Where(xNode => xNode.Name.LocalName.Equals("group")).Take(1).Elements(ns + "sequence").Elements(ns + "element").Where(el => el.HasAttributes);
 
                 //@Vytvoření nadřezeného elementu pokud prvky v xsd existují 
                 XElement newRootElement = null;
