@@ -216,7 +216,7 @@ namespace Telvovio.Gin.Server
         public void StoreEventNotification(GUserNotificationsDataSet.EventNotificationsRow row, bool newTransaction)
         {
             // Actions by state: enabled with no order inserts an order plus a rule. An existing
-            // order with aktivita 100 removes that order. Every other combination changes nothing.
+            // order with aktivita 100 on a disabled row removes that order. Every other combination changes nothing.
             try
             {
                 #region DATABASE
@@ -242,7 +242,7 @@ namespace Telvovio.Gin.Server
                     InsertEventNotification(row);
                 }
                 // The row will be deleted only if it is in DB
-                else if (!row.por_cis_avi.IsNull && row.aktivita == 100)
+                else if (!(bool)row.enabled && !row.por_cis_avi.IsNull && row.aktivita == 100)
                 {
                     // false passes the current transaction through, so the removal commits or
                     // rolls back together with this method.
