@@ -631,10 +631,10 @@ namespace Telvovio.Gin.Server
 		[GTransactionException(28500010, 28520010, typeof(GException))]
 		public bool Trans_LoginJeUnikatni(GString login, GString ixsExu, GInt16 por_cislo)
 		{
-			// Counts rows using the same login, excluding this account and this sequence number.
-			// Both exclusions apply together, so a row of another account with the same por_cislo
-			// is also not counted. Zero means the login is unique.
-			string sql = "SELECT COUNT(gindexu.ixs_exu) FROM vas.gindexu gindexu WHERE gindexu.ixs_exu <> ? and gindexu.por_cislo <> ? and gindexu.login = ?";
+			// Counts rows using the same login, excluding only the row with this account and this
+			// sequence number. A row of another account with the same por_cislo is still
+			// counted. Zero means the login is unique.
+			string sql = "SELECT COUNT(gindexu.ixs_exu) FROM vas.gindexu gindexu WHERE (gindexu.ixs_exu <> ? or gindexu.por_cislo <> ?) and gindexu.login = ?";
 			GInt16 number_of_times = new GInt16();
 			Database.SQL.SelectImmediate(sql, new IGDbType[] { ixsExu, por_cislo,login }, new IGDbType[] { number_of_times });
 			return (number_of_times == 0);
