@@ -104,7 +104,7 @@ namespace Telvovio.Gin.Server
 
             //ulozi FutureSignaturePositionBindingDto
             GServiceSaveRequest<GFutureSignaturePositionBindingDto> futureSignaturePositionBindingRequest = new();
-            if (ixsFun.IsNullOrEmpty)
+            if (ixsFun is null || ixsFun.IsNullOrEmpty)
             {
                 ixsFun = null;
             }
