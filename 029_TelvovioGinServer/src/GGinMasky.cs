@@ -62,7 +62,13 @@ namespace Telvovio.Gin.Server
 				// A caller that inserts several filters passes back the number returned by the
 				// previous insert, so MAX(por_cislo) is read only for the first filter and not
 				// again for each row.
-				if (posledniPoradoveCislo == null || posledniPoradoveCislo.IsNull)
+				if ((posledniPoradoveCislo == null || posledniPoradoveCislo.IsNull) && docasne)
+				{
+					DataTable tabulka = new DataTable("PosledniPoradoveCislo");
+					Database.SQL.FillDataTable(tabulka, "SELECT MAX(por_cislo) FROM vas.gintmas WHERE log_por_cislo = ?", SessionInfo.LogPorCislo);
+					poradoveCislo = GInt32.Parse(tabulka.Rows[0][0]);
+				}
+				else if (posledniPoradoveCislo == null || posledniPoradoveCislo.IsNull)
 					poradoveCislo = this.PosledniPoradoveCislo(ixsMas);
 				else
 					poradoveCislo = posledniPoradoveCislo;
