@@ -474,6 +474,11 @@ namespace Telvovio.Gin.Server
 
         public void ZmenTypVazby(GString ixsRzd, GString ixsEsu, GInt16 porZast, GInt16 typVazby, GString ixsDva, bool newTransaction)
         {
+            if ((porZast == null) || porZast.IsNull)
+            {
+                porZast = new GInt16(0);
+            }
+
             try
             {
                 if (newTransaction) ReinitServerContext();
