@@ -717,9 +717,9 @@ namespace Telvovio.Gin.Server
 								DateTime testDatum;
 								if (typHodnoty == 3)
 								{
-									if (! DateTime.TryParseExact((string)hdn, m_csDateInternalFormat, CultureInfo.InvariantCulture, DateTimeStyles.None, out testDatum))
+									if (! DateTime.TryParseExact((string)hdn, m_csDateTimeInternalFormat, CultureInfo.InvariantCulture, DateTimeStyles.None, out testDatum))
 									{
-										hdn = (GString)DateTime.ParseExact((string)hdn, m_csDateVisualFormat, culture).ToString(m_csDateInternalFormat);
+										hdn = (GString)DateTime.ParseExact((string)hdn, m_csDateTimeVisualFormat, culture).ToString(m_csDateTimeInternalFormat);
 									}
 									
 								}
@@ -837,13 +837,19 @@ namespace Telvovio.Gin.Server
 					ixsPro,
 					porCislo);
 				l_oSp.Execute();
+
+				// Jestliže v metodě začala Reinit transakce, tak se na konci provede Commit
+				if (newTransaction)
+					this.Database.Commit();
 			}
 			catch (GException)
 			{
+				this.Database.Rollback();
 				throw;
 			}
 			catch (Exception E)
 			{
+				this.Database.Rollback();
 				throw new GException(23200073, 
 					ThisAssembly, E, new object[] { ixsPro.BaseValueTrimmed, ixp.BaseValueTrimmed });
 			}
@@ -1020,7 +1026,7 @@ namespace Telvovio.Gin.Server
 			if (fHovlaTxt.Length > delRet)
 				couFragmenty = (fHovlaTxt.Length - 1) / delRet;
 			if (fHovla.Length > delRet)
-				couFragmenty = (fHovla.Length - 1) / delRet;
+				couFragmenty = Math.Max(couFragmenty, (fHovla.Length - 1) / delRet);
 
 			try
 			{
@@ -1168,7 +1174,7 @@ namespace Telvovio.Gin.Server
 			if (fHovlaTxt.Length > delRet)
 				couFragmenty = (fHovlaTxt.Length - 1) / delRet;
 			if (fHovla.Length > delRet)
-				couFragmenty = (fHovla.Length - 1) / delRet;
+				couFragmenty = Math.Max(couFragmenty, (fHovla.Length - 1) / delRet);
 
 			try
 			{
