@@ -590,7 +590,7 @@ namespace Telvovio.Gin.Server
           GGinVlastnostiUtils.ValidateHovlaValue(this.Database, rq.Data.ixs_vla, str1, str2);
           var num = 0;
           if (str2.Length > (int) capacity) num = (str2.Length - 1) / (int) capacity;
-          if (str1.Length > (int) capacity) num = (str1.Length - 1) / (int) capacity;
+          if (str1.Length > (int) capacity) num = Math.Max(num, (str1.Length - 1) / (int) capacity);
           for (short index = 0; index <= (short) num; ++index)
           {
             if (ServerContext.TestMinDbVersion("388XXX004x46", "388XXX005T07", "390XXX001x40", "390XXX002T14"))
@@ -604,7 +604,7 @@ namespace Telvovio.Gin.Server
                 (GString) str3, (GString) str4, 
                 this.MakeCs((GString) str4), 
                 GInt16.Parse((short) (index + 1)), 
-                (int) index == (int) gstring2.BaseValueTrimmed.Length / (int) capacity 
+                (int) index == num 
                   ? new GInt16((short) 1) 
                   : new GInt16((short) 0),
                 rq.Data.sxs ?? GString.Null, 
@@ -623,7 +623,7 @@ namespace Telvovio.Gin.Server
                 (GString) str3, (GString) str4, 
                 MakeCs((GString) str4), 
                 GInt16.Parse((short) (index + 1)), 
-                (int) index == (int) gstring2.BaseValueTrimmed.Length / (int) capacity 
+                (int) index == num 
                   ? new GInt16((short) 1) 
                   : new GInt16((short) 0),
                 rq.Data.sxs ?? GString.Null, 
@@ -641,7 +641,7 @@ namespace Telvovio.Gin.Server
                 (GString) str3, (GString) str4, 
                 MakeCs((GString) str4), 
                 GInt16.Parse((short) (index + 1)), 
-                (int) index == (int) gstring2.BaseValueTrimmed.Length / (int) capacity 
+                (int) index == num 
                   ? new GInt16((short) 1) 
                   : new GInt16((short) 0),
                 rq.Data.sxs ?? GString.Null, 
