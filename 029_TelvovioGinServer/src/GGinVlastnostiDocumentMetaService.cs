@@ -886,8 +886,8 @@ namespace Telvovio.Gin.Server
             }
             // A standalone property is stored as profile = structure = property. Every occurrence
             // of it on the document is removed one by one, reusing the property removal inside the
-            // current transaction. A null samostatnaVlastnost makes the bool cast throw.
-            if ((bool)rq.Data.meta.samostatnaVlastnost)
+            // current transaction. A null samostatnaVlastnost is treated as false.
+            if (rq.Data.meta.samostatnaVlastnost == true)
             {
                 var vlaListReq = new GServiceListRequest<FilterGinVlastnosti>(rq.Data.GetFilters().ToArray());
                 vlaListReq.Fragments = [GVlastnostiFragment.Meta.ToString()];
@@ -1346,8 +1346,8 @@ namespace Telvovio.Gin.Server
 
             GGinVlastnostiUtils.ValidateHovlaValue(Database, meta.ixs_vla, fullValue, fullTextValue);
 
-            // The value and its text form are split by the same chunk count. The value's count is
-            // checked last, so it wins when both exceed the width. Example: 120 characters at
+            // The value and its text form are split by the same chunk count. The larger of the two
+            // counts is used when both exceed the width. Example: 120 characters at
             // width 50 give (120-1)/50 = 2, which means three chunks, numbered 1 to 3 in the radek
             // argument.
             if (fullTextValue.Length > max_length)
@@ -1357,7 +1357,7 @@ namespace Telvovio.Gin.Server
 
             if (fullValue.Length > max_length)
             {
-                fragments_count = (fullValue.Length - 1) / max_length;
+                fragments_count = Math.Max(fragments_count, (fullValue.Length - 1) / max_length);
             }
 
             for (short i = 0; i <= fragments_count; i++)
