@@ -447,7 +447,7 @@ namespace Telvovio.Gin.Server
 							select.OrderBy("k_v ASC");
 						});
 						l_oWhere.Add("gindpro.ixs_stv", filter); //gen# 0x289#
-						l_oWhere.Add("gindpro.ixs_pro=ginsstv.ixs_pro");
+						l_oWhere.Add("gindpro.ixs_pro=ginspro.ixs_pro");
 						break;
 					case FilterListPro.ixs_vla:
 						queries.ForEach(select =>
@@ -765,7 +765,7 @@ namespace Telvovio.Gin.Server
 						return orderIndex[it.ixs_pro + it.ixs_pro + it.ixs_pro];
 					}
 
-					return it.ixs_pro == it.Struktury.FirstOrDefault().ixs_stv ? orderIndex[it.ixs_pro + it.ixs_pro] : orderIndex[it.ixs_pro];
+					return it.ixs_pro == it.Struktury?.FirstOrDefault()?.ixs_stv ? orderIndex[it.ixs_pro + it.ixs_pro] : orderIndex[it.ixs_pro];
 				}).ToList();
 
 				foreach (var data in rspro.Data) //gen# 0x316#
