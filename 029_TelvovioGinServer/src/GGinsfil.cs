@@ -466,6 +466,16 @@ namespace Telvovio.Gin.Server
 
 			GString sFileName = (GString) fileName.ToUpper(); //jmeno souboru normalizovane z duvodu kompile html
 			GString sFilePath = (GString) filePath.ToUpper(); //normalizace pro Linux
+			// A stream that cannot seek is read into memory first, so that its size, CRC and hash
+			// are known as for any other file.
+			if (!file.CanSeek)
+			{
+				MemoryStream buffer = new MemoryStream();
+				file.CopyTo(buffer);
+				buffer.Position = 0;
+				file = buffer;
+			}
+
 			// File size, CRC and hash all read the stream; each helper restores the position, so
 			// the later blob upload still starts at the original position.
 			GInt32 fileSize = (GInt32) file.Length;
