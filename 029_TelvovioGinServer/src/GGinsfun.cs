@@ -1248,7 +1248,7 @@ namespace Telvovio.Gin.Server
             GString loginNameL = loginName;
             GGinsref entityGINSREF = new GGinsref();
             GString ixsRef;
-            ixsRef = IxsRefDleIxsFun(ixsFun);
+            ixsRef = IxsRefDleIxsFun(ixsFun, newTransaction);
             GString prefix = GString.Null;
             // Only the OraOLEDB database type reads the OS authentication prefix. Every other
             // database tests the login unchanged.
