@@ -72,7 +72,7 @@ namespace Telvovio.Gin.Server
                 .AddMemberDynamicAlias(tableAlias, "ixs_zap", null)
                 .WithPermissions(CollectPermissions<GFunkcniMistoPermissions>)
                 .Link("Referent", l =>
-                        new GGinsrefService().LinkTo(l, tableAlias + ".ixs_ref", tableAlias + "r")
+                        new GGinsrefService().LinkTo(l, tableAlias + ".ixs_ref", tableAlias == "ginsfun" ? "ginsref" : tableAlias + "r")
                 );
         }//Select
 
