@@ -259,7 +259,8 @@ public class GGinskalService : GAppLogicService<
 		// Reading the stored record that is to be updated.
 		var storedDto = Read(request.Data).Data;
 
-		// Merging the new values into the stored record.
+		// Computing the Zmena of the incoming values, then merging them into the stored record.
+		SetComputeValue(request.Data);
 		request.Data = (GGinskalDto)storedDto.MergeValues(request.Data);
 
 		// Recalculating the Zmena.
