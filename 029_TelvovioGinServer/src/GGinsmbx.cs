@@ -278,7 +278,7 @@ namespace Telvovio.Gin.Server
 				throw new GArgumentNullException(23200426, "heslo");
 			}
 
-			//uchovava validitu hesla (plati/neplati)
+			// Receives the authentication type read with the data; it is not a validity flag.
 			GInt16 validita = new GInt16();
 			GString jmenoDB = new GString(4096);
 
@@ -293,9 +293,9 @@ namespace Telvovio.Gin.Server
 
 				GInt16 typDbx = this.GetTypDbx(mailbox, false);
 
-				this.NactiAutorizacniUdaje(mailbox, typDbx, out jmenoDB, out ldb, out pdb, out validita, false);
+				bool nacteno = this.NactiAutorizacniUdaje(mailbox, typDbx, out jmenoDB, out ldb, out pdb, out validita, false);
 
-				if (validita.Value != 0)
+				if (!nacteno)
 				{
 					//nevalidni data byly nactena z db
 					throw new GGinDataException(23200450, 23230026);
@@ -396,14 +396,20 @@ namespace Telvovio.Gin.Server
 				}
 				retVal=true;
 			}
-			catch (GGinDataException odtex)
+			catch (GGinDataException)
 			{
-				Database.Rollback();
-				throw new GGinDataException(odtex.Message);
+				if (newTransaction)
+				{
+					Database.Rollback();
+				}
+				throw;
 			}
 			catch (System.Exception e)
 			{
-				Database.Rollback();
+				if (newTransaction)
+				{
+					Database.Rollback();
+				}
 				throw new GException(23200428, 23230026, e);
 			}
 			finally
