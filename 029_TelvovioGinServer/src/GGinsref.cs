@@ -605,7 +605,7 @@ namespace Telvovio.Gin.Server
             try
             {
                 // Nacteni dat z DB do container a popr. provedeni chyby
-                const string select = "SELECT login FROM vas.ginsref ginsref WHERE ginsref.ixs_ref = ?";
+                const string select = "SELECT login_name FROM vas.ginsref ginsref WHERE ginsref.ixs_ref = ?";
                 if (!Database.SQL.SelectImmediate(select, new IGDbType[] { ixsRef }, new IGDbType[] { login }))
                 {
                     throw new GException(23200103, ThisAssembly);
