@@ -124,7 +124,7 @@ namespace Telvovio.Gin.Server
 						                        " )  ) " +
 						                        " AND " + "ginsref" + ".aktivita = " + 100 +
 						                        "  AND NOT ( " + "ginsref" + ".ixs_ref IN ( '0000SR00000B', '0000SR000016', '0000SR000021') OR Lower( login_name ) = 'guest' ) " );
-							continue;
+							break;
 						}
 						continue;
 					default:
