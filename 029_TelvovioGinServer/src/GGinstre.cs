@@ -179,9 +179,9 @@ namespace Telvovio.Gin.Server
 			}
 			catch (GNonFatalException)
 			{
-				// Rollback happens only while connected, because the failure may have come before
-				// or during connecting.
-				if (Database.Connected)
+				// Rollback happens only in a transaction this call opened and while connected,
+				// because the failure may have come before or during connecting.
+				if (newTransaction && Database.Connected)
 				{
 					this.Rollback();
 				}
