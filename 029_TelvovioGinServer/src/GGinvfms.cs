@@ -186,20 +186,20 @@ namespace Telvovio.Gin.Server
 					List<GFilter<ColGinsfsp>> toFilters = filtersTo;
 					
 					foreach (GinsfspRow toFormat in new GGinsfsp().SeznamFormatu(toFilters.ToArray())) {
-						toValues.Add(new GOperatorValue(OperatorEnum.Different, toFormat.pronom_id));
+						toValues.Add(new GOperatorValue(OperatorEnum.Equals, toFormat.pronom_id));
 					}
-					// If no format matches extTo, no filter on PRONOM_ID_PUV is added and the
+					// If no format matches extTo, no filter on PRONOM_ID_KONC is added and the
 					// target side places no limit on the result.
 					if (toValues.Count > 0) {
-						migrationFilters.Add(new GFilter<GColGinvfms>(GColGinvfms.PRONOM_ID_PUV, toValues.ToArray()));
+						migrationFilters.Add(new GFilter<GColGinvfms>(GColGinvfms.PRONOM_ID_KONC, toValues.ToArray()));
 					}
 				}
 				foreach (GinsfspRow fromFormat in new GGinsfsp().SeznamFormatu(fromFilters.ToArray())) {
-					fromValues.Add(new GOperatorValue(OperatorEnum.Different, fromFormat.pronom_id));
+					fromValues.Add(new GOperatorValue(OperatorEnum.Equals, fromFormat.pronom_id));
 				}
 				// The source-side filter is always added, even when no format matched extFrom,
 				// unlike the target-side filter above.
-				migrationFilters.Add(new GFilter<GColGinvfms>(GColGinvfms.PRONOM_ID_KONC, fromValues.ToArray()));
+				migrationFilters.Add(new GFilter<GColGinvfms>(GColGinvfms.PRONOM_ID_PUV, fromValues.ToArray()));
 				// Only rules with priority 100 are returned.
 				migrationFilters.Add(new GFilter<GColGinvfms>(GColGinvfms.PRIORITA, new GInt16(100)));
 				
