@@ -154,9 +154,11 @@ namespace Telvovio.Gin.Server
 				ReinitServerContext();
 			
 			// This check sits outside the try block, so a missing link raises its own error
-			// without a rollback or disconnect.
+			// without a rollback; a context opened by this call is disconnected first.
 			if (AktivitaVazbySkupinyNaSubjekt(ixsSsu, ixs, false).IsNull)
 			{
+				if (newTransaction)
+					CondDbDisconnect();
 				/* Nebyla nalezena vazba skupiny {0} na subjekt {1} */
 				#region GGinSpecException
 				throw new GException(23200181, ThisAssembly, ixsSsu.BaseValueTrimmed, ixs.BaseValueTrimmed);
@@ -228,10 +230,12 @@ namespace Telvovio.Gin.Server
 			if (newTransaction)
 				ReinitServerContext();
 			
-			// As in NastavAktivituVazbySkupinyNaSubjekt, this runs before try, so no rollback or
-			// disconnect happens on this path.
+			// As in NastavAktivituVazbySkupinyNaSubjekt, this runs before try, so no rollback
+			// happens on this path; a context opened by this call is disconnected first.
 			if (AktivitaVazbySkupinyNaSubjekt(ixsSsu, ixs, false).IsNull)
 			{
+				if (newTransaction)
+					CondDbDisconnect();
 				/* Nebyla nalezena vazba skupiny {0} na subjekt {1} */
 				#region GGinSpecException
 				throw new GException(23200183, ThisAssembly, ixsSsu.BaseValueTrimmed, ixs.BaseValueTrimmed);
