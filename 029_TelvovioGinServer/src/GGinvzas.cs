@@ -17,10 +17,10 @@ namespace Telvovio.Gin.Server
         {
             get
             {
-                // Falls back to int.MinValue when the parameter is missing. Because the span check
-                // in ZalozOpravZastup tests days greater than this value, every active deputy then
+                // Falls back to int.MaxValue when the parameter is missing. Because the span check
+                // in ZalozOpravZastup tests days greater than this value, no active deputy then
                 // fails that check.
-                return (int)Configuration.GetDatabaseParameter("gin_maxdelzast", int.MinValue);
+                return (int)Configuration.GetDatabaseParameter("gin_maxdelzast", int.MaxValue);
             }
         }
         #endregion
