@@ -75,7 +75,7 @@ namespace Telvovio.Gin.Server
 			icsEventBuilder.AppendLine("BEGIN:VEVENT");
 			icsEventBuilder.AppendLine("DTSTART:" + dateStart.ToString("yyyyMMddTHHmm00"));
 			//Konec platnosti opakování
-			string recurentEnd = dateStart.AddYears(2).ToUniversalTime().ToString("yyyy'-'MM'-'dd'T'HH':'mm':'ss'.'fff'Z'");
+			string recurentEnd = dateStart.AddYears(2).ToUniversalTime().ToString("yyyyMMdd'T'HHmmss'Z'");
 
 			if (Dto.Recurrence == GCalendarEventRecurrenceEnum.Daily)
 			{
@@ -106,7 +106,8 @@ namespace Telvovio.Gin.Server
 					if (timeNotification != null)
 					{
 						icsEventBuilder.AppendLine("BEGIN:VALARM");
-						icsEventBuilder.AppendLine(String.Format("TRIGGER:-PT{0}{1}", timeNotification, GetUnitString(valueNotification)));
+						string durationPrefix = (valueNotification == GCalendarEventNotificationTimeUnitEnum.Days || valueNotification == GCalendarEventNotificationTimeUnitEnum.Weeks) ? "-P" : "-PT";
+						icsEventBuilder.AppendLine(String.Format("TRIGGER:{0}{1}{2}", durationPrefix, timeNotification, GetUnitString(valueNotification)));
 						icsEventBuilder.AppendLine("ACTION:DISPLAY");
 						icsEventBuilder.AppendLine("DESCRIPTION:NOTIFICATION");
 						icsEventBuilder.AppendLine("END:VALARM");
