@@ -156,9 +156,10 @@ namespace Telvovio.Gin.Server
 				}
 				catch (Exception ex) 
 				{
-					// Rolls back even when the caller owns the transaction, so the caller's
-					// earlier work in it is undone as well.
-					Database.Rollback();
+					// Rolls back only a transaction this call started; a transaction owned by the
+					// caller is left to the caller.
+					if (newTransaction)
+						Database.Rollback();
 					throw new GException(23200534,ThisAssembly,ex);
 				}
 				finally 
@@ -188,7 +189,8 @@ namespace Telvovio.Gin.Server
 				}
 				catch (Exception ex) 
 				{
-					Database.Rollback();
+					if (newTransaction)
+						Database.Rollback();
 					throw new GException(23200552,ThisAssembly,ex);
 				}
 				finally 
