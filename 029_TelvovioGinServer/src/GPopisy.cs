@@ -96,7 +96,7 @@ namespace Telvovio.Gin.Server
             builder.AddDirect("dat_pristup", Database.DBConst.Sysdate);
             builder.Add("cetnost", (cetnost == (GInt32)null || cetnost.IsNull) ? (GInt32)0 : cetnost);
 
-            GString sql = "INSERT INTO vas.pokszpd " + builder.Insert + " VALUES " + builder.Values;
+            GString sql = "INSERT INTO vas." + TabulkaPopisu + " " + builder.Insert + " VALUES " + builder.Values;
 
             Database.SQL.Execute(sql, builder.InParams);
         }
@@ -128,7 +128,7 @@ namespace Telvovio.Gin.Server
             builder.AddDirect("dat_pristup", Database.DBConst.Sysdate);
             builder.Add("cetnost", (cetnost == (GInt32)null || cetnost.IsNull) ? (GInt32)0 : cetnost);
 
-            GString sql = "INSERT INTO vas.pokszpd " + builder.Insert + " VALUES " + builder.Values;
+            GString sql = "INSERT INTO vas." + TabulkaPopisu + " " + builder.Insert + " VALUES " + builder.Values;
 
             Database.SQL.Execute(sql, builder.InParams);
         }
@@ -138,6 +138,15 @@ namespace Telvovio.Gin.Server
             , typeof(Telvovio.General.GException))]
         protected GInt32 Trans_Commit_VytvoreniPopisu(GString ixpDen, GString ixsFun, GString popis, GInt16 aktivita)
         {            
+            if (popis != (GString)null && !popis.IsNullOrEmpty)
+            {
+                PopisyDataSet.PopisyRow popisShodny = this.GetDetailShodnehoPopisu(popis, ixpDen, ixsFun);
+                if (popisShodny != null && popisShodny.aktivita == (GInt16)(short)100)
+                {
+                    return popisShodny.radek;
+                }
+            }
+
             GInt32 radek = this.DalsiRadekVPoradi();
 
             UlozeniPopisu(radek, ixpDen, ixsFun, popis, aktivita);
@@ -158,6 +167,15 @@ namespace Telvovio.Gin.Server
             if (!ExistujePopis(radek))
             {
                 throw new GArgumentException(27913028, 27913015);
+            }
+
+            if (popis != (GString)null && !popis.IsNullOrEmpty)
+            {
+                PopisyDataSet.PopisyRow popisShodny = this.GetDetailShodnehoPopisu(popis, ixpDen, ixsFun);
+                if (popisShodny != null && popisShodny.aktivita == (GInt16)(short)100 && popisShodny.radek != radek)
+                {
+                    return;
+                }
             }
 
             SmazaniPopisu(radek);
