@@ -235,6 +235,7 @@ public class GSettingTemplate : GAppLogicService<GSettingTemplateDto, GSettingTe
 			faze = Faze
 		}) == 0)
 		{
+			EnsureTemplate(defaultIxsUnw);
 			EnsureTemplatePhase(defaultIxsUnw, "{}", "");
 		}
 	}
