@@ -54,7 +54,7 @@ namespace Telvovio.Gin.Server
                     if (ServerContext.TestMinDbVersion(380, 4, 32))
                         FillDataTable(ds.Seznam,
                                         @"SELECT " +
-                                        @"wfldkou.tel, wfldkou.mail, wfldkou.poznamka, wfldkou.dat_zmena, wfldkou.zmenu_prov  " +
+                                        @"wfldkou.ixb, wfldkou.ixp, wfldkou.ixs_esu, wfldkou.tel, wfldkou.mail, wfldkou.poznamka, wfldkou.dat_zmena, wfldkou.zmenu_prov  " +
                                         @"FROM " +
                                         @"vas.wfldkou wfldkou " +
                                         @" WHERE ", filtry);
