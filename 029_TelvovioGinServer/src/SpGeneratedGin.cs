@@ -439,6 +439,14 @@ namespace Telvovio.Gin.Server
 				csPackageName = "";
 				csProcedureName = "SPG_DEL_VLA_01";
 				
+				// The output wrappers come from the base class. Their SourceColumn is set here so
+				// that each output value maps to the procedure parameter of the same name.
+				v_err_code.SourceColumn = "v_err_code";
+				v_sql_err.SourceColumn = "v_sql_err";
+				v_isam_err.SourceColumn = "v_isam_err";
+				v_err_txt.SourceColumn = "v_err_txt";
+				o_lok_err.SourceColumn = "o_lok_err";
+				
 				
 				
 				
@@ -461,10 +469,9 @@ namespace Telvovio.Gin.Server
     				
     				return m_oa_log_por_cislo; 
     			}
-    			// In this class, the setters store the caller's object itself instead of copying
-    			// its DbValue. The wrapper and the caller therefore share one instance, and later
-    			// changes made by either side are seen by the other.
-    			set { m_oa_log_por_cislo = value;    			}
+    			// The setters copy DbValue into the existing field rather than replacing it. This
+    			// keeps the SourceColumn set in the field initializer.
+    			set { m_oa_log_por_cislo.DbValue = value.DbValue;    			}
     		}
     		
     		
@@ -481,7 +488,7 @@ namespace Telvovio.Gin.Server
     				
     				return m_oa_com_mode; 
     			}
-    			set { m_oa_com_mode = value;    			}
+    			set { m_oa_com_mode.DbValue = value.DbValue;    			}
     		}
     		
     		
@@ -489,7 +496,7 @@ namespace Telvovio.Gin.Server
     		public GString a_ixp 
     		{ 
     			get { return m_oa_ixp;    			}
-    			set { m_oa_ixp = value;    			}
+    			set { m_oa_ixp.DbValue = value.DbValue;    			}
     		}
     		
     		
@@ -497,7 +504,7 @@ namespace Telvovio.Gin.Server
     		public GString a_ixs_pro 
     		{ 
     			get { return m_oa_ixs_pro;    			}
-    			set { m_oa_ixs_pro = value;    			}
+    			set { m_oa_ixs_pro.DbValue = value.DbValue;    			}
     		}
     		
     		
@@ -505,7 +512,7 @@ namespace Telvovio.Gin.Server
     		public GString a_ixs_stv 
     		{ 
     			get { return m_oa_ixs_stv;    			}
-    			set { m_oa_ixs_stv = value;    			}
+    			set { m_oa_ixs_stv.DbValue = value.DbValue;    			}
     		}
     		
     		
@@ -513,7 +520,7 @@ namespace Telvovio.Gin.Server
     		public GString a_ixs_vla 
     		{ 
     			get { return m_oa_ixs_vla;    			}
-    			set { m_oa_ixs_vla = value;    			}
+    			set { m_oa_ixs_vla.DbValue = value.DbValue;    			}
     		}
     		
     		
@@ -521,7 +528,7 @@ namespace Telvovio.Gin.Server
     		public GInt16 a_por_cislo 
     		{ 
     			get { return m_oa_por_cislo;    			}
-    			set { m_oa_por_cislo = value;    			}
+    			set { m_oa_por_cislo.DbValue = value.DbValue;    			}
     		}
     		
     		
