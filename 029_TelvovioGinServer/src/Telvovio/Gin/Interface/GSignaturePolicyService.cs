@@ -110,7 +110,7 @@ namespace Telvovio.Gin.Server
       else 
         insup.RunUpdate(Database, "vas.ginsovp", true);
 
-      return new GServiceReadResponse<GSignaturePolicyDto>(rq.Data);
+      return new GServiceSaveResponse<GSignaturePolicyDto>(rq.Data);
     }
     #endregion
 
