@@ -60,9 +60,9 @@ namespace Telvovio.Ginis.DbModel
         public static readonly GGinckulEnum Ceska     = new GGinckulDto { kultura = 0,  kultura_txt = "Čeština",                        k_v = 0,  k_s = "cs_CZ.cp1250"  };
         public static readonly GGinckulEnum Slovenska = new GGinckulDto { kultura = 10, kultura_txt = "Slovenčina",                       k_v = 10, k_s = "sk_SK.cp1250"  };
         public static readonly GGinckulEnum Anglicka  = new GGinckulDto { kultura = 20, kultura_txt = "English (United Kingdom)",         k_v = 20, k_s = "en_GB.cp1252"  };
-        public static readonly GGinckulEnum Ruska     = new GGinckulDto { kultura = 30, kultura_txt = "English (United Kingdom)",         k_v = 30, k_s = "ru_RU.cp1251"  };
-        public static readonly GGinckulEnum Serbian   = new GGinckulDto { kultura = 40, kultura_txt = "English (United Kingdom)",         k_v = 40, k_s = "Cy-sr-SP.cp1251"};
-        public static readonly GGinckulEnum Ukrainian = new GGinckulDto { kultura = 50, kultura_txt = "English (United Kingdom)",         k_v = 50, k_s = "uk_UA.cp1251"  };
+        public static readonly GGinckulEnum Ruska     = new GGinckulDto { kultura = 30, kultura_txt = "Русский",                        k_v = 30, k_s = "ru_RU.cp1251"  };
+        public static readonly GGinckulEnum Serbian   = new GGinckulDto { kultura = 40, kultura_txt = "Српски",                         k_v = 40, k_s = "Cy-sr-SP.cp1251"};
+        public static readonly GGinckulEnum Ukrainian = new GGinckulDto { kultura = 50, kultura_txt = "Українська",                     k_v = 50, k_s = "uk_UA.cp1251"  };
 
         /// <summary>
         /// These numbers must match the kultura values of the static fields, because conversion
