@@ -422,7 +422,7 @@ namespace Telvovio.Ginis.DbModel
 		public static readonly GGincobjEnumShort Sslvtys = new GGincobjEnumShort(6070, "Vazba typu dokumentů na středisko spisových uzlů", "sslvtys");
 		public static readonly GGincobjEnumShort GinsmbxDs = new GGincobjEnumShort(6090,"Datové schránky", "ginsmbx");
 		public static readonly GGincobjEnumShort GinsmbxGex = new GGincobjEnumShort(6095,"GEX schránky", "ginsmbx");
-		public static readonly GGincobjEnumShort Szrsage = new GGincobjEnumShort(7180,"ISZR agendy", "srzsage") { _url_part = "AdmIszrAgenda" };
+		public static readonly GGincobjEnumShort Szrsage = new GGincobjEnumShort(7180,"ISZR agendy", "szrsage") { _url_part = "AdmIszrAgenda" };
 		public static readonly GGincobjEnumShort Szrsaro = new GGincobjEnumShort(7190,"ISZR role", "szrsaro") { _url_part = "AdmIszrRole" };
 		public static readonly GGincobjEnumShort Szrvags = new GGincobjEnumShort(8800,"Vazba střediska a agendy SZR", "szrvags") { _url_part = "AdmIszrUrovenPristupu" };
 		public static readonly GGincobjEnumShort Intsrzp = new GGincobjEnumShort(6930,"Dávky RŽP", "intsrzp") { _url_part = "DavkyTelvenia" };
@@ -691,7 +691,7 @@ namespace Telvovio.Ginis.DbModel
 		public static readonly GGincobjEnumShort Ginskov = new GGincobjEnumShort(14170, "Způsob využití", "ginskov") { _ixs_neurceno = "0", _url_part = "MajTypZodpovednosti" };
 		public static readonly GGincobjEnumShort Majsktz = new GGincobjEnumShort(14180, "Kategorie zařízení", "majsktz") { _ixs_neurceno = "0", _url_part = "MajKategoreZarizeni" };
 		public static readonly GGincobjEnumShort Majstrb = new GGincobjEnumShort(14190, "Třída bezpečnosti", "majstrb") { _ixs_neurceno = "0", _url_part = "MajTridaBezpecnosti" };
-		public static readonly GGincobjEnumShort Majsmob = new GGincobjEnumShort(14200, "Mobilita", "majstrb") { _ixs_neurceno = "0", _url_part = "MajMobilita" };
+		public static readonly GGincobjEnumShort Majsmob = new GGincobjEnumShort(14200, "Mobilita", "majsmob") { _ixs_neurceno = "0", _url_part = "MajMobilita" };
 		public static readonly GGincobjEnumShort Majsstp = new GGincobjEnumShort(14210, "Stav po převzetí", "majsstp") { _ixs_neurceno = "0", _url_part = "MajStavPoPrevzeti" };
 		public static readonly GGincobjEnumShort Majsrip = new GGincobjEnumShort(14220, "Riziko při poruše", "majsrip") { _ixs_neurceno = "0", _url_part = "MajRizikoPriPoruse" };
 		public static readonly GGincobjEnumShort Majspop = new GGincobjEnumShort(14230, "Podmínky provozu", "majspop") { _ixs_neurceno = "0", _url_part = "MajPodminkyProvozu" };
@@ -746,7 +746,6 @@ namespace Telvovio.Ginis.DbModel
 			_enums.Add(a_value, this);
 
 			_s_tab_name = a_tab_name;
-			_s_tab_name = null;
 			_r_tab_name = null;
 			_ix = null;
 			_id_seg = a_id_seg;
