@@ -17,7 +17,7 @@ public GSslcsprDto Meta;
 	public enum Enum : Int16
 	{
 		nepriorovano = 0,
-		priorovano = 10,
+		priorovano = 1,
 	};
 	public GSslcsprEnum() : base() { }
 	public GSslcsprEnum(GInt16 value) : base(value) { }
