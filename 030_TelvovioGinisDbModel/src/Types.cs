@@ -47,10 +47,10 @@ namespace Telvovio.Ginis.DbModel
             : base(value) { }
 
         /// <summary>
-        /// The enum member name becomes the stored value, so Enum._3ZV maps to the string "_3ZV",
-        /// which is not the "3ZV" code held by the predefined instance _3ZV.
+        /// The enum member name without its leading underscore becomes the stored value, so
+        /// Enum._3ZV maps to the "3ZV" code held by the predefined instance _3ZV.
         /// </summary>
-        public static implicit operator GSslcekeEnum(Enum e) => e.ToString();
+        public static implicit operator GSslcekeEnum(Enum e) => e.ToString().TrimStart('_');
 
         /// <summary>
         /// An unknown string still yields a value: FindByValue misses, so a new instance is built
