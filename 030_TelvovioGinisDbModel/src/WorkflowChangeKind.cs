@@ -525,7 +525,7 @@ namespace Telvovio.Ginis.DbModel {
       ChangeCategoryDto evidencePrilohy = new ChangeCategoryDto();
       evidencePrilohy.ChangeCategoryCode = (GInt16)300;
       evidencePrilohy.zmena_ktg_txt = (GString)GResources.GetResourceText(10399);
-      evidencePrilohy.CodeValue = (GInt16)340;
+      evidencePrilohy.CodeValue = (GInt16)300;
       evidencePrilohy.ResourceId = (GInt32)10399;
       evidencePrilohy.k_xml = (GString)"EvidencePrilohy";
       evidencePrilohy.priz_prn = (GInt16)1;
@@ -970,7 +970,7 @@ namespace Telvovio.Ginis.DbModel {
       ChangeCategoryDto pripojeniPeceti = new ChangeCategoryDto();
       pripojeniPeceti.ChangeCategoryCode = (GInt16)397;
       pripojeniPeceti.zmena_ktg_txt = (GString)GResources.GetResourceText(10432);
-      pripojeniPeceti.CodeValue = (GInt16)358;
+      pripojeniPeceti.CodeValue = (GInt16)397;
       pripojeniPeceti.ResourceId = (GInt32)10432;
       pripojeniPeceti.k_xml = (GString)"PripojeniPeceti";
       pripojeniPeceti.priz_prn = (GInt16)1;
