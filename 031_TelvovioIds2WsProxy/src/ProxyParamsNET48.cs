@@ -124,7 +124,7 @@ namespace Telvovio.Ids2.WsProxy
             {
                 foreach (XmlNode child in elementPUS.ChildNodes)
                 {
-                    if (child != null && Enum.IsDefined(typeof(AibModules), child.Name))
+                    if (child != null && Enum.GetNames(typeof(AibModules)).Any(n => string.Equals(n, child.Name, StringComparison.OrdinalIgnoreCase)))
                     {
                         AibModules aibService = (AibModules)Enum.Parse(typeof(AibModules), child.Name, true);
                         bool AllowAnnonymousUser = false;
