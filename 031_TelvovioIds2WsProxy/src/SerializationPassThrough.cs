@@ -269,13 +269,12 @@ namespace Telvovio.Ids2.WsProxy
                     // pridani konkretni SOAP odpovedi ISZR - + abstraktni data odpovedi:
                     for (int i = 1; i < lines.Count; i++)
                     {
-                        // Only a self-closing SeznamUdaju that occupies a whole line in this exact
-                        // spelling is expanded.
+                        // Only a self-closing SeznamUdaju in this exact spelling is expanded.
                         var line = (lines[i] as string);
 
                         // test na prazdne elementy
                         if (line.Contains("<SeznamUdaju />"))
-                            line = "<SeznamUdaju></SeznamUdaju>";
+                            line = line.Replace("<SeznamUdaju />", "<SeznamUdaju></SeznamUdaju>");
 
                         stringWriter.WriteLine(line);
                     }
