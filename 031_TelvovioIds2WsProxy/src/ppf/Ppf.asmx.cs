@@ -52,7 +52,7 @@ namespace Telvovio.Ids2.WsProxy.ppf
     [WebMethod]
     public GPpfApiOutput Call(GPpfApiInput input)
     {
-      char[] invalidFileNameChars = System.IO.Path.GetInvalidPathChars();
+      char[] invalidFileNameChars = System.IO.Path.GetInvalidFileNameChars();
 
       string method = input.ApiPath;
       method = method.Replace("/PPFminiAPI/my/clientAPI/", "");
