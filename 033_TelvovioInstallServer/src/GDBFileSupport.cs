@@ -60,6 +60,10 @@ namespace Telvovio.Install.Server
         public DataTable GetInstalled(string faze)
         {
             bool zipExists = false;
+            if (!Connected)
+            {
+                Connect();
+            }
             try
             {
                 GInt32 ldlZipCount = new GInt32();
