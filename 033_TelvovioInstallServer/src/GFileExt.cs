@@ -146,8 +146,8 @@ namespace Telvovio.Install.Server
 
                     v_reg_path = @"HKEY_CLASSES_ROOT\" + v_filetype + @"\shell\open\command";
                     // %1 is quoted so that a document path with spaces reaches the program as one
-                    // argument. The program path is written exactly as given.
-                    v_reg_value = v_exefilename + " \"%1\"";
+                    // argument. The program path is quoted as well.
+                    v_reg_value = "\"" + v_exefilename + "\" \"%1\"";
                     v_gn_instalation.RegistrySet(v_reg_path, "", v_reg_value);
 
 
@@ -192,7 +192,7 @@ namespace Telvovio.Install.Server
                     v_gn_instalation.RegistrySet(v_reg_path, "", v_reg_value);
 
                     v_reg_path = @"HKEY_LOCAL_MACHINE\SOFTWARE\Classes\" + v_filetype + @"\shell\open\command";
-                    v_reg_value = v_exefilename + " \"%1\"";
+                    v_reg_value = "\"" + v_exefilename + "\" \"%1\"";
                     v_gn_instalation.RegistrySet(v_reg_path, "", v_reg_value);
 
                     /*
