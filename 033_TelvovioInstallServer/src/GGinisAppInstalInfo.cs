@@ -1392,7 +1392,7 @@ namespace Telvovio.Install.Server
 				_vysledek = GResources.GetResourceText(21300190);
 				_ok = false;
 			}
-			else if (!this.TestFyzRequiredModules(this.Verze, !a_fast_test, ref _vysledek))
+			else if (!this.TestFyzRequiredModules(a_main_verze, !a_fast_test, ref _vysledek))
 			{
 				_ok = false;
 			}
