@@ -986,7 +986,7 @@ namespace Telvovio.Install.Server
 			string strParametry = this.GetParamsByCmdParamStr();
             // "name" must come first in the string. SetParamsByCmdParamStr refuses input that
             // lacks it.
-            strParametry = string.Format("name={0};{1}", a_target_db_profil, strParametry);
+            strParametry = string.Format("name={0};{1}", ginsDns.DbProfil, strParametry);
 			string err_txt = "";
 			return ginsDns.SetParamsByCmdParamStr(strParametry, ref err_txt);
 		}
@@ -1118,9 +1118,9 @@ namespace Telvovio.Install.Server
 		{
 			Dictionary<DbProfilUserParamName, string> parametry = new Dictionary<DbProfilUserParamName, string>();
 			GDbProfilParamTypDbEnum typDbBase = this.TypDbBase;
-			// TypDb is stored as its number, for example "55". SetParamByUserName expects a type
-			// name such as "mssu" for typdb.
-			parametry.Add(DbProfilUserParamName.TypDb, ((int)TypDb).ToString());
+			// TypDb is exported by its short type name, such as "mssu", which SetParamByUserName
+			// expects for typdb. The enum's own name of 55 may be its long alias MSQL_utf8.
+			parametry.Add(DbProfilUserParamName.TypDb, new[] { "inf", "ora", "mss", "infu", "orau", "mssu" }.FirstOrDefault(n => (int)Enum.Parse(typeof(GDbProfilParamTypDbEnum), n, true) == (int)TypDb));
 			parametry.Add(DbProfilUserParamName.TypDr32, TypDr32);
 			parametry.Add(DbProfilUserParamName.TypDrNet, TypDrNet);
 			parametry.Add(DbProfilUserParamName.NameDrNet, NameDrNet);
@@ -1523,7 +1523,11 @@ namespace Telvovio.Install.Server
 				}
 				break;
 			case "userid": param_name = "USERID"; break;
-			case "typdns": param_name = "DNS_TYPE"; break;
+			case "typdns":
+				param_name = "DNS_TYPE";
+				if (param_value == "system" || param_value == "file" || param_value == "user") goto case "typdsn";
+				break;
+			case "autenticationprot": param_name = "SLG_AUTENTICATION_PROT"; break;
 			case "autenticationurlprim": param_name = "SLG_AUTENTICATION_URL"; break;
 			case "autenticationurlsec": param_name = "SLG_AUTENTICATION_URL2"; break;
 			case "autenticationtype": param_name = "SLG_TYP_AUTENTICATION"; break;
@@ -1531,7 +1535,7 @@ namespace Telvovio.Install.Server
 			// it.
 			case "name": param_name = ""; break;
 			default:
-				new GNotImplementedException(21300017, 21300012, "SetParamByUserName", a_param_name);
+				throw new GNotImplementedException(21300017, 21300012, "SetParamByUserName", a_param_name);
 				break;
 			}
 			// Visibility is applied by editing the CONNECT/DB_Names list and not the profile
@@ -2204,9 +2208,9 @@ namespace Telvovio.Install.Server
 			bool retval = true;
 			foreach (GGinisDbProfileInfo gspwDns in this.GinInstInfo.DbProfiles.Values)
 			{
-				// Only profiles that already pass validation are repaired. A failed repair stops
+				// Only profiles that fail validation are repaired. A failed repair stops
 				// the loop, and a_error_text then describes that profile.
-				if (gspwDns.IsValid) 
+				if (!gspwDns.IsValid) 
 				{
 					retval = gspwDns.RepairParamInRegistry(ref a_error_text); 
 					// v refrenci a_error_text se objeví jaká DB je vadná
