@@ -703,7 +703,7 @@ namespace Telvovio.Install.Server
         _OraInstant = value;
         if (_OraInstant.HasValue)
         {
-          RegistrySet("HKEY_LOCAL_MACHINE\\SOFTWARE\\Telvovio\\GINIS\\SHARED\\INSTALL32","ORAINSTANT",_OraInstant.ToString());
+          SetProfileString("", "GINIS.INI", "install32", "OraInstant", _OraInstant.ToString());
         }
       }
     }
@@ -1509,7 +1509,10 @@ namespace Telvovio.Install.Server
               oRegistryKey = Registry.ClassesRoot.OpenSubKey(l_reg_key, RegistryKeyPermissionCheck.ReadWriteSubTree, RegistryRights.FullControl);
               if (oRegistryKey == null)
               {
-                l_result = RegistryCreateKeys(a_reg_key);
+                using (RegistryKey l_new_key = Registry.ClassesRoot.CreateSubKey(l_reg_key, RegistryKeyPermissionCheck.ReadWriteSubTree))
+                {
+                  l_result = l_new_key != null ? 1 : -1;
+                }
                 if (l_result == 1)
                 {
                   oRegistryKey = Registry.ClassesRoot.OpenSubKey(l_reg_key, RegistryKeyPermissionCheck.ReadWriteSubTree, RegistryRights.FullControl);
@@ -2241,7 +2244,7 @@ namespace Telvovio.Install.Server
             }
             else
             {
-              if (l_value.StartsWith(a_value_name, StringComparison.InvariantCultureIgnoreCase) == true)
+              if (l_value.Split('=')[0].Trim(new char[] { '\t', ' ' }).Equals(a_value_name.Trim(), StringComparison.InvariantCultureIgnoreCase) == true)
               {
                 l_value_value = GStrFce.CutFrom(l_line, "=",false);
                 break;
