@@ -128,9 +128,9 @@ namespace Telvovio.Install.Server
        }
 
        // The block never reaches past the newest batch received before the age limit. If no batch
-       // is that old the limit is null, the comparison is false and no cap is applied.
-       if (lrzp_por_cislo_do_nove > lrzp_por_cislo_PredRokem)
-       { lrzp_por_cislo_do_nove = lrzp_por_cislo_PredRokem;
+       // is that old the limit is null and the block is closed at its lower bound.
+       if (lrzp_por_cislo_PredRokem == null || lrzp_por_cislo_do_nove > lrzp_por_cislo_PredRokem)
+       { lrzp_por_cislo_do_nove = lrzp_por_cislo_PredRokem ?? lrzp_por_cislo_od_nove;
        }
 
        // A lower bound that is not below the capped upper bound means no batch is old enough, so
