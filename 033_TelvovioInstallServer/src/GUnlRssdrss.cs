@@ -209,9 +209,9 @@ namespace Telvovio.Install.Server
                 }
 
                 // --- horni mez nesmi prekrocit dokumenty starsi nez nastavena doba ---
-                if (irss_por_cislo_do > irss_por_cislo_PredRokem)
+                if (irss_por_cislo_PredRokem == null || irss_por_cislo_do > irss_por_cislo_PredRokem)
                 {
-                    irss_por_cislo_do = irss_por_cislo_PredRokem;
+                    irss_por_cislo_do = irss_por_cislo_PredRokem ?? irss_por_cislo_od;
                 }
 
                 //--- Zjisteni, zda je potreba zapsat o odmazavani nejake dokumenty ---
