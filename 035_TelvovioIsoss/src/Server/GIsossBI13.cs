@@ -208,9 +208,17 @@ namespace Telvovio.Isoss.Server
 		private object VratOK()
 		{
 			string xml = @"<?xml version=""1.0"" encoding=""UTF-8""?>
-<imsg:PrukazSluzebniCisloStatus xmlns:imsg=""urn:cz:mvcr:isoss:schemas:Integration:Messaging:v1"" xmlns:cmn=""urn:cz:mvcr:isoss:schemas:Common:v1"">
-    </imsg:ZpravaMetadata>
-</imsg:PrukazSluzebniCisloStatus>
+<imsg:ZamestnanecPomerPracovniZruseniStatus xmlns:imsg=""urn:cz:mvcr:isoss:schemas:Integration:Messaging:v1"" xmlns:cmn=""urn:cz:mvcr:isoss:schemas:Common:v1"">
+    <imsg:ZpravaInfo>
+        <cmn:OvmInfo>
+            <cmn:Zkratka>MV</cmn:Zkratka>
+        </cmn:OvmInfo>
+    </imsg:ZpravaInfo>
+    <imsg:ZpravaData>
+        <cmn:DavkaStatus>2</cmn:DavkaStatus>
+    </imsg:ZpravaData>
+    <imsg:ZpravaMetadata/>
+</imsg:ZamestnanecPomerPracovniZruseniStatus>
     ";
 			object odpoved = DeserializeOdpoved(xml);
 			return odpoved;
