@@ -157,9 +157,9 @@ namespace Telvovio.Isoss.Server
 
 				ValidujXml(true);
 
-                // When the base class finds an error in the reply, the method returns without
-                // setting BI3Odpoved.
-                if (NastalaChyba(false)) { return; }
+                // When the base class finds an error in the reply, BI3Odpoved is cleared and the
+                // method returns.
+                if (NastalaChyba(false)) { m_oOdpoved = null; return; }
                 if (m_oEnvelope is ZamestnanecZmenaStatusType)
 				{
 					m_oOdpoved = (ZamestnanecZmenaStatusType)m_oEnvelope;
