@@ -70,6 +70,8 @@ namespace Telvovio.Isoss.Server
 		{
 			try
 			{
+				m_oOdpoved = null;
+
 				// The header is logged before the readiness check, so a call rejected by
 				// IsIsossReady still leaves a log entry.
 				LogHeader();
