@@ -252,7 +252,7 @@ namespace Telvovio.Isoss.Server
         private Object VratOK()
         {
             string xml = @"<?xml version=""1.0"" encoding=""UTF-8""?>
-<imsg:PrukazSluzebniCisloStatus xmlns:imsg=""urn:cz:mvcr:isoss:schemas:Integration:Messaging:v1"" xmlns:cmn=""urn:cz:mvcr:isoss:schemas:Common:v1"">
+<imsg:ZamestnanecPomerPracovniZalozeniStatus xmlns:imsg=""urn:cz:mvcr:isoss:schemas:Integration:Messaging:v1"" xmlns:cmn=""urn:cz:mvcr:isoss:schemas:Common:v1"">
     <imsg:ZpravaInfo>
         <cmn:Id>5cf3f3c972011ee586d64cf7d8568b33</cmn:Id>
         <cmn:ReferenceId>2018021900001</cmn:ReferenceId>
@@ -339,7 +339,7 @@ namespace Telvovio.Isoss.Server
             </ds:KeyInfo>
         </ds:Signature>
     </imsg:ZpravaMetadata>
-</imsg:PrukazSluzebniCisloStatus>
+</imsg:ZamestnanecPomerPracovniZalozeniStatus>
     ";
             // The serializer is picked from this text, so a change to the root element changes
             // what type comes back and whether the later type check accepts it.
