@@ -374,9 +374,9 @@ namespace Telvovio.Isoss.Server
                     // Pokud existuje adresář, ulož do něj SOAP zprávu.
                     string v_sSoapFileName = string.Format("{0}.{1}.{2}.{3}", m_sRozhrani, m_sAibDateTimeFilePart, metoda, messageType);
 
-                    // Backslashes at either end of logDir are removed, so exactly one separator
+                    // Backslashes at the end of logDir are removed, so exactly one separator
                     // joins it to the file name.
-                    v_sFile = logDir.Trim(new char[] { '\\' }) + "\\" + v_sSoapFileName;
+                    v_sFile = logDir.TrimEnd(new char[] { '\\' }) + "\\" + v_sSoapFileName;
 
                     StringBuilder sb = new StringBuilder();
 
