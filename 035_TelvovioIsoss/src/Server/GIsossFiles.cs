@@ -5,6 +5,7 @@ using Telvovio.General;
 using Telvovio.Isoss.Interface;
 using System.IO;
 using System.Text;
+using System.Collections.Generic;
 
 namespace Telvovio.Isoss.Server
 {
@@ -14,6 +15,22 @@ namespace Telvovio.Isoss.Server
   /// </summary>
   public class GIsossFiles :IGIsossFiles
   {
+    private static readonly Dictionary<string, XmlSerializer> _serializers = new Dictionary<string, XmlSerializer>();
+
+    private static XmlSerializer _getSerializer(Type typ, string rootName)
+    {
+      string key = typ.AssemblyQualifiedName + "|" + rootName;
+      lock (_serializers)
+      {
+        XmlSerializer serializer;
+        if (!_serializers.TryGetValue(key, out serializer))
+        {
+          serializer = new XmlSerializer(typ, null, null, new XmlRootAttribute(rootName), "urn:cz:mvcr:isoss:schemas:Integration:File:v1");
+          _serializers[key] = serializer;
+        }
+        return serializer;
+      }
+    }
     /// <summary>
     /// vrátí název elementu ve kterém se nachází _typ
     /// </summary>
@@ -36,7 +53,7 @@ namespace Telvovio.Isoss.Server
       try
       {
         StringReader reader = new StringReader(xml);
-        XmlSerializer serializer = new XmlSerializer(_typ,null,null,new XmlRootAttribute(_getRootXMLName(_typ)),"urn:cz:mvcr:isoss:schemas:Integration:File:v1");
+        XmlSerializer serializer = _getSerializer(_typ, _getRootXMLName(_typ));
         return serializer.Deserialize(reader);
       }
       catch (Exception ex)
@@ -64,7 +81,7 @@ namespace Telvovio.Isoss.Server
 
         // The root name must match what DeserializeEnvelopeFile derives, or the written file
         // cannot be read back.
-        XmlSerializer serializer = new XmlSerializer(env.GetType(), null, null, new XmlRootAttribute(_getRootXMLName(_typroot)), "urn:cz:mvcr:isoss:schemas:Integration:File:v1");
+        XmlSerializer serializer = _getSerializer(env.GetType(), _getRootXMLName(_typroot));
         StringBuilder sb = new StringBuilder();
         XmlWriterSettings writerSettings = new XmlWriterSettings();
         writerSettings.OmitXmlDeclaration = true;
