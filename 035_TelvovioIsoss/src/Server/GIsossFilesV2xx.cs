@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.IO;
 using System.Text;
@@ -16,6 +17,13 @@ namespace Telvovio.Isoss.Server
     /// </summary>
     public class GIsossFilesV2xx : IGIsossFiles
     {
+        private static readonly ConcurrentDictionary<Tuple<Type, string>, XmlSerializer> _serializers = new ConcurrentDictionary<Tuple<Type, string>, XmlSerializer>();
+
+        private static XmlSerializer _getSerializer(Type typ, string rootName)
+        {
+            return _serializers.GetOrAdd(Tuple.Create(typ, rootName), k => new XmlSerializer(k.Item1, null, null, new XmlRootAttribute(k.Item2), "urn:cz:mvcr:isoss:schemas:Integration:File:v1"));
+        }
+
         /// <summary>
         /// vrátí název elementu ve kterém se nachází _typ
         /// </summary>
@@ -50,7 +58,7 @@ namespace Telvovio.Isoss.Server
                 StringReader reader = new StringReader(xml);
                 // The root name comes from the same rule that serialization uses, so a file
                 // deserializes only with the type it was written from.
-                XmlSerializer serializer = new XmlSerializer(_typ, null, null, new XmlRootAttribute(_getRootXMLName(_typ)), "urn:cz:mvcr:isoss:schemas:Integration:File:v1");
+                XmlSerializer serializer = _getSerializer(_typ, _getRootXMLName(_typ));
                 return serializer.Deserialize(reader);
             }
             catch (Exception ex)
@@ -97,7 +105,7 @@ namespace Telvovio.Isoss.Server
 
                 // The serialized type is the runtime type of env, but the root element name comes
                 // from _typroot.
-                XmlSerializer serializer = new XmlSerializer(env.GetType(), null, null, new XmlRootAttribute(_getRootXMLName(_typroot)), "urn:cz:mvcr:isoss:schemas:Integration:File:v1");
+                XmlSerializer serializer = _getSerializer(env.GetType(), _getRootXMLName(_typroot));
 
                 if (isNamespaceV2)
                 {
