@@ -7,7 +7,7 @@ namespace Telvovio.Iszr.Interface {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:cz:isvs:isui:schemas:CtiStavebniObjektKDatu:v2")]
-    [System.Xml.Serialization.XmlRootAttribute("CtiStavebniKDatuObjektRequest", Namespace="urn:cz:isvs:isui:schemas:CtiStavebniObjektKDatu:v2", IsNullable=false)]
+    [System.Xml.Serialization.XmlRootAttribute("CtiStavebniObjektKDatuRequest", Namespace="urn:cz:isvs:isui:schemas:CtiStavebniObjektKDatu:v2", IsNullable=false)]
     public class CtiStavObjektKDatuRequestType {
         
         private ZadostInfoType zadostInfoField;
