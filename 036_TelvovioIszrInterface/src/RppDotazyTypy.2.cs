@@ -1295,7 +1295,7 @@ namespace Telvovio.Iszr.Interface {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(DataType="NMTOKEN")]
+        [System.Xml.Serialization.XmlElementAttribute()]
         public string NazevSluzby {
             get {
                 return this.nazevSluzbyField;
