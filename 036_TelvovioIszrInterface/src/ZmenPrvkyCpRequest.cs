@@ -6,7 +6,7 @@ namespace Telvovio.Iszr.Interface {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:cz:isvs:isui:schemas:CpExtTypy:v1")]
-    [System.Xml.Serialization.XmlRootAttribute("ZplatniNzCpRequest", Namespace="urn:cz:isvs:isui:schemas:CpExtTypy:v1", IsNullable=false)]
+    [System.Xml.Serialization.XmlRootAttribute("ZmenPrvkyCpRequest", Namespace="urn:cz:isvs:isui:schemas:CpExtTypy:v1", IsNullable=false)]
     public class ZmenPrvkyCpRequestType {
         
         private ZadostInfoType zadostInfoField;
