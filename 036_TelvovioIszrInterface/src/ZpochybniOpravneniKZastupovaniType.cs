@@ -73,7 +73,7 @@ namespace Telvovio.Iszr.Interface
             }
         }
 
-        [System.Xml.Serialization.XmlArrayItemAttribute("SluzbyOmezeni", IsNullable = false)]
+        [System.Xml.Serialization.XmlArrayItemAttribute("OmezeniSluzby", IsNullable = false)]
         public OmezeniSluzbyStavType[] OmezeniSluzbySeznam
         {
             get
