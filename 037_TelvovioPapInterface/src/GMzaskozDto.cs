@@ -19,16 +19,19 @@ namespace Telvovio.Pap.Interface
         /// 'Poradove cislo LOGAN', 
         /// Produkcni od  524.0.0
         /// </summary>
+        [Telvovio.General.GKey(Order = 0)]
         public Telvovio.General.GInt32 log_por_cislo;
         /// <summary>
         /// 'IKC', 
         /// Produkcni od  524.0.0
         /// </summary>
+        [Telvovio.General.GKey(Order = 1)]
         public Telvovio.General.GInt64 ikc;
         /// <summary>
         /// 'Poradove cislo v tabulce', 
         /// Produkcni od  524.0.0
         /// </summary>
+        [Telvovio.General.GKey(Order = 2)]
         public Telvovio.General.GInt32 por_cis;
         /// <summary>
         /// 'Poradove cislo v java tabulce', 
