@@ -135,9 +135,9 @@ namespace Telvovio.Pap.Interface
                     throw new GException(26600001, 26600001, jmeno, ex.Message);
                 }
 
-                // Matches the original name, not the trimmed param_jmeno, so the trimming above
-                // only serves to surface length errors.
-                switch (jmeno)
+                // Matches the trimmed param_jmeno, so names carrying placeholders reach the same
+                // cases.
+                switch (param_jmeno)
                 {
                     case "rad_pispod":
                     case "rad_finnew":
