@@ -35,9 +35,8 @@ namespace Telvovio.Pap.Server
             if (zaznam.ixs_cia !=null && !zaznam.ixs_cia.IsNullOrEmpty)
             {
                 cond = " and ixs_cia = ?";
-                // The key is trimmed for the comparison, but the insert below stores ixs_cia
-                // untrimmed. A padded value can therefore be inserted and then never found by this
-                // filter again.
+                // The key is trimmed for the comparison, and the insert below stores the same
+                // trimmed value.
                 condParams.Add(GString.Parse(zaznam.ixs_cia.Trim()));
             }
 
@@ -63,7 +62,7 @@ namespace Telvovio.Pap.Server
                 // aktivita.
                 SQL.Execute(@"INSERT INTO vas." + a + @"vprc ( ixs_pri, rok, cislo, aktivita, dat_zmena, zmenu_prov, ico, ixs_cia ) 
                             				VALUES(?, ?, ?, ?," + DBConst.Sysdate + @" ,?,?,?)",
-                                                                                zaznam.ixs_pri, zaznam.rok, zaznam.cislo, new GInt16(100), SessionInfo.IxsZmp, zaznam.ico,  zaznam.ixs_cia);
+                                                                                zaznam.ixs_pri, zaznam.rok, zaznam.cislo, new GInt16(100), SessionInfo.IxsZmp, zaznam.ico,  condParams.Count > 0 ? condParams[0] : (IGDbType)zaznam.ixs_cia);
             }
 
             return true; 
@@ -118,7 +117,7 @@ namespace Telvovio.Pap.Server
                             zaznam.aktivita = GInt16.Parse(100);
                             SQL.Execute(@"INSERT INTO vas." + a + @"vprc ( " + sloupec + @", rok, cislo, aktivita, dat_zmena, zmenu_prov, ico, ixs_cia ) 
                             				VALUES(?, ?, ?, ?," + DBConst.Sysdate + @" ,?,?,?)",
-                            zaznam.ixs_pri, zaznam.rok, zaznam.cislo, new GInt16(100), SessionInfo.IxsZmp, zaznam.ico, zaznam.ixs_cia);
+                            zaznam.ixs_pri, zaznam.rok, zaznam.cislo, new GInt16(100), SessionInfo.IxsZmp, zaznam.ico, condParams.Count > 0 ? condParams[0] : (IGDbType)zaznam.ixs_cia);
                         }
 
                         result.Value = 1;
