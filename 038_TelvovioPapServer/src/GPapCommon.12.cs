@@ -499,7 +499,8 @@ namespace Telvovio.Pap.Server
 
                     // The unit filter in these categories is set in several steps that run one
                     // after another: first by parent type 3/4, 12 or 8, then by parent type 6 or
-                    // not, and finally by §70. A later step replaces the value of an earlier one.
+                    // not, and finally by §70. The parent type 6 step leaves the value of parent types
+                    // 3, 4, 8 and 12 as set, and the §70 step replaces any earlier value.
                     if (nadtyp == 3 || nadtyp == 4)
                     {
                         if (s_sou == "§63")
@@ -550,7 +551,7 @@ namespace Telvovio.Pap.Server
                             s_ess_obvod = "IN (15, 37)";
                         }
                     }
-                    else
+                    else if (nadtyp.Value != 3 && nadtyp.Value != 4 && nadtyp.Value != 8 && nadtyp.Value != 12)
                     {
                         s_ess_obvod = "IN (15, 37)";
                     }
@@ -612,7 +613,7 @@ namespace Telvovio.Pap.Server
                             s_ess_obvod = "IN (15, 37)";
                         }
                     }
-                    else
+                    else if (nadtyp.Value != 3 && nadtyp.Value != 4 && nadtyp.Value != 8 && nadtyp.Value != 12)
                     {
                         s_ess_obvod = "IN (15, 37)";
                     }
