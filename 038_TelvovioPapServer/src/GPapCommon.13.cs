@@ -397,8 +397,8 @@ namespace Telvovio.Pap.Server
 
 						case 2010:
 							{
-								// The query for this type runs only when y is empty. Otherwise the
-								// type passes directly.
+								// y is cleared first, so the query for this type always runs.
+								y = "";
 								if( y == "" )
 								{
 									y = "select count( * ) from vas.sslstyp where vas.sslstyp.aktivita = 100 and vas.sslstyp.ktg_typ = 2010 and vas.sslstyp.ixs_typ in( select vas.evzvsip.ixs_typ from vas.evzvsip\r\n" +
