@@ -149,7 +149,7 @@ namespace Telvovio.Pap.Server
                     break;
                 case "epo":
                     selectRFUWithoutFrom += "s_po, c";
-                    columnToSum = "c_plan";
+                    columnToSum = "c";
                     break;
                 default:
                     break;
