@@ -330,7 +330,7 @@ namespace Telvovio.Pap.Server
             int l_citac;
             NaplnTempTable(list, parammetry, out l_papCommon, out l_navrat, out l_agenda, out l_citac);
             ProvedPreevidenci(parammetry, l_papCommon, l_navrat, l_agenda, l_citac);
-            if (uvolneni)
+            if (uvolneni && l_navrat.ok)
             {
                 foreach (GString navrhPapir in list)
                 {
