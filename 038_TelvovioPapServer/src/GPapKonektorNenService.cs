@@ -294,10 +294,22 @@ namespace Telvovio.Pap.Server
         #region Client factory
         /// <summary>
         /// The channel is created on first use and then reused for every later call on this
-        /// instance; nothing here resets it, so a failed creation is retried on the next call.
+        /// instance; a faulted channel is aborted and recreated, and a failed creation is retried
+        /// on the next call.
         /// </summary>
         private PrZad Client
-            => _Client ?? (_Client = CreateClient());
+        {
+            get
+            {
+                if (_Client is ICommunicationObject channel
+                    && channel.State == CommunicationState.Faulted)
+                {
+                    channel.Abort();
+                    _Client = null;
+                }
+                return _Client ?? (_Client = CreateClient());
+            }
+        }
 
         private string WcfConfigPath
             => PathMapper.GetAbsolutePath(@"aib\Pap\nen_wcf.config");
