@@ -326,7 +326,7 @@ namespace Telvovio.Pap.Server
                     {
                         if (!(elm[i].Nks.Start == null) || !(elm[i].Nks.End == null))
                         {
-                            if (!elm[i].Nks.Start.IsNullOrEmpty || !elm[i].Nks.End.IsNullOrEmpty)
+                            if ((elm[i].Nks.Start != null && !elm[i].Nks.Start.IsNullOrEmpty) || (elm[i].Nks.End != null && !elm[i].Nks.End.IsNullOrEmpty))
                             {
                                 podminka.Append(NaplnOdDo("nks", tabulkaFilters, elm[i].Nks.Start, elm[i].Nks.End));
                             }
@@ -354,9 +354,8 @@ namespace Telvovio.Pap.Server
                 }
                 if (podminkaCfu.ToString().Length > 0)
                 {
-                    // Because tabulka is always "spri" at this point, column always resolves to
-                    // "ixs_pri".
-                    string column = (tabulka == "rza") ? "ixs_zak" : "ixs_pri";
+                    // The "rza" agenda links the tables on "ixs_zak", the others on "ixs_pri".
+                    string column = (this.VratAgendu() == "rza") ? "ixs_zak" : "ixs_pri";
                     where.Add(tabulka + "." + column + " in (select " + tabulkaFilters + "."
                                                               + column + " from vas." + tabulkaFilters + " " + tabulkaFilters + " WHERE "
                                                               + podminkaCfu.ToString().Substring(0, podminkaCfu.Length - 4) + ")");
@@ -386,17 +385,26 @@ namespace Telvovio.Pap.Server
 
             // Trimming happens before the equality test, so "01 " and "01" count as the same
             // bound.
-            str_od = str_od.Trim();
-            str_do = str_do.Trim();
+            str_od = (str_od == null) ? null : str_od.Trim();
+            str_do = (str_do == null) ? null : str_do.Trim();
 
             // Values go into single-quoted SQL literals, so each quote is doubled. For example,
             // O'K becomes O''K.
-            string od = str_od.ToString().Replace("'", "''");
-            string @do = str_do.ToString().Replace("'", "''");
+            string od = (str_od == null) ? null : str_od.ToString().Replace("'", "''");
+            string @do = (str_do == null) ? null : str_do.ToString().Replace("'", "''");
 
+            // A missing bound gives a one-sided condition.
+            if (str_od == null)
+            {
+                podminka = " " + tabulka + "." + pole + " <= '" + @do + "' AND ";
+            }
+            else if (str_do == null)
+            {
+                podminka = " " + tabulka + "." + pole + " >= '" + od + "' AND ";
+            }
             // Equal bounds give a single equality. For example, both "0100" produce " t.nks =
             // '0100' AND " instead of a range.
-            if (str_od == str_do)
+            else if (str_od == str_do)
             {
                 podminka = " " + tabulka + "." + pole + " = '" + od + "' AND ";
             }
