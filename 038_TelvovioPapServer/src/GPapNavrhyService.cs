@@ -114,7 +114,7 @@ namespace Telvovio.Pap.Server
 			if (!a_ixsPri.IsNullOrEmpty)
 				filter += " tableesu." + ixsPriKey + " = '" + EscapeSql((string)a_ixsPri.Trim()) + "'";
 
-			filter += " AND tableesu.s_ess " + opreator + stavNabidky;
+			filter += (filter == "" ? " " : " AND ") + "tableesu.s_ess " + opreator + stavNabidky;
             if (agenda != "rza")
             {
                 if (PapCommon.RPXxxRadGnabfi == 0)
