@@ -377,10 +377,10 @@ namespace Telvovio.Pap.Server
             {
                 tabulka = "mzaszko";
 
-                // The contact is looked up by tender through mzavzab, not by person. The first row
-                // returned is updated, whatever its id_osb_ci.
-                List<GMzatzkoDto> l_existuje = FillDto<GMzatzkoDto>("select * from vas.mzavzab where ixs_zak = ?",
-                    new IGDbType[] { ixs_zak });
+                // A contact is matched by id_osb_ci only among contacts linked to this tender
+                // through mzavzab.
+                List<GMzatzkoDto> l_existuje = FillDto<GMzatzkoDto>("select * from vas.mzaszko where id_osb_ci = ? and ixs_zko in (select ixs_zko from vas.mzavzab where ixs_zak = ?)",
+                    new IGDbType[] { l_ko.id_osb_ci, ixs_zak });
 
                 if (l_existuje.Count == 0)
                 {
