@@ -83,7 +83,7 @@ namespace Telvovio.Pap.Server {
                             this.InsUpdOsoby(item, true);
                         }
                         if (inp.zobrazitData == 1)
-                            result.osoby = new List<GMzasosbDto>();
+                            result.osoby = data.osoby;
                     } else {
                         navrat += GResources.GetResourceText(26650276);
                         result.osoby = new List<GMzasosbDto>();
