@@ -619,7 +619,7 @@ namespace Telvovio.Pap.Server
 
 			var odpoved = GServiceCatalog.Mediate<IGPapKonektorNen>(this).ZiskejStav(new ZiskejStavRequest { Pozadavek = new ZiskejStavRequestType { ZiskejStav = new ZiskejStavPozadavekStructure { PozadavekData = vstup } } });
 			// Imported objects are handed to the caller before the response status is checked.
-			data = odpoved.Odpoved.ZiskejStavOdpoved.OdpovedData.ImportniDavka.ImportovaneObjekty;
+			data = odpoved.Odpoved.ZiskejStavOdpoved.OdpovedData.ImportniDavka == null ? null : odpoved.Odpoved.ZiskejStavOdpoved.OdpovedData.ImportniDavka.ImportovaneObjekty;
 			var zpracovano = VyresOdpovedExport(odpoved.Odpoved.ZiskejStavOdpoved.OdpovedData.IndikatorZpracovani.Value, odpoved.Odpoved.ZiskejStavOdpoved.OdpovedData.Chyba, odpoved.Odpoved.ZiskejStavOdpoved.OdpovedData.ImportniDavka);
 
 			return zpracovano;

@@ -351,7 +351,7 @@ namespace Telvovio.Pap.Server
             {
                 // A non-"1" indicator is either still processing or a real error; only the error
                 // branch reads chyba, so it must be present there.
-                if (importniDavka.StavZpracovani.Value == "Zpracovává se")
+                if (importniDavka != null && importniDavka.StavZpracovani.Value == "Zpracovává se")
                 {
                     l_retval.hlavicka = "Zpracovává se";
                     l_retval.hlas = importniDavka.InterniID.Value;
