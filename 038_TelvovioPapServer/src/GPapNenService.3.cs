@@ -297,7 +297,7 @@ namespace Telvovio.Pap.Server
         {
             if (idDok.IsNull)
             {
-                idDok = this.SelectImmediateString("select Distinct ixs_dok from mzasdon where id_don_ci = ?", idInt.Trim());
+                idDok = this.SelectImmediateString("select Distinct ixs_don from mzasdon where id_don_ci = ?", idInt.Trim());
             }
 
             GInt32 count = this.SelectImmediateInt32("select count(*) from vas.mzavkod where ixs_koz = ? and ixs_don = ?", idKom, idDok);
