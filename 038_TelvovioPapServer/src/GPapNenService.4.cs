@@ -187,7 +187,7 @@ namespace Telvovio.Pap.Server
                 // The mandatory classification checks apply only to standalone tenders; a part of
                 // a parent tender is sent with the parent's internal ID and its own CastZakazky
                 // only, so these fields are not built from this record.
-                if (zaznam.ixs_pri_nad == null || zaznam.ixs_pri_nad.Trim().IsNullOrEmpty)
+                if (l_out_Pozadavek.Zakazka[0].CastZakazky == null)
                 {
                     if (zak.DruhVZ.Value == null || zak.DruhVZ.Value.Length == 0)
                     {
@@ -243,10 +243,10 @@ namespace Telvovio.Pap.Server
                     {
                         if (l_ImportovaneObjekty != null)
                         {
-                            // When the record has a parent tender (ixs_pri_nad set), the response
-                            // carries the parent first and this record second, so index 1 is
-                            // taken; a standalone record uses index 0.
-                            int pocetVZ = (zaznam.ixs_pri_nad == null || zaznam.ixs_pri_nad.Trim().IsNullOrEmpty) ? 0 : 1;
+                            // When the record was sent as a part of its parent tender (CastZakazky
+                            // set), the response carries the parent first and this record second,
+                            // so index 1 is taken; a record sent standalone uses index 0.
+                            int pocetVZ = l_out_Pozadavek.Zakazka[0].CastZakazky == null ? 0 : 1;
 
                             // With one object or none the index falls back to 0; on an empty array
                             // the indexing below still fails, so a non-null but empty result is
