@@ -484,13 +484,13 @@ namespace Telvovio.Pap.Server
                 {
                     id_osb_go = GenerateIxx("mzarrol");
                     sql.AddKey("ixs_rol", id_osb_go);
+                    id_osb_go = new GString("");
                     if (!l_zaznam.id_out_ci.IsNullOrEmpty)
                     {
                         ixs_out = SelectImmediateString("Select id_out_go from vas." + "mzasout" + " where id_out_ci = ?", l_zaznam.id_out_ci);
                     }
-                    // This overwrites the generated key held in id_osb_go with the looked-up
-                    // person id. The key already passed to AddKey is not affected, because it was
-                    // added before this line.
+                    // This sets id_osb_go to the looked-up person id. The generated key already
+                    // passed to AddKey is not affected, because it was added before this line.
                     if (!l_zaznam.id_osb_ci.IsNullOrEmpty)
                     {
                         id_osb_go = SelectImmediateString("Select id_osb_go from vas." + "mzasosb" + " where id_osb_ci = ?", l_zaznam.id_osb_ci);
