@@ -194,7 +194,7 @@ namespace Telvovio.Pap.Server
                                             }
                                             if (dodavatel != null && dodavatel.IntID != null && dodavatel.IntID.Value != null)
                                             {
-                                                logger.Debug("Dodavatel 0 - není dodavatel - IČO " + dodavatel.ICO.Value);
+                                                logger.Debug("Dodavatel 0 - není dodavatel - IČO " + (dodavatel.ICO == null ? "" : dodavatel.ICO.Value));
 	                                            GDodavateleInp dodavateleInp = new GDodavateleInp();
 	                                            dodavateleInp.int_id = (GString)dodavatel.IntID.Value;
 	                                            dodavateleInp.zobrazitData = GInt16.Parse(0);
