@@ -225,10 +225,15 @@ namespace Telvovio.Pap.Server
             //nacíst tabulku překladu
             GDataTable dtTab = new GDataTable();
             // Builds a map from NEN contract ids (id_zak_ci) to local keys (ixs_zak).
-            // Dictionary.Add throws if two contracts share the same trimmed id_zak_ci.
+            // Contracts without a NEN id are left out; Dictionary.Add throws if two contracts
+            // share the same non-empty trimmed id_zak_ci.
             this.FillDataTable(dtTab, "Select ixs_zak, id_zak_ci from vas.mzaszak where 1 = 1");
             for (int i = 0; i < dtTab.Rows.Count; i++)
             {
+                if (dtTab.Rows[i][1] == null || dtTab.Rows[i][1].ToString().Trim().Length == 0)
+                {
+                    continue;
+                }
                 cisNenMza.Add(GString.Parse(dtTab.Rows[i][1].ToString().Trim()), (GString)dtTab.Rows[i][0].ToString().Trim());
             }
 
