@@ -199,7 +199,7 @@ namespace Telvovio.Pap.Server
         }
         else
         {
-          vyraz += @"AND cislo = '" + EscapeSql((String)vstup) + "' )"; 
+          vyraz += @" AND cislo = '" + EscapeSql((String)vstup) + "' )"; 
         }
 
                 whereBuilder.Add( vyraz );
