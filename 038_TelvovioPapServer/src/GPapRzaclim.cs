@@ -101,7 +101,7 @@ namespace Telvovio.Pap.Server
       if (pre_urc.IsNull == false && rez_pri.IsNull == false && decval.IsNull == false)
       {        
         GInt16 tyzzvz_filter = GInt16.Parse(new GPapCommon().NactiParam("rza_def_tyzzvz"));
-        args = new IGDbType[] {rez_pri, pre_urc, tyzzvz_filter, decval};
+        args = new IGDbType[] {pre_urc, rez_pri, tyzzvz_filter, decval};
         whereBuilder.Add(" lim.lim_zak in ( select lim_zak from vas.rzaclru " + 
                          "                    where pre_urc = ? and rez_pri = ? and par_tyzzvz = ? and c_predp_bez_do >= ?)");                                    
       }
