@@ -302,7 +302,7 @@ namespace Telvovio.Pap.Server
             }           
 
             if (rsp.ok)
-                SaveSablona(rsp, "edit");
+                rsp.ok = SaveSablona(rsp, "edit");
 
             return rsp;
         }
@@ -439,7 +439,7 @@ namespace Telvovio.Pap.Server
                 rsp.sblHlav.SubjectCode = GenerateIxx("smlrsbl");
                 rsp.sblPol.ixs_sbl = rsp.sblHlav.SubjectCode;
                 rsp.sblPol.id_tem = (GString)(PapCommon.VratAgendu().ToUpper() + "sa - ") + rsp.sblHlav.SubjectCode;
-                SaveSablona(rsp, "insert");
+                rsp.ok = SaveSablona(rsp, "insert");
 
             }
 
