@@ -441,8 +441,8 @@ namespace Telvovio.Pap.Server
                         var ixp_nab3 = PapCommon.VratIxsPriIxpNab2(ixs_pri, 3, false);
 
                         // All three cooperating offers must be present. The stored value joins
-                        // them, each followed by the separator. Its result overwrites ret, so
-                        // approval returns false if this update fails.
+                        // them, each followed by the separator. Its result is combined with ret,
+                        // so approval returns false if this update fails.
                         if (!ixp_nab1.IsNullOrEmpty && !ixp_nab2.IsNullOrEmpty && !ixp_nab3.IsNullOrEmpty)
                         {
                             var nabCount = PapCommon.VratAdaSpolEsu(ixs_pri, "0000SE00000M", 3, false);
@@ -452,7 +452,7 @@ namespace Telvovio.Pap.Server
                             {
                                 l_hlas = GResources.GetResourceText(26650082);
                             }
-                            ret = (PapCommon.UpdSpolNab(ixs_pri, ixp_nab1.Trim() + PapCommon.SeparZnak + ixp_nab2.Trim() + PapCommon.SeparZnak + ixp_nab3.Trim() + PapCommon.SeparZnak, false) == 1);
+                            ret = (PapCommon.UpdSpolNab(ixs_pri, ixp_nab1.Trim() + PapCommon.SeparZnak + ixp_nab2.Trim() + PapCommon.SeparZnak + ixp_nab3.Trim() + PapCommon.SeparZnak, false) == 1) && ret;
                         }
                     }
                     else
