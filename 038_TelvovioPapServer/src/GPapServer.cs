@@ -146,9 +146,9 @@ namespace Telvovio.Pap.Server
         {
 
             return DbFunctions.Upper((string)RodicTabName + "." +
-                RodicNazevName) + " LIKE " + a_nazev.ToString().ToUpper() + " OR " +
+                RodicNazevName) + " LIKE " + "'" + a_nazev.ToString().ToUpper().Replace("'", "''") + "'" + " OR " +
                 DbFunctions.Upper((string)RodicTabName + "." + RodicIxsName) + " LIKE " + "'" +
-                a_nazev.ToString().ToUpper();
+                a_nazev.ToString().ToUpper().Replace("'", "''") + "'";
 
         }
 
