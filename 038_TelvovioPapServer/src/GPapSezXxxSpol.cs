@@ -276,8 +276,8 @@ namespace Telvovio.Pap.Server
             {
 				l_rez_3_8.Value = decimal.Parse( l_tab.Rows[ 0 ][ 4 ].ToString( ) );
             }
-			l_dej_Limit.Value = System.Math.Abs(l_So.Value - System.Math.Abs(l_sum_rez_ne) 
-					+ System.Math.Abs(l_sum_rez_ix_s_vz) + System.Math.Abs(l_sum_rez));
+			l_dej_Limit.Value = System.Math.Abs(l_So.Value) - System.Math.Abs(l_sum_rez_ne) 
+					+ System.Math.Abs(l_sum_rez_ix_s_vz) + System.Math.Abs(l_sum_rez);
 			limit1 = new GDecimal(System.Math.Abs( l_So.Value) - System.Math.Abs(l_rez_3_8));
 			limit2 = new GDecimal(0);
 			if( System.Math.Abs( l_sum_rez_ix_s_vz ) >= System.Math.Abs( l_rez_3_8 ) )
