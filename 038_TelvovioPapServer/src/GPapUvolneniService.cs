@@ -122,8 +122,8 @@ namespace Telvovio.Pap.Server
 			}
 
 			volnyDto1.c_sch_uvo = new GDecimal(0m);
-			volnyDto2.c_sch_uvo = Math.Abs((decimal)cMnozsProUvol - (decimal)cSmlPol < 0 ? 0 : (decimal)cMnozsProUvol - (decimal)cSmlOtevr);
-			volnyDto3.c_sch_uvo = Math.Abs((decimal)cSchPol - (decimal)cSmlPol < 0 ? 0 : (decimal)cSchPol - (decimal)cSmlOtevr);
+			volnyDto2.c_sch_uvo = Math.Abs((decimal)cMnozsProUvol - (decimal)cSmlPol < 0 ? 0 : (decimal)cMnozsProUvol - (decimal)cSmlPol);
+			volnyDto3.c_sch_uvo = Math.Abs((decimal)cSchPol - (decimal)cSmlPol < 0 ? 0 : (decimal)cSchPol - (decimal)cSmlPol);
 			if (porCis > 0)
 			{
 				if ((decimal)cSchPolRadek - (decimal)cSmlPolRadek < 0)
