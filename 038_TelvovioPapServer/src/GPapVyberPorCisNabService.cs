@@ -57,7 +57,7 @@ namespace Telvovio.Pap.Server
 			}
 
 			// Registries other than evz, vfp and epo add no extra columns, so the select list ends
-			// in a comma before from.
+			// at por_cis_nab.
 			var polozky = "";
 			switch (agenda)
 			{
@@ -80,7 +80,7 @@ namespace Telvovio.Pap.Server
 
             // The registry prefix forms table names, for example agenda "evz" reads vas.evzspid
             // and vas.evzsesu.
-            string sql = "select DISTINCT\r\n                                gin.esu_txt,\r\n                                sesu.por_cis_nab,"+polozky+" from vas."+agenda+"spid spid, vas."+agenda+"sesu sesu, vas.ginsesu gin WHERE gin.ixs_esu = sesu.ixs_esu AND\r\n                                spid.ixs_pri = sesu.ixs_pri AND spid.por_cis_nab = sesu.por_cis_nab AND spid.ixs_esu = sesu.ixs_esu AND spid.cis_por = sesu.cis_por\r\n                                AND sesu.ixs_pri = ? AND sesu.ixs_esu = ? and sesu.ixp_nab = spid.ixp Order by por_cis_nab";
+            string sql = "select DISTINCT\r\n                                gin.esu_txt,\r\n                                sesu.por_cis_nab"+(polozky == "" ? "" : ","+polozky)+" from vas."+agenda+"spid spid, vas."+agenda+"sesu sesu, vas.ginsesu gin WHERE gin.ixs_esu = sesu.ixs_esu AND\r\n                                spid.ixs_pri = sesu.ixs_pri AND spid.por_cis_nab = sesu.por_cis_nab AND spid.ixs_esu = sesu.ixs_esu AND spid.cis_por = sesu.cis_por\r\n                                AND sesu.ixs_pri = ? AND sesu.ixs_esu = ? and sesu.ixp_nab = spid.ixp Order by por_cis_nab";
 			List<GXxxsesuVDto> data = FillDto<GXxxsesuVDto>(sql, new IGDbType[] { ixsPri, ixsEsu });
             return new GServiceListResponse<GXxxsesuVDto>() { Data = (IList<GXxxsesuVDto> ) data };
 		}
