@@ -51,8 +51,8 @@ namespace Telvovio.Pap.Server
 			// request overrides them.
 			new GPapObecneService().NastavRezim();
 
-			// The extra rfu table is joined only when mode 10 was already set before the filters;
-			// mode 10 set later below adds rfu conditions without the join.
+			// The extra rfu table is joined when mode 10 is set, either here before the filters
+			// or later below.
 			var ekoXxxRezim = "";
 			if (PapCommon.EkoXxxRezimKni == 10)
 			{
@@ -98,6 +98,7 @@ namespace Telvovio.Pap.Server
 				{
 					PapCommon.EkoXxxRezimKni = 10;
 					PapCommon.EkoXxxRezimKniVa = 10;
+					ekoXxxRezim = "," + agenda + "vrfu rfu";
 				}
 			}
 			
