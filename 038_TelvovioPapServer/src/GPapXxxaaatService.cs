@@ -395,7 +395,7 @@ public class GPapXxxaaatService: GAppLogicService<FinancingDto, FinancingFilter>
 		Int32 sloupecvcpol = agenda == "vfp" ? 5 : 3;
 		GDecimal a_c_cel = PapCommon.VratIxsPriCastky(ixs_pri, GInt16.Parse(sloupecvcpol));
 
-		if (PapCommon.UpdateCSchWithAmount(ixs_pri, a_c_sch) > 0)
+		if (PapCommon.UpdateCSchWithAmount(ixs_pri, a_c_cel) > 0)
 		{
 			String upravencastka = agenda == "vfp" ? "celkové" : "schválené";
 			  new GWflhpis().PridejZmenuDoHistorie(ixs_pri, GResources.GetResourceText(26650253, upravencastka, PapCommon.VratZkratkuAgendy(agenda)), 5000, 5000, 0, GResources.GetResourceText(26650254, a_c_cel.ToString(), a_c_sch.ToString()));
