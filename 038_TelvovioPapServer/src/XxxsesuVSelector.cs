@@ -132,7 +132,7 @@ namespace Telvovio.Pap.Server
 				}
 				// The main query matches the document on the unit itself. The fallback matches it
 				// through the agenda's tesu rows for the unit. The fallback is skipped for "vfp".
-				string l_where1 = "Select " + l_neco1 + " from vas." + l_agenda + "spid spid where spid.ktg_typ in (" + l_neco2 + ") and spid.ixs_esu = ? and spid.ixs_pri = ? and spid.cis_por = ?"; //local
+				string l_where1 = "Select " + l_neco1 + " from vas." + l_agenda + "spid spid where spid.ktg_typ in (" + l_neco2 + ") and spid.ixs_esu = ? and spid.ixs_pri = ? and spid.cis_por = ?" + (l_agenda == "evz" ? " group by spid.ixs_esu" : ""); //local
 				string l_where2 = "Select " + l_neco1 + " from vas." + l_agenda + "spid spid where spid.ktg_typ in (" + l_licenece2 + ") and spid.ixs_pri = ? and spid.cis_por = ? and spid.ixp IN (select ixp from vas." + l_agenda +
 							@"tesu tesu  
                                             where tesu.ixs_esu = ? )"; //local
