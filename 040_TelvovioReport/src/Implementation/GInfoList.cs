@@ -160,6 +160,10 @@ namespace Telvovio.Report.Implementation
                 // buffer.
                 buffer.AppendFormat("{0}={1}|", item.Key, item.Value);
             }
+            if (size >= 0 && buffer.Length > size)
+            {
+                buffer.Length = size;
+            }
             return 0;
         }
     }
