@@ -87,7 +87,7 @@ namespace Telvovio.Report.Implementation
         int __toString();
 
         [PreserveSig()]
-        int compareTo(IDecimal with, int result);
+        int compareTo(IDecimal with, out int result);
         [PreserveSig()]
         int toInt(out int i);
         [PreserveSig()]
