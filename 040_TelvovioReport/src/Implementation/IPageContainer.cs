@@ -55,7 +55,7 @@ namespace Telvovio.Report.Implementation
         /// The caller names the wanted interface by IID, and the Guid is passed by reference.
         /// </summary>
         [MethodImpl(MethodImplOptions.PreserveSig)]
-        int getContent2(int index, ref Guid IID, out object cc);
+        int getContent2(int index, ref Guid IID, [Out][MarshalAs(UnmanagedType.Interface)] out object cc);
 
         [MethodImpl(MethodImplOptions.PreserveSig)]
         int getContent(int index, out GrrRect bounds, [Out][MarshalAs(UnmanagedType.Interface)] out object cc);
