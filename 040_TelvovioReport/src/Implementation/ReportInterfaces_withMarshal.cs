@@ -349,7 +349,7 @@ namespace Telvovio.Report.Implementation
         int getRow(out IGDataRow row);
         [PreserveSig]
         [MethodImpl(MethodImplOptions.PreserveSig)]
-        int getParent(IGDataCacheFillerRow2 parent);
+        int getParent([MarshalAs(UnmanagedType.Interface)] out IGDataCacheFillerRow2 parent);
         [PreserveSig]
         [MethodImpl(MethodImplOptions.PreserveSig)]
         int getRegion(out IGFormatRegion region);
