@@ -83,20 +83,18 @@ namespace Telvovio.Security.Service
             {
 
                 string pubkey = cfgitem.GetValue(group, Cert_PublicKeyContent_key, "");
-                // When a public key was saved, it takes precedence and the file and store settings
-                // are never consulted; a certificate found in the personal store by the same
-                // thumbprint replaces the one built from the raw bytes.
+                // When a public key was saved, a certificate found in the personal store by the same
+                // thumbprint is used; otherwise the file and store settings are consulted, and the
+                // one built from the raw bytes is the last resort.
+                ret = null;
+                GCertificate pubcert = null;
                 if (!pubkey.IsNullOrEmpty())
                 {
                     //try pubkey string first
-                    ret = new GCertificate(Convert.FromBase64String(pubkey));
-                    GCertificate cert = new GCertStore().GetMyCertByTPrint(ret.Thumbprint);
-                    if (cert != null)
-                    {
-                        ret = cert;
-                    }
+                    pubcert = new GCertificate(Convert.FromBase64String(pubkey));
+                    ret = new GCertStore().GetMyCertByTPrint(pubcert.Thumbprint);
                 }
-                else
+                if (ret == null)
                 {
 
 
@@ -158,6 +156,11 @@ namespace Telvovio.Security.Service
                             ret = null;
                         }
                     }
+                }
+                if (ret == null && pubcert != null)
+                {
+                    ret = pubcert;
+                    ErrText = "";
                 }
                 // The PKCS#11 options are reapplied here so that every successful path, including
                 // the public-key and file paths, carries the saved hardware-token settings.
