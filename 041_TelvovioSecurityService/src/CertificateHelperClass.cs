@@ -184,14 +184,18 @@ namespace Telvovio.Security.Service {
       string _Result = "";
       string tmpAccessMethod = "";
 
-      // Each access description is parsed into a fresh table that is discarded, and
-      // tmpAccessMethod is never added to the result, so this method always returns "".
+      // Each access description is parsed into a fresh table whose text is added to the result,
+      // and the collected access methods are appended at the end.
       for (int i = 0; (i <= (Ext.Count - 1)); i++) {
 
         System.Collections.Hashtable k1 = new System.Collections.Hashtable();
-        GetGeneralName(ref k1, Ext.get_AccessDescriptions(i).AccessLocation, "Access Location.");
+        _Result = GCertExtensionEncoder.AddSt(_Result, GetGeneralName(ref k1, Ext.get_AccessDescriptions(i).AccessLocation, "Access Location."), "\r\n");
         tmpAccessMethod = GCertExtensionEncoder.AddSt(tmpAccessMethod, SBStrUtils.__Global.OIDToStr(Ext.get_AccessDescriptions(i).AccessMethod), ", ");
 
+      }
+
+      if (tmpAccessMethod != "") {
+        _Result = GCertExtensionEncoder.AddSt(_Result, "Access Method=" + tmpAccessMethod, "\r\n");
       }
 
       return _Result;
@@ -227,13 +231,16 @@ namespace Telvovio.Security.Service {
     public static string GetCertificatePoliciesValue(SBX509Ext.TElCertificatePoliciesExtension Ext) {
       string _Result = "";
       for (int i = 0; (i <= (Ext.Count - 1)); i++) {
-        // Only the first qualifier of each policy is read; get_Qualifiers(0) is evaluated even
-        // when a policy has no qualifiers.
-        if (Ext.get_PolicyInformation(i).get_Qualifiers(0).CPSURI != "") {
+        // Only the first qualifier of each policy is read; get_Qualifiers(0) is evaluated only
+        // when a policy has qualifiers.
+        if ((Ext.get_PolicyInformation(i).QualifierCount > 0) && (Ext.get_PolicyInformation(i).get_Qualifiers(0).CPSURI != "")) {
           _Result = GCertExtensionEncoder.AddSt(_Result, "CPS URI=" + Ext.get_PolicyInformation(i).get_Qualifiers(0).CPSURI, "\r\n");
         }
 
         _Result = GCertExtensionEncoder.AddSt(_Result, "Policy Identifier=" + GCertExtensionEncoder.BuildHexString(Ext.get_PolicyInformation(i).PolicyIdentifier), "\r\n");
+        if (Ext.get_PolicyInformation(i).QualifierCount == 0) {
+          continue;
+        }
         SBX509Ext.TElUserNotice UserNotice = Ext.get_PolicyInformation(i).get_Qualifiers(0).UserNotice;
         if (UserNotice.Organization != "") {
           _Result = GCertExtensionEncoder.AddSt(_Result, "Organization=" + UserNotice.Organization, "\r\n");
