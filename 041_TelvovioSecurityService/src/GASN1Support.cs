@@ -45,7 +45,8 @@ namespace Telvovio.Security.Service
             while (iter.MoveNext())
             {
                 AsnEncodedData val = iter.Current;
-                ParseOneTag(idparent, val.RawData);
+                string id = idparent + "." + moASN1Tree.Count;
+                moASN1Tree.Add(id, new Asn1Object(val.RawData, id, idparent));
             }
         }
 
