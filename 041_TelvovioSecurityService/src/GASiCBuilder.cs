@@ -141,7 +141,10 @@ namespace Telvovio.Security.Service
           // and manifest building include them. Their MIME type is then taken from the file
           // extension.
           if (!isXadesEntry)
-            m_ExistingEntries.Add(entry, new GAsicSignedFileDescription());
+          {
+            data.RefId = "S_" + Guid.NewGuid().ToString();
+            m_ExistingEntries.Add(entry, data);
+          }
         }
       }
 
@@ -150,7 +153,7 @@ namespace Telvovio.Security.Service
       // The signing calls later refill it from the existing and new entries.
       if (moContainer.ManifestCount > 0)
       {
-        for (int i = 0; i < moContainer.ManifestCount; i++)
+        for (int i = moContainer.ManifestCount - 1; i >= 0; i--)
         {
           SBASiCContainer.TElASiCManifest manifest = moContainer.Manifests[i];
           moContainer.DeleteManifest(manifest, false);
@@ -482,8 +485,8 @@ namespace Telvovio.Security.Service
 
           sigProc.QualifyingProperties.SignedProperties.SignedDataObjectProperties.DataObjectFormats.Add(dataObjFormat);
 
-          // A signed file name already present makes Dictionary.Add throw.
-          m_AddedFiles.Add(signedFileName, data);
+          // A signed file name already present is replaced by this description.
+          m_AddedFiles[signedFileName] = data;
         }
       }
 
