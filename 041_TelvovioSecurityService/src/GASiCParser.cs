@@ -264,8 +264,10 @@ namespace Telvovio.Security.Service
                         for (int j = 0; j < asicCadesSignature.Manifest.ReferenceCount; j++)
                         {
                             TElASiCDataObjectReference asicReferenceEntry = asicCadesSignature.Manifest.get_References(j);
-                            // Unlike the XAdES branch, a reference with a null Entry is not
-                            // filtered out here.
+                            // As in the XAdES branch, references that do not resolve to a
+                            // container entry are skipped.
+                            if (asicReferenceEntry.Entry == null)
+                                continue;
                             OriginalSignedData signedData = new OriginalSignedData();
                             signedData.Data = asicContainer.ExtractContents(asicReferenceEntry.Entry);
                             signedData.Filename = asicReferenceEntry.Entry.FileName;
