@@ -68,7 +68,10 @@ namespace Telvovio.Security.Service
 				}
 			}
 			catch
-			{ //catch non one end sequences at the stream end
+			{ //release resources and pass the error on
+				transform.Dispose();
+				aes.Dispose();
+				throw;
 			}
 
 			transform.Dispose();
