@@ -53,6 +53,9 @@ namespace Telvovio.Security.Service
             else
             { myCryptor.Decrypt(inBuf, 0, inBuf.Length, ref Encrypted, 0, ref outputSize); }
 
+            if (outputSize < Encrypted.Length)
+            { Array.Resize<byte>(ref Encrypted, outputSize); }
+
             return Encrypted;
         }
 
@@ -71,7 +74,10 @@ namespace Telvovio.Security.Service
             bool cycle = true;
             while (cycle)
             {
-                numReadBytes = in_stream.Read(in_Buf, 0, blockSize);
+                numReadBytes = 0;
+                int readNow;
+                while (numReadBytes < blockSize && (readNow = in_stream.Read(in_Buf, numReadBytes, blockSize - numReadBytes)) > 0)
+                { numReadBytes += readNow; }
 
                 if (numReadBytes == 0)
                 { break; }
