@@ -145,7 +145,10 @@ namespace Telvovio.Security.Service
             GSecServiceCommon.SetSBBLicenseKey(cms);
             cms.Open(sourceStream, null, 0, 0);
             SBCMS.TElCMSSignature signature = cms.get_Signatures(signatureindex);
-            AddRevocationInfoPrivate(cms, signature, aCertChain, aCRLSet, aOCSPSet, httpcl);
+            if (!AddRevocationInfoPrivate(cms, signature, aCertChain, aCRLSet, aOCSPSet, httpcl, out var completeError))
+            {
+                throw new InvalidOperationException("Certificate chain cannot be completed: " + completeError);
+            }
             cms.Save(cmsOutputStream);
         }
 
@@ -592,15 +595,17 @@ namespace Telvovio.Security.Service
             gPAdESNT.DownloadRevocationInfo(certs.ToArray(), signature.SigningTime,
                 RevMeth, OcspUrlS, crls, ocsps, allowInfoValidInCrucialTime, sbbDnsEnabled, out var aCRLs, out var aOCSPs);
 
-            AddRevocationInfoPrivate(cms, signature, certs.ToArray(), aCRLs.ToArray(), aOCSPs.ToArray(), null);
+            // A chain that cannot be completed adds nothing; the caller checks the revocation data
+            // of each signature afterwards and goes on with the next one.
+            AddRevocationInfoPrivate(cms, signature, certs.ToArray(), aCRLs.ToArray(), aOCSPs.ToArray(), null, out _);
 
             MemoryStream ms = new MemoryStream();
             cms.Save(ms);
             return ms;
         }
 
-        private void AddRevocationInfoPrivate(TElSignedCMSMessage cms, TElCMSSignature signature, 
-            GCertificateInfoDTO[] CertChain, GCRL[] CRLSet, GOCSP[] OcspSet, TElHTTPTSPClient tspClient)
+        private bool AddRevocationInfoPrivate(TElSignedCMSMessage cms, TElCMSSignature signature, 
+            GCertificateInfoDTO[] CertChain, GCRL[] CRLSet, GOCSP[] OcspSet, TElHTTPTSPClient tspClient, out string completeError)
         {
             TElCustomCertStorage certStorage = null;
             TElMemoryCRLStorage memCrlStorage = null;
@@ -608,7 +613,7 @@ namespace Telvovio.Security.Service
             try
             {
                 GCertificateChain chain = GCertificateChain.Load(CertChain);
-                if(chain.TryCompleteChain(out var completeError))  
+                if(chain.TryCompleteChain(out completeError))  
                 {
                     certStorage = new TElMemoryCertStorage();
                     var certificates = chain.GetSortedChain(false); // nemam poradi testovat u pades, protoze teprve setridim certifikaty podle jmeno
@@ -638,7 +643,9 @@ namespace Telvovio.Security.Service
                     signature.AddCompleteValidationData(certStorage, memCrlStorage, SbbOcsps, false);
                     processor = new TElCAdESSignatureProcessor(signature);
                     processor.UpgradeToXL(tspClient);
+                    return true;
                 }
+                return false;
             }
             finally
             {
