@@ -90,9 +90,9 @@ namespace Telvovio.Security.Service
                 {
                     try
                     {
-                        // The timestamp is requested over the raw data, not over the signature
-                        // value.
-                        var timeStamp = new GTStamp().CreateTimeStamp(data, tsServer);
+                        // The timestamp is requested over the signature value.
+                        var timeStamp = new GTStamp().CreateTimeStamp(
+                            msg.moSignedCMSMessage.Signatures[signatureIdx].Signature, tsServer);
                         if (timeStamp != null)
                         {
                             msg.AddTimestamp(signatureIdx, timeStamp);

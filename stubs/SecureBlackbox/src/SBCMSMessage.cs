@@ -671,7 +671,7 @@ namespace SBCMS
 		internal int Index { get { return m_Index; } }
 
 		/// <summary>The signature value of the made signature (what a signature time-stamp covers).</summary>
-		internal byte[] SignatureValue { get { return SignatureValueOf(m_Message.Encoded, m_Index); } }
+		public byte[] Signature { get { return SignatureValueOf(m_Message.Encoded, m_Index); } }
 
 		/// <summary>Adds the time-stamp token (a signature time-stamp, unsigned attribute id-aa-timeStampToken).</summary>
 		public void AddTimestamp(byte[] token)

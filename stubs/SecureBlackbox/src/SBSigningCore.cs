@@ -70,7 +70,7 @@ namespace SBCAdES
 			string oid = SBConstants.__Global.GetOidByHashAlgorithm(client.HashAlgorithm);
 			byte[] hash;
 			using (System.Security.Cryptography.HashAlgorithm h = System.Security.Cryptography.HashAlgorithm.Create(new System.Security.Cryptography.Oid(oid).FriendlyName))
-				hash = h.ComputeHash(made.SignatureValue);
+				hash = h.ComputeHash(made.Signature);
 			int serverResult = 0, failureInfo = 0;
 			byte[] token = null;
 			int result = client.Timestamp(hash, ref serverResult, ref failureInfo, ref token);
