@@ -529,7 +529,7 @@ namespace Telvovio.Security.Service
           {
             using (Stream s = GIOSupport.BytesToStream(content))
             {
-              // The PEM result is not checked; only an exception here is treated as failure.
+              // A nonzero PEM result is treated as failure, as is an exception here.
               result = m_SbbCrl.LoadFromStreamPEM(s, "", 0);
             }
           }
@@ -538,6 +538,11 @@ namespace Telvovio.Security.Service
             // The raw content is logged as text to help diagnose the unreadable data.
             WriteLn(System.Text.Encoding.Default.GetString(content));
             // The error text describes the earlier DER result, not the PEM attempt.
+            throw new GException(29500184, 29550202, GetCrlLoadErrorText(result));
+          }
+
+          if (result != 0)
+          {
             throw new GException(29500184, 29550202, GetCrlLoadErrorText(result));
           }
         }
