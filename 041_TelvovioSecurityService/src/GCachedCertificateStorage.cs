@@ -172,7 +172,12 @@ namespace Telvovio.Security.Service
             List<GCertificate> chain = new List<GCertificate>();
             for (int i = 0; i < buildedChain.Count; i++)
             {
-                chain.Add(new GCertificate(buildedChain.get_Certificates(i)));
+                var chainCert = new GCertificate(buildedChain.get_Certificates(i));
+                if (!includeSelf && chainCert.Thumbprint == cert.Thumbprint)
+                {
+                    continue;
+                }
+                chain.Add(chainCert);
             }
 
 
