@@ -44,8 +44,11 @@ namespace Telvovio.Security.Service
         {
             // Every read goes through here, so any lookup may first pay for a full reload of all
             // stores.
-            RefreshCache(m_CachedCertificates, logger);
-            return m_CachedCertificates;
+            lock (Lock)
+            {
+                RefreshCache(m_CachedCertificates, logger);
+                return new ConcurrentDictionary<GCertStoreIdEnum, X509Certificate2Collection>(m_CachedCertificates);
+            }
         }
 
         /// <summary>
@@ -166,7 +169,7 @@ namespace Telvovio.Security.Service
                 return GetIssuerCertInfo(cert, logger);
             }
 
-            var certInfo = GetCertificate(cert.Thumbprint, logger);
+            var certInfo = GetCertificate(cert.Thumbprint, logger, (GCertStoreIdEnum[])null);
             if (certInfo != null)
             {
                 using (var store = new GCertStore(logger))
