@@ -161,15 +161,15 @@ namespace Telvovio.Security.Service {
         }
 
         /// <summary>
-        /// topMostCertificate is passed to ConstructChain unchanged. When it is null,
-        /// ConstructChain dereferences its Thumbprint and throws.
+        /// topMostCertificate, or the computed top-most certificate when it is null, is passed to
+        /// ConstructChain. When neither exists, no chain is constructed.
         /// </summary>
         public static GCertificateChain Load(IGCertificateStore store, GCertificateInfoDTO topMostCertificate, params GCertificateInfoDTO[] allCertificates) {
             GCertificateChain chain = new GCertificateChain();
             IGCertificate top = topMostCertificate ?? GetTopMostCertificate(allCertificates);
             if (top != null) {
                 chain.SigningCert = new GCertificate(top);
-                ConstructChain(chain, topMostCertificate, out _, store, allCertificates);
+                ConstructChain(chain, top, out _, store, allCertificates);
             }
             return chain;
         }
@@ -182,7 +182,7 @@ namespace Telvovio.Security.Service {
             IGCertificate top = signingCertificate ?? GetTopMostCertificate(allCertificates);
             if (top != null) {
                 chain.SigningCert = new GCertificate(top);
-                ConstructChain(chain, signingCertificate, out var added, null, allCertificates);
+                ConstructChain(chain, top, out var added, null, allCertificates);
                 foreach (var item in added) {
                     addedCerts.Add(item as GCertificateInfoDTO);
                 }
@@ -269,23 +269,23 @@ namespace Telvovio.Security.Service {
 
                     if (!addedCert && store != null && store.AllowDownloadIssuerCert) {
                         // The downloaded certificate is disposed when this block ends. For that
-                        // reason Root and Publishers get new GCertificate copies, while addedCerts
-                        // and parent keep the disposed instance.
+                        // reason Root, Publishers, addedCerts and parent get new GCertificate
+                        // copies.
                         using (var l_Cert = store.GetIssuerCertificate(parent)) {
                             if (l_Cert != null) {
                                 if (IsIssuer(l_Cert, l_Cert)) {
-                                    addedCerts.Add(l_Cert);
+                                    addedCerts.Add(new GCertificate(l_Cert));
                                     chain.Root = new GCertificate(l_Cert);
                                 }
                                 else {
                                     if (chain.Publishers != null) {
                                         if (chain.Publishers.Find(item => item.Thumbprint.ToUpper() == l_Cert.Thumbprint.ToUpper()) == null) {
-                                            addedCerts.Add(l_Cert);
+                                            addedCerts.Add(new GCertificate(l_Cert));
                                             chain.Publishers.Add(new GCertificate(l_Cert));
                                         }
                                     }
                                 }
-                                parent = l_Cert;
+                                parent = new GCertificate(l_Cert);
                                 addedCert = true;
                             }
                         }
