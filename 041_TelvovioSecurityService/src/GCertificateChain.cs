@@ -369,8 +369,8 @@ namespace Telvovio.Security.Service {
                     bRet = false;
                 }
             }
-            // Unlike the Dto version, an empty Publishers list also counts as missing. Such a
-            // chain is complete only when the root issued the signing certificate directly.
+            // As in the Dto version, an empty Publishers list also counts as missing. Such a chain
+            // is complete only when the root issued the signing certificate directly.
             if (Publishers == null || Publishers.Count == 0) {
                 // Missing publisher(s)
                 if (Root == null || !IsIssuer(SigningCert, Root)) {

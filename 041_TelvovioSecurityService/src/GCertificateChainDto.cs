@@ -98,9 +98,8 @@ namespace Telvovio.Security.Service {
         }
 
         /// <summary>
-        /// When signingCertificate is null, the top-most certificate becomes SigningCert for the
-        /// first assignment only. ConstructChain is then called with null, which replaces
-        /// SigningCert with null.
+        /// When signingCertificate is null, the top-most certificate becomes SigningCert and is
+        /// passed on to ConstructChain as the signing certificate.
         /// </summary>
         public static GCertificateChainDto Load(IGCertificate signingCertificate, IGCertificate[] allCertificates, out List<IGCertificate> addedCerts) {
             addedCerts = new List<IGCertificate>();
@@ -111,11 +110,10 @@ namespace Telvovio.Security.Service {
             if (top != null) {
                 chain.SigningCert = new GCertificate(top);
 
-                ConstructChain(chain, signingCertificate, out var added, null, allCertificates);
+                ConstructChain(chain, top, out var added, null, allCertificates);
                 foreach (var item in added) {
-                    // Entries that are not GCertificateInfoDTO are added to addedCerts as null
-                    // because of the "as" cast.
-                    addedCerts.Add(item as GCertificateInfoDTO);
+                    // Every certificate placed in the chain is reported in addedCerts.
+                    addedCerts.Add(item);
                 }
             }
             return chain;
@@ -287,10 +285,10 @@ namespace Telvovio.Security.Service {
                     bRet = false;
                 }
             }
-            // Only a null Publishers list counts as missing here. An empty list passes this check.
-            if (Publishers == null) {
+            // A null or empty Publishers list counts as missing here.
+            if (Publishers == null || Publishers.Count == 0) {
                 // Missing publisher(s)
-                if (Root == null || !IsIssuer(SigningCert, Root)) {
+                if (Root == null ? SigningCert.Issuer != SigningCert.Subject : !IsIssuer(SigningCert, Root)) {
                     err += GResources.GetResourceText(29550060);// "Missing at least one certificate authority that issued the certificate in this chain! The chain is probably corrupt.";
                     bRet = false;
                 }
