@@ -1058,7 +1058,7 @@ namespace Telvovio.Security.Service
                     return DataForSigningDTOSignatureType.ASiC_E;
                 case Service.SignatureType.ASiC_Timestamp:
                     onlyTimestamp = true;
-                    return DataForSigningDTOSignatureType.ASiC_E;
+                    return DataForSigningDTOSignatureType.ASiC_S;
                 case Service.SignatureType.CAdES:
                     return DataForSigningDTOSignatureType.CAdES;
                 case Service.SignatureType.CAdES_Timestamp:
