@@ -113,7 +113,7 @@ namespace Telvovio.Security.Service
 
         public bool Encrypt(byte[] sourcedata, GCertificate certificate, out byte[] EncryptedData, out int ErrorNum, out string ErrorText)
         {
-            return Encrypt(sourcedata, certificate, GCrypSupport.CryptAlgorithmEnum.rc2, out EncryptedData, out ErrorNum, out ErrorText);
+            return Encrypt(sourcedata, certificate, GCrypSupport.CryptAlgorithmEnum.aes256, out EncryptedData, out ErrorNum, out ErrorText);
         }
 
         public bool Decrypt(byte[] crypteddata, GCertificate certificate, out byte[] DecryptedData, out int ErrorNum, out string ErrorText)
