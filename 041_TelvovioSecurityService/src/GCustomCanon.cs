@@ -49,11 +49,13 @@ namespace Telvovio.Security.Service
                 if (xmlNode == null)
                     throw new Exception(General.GResources.GetResourceText(23420175) );
 
-                xmlDocument1.InnerXml = xmlNode.OuterXml;
+                canonTransform.LoadInput((object)xmlNode.SelectNodes("(.//. | .//@* | .//namespace::*)"));
             }
             else
+            {
                 xmlDocument1 = sourceXml;
-            canonTransform.LoadInput((object)xmlDocument1);
+                canonTransform.LoadInput((object)xmlDocument1);
+            }
             using (System.IO.MemoryStream memoryStream = (System.IO.MemoryStream)canonTransform.GetOutput())
             {
                 numArray = new byte[memoryStream.Length];
