@@ -76,13 +76,16 @@ namespace Telvovio.Security.Service
         }
 
         /// <summary>
-        /// A file with no signatures passes when no organization filter is given, since the loop
-        /// never runs and the filter stays null.
+        /// A file with no signatures does not pass.
         /// </summary>
         private bool Verify(TElAuthenticodeManager sbb,
             DateTime? ValidityMoment = default(DateTime?),
             string OrganizationFilter = null)
         {
+            if (sbb.SignatureCount == 0)
+            {
+                return false;
+            }
             for (int i = 0; i < sbb.SignatureCount; i++)
             {
                 TElAuthenticodeSignature sig = sbb.Signatures[i];
