@@ -205,10 +205,9 @@ namespace Telvovio.Security.Service
 
                 objX509Chain.ChainPolicy.RevocationFlag = revocationFlag;
                 objX509Chain.ChainPolicy.RevocationMode = revocationMode;
-                // The TimeSpan(long) constructor counts ticks, so 1000 ticks is 0.1 ms. Online
-                // retrieval of certificates or revocation data therefore has almost no time
-                // allowed.
-                objX509Chain.ChainPolicy.UrlRetrievalTimeout = new TimeSpan(1000);
+                // A zero timeout leaves online retrieval of certificates or revocation data to the
+                // platform's default time limit.
+                objX509Chain.ChainPolicy.UrlRetrievalTimeout = TimeSpan.Zero;
                 objX509Chain.ChainPolicy.VerificationFlags = X509VerificationFlags.NoFlag;
                 objX509Chain.ChainPolicy.VerificationTime = date;
 
