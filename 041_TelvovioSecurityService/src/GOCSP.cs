@@ -77,6 +77,9 @@ namespace Telvovio.Security.Service
 		{
 			int lnLen = 0;
 			OcspResponse.Save(ref moData, 0, ref lnLen);
+			moData = new byte[lnLen];
+			OcspResponse.Save(ref moData, 0, ref lnLen);
+			Array.Resize(ref moData, lnLen);
 
 			ParseSingleResponse(OcspResponse);
 		}
