@@ -615,6 +615,7 @@ namespace Telvovio.Security.Service
 
                     AddOCSPToArr(ocsp, ref ocspdict);
                 }
+                downloadedOcsps.AddRange(ocspdict.Values);
                 return;
             }
         }
@@ -826,6 +827,8 @@ namespace Telvovio.Security.Service
                     if (crl == null)
                     {
                         ocsp = DownloadOcsp(cert, ocspsup, issuers, OcspUrl, sbbDnsEnabled);
+                        if (ocsp != null && ocsp.Data == null)
+                            ocsp = null;
                     }
                 }
             }
