@@ -245,12 +245,15 @@ namespace Telvovio.Security.Service
                     foreach (KeyValuePair<int, GTimeStampInfo> kvp in this.TimeStamps)
                     {
                         GCertificateChain oTsChain = GCertificateChain.Load(kvp.Value.Certificates, this.GetCertificateStore());
-                        // This overwrites error with the timestamp chain's own message, so any
-                        // text gathered for the signer chain above is lost.
-                        if (!CompleteChainInSignature(oTsChain, out error))
+                        // The timestamp chain's own message is appended to any text gathered
+                        // for the signer chain above.
+                        string sTsError;
+                        if (!CompleteChainInSignature(oTsChain, out sTsError))
                         {
                             if (!string.IsNullOrEmpty(error))
                                 error += System.Environment.NewLine;
+                            if (!string.IsNullOrEmpty(sTsError))
+                                error += sTsError + System.Environment.NewLine;
 
                             // Only the first certificate of the timestamp is named; an empty
                             // non-null array would throw and end in the generic message of the
