@@ -336,7 +336,7 @@ namespace Telvovio.Security.Service
                 if (x + dto.Width > dto.PageWidth || forceNewLine)
                 {
                     x = visSgnConfig.HorizontalOffset;
-                    y = y - (dto.Height - visSgnConfig.NextSgnVerticalShift);
+                    y = y - (dto.Height + visSgnConfig.NextSgnVerticalShift);
                 }
             }
             else if (shift == GPdfVisualSignConfig.ShiftNextSgnToEnum.Vertical)
@@ -448,7 +448,7 @@ namespace Telvovio.Security.Service
 
                 if (y > dto.PageHeight || forceNewLine)
                 {
-                    x = x - (dto.Width - visSgnConfig.NextSgnHorizontalShift);
+                    x = x - (dto.Width + visSgnConfig.NextSgnHorizontalShift);
                     y = visSgnConfig.VerticalOffset;
                 }
             }
@@ -965,6 +965,11 @@ namespace Telvovio.Security.Service
                 lines.RemoveAt(j);
             }
 
+            if (lines.Count == 0)
+            {
+                return;
+            }
+
             const float acceptedFactor = 0.6f;
             const float step = 0.1f;
 
@@ -974,7 +979,7 @@ namespace Telvovio.Security.Service
             privateFonts.AddFontFile(path);
 
             // Each line gets an equal share of the box height, and integer division drops the
-            // remainder. Height 50 with 4 lines gives 12. An empty list divides by zero here.
+            // remainder. Height 50 with 4 lines gives 12. An empty list returns before this point.
             double fontOkHeight = vizualizationHeight / lines.Count;
 
             for (int i = lines.Count - 1; i >= 0; i--)
