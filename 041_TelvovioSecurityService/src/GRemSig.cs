@@ -725,7 +725,7 @@ namespace Telvovio.Security.Service
                                 index = certificate.RemSigCertificateIndex,
                                 algorithm = GetAlgString(file.HashAlgorithm),
                                 personUniqueId = certificate.RemSigPersonId,
-                                name = CheckUniqueFilename(file.FileName, pkcs1Dtos)
+                                name = file.IdInBatch = CheckUniqueFilename(file.FileName, pkcs1Dtos)
                             };
 
                             /* Get hash to be signed (because service does not support prepared data signing)*/
