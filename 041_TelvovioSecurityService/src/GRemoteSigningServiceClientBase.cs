@@ -54,11 +54,11 @@ namespace Telvovio.Security.Service
 
         /// <summary>
         /// Adapts the config to the delegate signature and always passes an empty operation id. The
-        /// timeout goes through as SgnWebServiceTimeout without scaling.
+        /// timeout is converted from seconds to milliseconds (×1000).
         /// </summary>
         private void CallRemoteSignDelegate(GPdfSignSupport.OnRemoteSignDelegate remoteSignDelegate, IGSignCreateConfig signConfig, byte[] hash, ref byte[] signedHash)
         {
-            remoteSignDelegate(signConfig.GetFileToSign().FileName, hash, ref signedHash, (int)signConfig.SgnHash, signConfig.SgnWebServiceTimeout, signConfig.SigningCertificateInfo, signConfig.KeyExchange, signConfig.TransactionId, "");
+            remoteSignDelegate(signConfig.GetFileToSign().FileName, hash, ref signedHash, (int)signConfig.SgnHash, signConfig.SgnWebServiceTimeout * 1000, signConfig.SigningCertificateInfo, signConfig.KeyExchange, signConfig.TransactionId, "");
         }
 
         public byte[] SignFile(IGSignCreateConfig signConfig, out string signedFileExtension, out byte[] externalSignature, out byte[] externalTimestamp)
