@@ -32,8 +32,9 @@ namespace Telvovio.Security.Service
                     // at the end.
                     sgn.GetSignedVersion(ms);
                     documentdata = new byte[ms.Length];
-                    // The stream position is not rewound after GetSignedVersion, so this Read
-                    // starts at the end of the stream.
+                    // The stream position is rewound after GetSignedVersion, so this Read
+                    // starts at the beginning of the stream.
+                    ms.Position = 0;
                     ms.Read(documentdata, 0, (int)ms.Length);
                 }
             }
@@ -772,13 +773,15 @@ namespace Telvovio.Security.Service
             try
             {
                 m_Doc.Close(save);
-                // If Close throws, the error is only logged and m_IsOpened stays true, so Dispose
-                // will try closing again without saving.
+                // If Close throws, the error is logged (and rethrown when saving) and m_IsOpened
+                // stays true, so Dispose will try closing again without saving.
                 m_IsOpened = false;
             }
             catch (Exception ex)
             {
                 this.WriteLn(ex, "Failed to close PDF document.");
+                if (save)
+                    throw;
             }
         }
 
