@@ -423,7 +423,8 @@ namespace Telvovio.Security.Service
                     // later request using the default proxy. The probe above only logs; its result
                     // is not used.
                     currProxy = WebRequest.DefaultWebProxy;
-                    currProxy.Credentials = CredentialCache.DefaultCredentials;
+                    if (currProxy != null)
+                        currProxy.Credentials = CredentialCache.DefaultCredentials;
                 }
                 else
                 {
