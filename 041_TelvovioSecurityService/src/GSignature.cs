@@ -641,6 +641,7 @@ namespace Telvovio.Security.Service
 					OriginalDocument = new byte[length];
                     WriteLn("Verifying CMS message [ENVELOPE]");
                      ErrorNum = messageVerifier.Verify(DataOrEnvelope, ref OriginalDocument, ref length);
+                    if (ErrorNum == GSecServiceCommon.SB_ERROR_OK) Array.Resize(ref OriginalDocument, length);
                 }
                 else
                 {
@@ -729,6 +730,7 @@ namespace Telvovio.Security.Service
                     OriginalDocument = new byte[length];
                     WriteLn("Verifying CMS message [ENVELOPE]");
                     ErrorNum = messageVerifier.Verify(DataOrEnvelope, ref OriginalDocument, ref length);
+                    if (ErrorNum == GSecServiceCommon.SB_ERROR_OK) Array.Resize(ref OriginalDocument, length);
                 }
                 else
                 {
