@@ -150,6 +150,9 @@ namespace Telvovio.Security.Service
                 TElXMLVerifier verifier = new TElXMLVerifier();
                 GSecServiceCommon.SetSBBLicenseKey(verifier);
                 verifier.Load(signatureNode as TElXMLDOMElement);
+                TElXMLKeyInfoX509Data keyData = new TElXMLKeyInfoX509Data(false);
+                keyData.Certificate = certificate.SBBCert;
+                verifier.KeyData = keyData;
                 if (verifier.ValidateSignature())
                     return ValidateSignatureReferences(xmlDocument, verifier);
                 else if (verifier.KeyDataNeeded)
