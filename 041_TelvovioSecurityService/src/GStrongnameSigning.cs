@@ -140,7 +140,7 @@ namespace Telvovio.Security.Service
     /// <param name="outputDigestFilePath"></param>
     public void CreateDigestFile(string assemblyPath, string outputDigestFilePath)
     {
-      // Unlike the other steps, this one falls back to the tool lookup when SnExePath is not
+      // Like the other steps, this one falls back to the tool lookup when SnExePath is not
       // configured.
       string path2SignToolExe = Configuration.SnExePath.IsNullOrEmpty() ? GetSignToolExePath() : Configuration.SnExePath;
 
@@ -173,7 +173,7 @@ namespace Telvovio.Security.Service
         Log.Debug("Importing signed digest");
         // sn -di writes the signature into the assembly in place, so input and output paths are
         // the same.
-        RunCmd(Configuration.SnExePath, assemblyPath, assemblyPath, " -q -di \"" + tempDigestFilePath + "\" \"" + assemblyPath + "\"", "");
+        RunCmd(Configuration.SnExePath.IsNullOrEmpty() ? GetSignToolExePath() : Configuration.SnExePath, assemblyPath, assemblyPath, " -q -di \"" + tempDigestFilePath + "\" \"" + assemblyPath + "\"", "");
       }
       finally
       {
@@ -201,7 +201,7 @@ namespace Telvovio.Security.Service
         Log.Debug("Signing digest");
         // sn -ds signs the digest file in place with the key, so the same path is read back
         // afterwards.
-        RunCmd(Configuration.SnExePath, tempDigestFilePath, tempDigestFilePath, " -q -ds \"" + tempDigestFilePath + "\" \"" + snkPath + "\"", "");
+        RunCmd(Configuration.SnExePath.IsNullOrEmpty() ? GetSignToolExePath() : Configuration.SnExePath, tempDigestFilePath, tempDigestFilePath, " -q -ds \"" + tempDigestFilePath + "\" \"" + snkPath + "\"", "");
         return GIOSupport.FileToBytes(tempDigestFilePath);
       }
       catch (GException)
