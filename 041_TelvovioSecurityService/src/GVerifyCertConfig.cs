@@ -133,6 +133,7 @@ namespace Telvovio.Security.Service
 		public void SetDotNetCustomCRL(GHTTPProxy aWebProxy, bool DisableCheckCRL, bool DisableCache, GCertificate aCRLIssuerCert)
 		{
 			this.ClearCfg();
+			this.moCRLIssuerCert = aCRLIssuerCert;
 			this.moVerifyMethod = GVerifyCertConfig.VerifyMethodEnum.DotNetCustomCRL;
 			this.moRevocationFlag = X509RevocationFlag.EndCertificateOnly;
 			if (DisableCheckCRL)
@@ -152,6 +153,7 @@ namespace Telvovio.Security.Service
 		public void SetDotNetCustomCRL_AIB(string AibURL, string AibUser, IPasswordSecret AibPass, int AibPort, GHTTPProxy aWebProxy, bool DisableCheckCRL, bool DisableCache, GCertificate aCRLIssuerCert)
 		{
 			this.ClearCfg();
+			this.moCRLIssuerCert = aCRLIssuerCert;
 			this.moVerifyMethod = GVerifyCertConfig.VerifyMethodEnum.DotNetCustomCRL;
 			this.moRevocationFlag = X509RevocationFlag.EndCertificateOnly;
 			if (DisableCheckCRL)
