@@ -71,9 +71,10 @@ namespace Telvovio.Security.Service
         {
             switch (xnode.NodeType)
             {
+                case XmlNodeType.CDATA:
                 case XmlNodeType.Text:
                     if (xnode.InnerText.Trim() != string.Empty)
-                        m_xml = m_xml + xnode.InnerText;
+                        m_xml = m_xml + xnode.InnerText.Replace("&", "&amp;").Replace("<", "&lt;").Replace(">", "&gt;").Replace("\r", "&#xD;");
                     return true;
                 case XmlNodeType.ProcessingInstruction:
                 case XmlNodeType.Comment:
@@ -145,7 +146,7 @@ namespace Telvovio.Security.Service
 
             foreach (GNSTrio tnx in xnss.Stack)
             {
-                szRetStr = szRetStr + string.Format(" {0}=\"{1}\"", tnx.Ns.Name, tnx.Ns.Value);
+                szRetStr = szRetStr + string.Format(" {0}=\"{1}\"", tnx.Ns.Name, tnx.Ns.Value.Replace("&", "&amp;").Replace("<", "&lt;").Replace("\"", "&quot;").Replace("\t", "&#x9;").Replace("\n", "&#xA;").Replace("\r", "&#xD;"));
             }
 
             return szRetStr;
@@ -187,7 +188,14 @@ namespace Telvovio.Security.Service
         {
             XmlDsigC14NTransform t = new XmlDsigC14NTransform();
             t.Algorithm = algorithm;
-            t.LoadInput(signedDocument);
+            XmlDocument elementDocument = new XmlDocument();
+            elementDocument.PreserveWhitespace = signedDocument.PreserveWhitespace;
+            elementDocument.LoadXml(element.OuterXml);
+            for (XmlNode parent = element.ParentNode; parent is XmlElement; parent = parent.ParentNode)
+                foreach (XmlAttribute attr in parent.Attributes)
+                    if ((attr.Prefix == "xmlns" || attr.Name == "xmlns") && !elementDocument.DocumentElement.HasAttribute(attr.Name))
+                        elementDocument.DocumentElement.SetAttributeNode((XmlAttribute)elementDocument.ImportNode(attr, true));
+            t.LoadInput(elementDocument);
             System.IO.MemoryStream memoryStream = (System.IO.MemoryStream)t.GetOutput();
             byte[] bytes = new byte[memoryStream.Length];
             memoryStream.Read(bytes, 0, (int)memoryStream.Length);
