@@ -143,15 +143,15 @@ namespace Telvovio.Security.Service
                 throw new InvalidOperationException("No seal certificate returned from seal service");
             }
 
-            // The first returned certificate is the default. It is also used when a thumbprint is
-            // given but no certificate matches, and that case produces no error, only the log
-            // lines.
+            // The first returned certificate is the default. When a thumbprint is given but no
+            // certificate matches, sealing stops with an error.
             CertificateInfo certificateInfo = certificates[0];
 
             // Choose correct certificate
             if (!settings.CertificateThumbprint.IsNullOrEmpty())
             {
                 Logger.WriteLn("Certificate thumbprint specified: {0}", settings.CertificateThumbprint);
+                certificateInfo = null;
                 foreach (CertificateInfo ci in certificates)
                 {
                     using (var tmpCertificate = new GCertificate(ci.Certificate))
@@ -166,6 +166,11 @@ namespace Telvovio.Security.Service
                             break;
                         }
                     }
+                }
+
+                if (certificateInfo == null)
+                {
+                    throw new InvalidOperationException("No seal certificate matches the configured thumbprint");
                 }
             }
 
