@@ -79,7 +79,11 @@ namespace Telvovio.Security.Service
 
                 foreach (XmlNode pointerNode in poitnersNode)
                 {
-                    euTsl.Pointers.Add(GetTslPointer(pointerNode, mngr));
+                    GTslPointer pointer = GetTslPointer(pointerNode, mngr);
+                    if (pointer != null)
+                    {
+                        euTsl.Pointers.Add(pointer);
+                    }
                 }
 
                 return euTsl;
