@@ -550,6 +550,7 @@ namespace Telvovio.Security.Service
                 {
                     // On failure, the signing time and hash algorithm are still reported as Verify
                     // returned them, together with the error code.
+                    retStatus = false;
                     SgnInf.info_sg.IsValid = false;
                     SgnInf.info_sg.Name = GResources.GetResourceText(23420002);
                     SgnInf.info_sg.Add(GResources.GetResourceText(23420274), null);
@@ -894,6 +895,7 @@ namespace Telvovio.Security.Service
                     }
                     else
                     {
+                        retStatus = false;
                         acrlInf.IsValid = false;
                         acrlInf.Add(GResources.GetResourceText(23420306), null);
                         acrlInf.Add(GResources.GetResourceText(23420275), ErrNum.ToString());
