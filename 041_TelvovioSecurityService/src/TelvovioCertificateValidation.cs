@@ -52,7 +52,7 @@ namespace Telvovio.Security.Service
 
             CertValidity = (int)sbCertValidity;
 
-            return (sbCertValidity == SBX509.TSBCertificateValidity.cvOk || sbCertValidity == SBX509.TSBCertificateValidity.cvSelfSigned);
+            return (sbCertValidity == SBX509.TSBCertificateValidity.cvOk);
         }
 
         public bool Verify(GCertificate Certificate, DateTime date, System.Security.Cryptography.X509Certificates.X509RevocationFlag revocationFlag, System.Security.Cryptography.X509Certificates.X509RevocationMode revocationMode, out string StatusText)
