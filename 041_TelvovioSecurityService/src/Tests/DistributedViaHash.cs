@@ -184,9 +184,8 @@ namespace Telvovio.Security.Service.Tests
             var auth = new Dcauth();
             GSecServiceCommon.SetSBBLicenseKey(auth);
 
-            // This uses the SB_HASH_ALGORITHM_SHA256 constant name, whereas CreateAsyncState sets
-            // "SHA256" for the same algorithm.
-            auth.ExternalCrypto.HashAlgorithm = "SB_HASH_ALGORITHM_SHA256";
+            // This uses "SHA256", the same value CreateAsyncState sets for the same algorithm.
+            auth.ExternalCrypto.HashAlgorithm = "SHA256";
             auth.ExternalCrypto.KeyID = "key_id";
             auth.ExternalCrypto.KeySecret = "key_secret";
             // A fixed claimed signing time keeps the output repeatable between runs.
