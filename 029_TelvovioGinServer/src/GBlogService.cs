@@ -731,7 +731,7 @@ namespace Telvovio.Gin.Server
                                 .Add("ginstre.nazev", "nazev")
                                 .From("vas.ginvblt", "ginvblt")
                                 .Join("vas.ginstre", "ginvblt.ixs_tre = ginstre.ixs_tre", "ginstre")
-                                .Where("ginvblt.ixs_blg = ?", blogDto.ixs_blg)
+                                .Where("ginvblt.ixs_blg = ? AND ginvblt.aktivita = 100", blogDto.ixs_blg)
                                 .Execute<GBlogStrediskoDto>(this)
                                 .ToArray();
                         },
