@@ -1198,7 +1198,7 @@ namespace Telvovio.Gin.Server
 							s5,
 							MakeCs(s5),
 							GInt16.Parse(fragment + 1),
-							(fragment == hovltxt.BaseValueTrimmed.Length / delRet ? new GInt16(1) : new GInt16(0)),
+							(fragment == couFragmenty ? new GInt16(1) : new GInt16(0)),
 							GString.Null,
 							GInt16.Null);
 
@@ -1221,7 +1221,7 @@ namespace Telvovio.Gin.Server
 							s5,
 							MakeCs(s5),
 							GInt16.Parse(fragment + 1),
-							(fragment == hovltxt.BaseValueTrimmed.Length / delRet ? new GInt16(1) : new GInt16(0)));
+							(fragment == couFragmenty ? new GInt16(1) : new GInt16(0)));
 						gspg.Execute();
 					}
 				}
