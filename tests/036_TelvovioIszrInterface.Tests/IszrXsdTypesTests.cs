@@ -63,5 +63,18 @@ namespace Telvovio.Iszr.Interface.Tests
 			Assert.Equal(7, info.Ais);
 		}
 
+		[Fact]
+		public void Requests_TravelUnderTheirOperationsRootElement()
+		{
+			Assert.Equal("CtiStavebniObjektKDatuRequest", RootName(new CtiStavObjektKDatuRequestType()));
+			Assert.Equal("ZmenPrvkyCpRequest", RootName(new ZmenPrvkyCpRequestType()));
+		}
+
+		private static string RootName<T>(T value)
+		{
+			XmlDocument doc = new XmlDocument();
+			doc.LoadXml(Serialize(value));
+			return doc.DocumentElement.LocalName;
+		}
 	}
 }
