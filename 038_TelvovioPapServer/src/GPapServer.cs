@@ -69,9 +69,17 @@ namespace Telvovio.Pap.Server
         {
             string where = "";
             OverNazevSloupce(pole);
-            str_od = str_od.Trim();
-            str_do = str_do.Trim();
-            if (str_od == str_do)
+            str_od = (str_od == null) ? null : str_od.Trim();
+            str_do = (str_do == null) ? null : str_do.Trim();
+            if (str_od == null)
+            {
+                where = " " + tabulka + "." + pole + " <= '" + ZdvojApostrofy(str_do) + "' AND ";
+            }
+            else if (str_do == null)
+            {
+                where = " " + tabulka + "." + pole + " >= '" + ZdvojApostrofy(str_od) + "' AND ";
+            }
+            else if (str_od == str_do)
             {
                 where = " " + tabulka + "." + pole + " = '" + ZdvojApostrofy(str_od) + "' AND ";
             }
