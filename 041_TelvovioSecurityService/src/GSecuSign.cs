@@ -625,10 +625,9 @@ namespace Telvovio.Security.Service
                 {
                     if (trans == null)
                         throw new GException(29500104, 29550152);
-                    CheckTransactionToken(certificate, transactionId, timeoutMs);
-                    // The token is read from the transaction object opened before the check, so it
-                    // does not reflect a token created during CheckTransactionToken.
-                    pinOrToken = string.Format("Token:{0}", trans.ExternalSigningToken);
+                    // The token returned by the check is used, including one created when the
+                    // check starts the transaction.
+                    pinOrToken = string.Format("Token:{0}", CheckTransactionToken(certificate, transactionId, timeoutMs));
                 }
             }
 
