@@ -1317,9 +1317,7 @@ namespace Telvovio.Security.Service
                         throw new GException(29500198, 29550152);
                     }
 
-                    CheckTransactionToken(certificate, transactionId, timeoutMs);
-
-                    estPin = "Token:" + cmpTrans.ExternalSigningToken;
+                    estPin = "Token:" + CheckTransactionToken(certificate, transactionId, timeoutMs);
                 }
             }
 
