@@ -62,7 +62,7 @@ namespace Telvovio.Security.Service
             System.Security.Cryptography.X509Certificates.X509Chain chain = new System.Security.Cryptography.X509Certificates.X509Chain();
             chain.ChainPolicy.RevocationFlag = revocationFlag;
             chain.ChainPolicy.RevocationMode = revocationMode;
-            chain.ChainPolicy.UrlRetrievalTimeout = new System.TimeSpan(1000);
+            chain.ChainPolicy.UrlRetrievalTimeout = System.TimeSpan.Zero;
             chain.ChainPolicy.VerificationFlags = System.Security.Cryptography.X509Certificates.X509VerificationFlags.NoFlag;
             chain.ChainPolicy.VerificationTime = date;
             chain.Build(cert);
