@@ -175,7 +175,7 @@ namespace Telvovio.Support.Security
             var chain = new X509Chain();
             chain.ChainPolicy.RevocationFlag = revocationFlag;
             chain.ChainPolicy.RevocationMode = revocationMode;
-            chain.ChainPolicy.UrlRetrievalTimeout = new TimeSpan(1000);
+            chain.ChainPolicy.UrlRetrievalTimeout = TimeSpan.Zero;
             chain.ChainPolicy.VerificationFlags = X509VerificationFlags.NoFlag;
             chain.ChainPolicy.VerificationTime = date;
             chain.Build(this);

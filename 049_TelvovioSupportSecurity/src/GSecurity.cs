@@ -334,9 +334,9 @@ namespace Telvovio.Support.Security
 			chain.ChainPolicy.RevocationFlag = GetRevFlag(revocationFlag);
 			chain.ChainPolicy.RevocationMode = GetRevMode(revocationMode);
 
-			// The TimeSpan(long) constructor counts ticks of 100 ns, so 1000 ticks gives a URL
-			// retrieval timeout of 0.1 ms.
-			TimeSpan ts = new TimeSpan(1000);
+			// A zero timeout leaves online retrieval of certificates or revocation data to the
+			// platform's default time limit.
+			TimeSpan ts = TimeSpan.Zero;
 			chain.ChainPolicy.UrlRetrievalTimeout = ts;
 			chain.ChainPolicy.VerificationFlags = X509VerificationFlags.NoFlag;
 			// Validity and revocation are evaluated as of the supplied date, not the current time.
