@@ -388,7 +388,7 @@ namespace Telvovio.Security.Service
                 if (x < 0 || forceNewLine)
                 {
                     x = dto.PageWidth - visSgnConfig.HorizontalOffset - dto.Width;
-                    y = y - (dto.Height - visSgnConfig.NextSgnVerticalShift);
+                    y = y - (dto.Height + visSgnConfig.NextSgnVerticalShift);
                 }
             }
             else if (shift == GPdfVisualSignConfig.ShiftNextSgnToEnum.Vertical)
@@ -398,12 +398,12 @@ namespace Telvovio.Security.Service
                 {
                     if (dto.Rotate == 90 || dto.Rotate == 270)
                     {
-                        x = x - (dto.Height - visSgnConfig.NextSgnVerticalShift);
+                        x = x - (dto.Height + visSgnConfig.NextSgnVerticalShift);
                         y = dto.PageWidth - visSgnConfig.HorizontalOffset - dto.Width - visSgnConfig.NextSgnHorizontalShift;
                     }
                     else
                     {
-                        x = x - (dto.Width - visSgnConfig.NextSgnHorizontalShift);
+                        x = x - (dto.Width + visSgnConfig.NextSgnHorizontalShift);
                         y = dto.PageHeight - visSgnConfig.VerticalOffset - dto.Height - visSgnConfig.NextSgnVerticalShift;
                     }
                 }
