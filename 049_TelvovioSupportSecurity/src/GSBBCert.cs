@@ -272,7 +272,7 @@ namespace Telvovio.Support.Security
             else
                 ValidateError = CertValidateError.NoError;
 
-            return ((validity == TSBCertificateValidity.cvOk) || (validity == TSBCertificateValidity.cvSelfSigned));
+            return (validity == TSBCertificateValidity.cvOk);
         }
 
         public bool Verify(DateTime date, bool checkCADate, out VerifStatus VStatus)
@@ -335,7 +335,7 @@ namespace Telvovio.Support.Security
             else
                 ValidateError = CertValidateError.NoError;
 
-            return ((validity == TSBCertificateValidity.cvOk) || (validity == TSBCertificateValidity.cvSelfSigned));
+            return (validity == TSBCertificateValidity.cvOk);
         }
 
         public object Certificate
