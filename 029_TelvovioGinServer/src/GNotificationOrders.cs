@@ -187,7 +187,8 @@ FROM vas.ginsavi ginsavi,vas.gincuda gincuda,vas.ginszmp ginszmp WHERE ginsavi.i
 				}
 				catch (Exception ex)
 				{
-					Database.Rollback();
+					if (newTransaction)
+						Database.Rollback();
 					throw new GException(23200511,ThisAssembly,ex);
 				}
 				finally 
