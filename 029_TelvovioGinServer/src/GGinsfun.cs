@@ -1263,7 +1263,7 @@ namespace Telvovio.Gin.Server
                     // The prefix is cut off only when the login holds a backslash after its first
                     // character and the referent's authentication type is 10. Otherwise the login
                     // is tested exactly as typed.
-                    if ((loginName.ToString().IndexOf("\\") > 0) && (entityGINSREF.TypAutReferenta(ixsRef) == 10))
+                    if ((loginName.ToString().IndexOf("\\") > 0) && (entityGINSREF.TypAutReferenta(ixsRef, newTransaction) == 10))
                         loginNameL = GString.Parse(loginName.ToString().Substring(i, loginName.ToString().Length - i));
 
                 }
