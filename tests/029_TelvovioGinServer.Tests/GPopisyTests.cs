@@ -1,0 +1,34 @@
+using Telvovio.General;
+using Telvovio.Gin.Interface;
+using Telvovio.ModuleTests;
+using Xunit;
+
+namespace Telvovio.Gin.Server.Tests
+{
+	/// <summary>
+	/// Kept descriptions of vas.pokszpd (site/db/gin.sql) as the app server runs them (028 IGPopisy → 029 GPopisy).
+	/// </summary>
+	[Collection("NLog")]
+	public class GPopisyTests
+	{
+		[Fact]
+		public void ARepeatedDescriptionGivesTheKeptRow_EditingToAnothersTextKeepsTheRow()
+		{
+			using (ModuleSession s = new ModuleSession("core.sql", "gin.sql"))
+			{
+				// the journals whose names the description list shows
+				s.Db.SQL.ExecuteDdl("CREATE TABLE vas.poksden (ixp_den VARCHAR(12), nazev VARCHAR(100))");
+				IGPopisy popisy = s.Server<IGPopisy>();
+				GString den = (GString)"0000DN000001";
+				GString fun = (GString)"0000SF000100";
+
+				GInt32 najem = popisy.VytvoreniPopisu(den, fun, (GString)"Najem kancelare", new GInt16(100));
+				GInt32 energie = popisy.VytvoreniPopisu(den, fun, (GString)"Energie", new GInt16(100));
+				Assert.Equal(najem.Value, popisy.VytvoreniPopisu(den, fun, (GString)"Najem kancelare", new GInt16(100)).Value);
+
+				popisy.EditacePopisu(energie, den, fun, (GString)"Najem kancelare", new GInt16(100));
+				Assert.True(popisy.ExistujePopis(energie));
+			}
+		}
+	}
+}
