@@ -1591,7 +1591,10 @@ namespace Telvovio.Install.Server
               oRegistryKey = Registry.ClassesRoot.OpenSubKey(l_reg_key, RegistryKeyPermissionCheck.ReadWriteSubTree, RegistryRights.FullControl);
               if (oRegistryKey == null)
               {
-                l_result = this.RegistryCreateKeys(a_reg_key);
+                using (RegistryKey l_new_key = Registry.ClassesRoot.CreateSubKey(l_reg_key, RegistryKeyPermissionCheck.ReadWriteSubTree))
+                {
+                  l_result = l_new_key != null ? 1 : -1;
+                }
                 if (l_result == 1)
                 {
                   oRegistryKey = Registry.ClassesRoot.OpenSubKey(l_reg_key, RegistryKeyPermissionCheck.ReadWriteSubTree, RegistryRights.FullControl);
