@@ -212,7 +212,7 @@ namespace Telvovio.Isoss.Server
 		private object VratOK()
 		{
             string xml = @"<?xml version=""1.0"" encoding=""UTF-8""?>
-<imsg:PrukazSluzebniCisloStatus xmlns:imsg=""urn:cz:mvcr:isoss:schemas:Integration:Messaging:v1"" xmlns:cmn=""urn:cz:mvcr:isoss:schemas:Common:v1"">
+<imsg:ZamestnanecPomerPracovniZmenaStatus xmlns:imsg=""urn:cz:mvcr:isoss:schemas:Integration:Messaging:v1"" xmlns:cmn=""urn:cz:mvcr:isoss:schemas:Common:v1"">
     <imsg:ZpravaInfo>
         <cmn:Id>5cf3f3c972011ee586d64cf7d8568b33</cmn:Id>
         <cmn:ReferenceId>2018021900001</cmn:ReferenceId>
@@ -299,7 +299,7 @@ namespace Telvovio.Isoss.Server
             </ds:KeyInfo>
         </ds:Signature>
     </imsg:ZpravaMetadata>
-</imsg:PrukazSluzebniCisloStatus>
+</imsg:ZamestnanecPomerPracovniZmenaStatus>
     ";
 			object odpoved = DeserializeOdpoved(xml);
 			return odpoved;
