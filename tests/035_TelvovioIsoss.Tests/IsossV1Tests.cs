@@ -146,5 +146,33 @@ namespace Telvovio.Isoss.Server.Tests
             lock (m_Printed)
                 Assert.Empty(m_Printed);
         }
+
+        private T CannedOk<T>(T bi) where T : GIsossServer
+        {
+            bi.SetParent(m_Context, null, null, null, null, (IGConfiguration)m_Parameters.GetTransparentProxy(), null, null, null);
+            bi.SetConfig(new WsConfiguration { WsUrl = m_Url });
+            bi.TestVysledek = VysledekVolaniTest.Test_OK;
+            return bi;
+        }
+
+        private static InfoType Mv() => new InfoType { OvmInfo = new OvmInfoType { Zkratka = new IdentifikatorType { Value = "MV" } } };
+
+        [Fact]
+        public void TheCannedCorrectReplyOfTheTestModeIsReadAsTheStatusOfItsOwnMethod()
+        {
+            GIsossBI9 bi9 = CannedOk(new GIsossBI9());
+            bi9.Execute(new ZamestnanecPomerPracovniZalozeniPozadavekType { ZpravaInfo = Mv(), ZpravaData = new ZamestnanecPomerPracovniZalozeniDavkaType() });
+            Assert.Equal("MV", bi9.BI9Odpoved.ZpravaInfo.OvmInfo.Zkratka.Value);
+
+            GIsossBI11 bi11 = CannedOk(new GIsossBI11());
+            bi11.Execute(new ZamestnanecPomerPracovniZmenaPozadavekType { ZpravaInfo = Mv(), ZpravaData = new ZamestnanecPomerPracovniZmenaDavkaType() });
+            Assert.Equal("MV", bi11.BI11Odpoved.ZpravaInfo.OvmInfo.Zkratka.Value);
+
+            GIsossBI13 bi13 = CannedOk(new GIsossBI13());
+            bi13.Execute(new ZamestnanecPomerPracovniZruseniPozadavekType { ZpravaInfo = Mv(), ZpravaData = new ZamestnanecPomerSluzebniZruseniDavkaType() });
+            Assert.Equal("MV", bi13.BI13Odpoved.ZpravaInfo.OvmInfo.Zkratka.Value);
+            lock (m_Printed)
+                Assert.Empty(m_Printed);
+        }
     }
 }
