@@ -87,5 +87,14 @@ namespace Telvovio.Ginis.DbModel.Tests
             Assert.Same(active, GGincaktEnumShort.Parse("AKTIVNI"));
             Assert.Null((GGincaktEnumShort)(short)200);
         }
+
+        [Fact]
+        public void Codes_EnumMembersAndTableNamesFindTheirListedEntries()
+        {
+            Assert.Same(GSslcekeEnum._3ZV, (GSslcekeEnum)GSslcekeEnum.Enum._3ZV);
+            Assert.Same(GSslcsprEnum.Priorovano, (GSslcsprEnum)GSslcsprEnum.Enum.priorovano);
+            Assert.Same(GGincobjEnumShort.Szrsage, GGincobjEnumShort.Parse("szrsage"));
+            Assert.Same(GGincobjEnumShort.Majsmob, GGincobjEnumShort.Parse("majsmob"));
+        }
     }
 }
