@@ -5,6 +5,7 @@ using System.Xml;
 using System.Xml.Linq;
 using Telvovio.Aib.Server;
 using Telvovio.General;
+using Telvovio.General.ApplicationInterface;
 using Xunit;
 
 namespace Telvovio.Ids2.WsProxy.Tests
@@ -80,6 +81,17 @@ namespace Telvovio.Ids2.WsProxy.Tests
             Assert.Equal(GProxyType.None, AibConfig.SystemProxyType);
             m_oSettings.Values.Remove("SystemProxyType");
             Assert.Equal(GProxyType.None, AibConfig.SystemProxyType);
+        }
+
+        [Fact]
+        public void Authorization_ModulesNamedInAnyCaseLoadTheirUsersAndAnonymousFlag()
+        {
+            XmlElement section = new XmlDocument { InnerXml = "<aib><authorization><iszr><allowedUser userName=\"URAD\\novak\" /></iszr><Isds allowAnnonymousUser=\"true\" /></authorization></aib>" }.DocumentElement;
+
+            ProxyParamsNET48 parameters = new ProxyParamsNET48().Init(section);
+
+            Assert.Equal("novak", Assert.Single(parameters.GetAllowedUsersByWS(AibModules.ISZR)).UserName);
+            Assert.True(parameters.AnnonymousUser[AibModules.ISDS]);
         }
     }
 }
