@@ -92,7 +92,7 @@ namespace Telvovio.Pap.Server
                 // ZiskejStav.
                 l_retval = VyresOdpovedExport(l_response.Odpoved.ImportujProfilOdpoved.OdpovedData.IndikatorZpracovani.Value,
                    l_response.Odpoved.ImportujProfilOdpoved.OdpovedData.Chyba, l_response.Odpoved.ImportujProfilOdpoved.OdpovedData.ImportniDavka);
-                ImportovanyObjektStructure[] l_ImportovaneObjekty = l_response.Odpoved.ImportujProfilOdpoved.OdpovedData.ImportniDavka == null ? null : l_response.Odpoved.ImportujProfilOdpoved.OdpovedData.ImportniDavka.ImportovaneObjekty;
+                ImportovanyObjektStructure[] l_ImportovaneObjekty = l_response.Odpoved.ImportujProfilOdpoved.OdpovedData.ImportniDavka?.ImportovaneObjekty;
                 if (!l_retval.ok && l_retval.hlavicka == "Zpracovává se")
                 {
                     // Polls every 3 seconds until the state leaves "Zpracovává se"; there is no
@@ -230,7 +230,7 @@ namespace Telvovio.Pap.Server
                     });
                     l_retval = VyresOdpovedExport(l_response.Odpoved.ImportujProfilOdpoved.OdpovedData.IndikatorZpracovani.Value,
                         l_response.Odpoved.ImportujProfilOdpoved.OdpovedData.Chyba, l_response.Odpoved.ImportujProfilOdpoved.OdpovedData.ImportniDavka);
-                    ImportovanyObjektStructure[] l_ImportovaneObjekty = l_response.Odpoved.ImportujProfilOdpoved.OdpovedData.ImportniDavka == null ? null : l_response.Odpoved.ImportujProfilOdpoved.OdpovedData.ImportniDavka.ImportovaneObjekty;
+                    ImportovanyObjektStructure[] l_ImportovaneObjekty = l_response.Odpoved.ImportujProfilOdpoved.OdpovedData.ImportniDavka?.ImportovaneObjekty;
                     if (!l_retval.ok && l_retval.hlavicka == "Zpracovává se")
                     {
                         while (l_retval.hlavicka == "Zpracovává se")
