@@ -14,14 +14,14 @@ namespace Telvovio.Security.Service
 
         #region Add a Open XMLnode
         /// <summary>
-        /// Content is assigned as InnerXml, not as text. A value holding "&lt;" or "&amp;" is
-        /// parsed as markup, and malformed markup throws XmlException. Blank or whitespace-only
+        /// Content is assigned as InnerText, so a value holding "&lt;" or "&amp;" is stored as
+        /// escaped text and is not parsed as markup. Blank or whitespace-only
         /// content leaves the element empty.
         /// </summary>
         public static XmlNode AddSubnode(XmlDocument xmldoc, XmlNode parentnode, string nodename, string content)
         {
             XmlNode node = xmldoc.CreateElement(nodename);
-            if (content != null && content.Trim().Length > 0) node.InnerXml = content;
+            if (content != null && content.Trim().Length > 0) node.InnerText = content;
             parentnode.AppendChild(node);
             return node;
         }
