@@ -202,10 +202,17 @@ namespace Telvovio.Security.Service
         public System.Xml.XmlNode OpenOrCreateXmlNode(System.Xml.XmlNode parentnode, string fullpath)
         {
             System.Xml.XmlNode node = OpenXmlNode(parentnode, fullpath);
-            // fullpath is used as an XPath for the lookup but as a plain element name when
-            // creating. A path such as "a/b" finds nothing, and creating it then throws because
-            // "/" is not valid in a name.
-            if (node == null) node = CreateXmlNode(parentnode, fullpath);
+            // fullpath is used as an XPath for the lookup. When nothing is found, each step of
+            // a path such as "a/b" is opened or created in turn.
+            if (node == null)
+            {
+                node = parentnode;
+                foreach (string part in fullpath.Split(new char[] { '/' }, StringSplitOptions.RemoveEmptyEntries))
+                {
+                    System.Xml.XmlNode child = OpenXmlNode(node, part);
+                    node = child ?? CreateXmlNode(node, part);
+                }
+            }
             return node;
         }
 
