@@ -604,12 +604,15 @@ namespace Telvovio.Spi.Server
                         VlozeniPisemnostiDoBaliku(ixsZup, l_entitIxp, ixsSpi, false/*činnost se provádí bez případných chyb v metodě bez přepočitání a následně velký přepočet - viz finally níže*/, true);
 
                         // When paired documents are requested, the result row for the main
-                        // document is added only on the paired path. A document with no pair gets
-                        // no result row at all.
+                        // document is added on the paired path. A document with no pair gets
+                        // a plain result row.
                         if (iParove)
                         {
                             //nejprve pokus o přemístění parového dokumentu, pokud budou problémy s parovym dokumentem - nevrací v chybě nic
                             GString l_ixpParove = GetIxpParoveho(l_entitIxp, true);
+
+                            if (l_ixpParove.IsNullOrEmpty)
+                                gGroupResult.Add(new GGroupResultItem(l_entitIxp, (GString)""));
 
                             // A failure on the paired document does not undo the main insert. It
                             // is reported as a warning row for the main document, and the loop
