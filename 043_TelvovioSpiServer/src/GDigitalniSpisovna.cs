@@ -249,9 +249,9 @@ namespace Telvovio.Spi.Server
 
 			int l_result = CallXrgGduWmDavkaSip(WsUrl, WsIxsExt, WsUsrLogin, WsUsrPwd, l_porCisloDavky, _poleSip);
 
-			// The service returns a batch id; success is taken to be that value equal to the
-			// number of names passed, and anything else is an error.
-			if (l_result != _poleSip.Length)
+			// The service returns a batch id; success is taken to be any returned id, and the
+			// initial value -1 left by the call is an error.
+			if (l_result == -1)
 			{
 				throw new GNonFatalException(GResources.GetResourceText(SpiResEnum.Id_23920003) + " ERROR 23900007");
 			}
@@ -712,7 +712,7 @@ namespace Telvovio.Spi.Server
 							l_userRole.login = l_item.login;
 							l_userRole.RoleAcr = l_itemRole.RoleAcr;
 							//- inicializace role
-							l_userDto.Roles.Add(l_userRole);
+							l_roleDto.Add(l_userRole);
 						}
 
 						var l_locationList = l_item.locations;
@@ -723,9 +723,13 @@ namespace Telvovio.Spi.Server
 							l_userLocation.login = l_item.login;
 							l_userLocation.LocationAcr = l_itemLocation.LocationAcr;
 							//- inicializace Location
-							l_userDto.Locations.Add(l_userLocation);
+							l_locationDto.Add(l_userLocation);
 						}
 					}
+
+					l_userDto.Seznam = l_userSeznamDto;
+					l_userDto.Roles = l_roleDto;
+					l_userDto.Locations = l_locationDto;
 
 					Log.Debug("GetUsers_DESA:GetUsers_DESA 23900118 _errors: {0}", l_text);
 				}
@@ -2296,7 +2300,7 @@ namespace Telvovio.Spi.Server
 			oRow.dat_pod = new GDateTime(GetServerDateTime());
 			oRow.dat_vyriz = (GDate)new GDateTime(GetServerDateTime());
 			oRow.dat_prij_spi = oRow.dat_pod;
-			oRow.ixs_fun = SessionInfo.IxsSu;
+			oRow.ixs_fun = SessionInfo.IxsFun;
 			oRow.ixs_spi = rowBalik.ixs_spi_akt;
 			oRow.ixs_su_od = rowBalik.ixs_su_od;
 			oRow.ixs_zmp_od = rowBalik.ixs_zmp_od;
