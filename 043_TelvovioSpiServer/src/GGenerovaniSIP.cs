@@ -297,6 +297,8 @@ namespace Telvovio.Spi.Server
 
                         foreach(var item in _returnDto.ResultInfoList)
                             {
+                            if(item.Vysledek != TypVysledkuOperace.Provedeno)
+                                continue;
                             string outHlaska;
                             GenerujSIPBalik(item.Ixs, out sFileName, out outHlaska);
                             if(outHlaska.Trim() != string.Empty)
