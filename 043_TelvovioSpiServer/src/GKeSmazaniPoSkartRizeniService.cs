@@ -182,7 +182,7 @@ namespace Telvovio.Spi.Server
             sql.AddSubselect(SqlTrim("ginsfun.nazev_rf"), "vas.ginsfun ginsfun", "ginsfun.ixs_fun = " + tableAlias + ".ixs_fun ", "vlastnik");
             sql.AddSubselect("wflspid.typ_ag", "vas.wflspid wflspid", "wflspid.ixp = " + tableAlias + ".ixp ", "typ_ag");
             sql.AddSubselect("wflspid.dat_zmena", "vas.wflspid wflspid", "wflspid.ixp = " + tableAlias + ".ixp ", "dat_zmena_wflspid");
-            sql.AddSubselect("wflspidxx.typ_ag", "vas.wflspidxx wflspidxx", "wflspidxx.ixp = " + tableAlias + ".ixp ", "typ_ag");
+            sql.AddSubselect("wflspidxx.typ_ag", "vas.wflspidxx wflspidxx", "wflspidxx.ixp = " + tableAlias + ".ixp ", "typ_ag_xx");
             sql.AddSubselect("wflspidxx.dat_zmena", "vas.wflspidxx wflspidxx", "wflspidxx.ixp = " + tableAlias + ".ixp ", "dat_zmena_wflspidxx");
             sql.AddSubselect(SqlTrim("ginszmp.nazev_rf"), "vas.ginszmp ginszmp", "ginszmp.ixs_zmp = " + tableAlias + ".zmenu_prov", "nazev_zmenu_prov_add");
 
