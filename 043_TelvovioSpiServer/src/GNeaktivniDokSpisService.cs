@@ -98,9 +98,9 @@ namespace Telvovio.Spi.Server
 
             this.GetTableName(_odlite, out sTable, out sTableWfldprj, out sTableWflsixpAlias);
 
-            // Each table gets an alias equal to its own name. For the archived side this yields
-            // "vas.wflspidxx wflspidxx, vas.wflsixpxx wflsixpxx", and the WHERE clauses depend on
-            // those aliases.
+            // Each table gets an alias equal to its own name, but wflsixp has no archived table:
+            // the archived side yields "vas.wflspidxx wflspidxx, vas.wflsixp wflsixpxx", and the
+            // WHERE clauses depend on those aliases.
             String fromStr = string.Format("vas.{0} {1}", sTable, sTable + ", vas.wflsixp " + sTableWflsixpAlias);
             // Only the once-sent list joins wfldprj. Its WHERE conditions refer to that alias, so
             // the join and those conditions have to stay in step.
@@ -235,9 +235,10 @@ namespace Telvovio.Spi.Server
                     break;
             }
 
-            // This clause is always added. With Vse it narrows the earlier IN (0,2) to priz_spis =
-            // 0, and with Dokumenty (2) no row matches.
-            wb.Add(sTable + ".priz_spis IN (0, 1)");
+            // This clause is not added for Vsechny and Dokumenty, whose priz_spis conditions above
+            // include documents (2).
+            if (_filterDto.TypEntity != TypEntityDokSpis.Vsechny && _filterDto.TypEntity != TypEntityDokSpis.Dokumenty)
+                wb.Add(sTable + ".priz_spis IN (0, 1)");
             // Join condition for the wflsixp table named in the FROM clause. Without it the query
             // produces a cross join.
             wb.Add(sTable + ".ixp = " + sTableWflsixpAlias + ".ixp");
@@ -288,7 +289,7 @@ namespace Telvovio.Spi.Server
         private void GetTableName(bool _odlite, out string _table, out string _tableWfldprj, out string _tableWflsixpAlias)
         {
             // The "xx" suffix selects the archived counterpart of each table, for example
-            // wflspidxx, wfldprjxx and wflsixpxx.
+            // wflspidxx and wfldprjxx; for wflsixp it names only the alias wflsixpxx.
             _table = TABLE_NAME + (_odlite ? "xx" : "");
             _tableWfldprj = "wfldprj" + (_odlite ? "xx" : "");
             _tableWflsixpAlias = "wflsixp" + (_odlite ? "xx" : "");
