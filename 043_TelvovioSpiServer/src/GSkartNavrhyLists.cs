@@ -2360,7 +2360,7 @@ namespace Telvovio.Spi.Server
                 if (_delid.v_sql_err != 0)
                     chyba = -2;
             }
-            else if (chyba == -2)
+            if (chyba == -2)
             {
                 throw new GNonFatalException(_delid.v_err_txt.ToString().Trim());
             }
