@@ -424,7 +424,7 @@ spiszup.poznamka, spiszup.poc_krabic, spiszup.s_fyz, spiszup.s_ele, spiszup.rok_
 			}
 			else
 			{
-				result.AddSubselect("sslsspz.spis_pl_ext", "vas.sslsspl sslsspl", $"sslsspl.spis_pl = {sqlPrefix}.spis_pl ", "spis_pl");
+				result.AddSubselect("sslsspl.spis_pl_ext", "vas.sslsspl sslsspl", $"sslsspl.spis_pl = {sqlPrefix}.spis_pl ", "spis_pl");
 			}
 			result.Add(GetDatabaseColumnName("spis_znak", sqlPrefix), null, null, true);
 			result.Add(GetDatabaseColumnName("skar_znak", sqlPrefix), null, null, true);
