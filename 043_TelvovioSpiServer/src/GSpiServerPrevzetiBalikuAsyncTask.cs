@@ -42,8 +42,8 @@ namespace Telvovio.Spi.Server
 			}
 			catch (GNonFatalException e)
 			{
-				// ResultInfo is created only after the take-over returns, so a failure inside it
-				// reaches this point with ResultInfo still unset.
+				// ResultInfo is created with the response, so a failure inside the take-over
+				// reaches this point with ResultInfo already set.
 				responseBaseDto.ResultInfo.Vysledek = TypVysledkuOperace.Neprovedeno;
 				responseBaseDto.ResultInfo.ErrorText = e.ShortMessage;
 			}
