@@ -370,7 +370,7 @@ namespace Telvovio.Spi.Server
 				if (rq.Data.Ixp == null || rq.Data.Ixp.IsNullOrEmpty)
 					throw new GArgumentNullException(ErrorCodes.E_23900655, 32145001);
 				var server = CreateServer<GVypujcniListekService>();
-				var dto = server.GetVypujcniListek(rq.Data.Ixp);
+				var dto = server.GetVypujcniListek(rq.Data.Ixp) ?? throw new GNonFatalException(GResources.GetResourceText(ErrorCodes.E_32145038));
 				// The resolved identifier is written back into the request, so the response and
 				// the action below use the same value.
 				rq.Data.IxsVyl = dto.ixs_vyl;
