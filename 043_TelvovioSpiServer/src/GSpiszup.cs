@@ -27,20 +27,20 @@ namespace Telvovio.Spi.Server
 
 		/// <summary>
 		/// Bulk variant that reads the timestamp from spivcas/spiscas. It matches packages with no
-		/// timestamp link or with validity ending before the limit. The scalar subqueries fail if a
-		/// package has more than one link.
+		/// timestamp link or with validity ending before the limit. The scalar subqueries use the
+		/// link with the latest validity when a package has more than one link.
 		/// </summary>
 		const string l_SqlSelectAipRazMulti = @"SELECT spiszup.ixs_zup, spiszup.nazev, spiszup.ixb_aip, spiszup.ixs_spi_akt,
 							wflsixb.soubor,
 							(SELECT sulo.soubor_h2 FROM vas.wflsulo sulo WHERE sulo.ixs_ulo=wflsixb.ixs_ulo) hash2,
 							(SELECT sulo.alg_h2 FROM vas.wflsulo sulo WHERE sulo.ixs_ulo=wflsixb.ixs_ulo) alg_h2,
-							(SELECT scas.ixs_cer_c FROM vas.spiscas scas, vas.spivcas vcas WHERE vcas.ixs_zup = spiszup.ixs_zup AND vcas.ixs_zup_cas = scas.ixs_zup_cas) ixs_cer_c, 
-							(SELECT scas.dat_platnost_do FROM vas.spiscas scas, vas.spivcas vcas WHERE vcas.ixs_zup = spiszup.ixs_zup AND vcas.ixs_zup_cas = scas.ixs_zup_cas) dat_do
+							(SELECT MAX(scas.ixs_cer_c) FROM vas.spiscas scas, vas.spivcas vcas WHERE vcas.ixs_zup = spiszup.ixs_zup AND vcas.ixs_zup_cas = scas.ixs_zup_cas AND scas.dat_platnost_do = (SELECT MAX(scas2.dat_platnost_do) FROM vas.spiscas scas2, vas.spivcas vcas2 WHERE vcas2.ixs_zup = spiszup.ixs_zup AND vcas2.ixs_zup_cas = scas2.ixs_zup_cas)) ixs_cer_c, 
+							(SELECT MAX(scas.dat_platnost_do) FROM vas.spiscas scas, vas.spivcas vcas WHERE vcas.ixs_zup = spiszup.ixs_zup AND vcas.ixs_zup_cas = scas.ixs_zup_cas) dat_do
 							FROM vas.spiszup spiszup, vas.wflsixb wflsixb
 							WHERE spiszup.ixs_spi_akt = ? AND spiszup.ixb_aip = wflsixb.ixb
 							AND spiszup.ixb_aip NOT IN ('0000AWX00007') AND spiszup.stav_sul IN (0,10,20,30) 
 							AND ( NOT EXISTS (SELECT 1 FROM vas.spivcas spivcas WHERE spivcas.ixs_zup = spiszup.ixs_zup) OR
-							(SELECT scas.dat_platnost_do FROM vas.spiscas scas, vas.spivcas vcas WHERE vcas.ixs_zup = spiszup.ixs_zup AND vcas.ixs_zup_cas = scas.ixs_zup_cas) < ?)";
+							(SELECT MAX(scas.dat_platnost_do) FROM vas.spiscas scas, vas.spivcas vcas WHERE vcas.ixs_zup = spiszup.ixs_zup AND vcas.ixs_zup_cas = scas.ixs_zup_cas) < ?)";
 
 
 		[GTransactionException(23900417, 23420063, typeof(GException))]
