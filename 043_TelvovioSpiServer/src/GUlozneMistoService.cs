@@ -143,7 +143,7 @@ namespace Telvovio.Spi.Server
 			}
 			if (rsp.Data.ixs_ulm_nad != null && !rsp.Data.ixs_ulm_nad.IsNullOrEmpty)
 			{
-				GUlozneMistoDto _aktualnNadrazene = CreateServer<GUlozneMistoService>().Read(new GUlozneMistoReadRequestDto() { ixs_ulm = rsp.Data.ixs_ulm_nad }).Data;
+				GUlozneMistoDto _aktualnNadrazene = CreateServer<GUlozneMistoService>().Read(new GServiceReadRequest<GUlozneMistoReadRequestDto>(new GUlozneMistoReadRequestDto() { ixs_ulm = rsp.Data.ixs_ulm_nad })).Data;
 				rsp.Data.aktivita_ulm_nad_txt = _aktualnNadrazene.aktivita_ulm_txt;
 				rsp.Data.kod_tyu_nad = _aktualnNadrazene.kod_tyu;
 			}
