@@ -131,7 +131,7 @@ namespace Telvovio.Spi.Server
 			// zrusíme koncové mezery u všech z "varchar" odvozených položek
 			oRecord.TrimValues();
 
-			if (rq.Fragments.Contains("FRAGMENT_PERMISSIONS"))
+			if (rq.Fragments != null && rq.Fragments.Contains("FRAGMENT_PERMISSIONS"))
 			{
 				oRecord.Permissions = CreatePermissions(oRecord);
 			}
