@@ -346,9 +346,9 @@ namespace Telvovio.Spi.Server
 			// The IN order is the procedure's parameter order. The nine parameters include the
 			// four extra mode and identifier inputs.
 			SpDefineInParams(a_log_por_cislo, a_com_mode, a_ixs_zup, a_ixs_spi, a_rezim, a_rezim_ska, a_rezim_kon_spz, a_prepocet, a_ixp);
-            // Unlike SPG_PREP_ZUP_03, errors are listed before the year and count outputs. This
+            // The year and count outputs are listed before the errors. This
             // order must follow SPG_PREP_ZUP_06's signature.
-            SpDefineOutParams(o_err_code, o_sql_err, o_isam_err, o_err_txt, o_lok_err, o_rok_skartace, o_rok_predani_spra, o_rok_od, o_rok_do, o_s_fyz, o_s_ele);
+            SpDefineOutParams(o_rok_skartace, o_rok_predani_spra, o_rok_od, o_rok_do, o_s_fyz, o_s_ele, o_err_code, o_sql_err, o_isam_err, o_err_txt, o_lok_err);
             SpExecute();
 			// The returned error values are evaluated after every execution, not only on failure.
 			CheckSpResult();
