@@ -4,6 +4,7 @@ using System.Data;
 using System.IO;
 using System.Linq;
 using System.Text;
+using System.Text.RegularExpressions;
 using System.Threading;
 using Telvovio.General;
 using Telvovio.Support.Database;
@@ -49,7 +50,7 @@ namespace Telvovio.Support.AdtEvaluationEngine
           + "Z aktuální instance databáze vytvoří novou pojmenovanou instanci databázového připojení a nastaví ji jako aktuální pro SQL příkazy.");
       ce.RegisterFunction("DB_Get_Connect", 1, DBGetConnect, "DB_Get_Connect( string a_db_name )\n"
           + "Zadanou pojmenovanou instanci databázového připojení nastaví jako aktuální pro SQL příkazy.");
-      ce.RegisterFunction("DB_Disconnect_All", 1, DBDisconnectAll, "DB_Disconnect_All( )\n"
+      ce.RegisterFunction("DB_Disconnect_All", 0, 1, DBDisconnectAll, "DB_Disconnect_All( )\n"
           + "Odpojí všechny připojné instance databázových připojení.");
       ce.RegisterFunction("DB_Destroy_Connect_All", 1, DBDestroyConnectAll, "DB_Destroy_Connect_All( )\n"
           + "Zničí všechny instance databázových připojení.");
@@ -134,7 +135,7 @@ namespace Telvovio.Support.AdtEvaluationEngine
 
       int attempt = 0;
       // Retries, with the attempt counter rising on each exception or failed attempt. A false
-      // return sleeps 10 s and loops with no limit on attempts. Other exceptions rethrow once
+      // return gives up with false once attempt exceeds 2, else sleeps 10 s and loops. Other exceptions rethrow once
       // attempt exceeds 2, which allows four tries in total. A system-limit error code or a login
       // failure rethrows at once, since retrying cannot help.
       while (true)
@@ -143,6 +144,8 @@ namespace Telvovio.Support.AdtEvaluationEngine
         {
           is_ok = ce.DbConnect(profil, login, password, pooling);
           if (is_ok)
+            break;
+          if (attempt > 2)
             break;
           Thread.Sleep(10000);
         }
@@ -524,9 +527,17 @@ namespace Telvovio.Support.AdtEvaluationEngine
       foreach (XmlNode node in schemaNodes[0].SelectNodes(xpath))
       {
         string v_tabName = node.Name;
+        if (!string.IsNullOrWhiteSpace(v_tabNameLike) && !_LikeMatch(v_tabName, v_tabNameLike))
+          continue;
         ret_ds.AddDbTablesRow(v_owner, v_tabName);
       }
       return ret_ds;
+    }
+
+    private static bool _LikeMatch(string value, string pattern)
+    {
+      string rx = "^" + Regex.Escape(pattern).Replace("%", ".*").Replace("_", ".") + "$";
+      return Regex.IsMatch(value, rx, RegexOptions.IgnoreCase);
     }
 
     static object List_Db_Columns(GEvaluationEngine ce, List<Expression> p)
@@ -1805,13 +1816,12 @@ namespace Telvovio.Support.AdtEvaluationEngine
       if (dbs.Count != 0)
       {
         // The current connection becomes whatever was stored as "SQLCA", which is null if none
-        // was. The loop then removes names from the same dictionary it enumerates, so its
-        // behaviour depends on GetDatabases returning a copy.
+        // was. The loop then removes the remaining names, enumerating a copy of the keys.
         ce.Database = ce.RemoveDatabase("SQLCA");
-        foreach (string db_name in dbs.Keys)
+        foreach (string db_name in dbs.Keys.ToList())
         {
           GDatabase db = ce.RemoveDatabase(db_name);
-          if (db.Connected)
+          if (db != null && db.Connected)
             db.Disconnect(true);
         }
       }
