@@ -36,7 +36,7 @@ namespace Telvovio.Support.AdtEvaluationEngine
             List<string> v_nova_klicova_slova = new List<string>();
             foreach (string s in s_pole)
             {
-                if (!string.IsNullOrWhiteSpace(s))
+                if (!string.IsNullOrWhiteSpace(s) && !v_nova_klicova_slova.Contains(s.Trim()))
                 {
                     v_nova_klicova_slova.Add(s.Trim());
                 }
