@@ -211,7 +211,7 @@ namespace Telvovio.Support.AdtEvaluationEngine
 			SQLCommand += " AND ginslot.resx = '" + (a_object_name ?? "").Replace("'", "''") + "' ";
 			SQLCommand += " AND ginslop.verze_db = ginslot.verze_db ";
 			SQLCommand += " AND ginslop.resx = ginslot.resx ";
-			SQLCommand += " AND ginslot.typ_lot = ginslot.typ_lot ";
+			SQLCommand += " AND ginslop.typ_lot = ginslot.typ_lot ";
 			SQLCommand += " AND ginslop.data_name = ginslot.data_name ";
 			try
 			{
@@ -435,14 +435,17 @@ namespace Telvovio.Support.AdtEvaluationEngine
 			catch (Exception xc)
 			{
 				System.Console.WriteLine(xc.ToString());
-				return;
+				throw;
 			}
 			finally
 			{
 				xfi = new System.IO.FileInfo(a_in_file);
 				FileInfo fileDest = new System.IO.FileInfo(a_out_file);
-				fileDest.CreationTime = xfi.CreationTime;
-				fileDest.LastWriteTime = xfi.LastWriteTime;
+				if (fileDest.Exists && xfi.Exists)
+				{
+					fileDest.CreationTime = xfi.CreationTime;
+					fileDest.LastWriteTime = xfi.LastWriteTime;
+				}
 			}
 		}
 		#endregion
