@@ -262,10 +262,13 @@ namespace Telvovio.Support.AdtEvaluationEngine
 
 				if(smtpConfig != null)
 				{
+					MailMessage message = null;
+					SmtpClient client = null;
+
 					try
 					{
 						// create message
-						MailMessage message = new MailMessage();
+						message = new MailMessage();
 
 						message.From = new MailAddress(mailFrom);
 
@@ -283,7 +286,7 @@ namespace Telvovio.Support.AdtEvaluationEngine
 						}
 
 						// smpt client
-						SmtpClient client = new SmtpClient();
+						client = new SmtpClient();
 
 						client.Host = smtpConfig.Host;
 						client.Port = smtpConfig.Port;
@@ -310,6 +313,18 @@ namespace Telvovio.Support.AdtEvaluationEngine
 					catch(Exception exc)
 					{
 						throw new GAdtCommandException(21360151, 21367125, null, new string[] { exc.Message });
+					}
+					finally
+					{
+						if(client != null)
+						{
+							client.Dispose();
+						}
+
+						if(message != null)
+						{
+							message.Dispose();
+						}
 					}
 				}
 				else
@@ -357,6 +372,8 @@ namespace Telvovio.Support.AdtEvaluationEngine
 				{
 					if(!System.IO.File.Exists(imageFile))
 					{
+						DisposeMailParts(txtView, htmlView, attachments);
+
 						throw new GAdtInvalidArgumentException(21360153, 21367127, null, new string[] { imageFile });
 					}
 
@@ -374,10 +391,13 @@ namespace Telvovio.Support.AdtEvaluationEngine
 
 				if(smtpConfig != null)
 				{
+					MailMessage message = null;
+					SmtpClient client = null;
+
 					try
 					{
 						// create message
-						MailMessage message = new MailMessage();
+						message = new MailMessage();
 
 						message.From = new MailAddress(mailFrom);
 
@@ -404,7 +424,7 @@ namespace Telvovio.Support.AdtEvaluationEngine
 						}
 
 						// smpt client
-						SmtpClient client = new SmtpClient();
+						client = new SmtpClient();
 
 						client.Host = smtpConfig.Host;
 						client.Port = smtpConfig.Port;
@@ -429,18 +449,47 @@ namespace Telvovio.Support.AdtEvaluationEngine
 					{
 						throw new GAdtCommandException(21360145, 21367125, null, new string[] { exc.Message });
 					}
+					finally
+					{
+						if(client != null)
+						{
+							client.Dispose();
+						}
+
+						if(message != null)
+						{
+							message.Dispose();
+						}
+
+						DisposeMailParts(txtView, htmlView, attachments);
+					}
 				}
 				else
 				{
+					DisposeMailParts(txtView, htmlView, attachments);
+
 					throw new GAdtInvalidArgumentException(21360144, 21367124, null, new string[] { varName });
 				}
 			}
 			else
 			{
+				DisposeMailParts(txtView, htmlView, attachments);
+
 				throw new GAdtInvalidArgumentException(21360146, 21367126, null);
 			}
 
 			return r;
+		}
+
+		private static void DisposeMailParts(AlternateView txtView, AlternateView htmlView, List<Attachment> attachments)
+		{
+			txtView.Dispose();
+			htmlView.Dispose();
+
+			foreach(Attachment attach in attachments)
+			{
+				attach.Dispose();
+			}
 		}
 	}
 }
