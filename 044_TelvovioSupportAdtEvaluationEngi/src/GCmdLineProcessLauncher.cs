@@ -139,14 +139,15 @@ namespace Telvovio.Support.AdtEvaluationEngine
             // pipe would never exit.
             StartStdOutThread(process);
 
+            var stdErrTask = process.StandardError.ReadToEndAsync();
+
             process.WaitForExit();
 
             // Join ensures the stdout text is complete before returning.
             m_oStdOutThread.Join();
 
-            // Stderr is read only after exit, so a child that writes more to stderr than the pipe
-            // holds will block WaitForExit.
-            m_sStdErr = process.StandardError.ReadToEnd();
+            // Stderr is read concurrently and collected here once the process has exited.
+            m_sStdErr = stdErrTask.Result;
 
             return process.ExitCode;
         }
