@@ -155,13 +155,18 @@ SELECT
 						hostname = l.hostname,
 						program_name = l.program_name,
 						program_process_id = l.hostprocess,
-						user_id = Convert.ToString(l.sid),
+						user_id = SidToString(l.sid),
 						msLock = l,
 						type = l.resource_type
 					});
 				}
 			}
 			return lockList;
+		}
+
+		private static string SidToString(object sid) {
+			byte[] bytes = sid as byte[];
+			return bytes != null ? "0x" + BitConverter.ToString(bytes).Replace("-", "") : Convert.ToString(sid);
 		}
 
 		/// <summary>
