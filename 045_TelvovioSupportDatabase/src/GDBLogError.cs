@@ -148,7 +148,7 @@ namespace Telvovio.Support.Database
             }
             catch
             {
-                if (moLogDatabase != null)
+                if (mbNewDBConnection && moLogDatabase != null)
                 {
                     if (moLogDatabase.Connected)
                         moLogDatabase.Disconnect(true);
