@@ -440,8 +440,14 @@ namespace Telvovio.Support.Database
 			if (string.IsNullOrWhiteSpace(sCommandSet) == false)
 			{
 				sql.SqlInjectionCheckMode = GDBCommon.SqlInjectionCheckModeEnum.NoCheck;
-				sql.ExecuteOnly(sCommandSet);
-				sql.SetDefaultSqlInjectionCheckMode();
+				try
+				{
+					sql.ExecuteOnly(sCommandSet);
+				}
+				finally
+				{
+					sql.SetDefaultSqlInjectionCheckMode();
+				}
 			}
 		}
 
@@ -453,9 +459,14 @@ namespace Telvovio.Support.Database
 			{
 				sql.SqlInjectionCheckMode = GDBCommon.SqlInjectionCheckModeEnum.NoCheck;
 
-				iSessionID = sql.SelectInt(SessIDSql);
-
-				sql.SetDefaultSqlInjectionCheckMode();
+				try
+				{
+					iSessionID = sql.SelectInt(SessIDSql);
+				}
+				finally
+				{
+					sql.SetDefaultSqlInjectionCheckMode();
+				}
 			}
 
 			return iSessionID ?? -1;
