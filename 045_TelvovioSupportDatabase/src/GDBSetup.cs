@@ -144,9 +144,9 @@ namespace Telvovio.Support.Database
 				provider = GDBCommon.ProviderType.Native;
 			}
 
-			// The NAME_DR_NET value read above is discarded here, so the MSSQL provider-name
-			// checks below only see an empty string and ProviderName ends up empty.
-			sDBConnectString = "";
+			// The NAME_DR_NET value read above is trimmed here, so the MSSQL provider-name
+			// checks below compare the configured driver name and it becomes ProviderName.
+			sDBConnectString = sDBConnectString.Trim();
 
 			if (iDBType == GDbProfilParamTypDbEnum.Oracle | iDBType == GDbProfilParamTypDbEnum.Oracle_utf8)
 			{
