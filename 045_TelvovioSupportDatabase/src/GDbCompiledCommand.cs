@@ -51,7 +51,7 @@ namespace Telvovio.Support.Database
         {
             // Only the count is checked against the construction-time parameters; a mismatch
             // throws before any value is written.
-            if (moInputParams.Length != inParams.Length)
+            if ((moInputParams == null ? 0 : moInputParams.Length) != (inParams == null ? 0 : inParams.Length))
             {
                 throw new GArgumentException(21370279, 21300114);
             }
