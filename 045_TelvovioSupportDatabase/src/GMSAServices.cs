@@ -300,9 +300,15 @@ namespace Telvovio.Support.Database
             // A separate instance is used, so this call shares no connection or reader with other
             // GMSAServices objects.
             GMSAServices MSA = new GMSAServices();
-            MSA.Connect(ConnectString);
-            DTable = MSA.GetDataTable(sMDX);
-            MSA.Disconnect();
+            try
+            {
+                MSA.Connect(ConnectString);
+                DTable = MSA.GetDataTable(sMDX);
+            }
+            finally
+            {
+                MSA.Disconnect();
+            }
             return DTable;
         }
 
