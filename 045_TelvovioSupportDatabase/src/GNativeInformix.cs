@@ -554,18 +554,18 @@ namespace Telvovio.Support.Database
                                         }
                                         else if (value is Decimal dValue)
                                         {
-                                            // The "0.#" format keeps at most one fractional digit,
-                                            // e.g. 12.345 gives "12.3" and 7 gives "7". The
+                                            // The default format keeps all fractional digits,
+                                            // e.g. 12.345 gives "12.345" and 7 gives "7". The
                                             // separator comes from the current culture.
-                                            sb.Append(dValue.ToString("0.#"));
+                                            sb.Append(dValue.ToString());
                                         }
                                         else if (value is Single sgValue)
                                         {
-                                            sb.Append(sgValue.ToString("0.#"));
+                                            sb.Append(sgValue.ToString());
                                         }
                                         else if (value is Double dbValue)
                                         {
-                                            sb.Append(dbValue.ToString("0.#"));
+                                            sb.Append(dbValue.ToString());
                                         }
                                         else
                                         {
@@ -641,7 +641,7 @@ namespace Telvovio.Support.Database
                         else
                         {
                             // This is the same LIST{ROW(...)} literal building as above, with the
-                            // same quoting, date format, one-digit numeric format and
+                            // same quoting, date format, numeric format and
                             // 64000-character limit.
                             StringBuilder sb = new StringBuilder();
 
@@ -699,15 +699,15 @@ namespace Telvovio.Support.Database
                                         }
                                         else if (value is Decimal dValue)
                                         {
-                                            sb.Append(dValue.ToString("0.#"));
+                                            sb.Append(dValue.ToString());
                                         }
                                         else if (value is Single sgValue)
                                         {
-                                            sb.Append(sgValue.ToString("0.#"));
+                                            sb.Append(sgValue.ToString());
                                         }
                                         else if (value is Double dbValue)
                                         {
-                                            sb.Append(dbValue.ToString("0.#"));
+                                            sb.Append(dbValue.ToString());
                                         }
                                         else
                                         {
