@@ -489,10 +489,10 @@ namespace Telvovio.Support.Database
       {
         for (int i = 0; i < this.moInputParams.Length; i++)
         {
-          // The size is narrowed to the current value length and kept within the 4000/8000 limit,
-          // so a reused command matches the new value. Null strings keep the size they had.
+          // The size is narrowed to the current value length, and a value over the 4000/8000 limit
+          // gets size -1 (MAX), so a reused command matches the new value. Null strings keep the size they had.
           if (setSize && moInputParams[i] is GString && !moInputParams[i].IsNull)
-            DbCommand.Parameters[i].Size = Math.Min((moInputParams[i] as GString).Value.Length, mbUseUnicode ? 4000 : 8000);//limitace MSSQL datoveho typu [nVarChar = 4000]
+            DbCommand.Parameters[i].Size = (moInputParams[i] as GString).Value.Length <= (mbUseUnicode ? 4000 : 8000) ? (moInputParams[i] as GString).Value.Length : -1;//limitace MSSQL datoveho typu [nVarChar = 4000]
           DbCommand.Parameters[i].Value = this.moInputParams[i].DbValue;
         }
       }
@@ -516,7 +516,7 @@ namespace Telvovio.Support.Database
       for (int i = 0; i < inParams.Length; i++)
       {
         if (setSize && inParams[i] is GString && !inParams[i].IsNull)
-          cmd.Parameters[i].Size = Math.Min((inParams[i] as GString).Value.Length, this.mbUseUnicode ? 4000 : 8000);//limitace MSSQL datoveho typu [nVarChar = 4000]
+          cmd.Parameters[i].Size = (inParams[i] as GString).Value.Length <= (this.mbUseUnicode ? 4000 : 8000) ? (inParams[i] as GString).Value.Length : -1;//limitace MSSQL datoveho typu [nVarChar = 4000]
         cmd.Parameters[i].Value = inParams[i].DbValue;
       }
     }
