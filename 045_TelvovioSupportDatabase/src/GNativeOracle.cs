@@ -240,7 +240,7 @@ namespace Telvovio.Support.Database {
                         DbCommand.Parameters.Add(CreateParam(moInputParams[i], ParameterDirection.Input, "Inparam_" + i.ToString(), false, false));
                         // A UDT input is bound by its own name, taken from SourceColumn, so the
                         // positional alternative name is not used.
-                        DbCommand.Parameters[i].ParameterName = moInputParams[i].SourceColumn;
+                        DbCommand.Parameters[DbCommand.Parameters.Count - 1].ParameterName = moInputParams[i].SourceColumn;
                     } else if (moInputParams[i] is GTable) {
                         // A GTable adds one associative-array parameter per column, so after it
                         // the count of inputs no longer matches the count of command parameters.
@@ -248,9 +248,9 @@ namespace Telvovio.Support.Database {
                     } else {
                         DbCommand.Parameters.Add(CreateParam(moInputParams[i], ParameterDirection.Input, "Inparam_" + i.ToString(), false, false));
                         // Clearing the name here relies on positional binding for ordinary
-                        // stored-procedure inputs. Index i matches the parameter's position only
-                        // while no earlier GTable has added extra parameters.
-                        DbCommand.Parameters[i].ParameterName = null;
+                        // stored-procedure inputs. The parameter just added is the last one in
+                        // the collection.
+                        DbCommand.Parameters[DbCommand.Parameters.Count - 1].ParameterName = null;
                     }
                 }
             }
@@ -274,9 +274,8 @@ namespace Telvovio.Support.Database {
                 for (int i = 0; i <= moInputParams.Length - 1; i++) {
                     if (moInputParams[i] is IGOracleGTable udtTable) {
 
-                        // A UDT table input is written at index i, not j. This lines up only while
-                        // no earlier GTable has made i and j drift apart.
-                        DbCommand.Parameters[i].Value = udtTable.ConvertDataTableToOracleUdt();
+                        // A UDT table input is written at index j, the position of its parameter.
+                        DbCommand.Parameters[j].Value = udtTable.ConvertDataTableToOracleUdt();
 
                     } else if (moInputParams[i] is GTable gTable) {
                         DataTable t = gTable.BaseValue;
@@ -286,15 +285,17 @@ namespace Telvovio.Support.Database {
                             List<int> lenList = new List<int>();
                             foreach (DataRow dr in t.Rows) {
 
-                                // Null cells add a null element but no entry to lenList. When a
-                                // column holds nulls, ArrayBindSize ends up shorter than Value.
+                                // Null cells add a null element and a zero entry to lenList, so
+                                // ArrayBindSize stays as long as Value.
                                 if (dr.IsNull(column.ColumnName)) {
                                     col.Add(null);
+                                    lenList.Add(0);
                                 } else {
                                     object value = dr[column.ColumnName];
 
                                     if (value == null || value is DBNull) {
                                         col.Add(null);
+                                        lenList.Add(0);
                                     } else {
                                         if (value is string strVal) {
                                             col.Add(strVal);
@@ -324,10 +325,12 @@ namespace Telvovio.Support.Database {
 
                         DbCommand.Parameters[j].Value = moInputParams[i].DbValue;
                     }
-                    // j also advances once after each whole input, including a GTable whose
-                    // columns have already moved j forward. For example, a GTable with 3 columns
-                    // at i=0 leaves j at 4, not 3, before the next input is written.
-                    j++;
+                    // j advances once after each input other than a plain GTable, whose columns
+                    // have already moved j forward. For example, a GTable with 3 columns at i=0
+                    // leaves j at 3 before the next input is written.
+                    if (!(moInputParams[i] is GTable) || moInputParams[i] is IGOracleGTable) {
+                        j++;
+                    }
                 }
             }
         }
