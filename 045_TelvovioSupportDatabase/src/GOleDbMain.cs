@@ -181,11 +181,12 @@ namespace Telvovio.Support.Database
             else if (source is GDecimal)
             {
                 temp.OleDbType = OleDbType.Decimal;
-                // Precision and scale are set only on request. A missing MaxPrecision becomes 0.
+                // Precision and scale are set only on request: MaxNumbers is the precision and
+                // MaxPrecision the scale. A missing value becomes 0.
                 if (setDecimalPrec)
                 {
-                    temp.Precision = (Byte)((source as GDecimal).MaxPrecision ?? 0);
-                    temp.Scale = (Byte)Math.Max((source as GDecimal).MaxNumbers ?? 0, 38);
+                    temp.Precision = (Byte)((source as GDecimal).MaxNumbers ?? 0);
+                    temp.Scale = (Byte)Math.Min((source as GDecimal).MaxPrecision ?? 0, 38);
                 }
             }
             else if (source is GInt16)
