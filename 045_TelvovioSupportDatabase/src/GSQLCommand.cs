@@ -439,11 +439,11 @@ namespace Telvovio.Support.Database
 
                 sBasicParam = GetItemPramStr(i);
 
-                // A null string means the entry holds a typed value (or null) and gets a '?'
-                // placeholder. Its position must match its place in GetAllParams.
+                // A null string means the entry holds a typed value and gets a '?' placeholder,
+                // while a null entry is written as NULL. Its position must match its place in GetAllParams.
                 if (sBasicParam == null)
                 {
-                    sb = sb + C_QMARK;
+                    sb = sb + (moInputParams[i] == null ? "NULL" : C_QMARK);
                 }
                 else
                 {
@@ -481,7 +481,7 @@ namespace Telvovio.Support.Database
 
                 if (sz == null)
                 {
-                    sx = C_QMARK;
+                    sx = moInputParams[i] == null ? "NULL" : C_QMARK;
                 }
                 else
                 {
