@@ -31,7 +31,7 @@ namespace Telvovio.Support.Database
             StringBuilder backupCommandText = new StringBuilder();
             while (currentCmdTextPos < cmdTextLen)
             {
-                if (isInQuoteString == false && cmdText[currentCmdTextPos] == '\'' && isInQuoteString == false)
+                if (isInQuoteString == false && cmdText[currentCmdTextPos] == '\'' && isInComment == false)
                 {
                     isInQuoteString = true;
                 }
