@@ -83,6 +83,7 @@ namespace Telvovio.Support.Database
             // TimeStart is written in the current culture's DateTime format and read back with
             // DateTime.TryParse; a reader in another culture may get null or a different date.
             result.AppendLine($"time_start={config.TimeStart}");
+            result.AppendLine($"time_stop={config.TimeStop}");
            
             for (int i = 0; i < config.Columns.Length; i++)
             {
