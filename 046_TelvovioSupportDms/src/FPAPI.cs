@@ -103,11 +103,11 @@ namespace Telvovio.Support.Dms
       public static extern void FPTag_GetTagName(Int64 inTag, out IntPtr pChar, out Int32 ioNameLen);
 
       /// <summary>
-      /// ioAttrValueLen is declared out, so the marshaller never sends the buffer size in. The
-      /// StringBuilder's capacity is the only limit the library can see.
+      /// ioAttrValueLen is passed by ref, so the caller sends the buffer size in and the
+      /// library returns the length it wrote.
       /// </summary>
       [DllImport("FPLibrary.dll", CallingConvention = CallingConvention.Cdecl)]
-      public static extern void FPTag_GetStringAttribute(Int64 inTag, string inAttrName, StringBuilder data, out Int32 ioAttrValueLen);
+      public static extern void FPTag_GetStringAttribute(Int64 inTag, string inAttrName, StringBuilder data, ref Int32 ioAttrValueLen);
 
       [DllImport("FPLibrary.dll", CallingConvention = CallingConvention.Cdecl)]
       public static extern Int64 FPStream_CreateFileForOutput8(string pFilePath, string pPerm);
@@ -127,11 +127,11 @@ namespace Telvovio.Support.Dms
       public static extern void FPClipID_GetStringFormat(Int64 inClipID, out IntPtr outClipID);
 
       /// <summary>
-      /// As with the other getters, the length argument is out-only, so the StringBuilder's
-      /// capacity sets the space available for the value.
+      /// As with the other getters, the length argument is in/out, so the caller sends the
+      /// StringBuilder's capacity in it as the space available for the value.
       /// </summary>
       [DllImport("FPLibrary.dll", CallingConvention = CallingConvention.Cdecl)]
-      public static extern void FPPool_GetCapability(Int64 inPool, string inCapabilityName, string inCapabilityAttributeName, StringBuilder outCapabilityValue, out Int32 ioCapabilityValueLen);
+      public static extern void FPPool_GetCapability(Int64 inPool, string inCapabilityName, string inCapabilityAttributeName, StringBuilder outCapabilityValue, ref Int32 ioCapabilityValueLen);
 
       /// <summary>
       /// Name : FPQueryExpression_Create <para></para>
@@ -220,17 +220,17 @@ namespace Telvovio.Support.Dms
       /// Status    ::     Synchronous
       /// </summary>
       [DllImport("FPLibrary.dll", CallingConvention = CallingConvention.Cdecl)]
-      public static extern void FPQueryResult_GetField(Int64 inQueryResultRef, string inAttrName, StringBuilder outAttrValue, out Int32 ioAttrValueLen);
+      public static extern void FPQueryResult_GetField(Int64 inQueryResultRef, string inAttrName, StringBuilder outAttrValue, ref Int32 ioAttrValueLen);
 
       [DllImport("FPLibrary.dll", CallingConvention = CallingConvention.Cdecl)]
       public static extern Int64 FPClip_GetRetentionPeriod(Int64 inClip);
 
       /// <summary>
-      /// The date is written into outDate. ioDateLen is out-only, so the StringBuilder capacity is
-      /// the real limit on how much can be written.
+      /// The date is written into outDate. ioDateLen is in/out, so the caller sends the
+      /// StringBuilder capacity in it as the limit on how much can be written.
       /// </summary>
       [DllImport("FPLibrary.dll", CallingConvention = CallingConvention.Cdecl)]
-      public static extern void FPClip_GetCreationDate(Int64 inClip, StringBuilder outDate, out Int32 ioDateLen);
+      public static extern void FPClip_GetCreationDate(Int64 inClip, StringBuilder outDate, ref Int32 ioDateLen);
 
       /// <summary>
       /// Unlike FPClip_Delete, this call takes a reason and an options value. Success or failure is

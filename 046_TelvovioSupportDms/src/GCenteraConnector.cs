@@ -471,9 +471,9 @@ namespace Telvovio.Support.Dms
 
 				int DtTmBfSize = 100;	// dont change
 				System.Text.StringBuilder DtTmBf = new System.Text.StringBuilder(DtTmBfSize);
-				// DtTmBfSize is overwritten by the out parameter. The buffer keeps the capacity
+				// DtTmBfSize is overwritten through the ref parameter. The buffer keeps the capacity
 				// set just above.
-				FPAPI.FPClip_GetCreationDate( Clp, DtTmBf, out DtTmBfSize );
+				FPAPI.FPClip_GetCreationDate( Clp, DtTmBf, ref DtTmBfSize );
 				FPAPI.ExceptionIfError();
 
 				// If the date text cannot be parsed, CreationDate falls back to MinValue and the
@@ -513,10 +513,10 @@ namespace Telvovio.Support.Dms
 					try
 					{
 						// The size is reset before each call because the previous call overwrote
-						// it through the out parameter.
+						// it through the ref parameter.
 						ABufSize = 1000;
 						ABuf.EnsureCapacity(ABufSize + 2);
-						FPAPI.FPTag_GetStringAttribute( Tag, anatri, ABuf, out ABufSize );
+						FPAPI.FPTag_GetStringAttribute( Tag, anatri, ABuf, ref ABufSize );
 						FPAPI.ExceptionIfError();
 
 						Attributes.Add( anatri, ABuf.ToString() );
