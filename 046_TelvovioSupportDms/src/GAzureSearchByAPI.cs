@@ -176,8 +176,10 @@ namespace Telvovio.Support.Dms
             // Clamps the page size to 1..2000. For example, 0 or -5 gives 1, 50 gives 50, and 5000
             // gives 2000.
             sp.Top = maxcount <= 0 ? 1 : (maxcount > 2000 ? 2000 : maxcount);
-            // With Any mode a document matches if it contains any one of the words.
-            sp.SearchMode = SearchMode.Any;         // Mode Any
+            // With Any mode a document matches if it contains any one of the words. When words are
+            // excluded, All mode is used and the wanted words are joined by '|' so any one still matches.
+            bool hasexcluded = notcontainswords != null && Array.Exists(notcontainswords, w => w != null && w.Trim().Length > 0);
+            sp.SearchMode = hasexcluded ? SearchMode.All : SearchMode.Any;         // Mode Any, or All with excluded words
             // Only this field is requested, so the other FoundBlob fields are not filled from the
             // index.
             sp.Select = new[] { "metadata_storage_name" };        // defines set of columns from index, which should be returned
@@ -204,16 +206,33 @@ namespace Telvovio.Support.Dms
         //--------------------------------------------------------------------------------------
         private String PrepareSearchText(String[] containswords, String[] notcontainswords)
         {
-            // Words are joined by single spaces, e.g. {"tax","report"} becomes "tax report". Words
-            // are passed as they are, so the service reads any query syntax inside them.
+            // Words are joined by single spaces, e.g. {"tax","report"} becomes "tax report". With
+            // excluded words they are joined by '|' and each excluded word follows with '-', e.g.
+            // "(tax | report) -draft". Words are passed as they are, so the service reads any query
+            // syntax inside them.
+            String excluded = "";
+            if (notcontainswords != null)
+            {
+                foreach (String no in notcontainswords)
+                {
+                    if (no != null && no.Trim().Length > 0)
+                    {
+                        excluded += " -" + no;
+                    }
+                }
+            }
             String searchtext = "";
             foreach (String or in containswords)
             {
                 if (searchtext.Length > 0)
                 {
-                    searchtext += " ";
+                    searchtext += excluded.Length > 0 ? " | " : " ";
                 }
                 searchtext += or;
+            }
+            if (excluded.Length > 0)
+            {
+                searchtext = "(" + searchtext + ")" + excluded;
             }
             return searchtext;
         }
