@@ -263,10 +263,12 @@ namespace Telvovio.Support.Dms
 				// The sign of the span is dropped before conversion, so -90 seconds stores the
 				// same as +90 seconds, i.e. 90.
 				long lng_CustomRetention = Convert.ToInt64( Math.Abs( CustomRetentionTimeSpan.TotalSeconds ) );
-				// Only Custom uses the given span. Every other enum value, Infinite and Default
-				// included, stores a retention period of 1.
+				// Only Custom uses the given span. Infinite and Default store their raw codes, and
+				// any other enum value stores a retention period of 1.
 				if( RetentionPeriod == RetentionPeriodEnum.Custom )
 					FPAPI.FPClip_SetRetentionPeriod( Clp, lng_CustomRetention );
+				else if( RetentionPeriod == RetentionPeriodEnum.Infinite || RetentionPeriod == RetentionPeriodEnum.Default )
+					FPAPI.FPClip_SetRetentionPeriod( Clp, (long)RetentionPeriod );
 				else
 					FPAPI.FPClip_SetRetentionPeriod( Clp, 1L );
 				FPAPI.ExceptionIfError();
