@@ -180,13 +180,13 @@ namespace Telvovio.Support.Dms
 
 				CloudBlockBlob blockBlob = moBlobContainer.GetBlockBlobReference(sRemoteFileName);
 
-				// Without CanOverWrite an existing file is not deleted first. File.Create
-				// truncates it anyway, so the flag does not stop an overwrite here.
+				// Without CanOverWrite an existing file is not deleted first, and opening it with
+				// CreateNew fails when the file already exists.
 				if (Local.CanOverWrite)
 					if (System.IO.File.Exists(sLocalFile))
 						System.IO.File.Delete(sLocalFile);
 
-				using (var fileStream = System.IO.File.Create(sLocalFile))
+				using (var fileStream = new FileStream(sLocalFile, Local.CanOverWrite ? FileMode.Create : FileMode.CreateNew))
 				{
 					ResetTls();
 					blockBlob.DownloadToStream(fileStream);
@@ -239,7 +239,7 @@ namespace Telvovio.Support.Dms
 
 				GDmsCommon.TraceOutLn(moLogEngine, "     - Server : " + ((sServer == null) ? "<NULL>" : sServer));
 				GDmsCommon.TraceOutLn(moLogEngine, "     - Index : " + ((sIndex == null) ? "<NULL>" : sIndex));
-				GDmsCommon.TraceOutLn(moLogEngine, "     - QueryKey : " + ((sQuery == null) ? "<NULL>" : sQuery));
+				GDmsCommon.TraceOutLn(moLogEngine, "     - QueryKey : " + ((sQuery == null) ? "<NULL>" : "*****"));
 
 				azsearch = new GAzureSearchByAPI();
 				azsearch.Initialise(sServer, sIndex, sQuery);
@@ -249,15 +249,17 @@ namespace Telvovio.Support.Dms
 				GDmsCommon.TraceOutLn(moLogEngine, "     - Search Limit : " + ((moSearch.SearchLimit).ToString() ));
 
 				List<GAzureSearchByAPI.GinResult> sres = azsearch.SearchGin(moSearch.Containt, moSearch.NotContaint, moSearch.SearchLimit);
-				// A null or empty result leaves moSearch.SearchResult unchanged, so the caller may
-				// still see the table from an earlier search.
+				// A null or empty result sets moSearch.SearchResult to an empty table, so no table
+				// from an earlier search remains.
 				if (sres is null)
 				{
 					GDmsCommon.TraceOutLn(moLogEngine, "     [RESULT : List<GAzureSearchByAPI.GinResult> (IS NULL) ]");
+					moSearch.SearchResult = SearchResultToDataTable(new List<GAzureSearchByAPI.GinResult>());
 				}
 				else if (sres.Count == 0)
 				{
 					GDmsCommon.TraceOutLn(moLogEngine, "     [RESULT : List<GAzureSearchByAPI.GinResult> (IS EMPTY) ]");
+					moSearch.SearchResult = SearchResultToDataTable(new List<GAzureSearchByAPI.GinResult>());
 				}
 				else
 				{
