@@ -207,12 +207,19 @@ namespace Telvovio.Support.Dms
                 try
                 {
                     
-                    // PrepareDestination ran under the other account but this check does not, so
-                    // what is seen here may differ.
-                    if (File.Exists(remotefile))
+                    // This check runs under the other account, like PrepareDestination.
+                    this.Inpersonate("GDmsFileSys.VirtualUpload");
+                    try
                     {
-                        strTrack = strTrack + "Remote file exists - delete it \r\n";
-                        File.Delete(remotefile);
+                        if (File.Exists(remotefile))
+                        {
+                            strTrack = strTrack + "Remote file exists - delete it \r\n";
+                            File.Delete(remotefile);
+                        }
+                    }
+                    finally
+                    {
+                        UndoInpersonate();
                     }
                     
                     strTrack = strTrack + "UploadFileChunk [from: " + localfile + "] [to: " + remotefile + "] \r\n";
@@ -220,7 +227,17 @@ namespace Telvovio.Support.Dms
                     // was deleted just above.
                     UploadFileChunk(localfile, remotefile);
                     
-                    if (File.Exists(remotefile))
+                    bool remoteExists;
+                    this.Inpersonate("GDmsFileSys.VirtualUpload");
+                    try
+                    {
+                        remoteExists = File.Exists(remotefile);
+                    }
+                    finally
+                    {
+                        UndoInpersonate();
+                    }
+                    if (remoteExists)
                     {
                         strTrack = strTrack + "Remote file Exists [OK]\r\n";
                     }
@@ -453,8 +470,8 @@ namespace Telvovio.Support.Dms
 
             if (!File.Exists(srvfile))
             {
-                // This throw happens after impersonation started but outside the try, so the
-                // finally below does not undo it.
+                // This throw happens outside the try, so impersonation is undone here first.
+                this.UndoInpersonate();
                 throw new Exception("Server file not exists [" + srvfile + "]");
             }
 
