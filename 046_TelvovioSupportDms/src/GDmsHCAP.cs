@@ -94,8 +94,8 @@ namespace Telvovio.Support.Dms
                 aFileNamePrefix = aFileNamePrefix + "." + base.Remote.FileExtension;
             }
 
-            // The prefix is prepended only on upload. Download and delete build the name without
-            // it, so the same names reach all three only when FileNamePrefix is empty.
+            // The prefix is prepended in the same way on upload, download and delete, so all
+            // three address the same remote name.
             aFileNamePrefix = base.Remote.FileNamePrefix + aFileNamePrefix;
 
             GDmsCommon.TraceOutLn(base.moLogEngine, "    [remote file name is : " + aFileNamePrefix + "]");
@@ -173,7 +173,7 @@ namespace Telvovio.Support.Dms
 
             GDmsCommon.TraceOutLn(base.moLogEngine, "    [prepare remote file name]");
 
-            // The name rule must stay the same as in upload, apart from the prefix, or downloads
+            // The name rule must stay the same as in upload, including the prefix, or downloads
             // will miss files that upload stored.
             if (base.Remote.File.Length > 12)
             {
@@ -191,6 +191,8 @@ namespace Telvovio.Support.Dms
             {
                 aFileNamePrefix = aFileNamePrefix + "." + base.Remote.FileExtension;
             }
+
+            aFileNamePrefix = base.Remote.FileNamePrefix + aFileNamePrefix;
 
             GDmsCommon.TraceOutLn(base.moLogEngine, "    [remote file name is : " + aFileNamePrefix + "]");
 
@@ -254,6 +256,8 @@ namespace Telvovio.Support.Dms
             {
                 aFileNamePrefix = aFileNamePrefix + "." + base.Remote.FileExtension;
             }
+
+            aFileNamePrefix = base.Remote.FileNamePrefix + aFileNamePrefix;
 
             GDmsCommon.TraceOutLn(base.moLogEngine, "    [remote file name is : " + aFileNamePrefix + "]");
 
