@@ -178,6 +178,11 @@ namespace Telvovio.Support.Dms
 
             WebRequest wrq = WebRequest.Create(url);
 
+            if (user != null && user.Length > 0)
+            {
+                wrq.Credentials = new NetworkCredential(user, password);
+            }
+
             // The timeout is 300 * 1000 ms, which is 5 minutes.
             wrq.Timeout = 300 * 1000;
             wrq.ContentType = "application/x-www-form-urlencoded";
@@ -216,7 +221,11 @@ namespace Telvovio.Support.Dms
 
                     if (wp != null)
                     {
-                        resultStrL = new StreamReader(wp.GetResponseStream()).ReadToEnd();
+                        using (wp)
+                        using (StreamReader loReader = new StreamReader(wp.GetResponseStream()))
+                        {
+                            resultStrL = loReader.ReadToEnd();
+                        }
                     }
                 }
                 catch (Exception loExc)
