@@ -292,6 +292,7 @@ namespace Telvovio.Support.Dms
                         TraceLn(moLogEngine, traceD, "           - result is : " + retval.ToString());
                     }
                 }
+                hResp.Close();
             }
             catch (Exception e)
             {
@@ -652,6 +653,7 @@ namespace Telvovio.Support.Dms
                 // Only 200 means the file exists. 404, other statuses and network errors all
                 // return false.
                 retval = (hResponse.StatusCode == HttpStatusCode.OK);
+                hResponse.Close();
             }
             catch (Exception e)
             {
@@ -686,6 +688,7 @@ namespace Telvovio.Support.Dms
                 TraceLn(moLogEngine, traceD, "        [HttpWResponse.StatusCode = " + hResponse.StatusCode.ToString() + "]");
                 // Only 200 counts as deleted. Other success codes, such as 204, return false.
                 retval = (hResponse.StatusCode == HttpStatusCode.OK);
+                hResponse.Close();
             }
             catch (Exception e)
             {
@@ -722,6 +725,7 @@ namespace Telvovio.Support.Dms
                 // MKDIR counts as success only on 201 Created. A folder that already exists gives
                 // some other status and returns false, which is why callers check Exists first.
                 retval = (hResponse.StatusCode == HttpStatusCode.Created);
+                hResponse.Close();
             }
             catch (Exception e)
             {
