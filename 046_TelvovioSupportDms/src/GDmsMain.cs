@@ -126,34 +126,48 @@ namespace Telvovio.Support.Dms
 
 
         /// <summary>
-        /// Connect, act, disconnect. There is no try/finally, so if the upload throws,
-        /// VirtualDisconnect is skipped. Download, Delete and DoSearch behave the same way.
+        /// Connect, act, disconnect. Disconnect runs in finally, so it happens even if the
+        /// upload throws. Download, Delete and DoSearch behave the same way.
         /// </summary>
         public void Upload()
         {
             VirtualConnect();
-
-            VirtualUpload();
-
-            VirtualDisconnect();
+            try
+            {
+                VirtualUpload();
+            }
+            finally
+            {
+                VirtualDisconnect();
+            }
         }
 
         public void Download()
         {
             VirtualConnect();
 
-            VirtualDownload();
-
-            VirtualDisconnect();
+            try
+            {
+                VirtualDownload();
+            }
+            finally
+            {
+                VirtualDisconnect();
+            }
         }
 
         public void Delete()
         {
             VirtualConnect();
 
-            VirtualDelete();
-
-            VirtualDisconnect();
+            try
+            {
+                VirtualDelete();
+            }
+            finally
+            {
+                VirtualDisconnect();
+            }
         }
 
 
@@ -161,13 +175,18 @@ namespace Telvovio.Support.Dms
         {
             VirtualConnect();
 
-            VirtualSearch();
-
-            VirtualDisconnect();
+            try
+            {
+                VirtualSearch();
+            }
+            finally
+            {
+                VirtualDisconnect();
+            }
         }
 
         /// <summary>
-        /// Unlike the other operations, disconnect runs in finally, so it happens even when the
+        /// As with the other operations, disconnect runs in finally, so it happens even when the
         /// directory listing throws.
         /// </summary>
         public GDmsDirectoryInfo GetDirectoryInfo(bool recursive)
