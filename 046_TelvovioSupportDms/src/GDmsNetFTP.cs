@@ -386,13 +386,16 @@ namespace Telvovio.Support.Dms
                 if (Remote.FileCompression == GDmsCommon.Compression.No)
                 {
 
-                    if (Remote.FileExtension != null && Remote.FileExtension.Trim().Length > 0)
+                    if (Remote.FileExtension != null && Remote.FileExtension.Trim().Length > 0
+                        && !myRemoteFile.EndsWith("." + Remote.FileExtension))
                     {
                         myRemoteFile = myRemoteFile + "." + Remote.FileExtension;
                     }
 
 
                 }
+
+                myRemoteFile = Remote.FileNamePrefix + myRemoteFile;
 
                 myPath = GDmsCommon.Add_Slash(Remote.Disk) + Remote.Path;
 
@@ -455,11 +458,14 @@ namespace Telvovio.Support.Dms
 
                     if (Remote.FileExtension != null
                         && Remote.FileExtension.Trim().Length > 0
+                        && !myRemoteFile.EndsWith("." + Remote.FileExtension)
                         )
                     {
                         myRemoteFile = myRemoteFile + "." + Remote.FileExtension;
                     }
                 }
+
+                myRemoteFile = Remote.FileNamePrefix + myRemoteFile;
 
                 myPath = GDmsCommon.Add_Slash(Remote.Disk) + Remote.Path;
 
