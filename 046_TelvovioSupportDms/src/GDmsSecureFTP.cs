@@ -450,7 +450,7 @@ namespace Telvovio.Support.Dms
 
                 }
             }
-            catch { }
+            catch { throw; }
 
         }
 
