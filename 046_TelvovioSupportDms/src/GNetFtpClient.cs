@@ -268,9 +268,9 @@ namespace Telvovio.Support.Dms
                 using (Stream responseStream = response.GetResponseStream())
                 {
                     // file
-                    TraceOutput("         [ FileStream fs = File.Open(destfile, FileMode.OpenOrCreate, FileAccess.ReadWrite) ]");
-                    // The destination file is created if it does not exist.
-                    using (FileStream fs = System.IO.File.Open(destfile, FileMode.OpenOrCreate, FileAccess.ReadWrite))
+                    TraceOutput("         [ FileStream fs = File.Open(destfile, FileMode.Create, FileAccess.ReadWrite) ]");
+                    // The destination file is created if it does not exist, or emptied if it does.
+                    using (FileStream fs = System.IO.File.Open(destfile, FileMode.Create, FileAccess.ReadWrite))
                     {
 
                         try
