@@ -173,6 +173,8 @@ namespace Telvovio.Support.Dms
                 SftpClient.Port = 22;
 
             KeyStorage.Clear();
+            SftpClient.OnKeyValidate -= new TSSHKeyValidateEvent(SftpClient_OnKeyValidate);
+            SftpClient.OnKeyValidate += new TSSHKeyValidateEvent(SftpClient_OnKeyValidate);
             TElSSHKey key = new TElSSHKey();
             SftpClient.AuthenticationTypes = 20;
             SftpClient.AuthenticationTypes = (SftpClient.AuthenticationTypes & ~ 0x0002);
