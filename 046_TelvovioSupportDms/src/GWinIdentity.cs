@@ -67,7 +67,7 @@ namespace Telvovio.Support.Dms
         {
             TraceStr = "Method - InpersonateIfRequired user:[" + msDomain + "\\" + msUser + "] secret:[" + passwordSecret + "]\r\n";
 
-            if (msDomain.IsNullOrWhiteSpace() == false && msUser.IsNullOrWhiteSpace() == false && passwordSecret.Exists == true)
+            if (msUser.IsNullOrWhiteSpace() == false && passwordSecret != null && passwordSecret.Exists == true)
             {
                 string CurrentUser, CurrentDomain;
                 if (CurrentUserIs(msUser, msDomain, out CurrentUser, out CurrentDomain))
@@ -89,7 +89,7 @@ namespace Telvovio.Support.Dms
                 return Imperonalized;
             }
 
-            TraceStr += "Domain, User or Password is empty [no inpersonalization]\r\n";
+            TraceStr += "User or Password is empty [no inpersonalization]\r\n";
 
             return true;
         }
