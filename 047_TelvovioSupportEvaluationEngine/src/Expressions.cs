@@ -588,12 +588,12 @@ namespace Telvovio.Support.EvaluationEngine
 
       // When one side is a bool and the other is not, the other side is turned into a bool from
       // its string form. The comparison is then bool against bool.
-      if (x is bool && !(y is bool))
+      if (x is bool && !(y is bool) && y != null)
       {
         y = (IComparable)GStrFce.StringToBool(y.ToString());
       }
 
-      if (y is bool && !(x is bool))
+      if (y is bool && !(x is bool) && x != null)
       {
         x = (IComparable)GStrFce.StringToBool(x.ToString());
       }
@@ -1069,6 +1069,7 @@ namespace Telvovio.Support.EvaluationEngine
       object parentObject = obj;
       foreach (BindingInfo bi in _bindingPath)
       {
+        parentObject = obj;
         if (bi.PropertyInfo == null)
         {
           bi.PropertyInfo = obj.GetType().GetProperty(bi.Name, BindingFlags.IgnoreCase | BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public);
