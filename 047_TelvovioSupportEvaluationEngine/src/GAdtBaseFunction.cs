@@ -536,7 +536,7 @@ namespace Telvovio.Support.EvaluationEngine
 
 
         /// <summary>
-        /// Returns 1 if the variable exists and -1 if it does not.
+        /// Returns 1 if the variable exists and 0 if it does not.
         /// </summary>
         private static object TestVar(GEvaluationEngine ce, List<Expression> p)
         {
@@ -545,7 +545,7 @@ namespace Telvovio.Support.EvaluationEngine
             if (ce.TestVar(name))
                 return 1;
             else
-                return -1;
+                return 0;
         }
 
 
@@ -4027,9 +4027,9 @@ namespace Telvovio.Support.EvaluationEngine
             {
                 using (StreamReader sr = new StreamReader(file_name, encoding))
                 {
-                    // The temporary file is opened in append mode, so it must not already hold
-                    // content when this starts.
-                    using (StreamWriter sw = new StreamWriter(v_tmp_file_name, true, encoding))
+                    // The temporary file is opened in overwrite mode, so any earlier content is
+                    // discarded when this starts.
+                    using (StreamWriter sw = new StreamWriter(v_tmp_file_name, false, encoding))
                     {
                         while ((radek_souboru = sr.ReadLine()) != null)
                         {
@@ -4122,7 +4122,7 @@ namespace Telvovio.Support.EvaluationEngine
             string a_exe_file = (string)p[0].Evaluate();
             string a_arguments = "";
             string a_out_file = "";
-            string a_err_file = "";
+            string a_err_file = ce.err_file;
 
 
             if (p.Count >= 2)
@@ -4140,7 +4140,7 @@ namespace Telvovio.Support.EvaluationEngine
 
             using (GAdtExe Host_Exe = new GAdtExe())
             {
-                Host_Exe.RunSyncProcess(a_exe_file, a_arguments, a_out_file, ce.err_file);
+                Host_Exe.RunSyncProcess(a_exe_file, a_arguments, a_out_file, a_err_file);
             }
 
             return ok;
