@@ -67,7 +67,7 @@ namespace Telvovio.Support.EvaluationEngine
             unl_params = unl_params.Trim().ToUpper();
             if (unl_params == "")
             {
-                new GAdtInvalidSyntaxException(21360009, 21367062, a_prikaz);
+                throw new GAdtInvalidSyntaxException(21360009, 21367062, a_prikaz);
             }
 
             if (a_prikaz.command_type == "OUTPUT")
@@ -78,12 +78,12 @@ namespace Telvovio.Support.EvaluationEngine
             }
 
             // _TRIM is tested after _NOTRIM, and "_NOTRIM" also contains the text "_TRIM". So
-            // whenever _NOTRIM is given, check_row_length still ends up true.
+            // the _TRIM test is skipped whenever _NOTRIM is given.
             if (unl_params.Contains("_NOTRIM"))
             {
                 check_row_length = false;
             }
-            if (unl_params.Contains("_TRIM"))
+            if (unl_params.Contains("_TRIM") && !unl_params.Contains("_NOTRIM"))
             {
                 check_row_length = true;
             }
