@@ -39,9 +39,9 @@ namespace Telvovio.Support.EvaluationEngine
             { 
                 for (int j = 0; j < a_row.FieldCount; j++)
                 {
-                    // A separator goes in only once the builder has content. If the first column
-                    // converts to an empty string, the second value has no comma before it.
-                    if (s.Length != 0)
+                    // A separator goes in before every column after the first, even when the
+                    // previous column converted to an empty string.
+                    if (j > 0)
                     {
                         s.Append(','); // CSV separator
                     }
