@@ -401,9 +401,9 @@ namespace Telvovio.Support.EvaluationEngine
                         string lc_default = row_in[4].ToString();
                         string lc_default_type = row_in[5].ToString();
                         int li_default_type = 0;
-                        // Only the exact string "true" gives "NULL". Every other value, including
+                        // Only the exact string "Y" gives "NULL". Every other value, including
                         // an empty one, gives "NOT NULL".
-                        if (lc_default_type == "true")
+                        if (lc_default_type == "Y")
                         {
                             lc_default_type = "NULL";
                         }
@@ -492,8 +492,8 @@ namespace Telvovio.Support.EvaluationEngine
 
                         string lc_defaulttype = row_in[6].ToString();
                         int li_default_type = 0;
-                        // Column 6 is IS_NULLABLE. Only the exact string "true" gives "NULL".
-                        if (lc_defaulttype == "true")
+                        // Column 6 is IS_NULLABLE. Only the exact string "YES" gives "NULL".
+                        if (lc_defaulttype == "YES")
                         {
                             lc_defaulttype = "NULL";
                         }
@@ -708,13 +708,14 @@ namespace Telvovio.Support.EvaluationEngine
                 lc_sql = @" SELECT	ALL_CONS_COLUMNS.COLUMN_NAME, 
                                     ALL_CONS_COLUMNS.POSITION 
                                     FROM	SYS.ALL_CONS_COLUMNS 
-                                    WHERE ALL_CONS_COLUMNS.CONSTRAINT_NAME = ? 
+                                    WHERE ALL_CONS_COLUMNS.CONSTRAINT_NAME = ? AND ALL_CONS_COLUMNS.OWNER = ? 
                                     ORDER BY ALL_CONS_COLUMNS.POSITION ";
 
                 IGDbType[] lc_arg = new IGDbType[]
                 {
                     
-                    lo_constraint_name
+                    lo_constraint_name,
+                    new GString(a_owner)
                 };
 
                 try
