@@ -539,7 +539,7 @@ and cons.table_name LIKE ?
                 o_pattern = @"  
 
          select 
-                fk.name                             keyName,
+                distinct fk.name                    keyName,
                 schema_name(fk_tab.schema_id)       cowner,
                 fk_tab.name                         ctabname,
                 schema_name(pk_tab.schema_id)       powner,
