@@ -450,7 +450,13 @@ namespace Telvovio.Support.EvaluationEngine {
 			CancellationToken v_cancel_token = v_cancel_token_source.Token;
 
 			Task v_unl_read_task = Task.Factory.StartNew(() => {
-				int v_rows_cnt = read_unl_file(a_prikaz, _AdtEvalEng.Database.Setup.ActiveDatabase, ref v_unl_rows, a_file_name, v_cancel_token, v_adt_types);
+				int v_rows_cnt;
+				try {
+					v_rows_cnt = read_unl_file(a_prikaz, _AdtEvalEng.Database.Setup.ActiveDatabase, ref v_unl_rows, a_file_name, v_cancel_token, v_adt_types);
+				} catch (Exception) {
+					v_cancel_token_source.Cancel();
+					throw;
+				}
 				// Marks the queue complete, which ends the consumer's foreach. This is reached
 				// only if reading returns normally.
 				v_unl_rows.CompleteAdding();
