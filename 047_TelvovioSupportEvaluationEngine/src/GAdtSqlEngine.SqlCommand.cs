@@ -962,6 +962,10 @@ namespace Telvovio.Support.EvaluationEngine
                                             throw new GAdtCommandException(21360372, 21367190, null, bTest, ex.Message);
                                         }
                                     }
+                                    else
+                                    {
+                                        throw new System.IO.FileNotFoundException(null, bTest);
+                                    }
                                 }
                             }
                             else
