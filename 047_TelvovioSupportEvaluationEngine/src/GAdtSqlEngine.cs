@@ -487,7 +487,7 @@ namespace Telvovio.Support.EvaluationEngine
                             {
                                 if (res is GString)
                                 {//POZOR pro GString je voláno "přetížení volané metody"!!
-                                    _AdtEvalEng.SetVar(symbol_name, "'" + res.DbValue + "'");
+                                    _AdtEvalEng.SetVar(symbol_name, "'" + res.DbValue.ToString().Replace("'", "''") + "'");
                                 }
                                 else
                                 {
