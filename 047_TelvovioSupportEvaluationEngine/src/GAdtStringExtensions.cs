@@ -20,11 +20,13 @@ namespace Telvovio.Support.EvaluationEngine
         /// <returns></returns>
         public static string MultipleReplace(this string text, Dictionary<string, string> replacements)
         {
-            // Keys are joined into one regex alternation unescaped, so a key holding regex
-            // metacharacters changes the pattern; the first alternative that matches at a position
+            // Keys are escaped and joined into one regex alternation, so each key matches only
+            // literally; the first alternative that matches at a position
             // wins, so list order matters when one key is a prefix of another.
+            if (replacements.Count == 0)
+                return text;
             return Regex.Replace(text,
-                "(" + String.Join("|", replacements.Keys.ToArray()) + ")",
+                "(" + String.Join("|", replacements.Keys.Select(Regex.Escape).ToArray()) + ")",
                 (Match m) => replacements[m.Value]);
         }
         /// <summary>
@@ -198,8 +200,9 @@ namespace Telvovio.Support.EvaluationEngine
         }
         /// <summary>
         /// Matches str against a LIKE pattern supporting %, _, [set], [^set] and a single range
-        /// [a-z]. The scan is greedy, one pass over str: on a mismatch it jumps back to the last %
-        /// instead of trying every split.
+        /// [a-z]. The scan is greedy: on a mismatched literal it jumps back to the last % and
+        /// rescans from the character after the one where that % last stopped, instead of trying
+        /// every split.
         /// </summary>
         static public bool SqlLikeInternal(String pattern, String str)
         {
@@ -208,6 +211,7 @@ namespace Telvovio.Support.EvaluationEngine
                      isCharSetOn = false, isNotCharSetOn = false;
             bool endOfPattern = false;
             int lastWildCard = -1;
+            int wildCardMatchStart = -1;
             int patternIndex = 0;
 
             List<char> set = new List<char>();
@@ -302,6 +306,7 @@ namespace Telvovio.Support.EvaluationEngine
                     if (c == control)
                     {
                         isWildCardOn = false;
+                        wildCardMatchStart = a;
                         patternIndex++;
                     }
                 }
@@ -340,7 +345,10 @@ namespace Telvovio.Support.EvaluationEngine
                     {
                         // If last wildcard does not exists then it is not match
                         if (lastWildCard >= 0)
+                        {
                             patternIndex = lastWildCard;//Set index to last wild card and try to match again
+                            a = wildCardMatchStart;
+                        }
                         else
                         {
                             isMatch = false;//Flag to exit from loop
