@@ -1506,13 +1506,13 @@ namespace Telvovio.Support.EvaluationEngine
                 int m = (int)p[1];
                 int s = (int)p[2];
                 int decimalni;
-                // The fourth argument is read from p[2], the same slot as the seconds, so the
-                // milliseconds passed to the TimeSpan always equal the seconds value.
-                decimalni = (int)p[2];
+                // The fourth argument is read from p[3] and passed to the TimeSpan as
+                // milliseconds.
+                decimalni = (int)p[3];
 
-                // The four-argument TimeSpan constructor takes days, hours, minutes and seconds,
-                // so h, m, s and decimalni are used here as days, hours, minutes and seconds.
-                r_val = new TimeSpan(h, m, s, decimalni);
+                // The five-argument TimeSpan constructor takes days, hours, minutes, seconds and
+                // milliseconds, so days are zero and h, m, s and decimalni follow in order.
+                r_val = new TimeSpan(0, h, m, s, decimalni);
             }
             else if (p.Count >= 3)   // 3 parametry {Hours, Minutes, Seconds}
             {
