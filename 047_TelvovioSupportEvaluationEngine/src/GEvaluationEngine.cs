@@ -906,7 +906,7 @@ namespace Telvovio.Support.EvaluationEngine
                            bindings.Add( new BindingInfo( (string)idMbr.Value, GetParameters() ) );
                            idMbr= GetMember();
                         }
-                        x = new BindingVarExpression( _vars, id, bindings, _ci );
+                        x = new BindingVarExpression( _globals, id, bindings, _ci );
                      }
                   }
                   // jen lokalni - read element or member
@@ -1471,7 +1471,7 @@ namespace Telvovio.Support.EvaluationEngine
          }
          // Without a percent sign the text is parsed with the invariant culture, which matches the
          // fixed '.' that the tokenizer accepts as separator.
-         return decimal.Parse(str, CultureInfo.InvariantCulture);
+         return decimal.Parse(str, NumberStyles.Float, CultureInfo.InvariantCulture);
       }
 
       // ** parsing helpers
@@ -3231,6 +3231,7 @@ namespace Telvovio.Support.EvaluationEngine
             }
             else {
                // puvodni verze
+               var_name = a_var_name;
                if (GlobVariablesType.ContainsKey(var_name)) {
                   a_platnost = VSCOPE.global;
                   if (GlobVariablesType[var_name] == VTYPE.ROW) {
