@@ -468,6 +468,7 @@ namespace Telvovio.Support.EvaluationEngine
         private static object Proper(GEvaluationEngine ce, List<Expression> p)
         {
             string text = (string)p[0];
+            if (text.Length == 0) return text;
             // Only the first char is uppercased and all the rest lowercased, so each later word
             // starts in lowercase.
             return text.Substring(0,1).ToUpper() + text.Substring(1).ToLower();
