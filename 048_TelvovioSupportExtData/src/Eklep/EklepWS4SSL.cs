@@ -203,7 +203,7 @@ namespace Telvovio.Support.ExtData.Eklep {
         }
         
         [System.Web.Services.Protocols.SoapHeaderAttribute("AuthenticationSoapHeaderValue")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("urn:getCatalogueChangesFrom", RequestNamespace="http://odok.cz", ResponseNamespace="http://odok.cz", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("urn:getCatalogueChangesFromTill", RequestNamespace="http://odok.cz", ResponseNamespace="http://odok.cz", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("catalogue_part", IsNullable=true)]
         public CataloguePart getCatalogueChangesFromTill(System.DateTime fromDate, System.DateTime tillDate) {
             object[] results = this.Invoke("getCatalogueChangesFromTill", new object[] {
@@ -317,6 +317,15 @@ namespace Telvovio.Support.ExtData.Eklep {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 this.getCatalogueChanges4OrgFromCompleted(this, new getCatalogueChanges4OrgFromCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
+        }
+        
+        [System.Web.Services.Protocols.SoapHeaderAttribute("AuthenticationSoapHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("urn:getCatalogueChanges4UVFrom", RequestNamespace="http://odok.cz", ResponseNamespace="http://odok.cz", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlElementAttribute("catalogue_part", IsNullable=true)]
+        public CataloguePart getCatalogueChanges4UVFrom(System.DateTime fromDate) {
+            object[] results = this.Invoke("getCatalogueChanges4UVFrom", new object[] {
+                        fromDate});
+            return ((CataloguePart)(results[0]));
         }
         
         public System.IAsyncResult BegingetCatalogueChanges4UVFrom(System.DateTime fromDate, System.AsyncCallback callback, object asyncState) {
