@@ -355,11 +355,11 @@ namespace Telvovio.Support.ExtData
                 }
                 if (DalsiUdaje != null)
                 {
-                    hashCode = (hashCode * 59) + DalsiUdaje.GetHashCode();
+                    hashCode = (hashCode * 59) + DalsiUdaje.Aggregate(17, (h, x) => unchecked((h * 31) + (x?.GetHashCode() ?? 0)));
                 }
                 if (CzNace != null)
                 {
-                    hashCode = (hashCode * 59) + CzNace.GetHashCode();
+                    hashCode = (hashCode * 59) + CzNace.Aggregate(17, (h, x) => unchecked((h * 31) + (x?.GetHashCode() ?? 0)));
                 }
                 if (SubRegistrSzr != null)
                 {
