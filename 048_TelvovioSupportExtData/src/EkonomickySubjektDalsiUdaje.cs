@@ -159,11 +159,11 @@ namespace Telvovio.Support.ExtData
                 // Null members are skipped rather than contributing zero.
                 if (ObchodniJmeno != null)
                 {
-                    hashCode = (hashCode * 59) + ObchodniJmeno.GetHashCode();
+                    hashCode = (hashCode * 59) + ObchodniJmeno.Aggregate(17, (h, x) => (h * 59) + (x?.GetHashCode() ?? 0));
                 }
                 if (Sidlo != null)
                 {
-                    hashCode = (hashCode * 59) + Sidlo.GetHashCode();
+                    hashCode = (hashCode * 59) + Sidlo.Aggregate(17, (h, x) => (h * 59) + (x?.GetHashCode() ?? 0));
                 }
                 if (PravniForma != null)
                 {
