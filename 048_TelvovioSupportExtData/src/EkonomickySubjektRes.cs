@@ -120,7 +120,7 @@ namespace Telvovio.Support.ExtData
                 }
                 if (Zaznamy != null)
                 {
-                    hashCode = (hashCode * 59) + Zaznamy.GetHashCode();
+                    hashCode = (hashCode * 59) + Zaznamy.Aggregate(17, (h, z) => (h * 31) + (z?.GetHashCode() ?? 0));
                 }
                 return hashCode;
             }
