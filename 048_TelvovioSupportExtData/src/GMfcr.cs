@@ -113,9 +113,13 @@ namespace Telvovio.Support.ExtData {
 				HttpWebResponse httpWebResponse = (System.Net.HttpWebResponse)httpWebRequest.GetResponse();
 				string html = new StreamReader(httpWebResponse.GetResponseStream()).ReadToEnd();
 				bool jePlatceDph;
-				// The message about an unclear result is not thrown. Only the boolean is stored,
+				// A message about an unclear result is thrown. Otherwise only the boolean is stored,
 				// as text.
 				exceptionResponse = JePlatceDphFromHtml(html, (string)dic, out jePlatceDph);
+				if (exceptionResponse != "")
+				{
+					throw new GException(23500026, 23520025, new object[] { exceptionResponse });
+				}
 				
 				EkonomickySubjektDphDataSet dphDataSet = new EkonomickySubjektDphDataSet();
 				dphDataSet.EkonomickySubjektDph.AddEkonomickySubjektDphRow(new GString((string)dic), new GString(jePlatceDph.ToString()));
@@ -124,14 +128,14 @@ namespace Telvovio.Support.ExtData {
 			}
 			catch (Exception e) 
 			{
-				// When a message was already set, the method returns null instead of throwing.
+				// When a message was already set, it is thrown instead of the connection error.
 				if(exceptionResponse == "") 
 				{
 					throw new GException(23500025, 23520005, e, new object[] {xmlUrlAddress, autoAuth.ToString()} );
 				} 
 				else 
 				{
-					new GException(23500026, 23520025, new object[] { exceptionResponse});
+					throw new GException(23500026, 23520025, new object[] { exceptionResponse});
 				}
 			}
 			return null;
