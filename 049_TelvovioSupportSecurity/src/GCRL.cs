@@ -245,8 +245,10 @@ namespace Telvovio.Support.Security
         /// </summary>
         private void ParseCRL()
         {
+            if (moCrlData == null) return;
             SBCRL.TElCertificateRevocationList uCrlList = new TElCertificateRevocationList();
-            uCrlList.LoadFromBuffer(moCrlData);
+            this.mnValidateResult = uCrlList.LoadFromBuffer(moCrlData);
+            if (this.mnValidateResult != SB_CRL_NOERROR) return;
             this.mdCurrentDate = uCrlList.ThisUpdate;
             this.mdNextDate = uCrlList.NextUpdate;
             if (moCert != null)
