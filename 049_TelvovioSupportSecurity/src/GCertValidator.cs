@@ -72,6 +72,8 @@ namespace Telvovio.Support.Security
             {
                 ValidationService service = new ValidationService();
                 service.Url = URL;
+                if (!string.IsNullOrEmpty(User))
+                    service.Credentials = new System.Net.NetworkCredential(User, Password);
                 validationStatus status = service.validate(CertificateContent);
                 knownDate = status.knownDate;
                 nextTry = status.nextTry;
