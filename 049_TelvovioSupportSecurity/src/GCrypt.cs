@@ -50,7 +50,7 @@ namespace Telvovio.Support.Security
         /// </summary>
         /// <param name="encodedEnvelopedCms">Data to be decryptted</param>
         /// <param name="recipientCertificate">Certificate to perform decryption</param>
-        /// <returns>PKCS7 encoded decrypted data</returns>
+        /// <returns>Decrypted data</returns>
         public static byte[] Decrypt(byte[] encodedEnvelopedCms, GCertificate recipientCertificate)
         {
             try
@@ -68,7 +68,7 @@ namespace Telvovio.Support.Security
                 ecms.Decode(encodedEnvelopedCms);
                 X509Certificate2Collection extraStore = new X509Certificate2Collection(recipientCertificate);
                 ecms.Decrypt(extraStore);
-                return ecms.Encode();
+                return ecms.ContentInfo.Content;
             }
             catch (Exception ex)
             {
@@ -91,7 +91,7 @@ namespace Telvovio.Support.Security
                 var ecms = new EnvelopedCms();
                 ecms.Decode(encodedEnvelopedCms);
                 ecms.Decrypt();
-                return ecms.Encode();
+                return ecms.ContentInfo.Content;
             }
             catch (Exception ex)
             {
