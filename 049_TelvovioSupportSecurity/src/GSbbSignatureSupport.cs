@@ -62,10 +62,21 @@ namespace Telvovio.Support.Security
 
         public bool VerifyEnveloped(byte[] signedDocument, params GSBBCert[] aditionalCertificates)
         {
-            byte[] originalDocument = null;
-            GSBBCert[] certificates = null;
-            GTimeStampInfo[] timestamps = null;
-            return this.VerifyEnveloped(signedDocument, out originalDocument, out certificates, out timestamps);
+            GSecurityCommon.SbbInitialise();
+            if (signedDocument == null || signedDocument.Length == 0)
+                throw new ArgumentNullException("Parameter [byte[] signedDocument] is not defined");
+
+            int documentSize = signedDocument.Length;
+            byte[] originalDocument = new byte[documentSize];
+
+            TElMessageVerifier verifier = new TElMessageVerifier();
+            verifier.CertStorage = new TElMemoryCertStorage();
+            if (aditionalCertificates != null)
+                foreach (GSBBCert cert in aditionalCertificates)
+                    if (cert != null)
+                        verifier.CertStorage.Add((TElX509Certificate)cert.Certificate, false);
+
+            return verifier.Verify(signedDocument, ref originalDocument, ref documentSize) == 0;
         }
 
         public byte[] ExtractEnvelopedData(byte[] signedDocument)
@@ -143,6 +154,7 @@ namespace Telvovio.Support.Security
 
             if (result == 0)
             {
+                Array.Resize(ref OriginalDocument, SigatureFileSize);
                 ExtractCertAndTimestamp(verifier, out certificates, out timestamps);
                 return true;
             }

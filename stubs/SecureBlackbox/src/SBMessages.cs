@@ -101,6 +101,8 @@ namespace SBMessages
 		public DateTime SigningTime { get; private set; }
 		public int HashAlgorithm { get; private set; }
 		public SBCustomCertStorage.TElMemoryCertStorage Certificates { get { return m_Certificates; } }
+		/// <summary>Certificates beside the message's own that the signer's certificate is looked up in.</summary>
+		public SBCustomCertStorage.TElCustomCertStorage CertStorage { get; set; }
 		public int TimestampCount { get { return m_Timestamps.Count; } }
 		public SBTSPClient.TElClientTSPInfo get_Timestamps(int index) { return m_Timestamps[index]; }
 		public int CertIDCount { get { return m_CertIDs.Count; } }
@@ -197,7 +199,10 @@ namespace SBMessages
 					}
 			try
 			{
-				m_Cms.CheckSignature(true);
+				System.Security.Cryptography.X509Certificates.X509Certificate2Collection extra = new System.Security.Cryptography.X509Certificates.X509Certificate2Collection();
+				foreach (SBX509.TElX509Certificate c in CertStorage != null ? CertStorage.Certificates : new SBX509.TElX509Certificate[0])
+					extra.Add(c.Certificate);
+				m_Cms.CheckSignature(extra, true);
 			}
 			catch (CryptographicException)
 			{
