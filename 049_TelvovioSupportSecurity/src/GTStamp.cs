@@ -253,7 +253,7 @@ namespace Telvovio.Support.Security
         {
             byte[] sourcedata = null;
 
-            using (FileStream fs = new FileStream(sourcefile, FileMode.Open))
+            using (FileStream fs = new FileStream(sourcefile, FileMode.Open, FileAccess.Read))
             {
                 sourcedata = new byte[fs.Length];
                 //read all file
