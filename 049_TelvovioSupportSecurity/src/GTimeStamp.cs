@@ -156,7 +156,7 @@ namespace Telvovio.Support.Security
             HttpClient.OnCertificateNeededEx += httpcl_OnCertificateNeededEx;
 
             var oHashValue = GetHash(data, DefaultHashAlgorithm);
-            HttpClient.SSLEnabled = false;
+            HttpClient.SSLEnabled = true;
             httpclient.HTTPClient = HttpClient;
             httpclient.URL = m_tsaURL;
             int oResultCode = -1;
