@@ -338,7 +338,14 @@ namespace Telvovio.Support.Security
             rnd = new Random((int)(DateTime.Now.Ticks % Int32.MaxValue));
             string idSignature = "_" + rnd.Next().ToString().PadLeft(9, '0').Substring(0, 9);
 
-            XmlDocument signedDocument = Create602FormEnvelope(document, idObject, idSignature);
+            XmlDocument source = document;
+            if (node != null && node != document && node != document.DocumentElement)
+            {
+                source = new XmlDocument();
+                source.AppendChild(source.ImportNode(node, true));
+            }
+
+            XmlDocument signedDocument = Create602FormEnvelope(source, idObject, idSignature);
             XmlElement xmlSignature = Create602XmlSignature(certificate, signedDocument, idObject);
             XmlDocument signedForm = Create602SignedForm(signedDocument, idSignature, xmlSignature);
           
@@ -357,7 +364,7 @@ namespace Telvovio.Support.Security
             Object.Attributes.Append(MimeType);
             result.AppendChild(Object);
 
-            Object.InnerXml = document.InnerXml;
+            Object.InnerXml = document.DocumentElement.OuterXml;
 
 
             XmlNode SignatureProperties = result.CreateElement("SignatureProperties", "http://www.w3.org/2000/09/xmldsig#");
