@@ -278,7 +278,13 @@ namespace Telvovio.Support.Security
 										Next().ToString().PadLeft(9, '0').Substring(0, 9);
 
 			XmlDocument objectElement;
-			objectElement = Create602FormEnvelope(document, strIdObject, strIdSignature);
+			XmlDocument source = document;
+			if ((node is XmlElement) && (node != document.DocumentElement))
+			{
+				source = new XmlDocument();
+				source.AppendChild(source.ImportNode(node, true));
+			}
+			objectElement = Create602FormEnvelope(source, strIdObject, strIdSignature);
 
 			// vytvoøení ds:Signature elementu podle vzoru
 			XmlElement signature = Create602XmlSignature(certificate, objectElement, strIdObject);
@@ -311,7 +317,7 @@ namespace Telvovio.Support.Security
 			objectDocument.AppendChild(objectElement);
 
 			// VLOZIT obsah source dokumentu
-			objectElement.InnerXml = document.InnerXml;
+			objectElement.InnerXml = document.DocumentElement.OuterXml;
 
 			// vytvori se SignatureProperties
 			XmlNode signProperties = objectDocument.CreateElement("SignatureProperties",
