@@ -96,8 +96,8 @@ namespace Telvovio.Support.SignVerify
             cfg.VerifyByTslUrl = this.VerifyByTslUrl;
             cfg.VerifyCRLForRoot = this.VerifyCRLForRoot;
             cfg.VerifyMethod = this.VerifyMethod;
-            // The constructor always sets this to false, whatever onlyLast holds, so this line is
-            // what carries the flag into the copy.
+            // The constructor already sets this from onlyLast; it is assigned again here with the
+            // other values.
             cfg.VerifyOnlyLastAdded = this.VerifyOnlyLastAdded;
             cfg.VerifyToSigningTimeEnabled = this.VerifyToSigningTimeEnabled;
             cfg.VerifyToTimeType = this.VerifyToTimeType;
@@ -111,7 +111,7 @@ namespace Telvovio.Support.SignVerify
         {
             Filename = filename;
             File = file;
-            VerifyOnlyLastAdded = false;
+            VerifyOnlyLastAdded = onlyLast;
             CanGenerateNotPerformedResults = true;
             DemandTrustedVerification = false;
         }
