@@ -55,7 +55,11 @@ namespace Telvovio.Support.SignVerify
 
 			// Copies every base-class setting from this root config, so only the certificate and
 			// the times come from the constructor.
+			var verificationTimeFromCtor = confForTimestampVerif.VerificationTime;
+			var verifyToTimeUtcFromCtor = confForTimestampVerif.VerifyToTimeUtc;
 			GSecServiceCommon.CopyClassPropertiesValues<GSignatureVerifyConfigBase>( this, confForTimestampVerif );
+			confForTimestampVerif.VerificationTime = verificationTimeFromCtor;
+			confForTimestampVerif.VerifyToTimeUtc = verifyToTimeUtcFromCtor;
 
 			//GLOBALNI NASTAVENI - DO KONFIGURACE Z ROOT CONFIGU
 			if ( !confForTimestampVerif.OcspEnabled || confForTimestampVerif.Certificate.OCSPAddresses == null ||
