@@ -355,8 +355,8 @@ namespace Telvovio.Support.SignVerify
 					output.CertVerifications.Add( signCert );
 
 					signCert.Validity = signCertValidity;
-					// Name is later overwritten by each chain certificate, so it ends up as the
-					// last certificate in the path.
+					// Name is taken from the signer certificate; the chain only supplies it when
+					// no signer certificate is present.
 					output.Name =
 						signCert.CertificateName;
 					// Only for these statuses does the signer certificate get the reason text; in
@@ -375,7 +375,8 @@ namespace Telvovio.Support.SignVerify
 					GCertificateValidationInfo certValidInfo = new GCertificateValidationInfo();
 					certValidInfo.Certificate = new GCertificate( certInfo.Data, null );
 					output.CertVerifications.Add( certValidInfo );
-					output.Name = certValidInfo.CertificateName;
+					if ( string.IsNullOrEmpty( output.Name ) )
+						output.Name = certValidInfo.CertificateName;
 					certValidInfo.Validity = chainValidity;
 					certValidInfo.CertValidityText = sigStatus;
 				}
