@@ -296,12 +296,12 @@ namespace Telvovio.Tools.eSAT
 
                 if (oEx.Detail != null)
                 {
-                    XmlNode xDetail = oEx.Detail;
+                    XmlNode xDetail = oEx.Detail.SelectSingleNode("*[@Code]") ?? oEx.Detail;
 
                     string errType = "";
                     string errMess = "";
 
-                    errType = xDetail.Attributes[0].InnerText;
+                    errType = (xDetail is XmlElement) ? ((XmlElement)xDetail).GetAttribute("Code") : "";
 
                     XmlNode xNode = xDetail.SelectSingleNode("method");
                     if (xNode != null)
@@ -410,12 +410,12 @@ namespace Telvovio.Tools.eSAT
                 if (oEx.Detail != null)
                 {
 
-                    XmlNode xDetail = oEx.Detail;
+                    XmlNode xDetail = oEx.Detail.SelectSingleNode("*[@Code]") ?? oEx.Detail;
 
                     string errType = "";
                     string errMess = "";
 
-                    errType = xDetail.Attributes[0].InnerText;
+                    errType = (xDetail is XmlElement) ? ((XmlElement)xDetail).GetAttribute("Code") : "";
 
                     XmlNode xNode = xDetail.SelectSingleNode("method");
                     if (xNode != null)
@@ -532,12 +532,12 @@ namespace Telvovio.Tools.eSAT
                 if (oEx.Detail != null)
                 {
 
-                    XmlNode xDetail = oEx.Detail;
+                    XmlNode xDetail = oEx.Detail.SelectSingleNode("*[@Code]") ?? oEx.Detail;
 
                     string errType = "";
                     string errMess = "";
 
-                    errType = xDetail.Attributes[0].InnerText;
+                    errType = (xDetail is XmlElement) ? ((XmlElement)xDetail).GetAttribute("Code") : "";
 
                     XmlNode xNode = xDetail.SelectSingleNode("method");
                     if (xNode != null)
