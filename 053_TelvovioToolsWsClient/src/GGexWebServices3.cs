@@ -112,10 +112,10 @@ public class GGexWebServices3: Microsoft.Web.Services3.WebServicesClientProtocol
 	[System.Web.Services.Protocols.SoapHeaderAttribute("Ticket", Direction=System.Web.Services.Protocols.SoapHeaderDirection.InOut)]
     [System.Web.Services.Protocols.SoapDocumentMethodAttribute("",Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
     public System.Xml.XmlNode FindDataBox([System.Xml.Serialization.XmlAnyElementAttribute()] System.Xml.XmlNode requestXml) {
-        // The result is dropped here as well, so callers always get null from FindDataBox.
-        this.Invoke("FindDataBox", new object[] {
+        // The service response is returned to the caller of FindDataBox.
+        object[] results = this.Invoke("FindDataBox", new object[] {
                     requestXml});
-        return null;
+        return ((System.Xml.XmlNode)(results[0]));
     }
 
 	[System.Web.Services.Protocols.SoapHeaderAttribute("Ticket", Direction=System.Web.Services.Protocols.SoapHeaderDirection.InOut)]
@@ -129,27 +129,27 @@ public class GGexWebServices3: Microsoft.Web.Services3.WebServicesClientProtocol
 	[System.Web.Services.Protocols.SoapHeaderAttribute("Ticket", Direction=System.Web.Services.Protocols.SoapHeaderDirection.InOut)]
     [System.Web.Services.Protocols.SoapDocumentMethodAttribute("",Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
     public System.Xml.XmlNode GetListOfReceivedMessages([System.Xml.Serialization.XmlAnyElementAttribute()] System.Xml.XmlNode requestXml) {
-        // Only the call's side effects and exceptions reach the caller. The return value is always
-        // null.
-        this.Invoke("GetListOfReceivedMessages", new object[] {
+        // The call's side effects and exceptions reach the caller. The return value is the service
+        // response.
+        object[] results = this.Invoke("GetListOfReceivedMessages", new object[] {
                     requestXml});
-        return null;
+        return ((System.Xml.XmlNode)(results[0]));
     }
 
 	[System.Web.Services.Protocols.SoapHeaderAttribute("Ticket", Direction=System.Web.Services.Protocols.SoapHeaderDirection.InOut)]
     [System.Web.Services.Protocols.SoapDocumentMethodAttribute("",Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
     public System.Xml.XmlNode GetListOfSentMessages([System.Xml.Serialization.XmlAnyElementAttribute()] System.Xml.XmlNode requestXml) {
-        this.Invoke("GetListOfSentMessages", new object[] {
+        object[] results = this.Invoke("GetListOfSentMessages", new object[] {
                     requestXml});
-        return null;
+        return ((System.Xml.XmlNode)(results[0]));
     }
   
 	[System.Web.Services.Protocols.SoapHeaderAttribute("Ticket", Direction=System.Web.Services.Protocols.SoapHeaderDirection.InOut)]
     [System.Web.Services.Protocols.SoapDocumentMethodAttribute("",Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
     public System.Xml.XmlNode GetSignedDeliveryInfo([System.Xml.Serialization.XmlAnyElementAttribute()] System.Xml.XmlNode requestXml) {
-        this.Invoke("GetSignedDeliveryInfo", new object[] {
+        object[] results = this.Invoke("GetSignedDeliveryInfo", new object[] {
                     requestXml});
-        return null;
+        return ((System.Xml.XmlNode)(results[0]));
     }
 
 	[System.Web.Services.Protocols.SoapHeaderAttribute("Ticket", Direction=System.Web.Services.Protocols.SoapHeaderDirection.InOut)]
@@ -163,17 +163,17 @@ public class GGexWebServices3: Microsoft.Web.Services3.WebServicesClientProtocol
 	[System.Web.Services.Protocols.SoapHeaderAttribute("Ticket", Direction=System.Web.Services.Protocols.SoapHeaderDirection.InOut)]
     [System.Web.Services.Protocols.SoapDocumentMethodAttribute("",Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
     public System.Xml.XmlNode MessageEnvelopeDownload([System.Xml.Serialization.XmlAnyElementAttribute()] System.Xml.XmlNode requestXml) {
-        this.Invoke("MessageEnvelopeDownload", new object[] {
+        object[] results = this.Invoke("MessageEnvelopeDownload", new object[] {
                     requestXml});
-        return null;
+        return ((System.Xml.XmlNode)(results[0]));
     }
 
 	[System.Web.Services.Protocols.SoapHeaderAttribute("Ticket", Direction=System.Web.Services.Protocols.SoapHeaderDirection.InOut)]
     [System.Web.Services.Protocols.SoapDocumentMethodAttribute("",Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
     public System.Xml.XmlNode VerifyMessage([System.Xml.Serialization.XmlAnyElementAttribute()] System.Xml.XmlNode requestXml) {
-        this.Invoke("VerifyMessage", new object[] {
+        object[] results = this.Invoke("VerifyMessage", new object[] {
                     requestXml});
-        return null;
+        return ((System.Xml.XmlNode)(results[0]));
     }
 
 	[System.Web.Services.Protocols.SoapHeaderAttribute("Ticket", Direction=System.Web.Services.Protocols.SoapHeaderDirection.InOut)]
