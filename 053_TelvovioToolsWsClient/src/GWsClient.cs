@@ -182,8 +182,8 @@ namespace Telvovio.Tools.WsClient
             // Malformed XML fails here and is rethrown as GException 23200020 with the parse error
             // inside.
             doc.LoadXml(value);
-            // Stores the document's first child, not DocumentElement.
-            m_oRequestNode=(XmlNode)doc.FirstChild;
+            // Stores the document's root element.
+            m_oRequestNode=(XmlNode)doc.DocumentElement;
           }
         }
         catch(Exception ex)
@@ -245,7 +245,7 @@ namespace Telvovio.Tools.WsClient
           {
             XmlDocument doc=new XmlDocument();
             doc.LoadXml(value);
-            m_oTicketNode=(XmlNode)doc.FirstChild;
+            m_oTicketNode=(XmlNode)doc.DocumentElement;
           }
         }
         catch(Exception ex)
@@ -1880,6 +1880,18 @@ namespace Telvovio.Tools.WsClient
         else if(m_oRequestProxyInterface is IGPkrWebServices)
         {
           cResponseTicket=((IGPkrWebServices)m_oRequestProxyInterface).Ticket;
+        }
+        else if(m_oRequestProxyInterface is IGPodWebServices)
+        {
+          cResponseTicket=((IGPodWebServices)m_oRequestProxyInterface).Ticket;
+        }
+        else if(m_oRequestProxyInterface is IGPrrWebServices)
+        {
+          cResponseTicket=((IGPrrWebServices)m_oRequestProxyInterface).Ticket;
+        }
+        else if(m_oRequestProxyInterface is IGRlsWebServices)
+        {
+          cResponseTicket=((IGRlsWebServices)m_oRequestProxyInterface).Ticket;
         }
         else if(m_oRequestProxyInterface is IGPokWebServices)
         {
