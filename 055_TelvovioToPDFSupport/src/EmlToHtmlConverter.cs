@@ -81,7 +81,7 @@ namespace Telvovio.ToPDF.Support
                         {
                             // An HTML sibling under the same parent wins over the plain text part;
                             // matching is a case-insensitive substring test on the content type.
-                            var htmlPart = parts.Find(p => p.ParentPart == part.ParentPart && p.PartHeaders.ContentString.ToLower().Contains("html"));
+                            var htmlPart = parts.Find(p => p.ParentPart == part.ParentPart && p.PartType != GCommon.PartType.Attachment && p.PartHeaders.ContentString.ToLower().Contains("html"));
                             if (htmlPart == null)
                             {
                                 sb_allBody_2.AppendLine("<P>");
