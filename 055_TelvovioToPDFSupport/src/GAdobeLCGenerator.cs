@@ -515,9 +515,13 @@ namespace Telvovio.ToPDF.Support
 				if (output == null)
 					output = input;//set orig
 
-				// The return value of this call is ignored; success is judged only by the output
-				// length, and a failed conversion leaves output as whatever the call set.
-				ConvertPdfToPdfA(output, Path.GetFileNameWithoutExtension(fileName) + ".pdf", out output, out StringResult, Path.GetExtension(fileName));
+				// A failed conversion ends with no output; otherwise success is judged by the
+				// output length.
+				if (!ConvertPdfToPdfA(output, Path.GetFileNameWithoutExtension(fileName) + ".pdf", out output, out StringResult, Path.GetExtension(fileName)))
+				{
+					output = null;
+					return false;
+				}
 			}
 
 			moDebug.WriteLn("   - output file size: " + (output == null ? "0" : output.Length.ToString()));
