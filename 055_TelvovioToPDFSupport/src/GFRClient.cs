@@ -205,7 +205,7 @@ namespace Telvovio.ToPDF.Support
                     regsvr.StartInfo.FileName = "regsvr32";
                     // The path is quoted so folders containing spaces reach regsvr32 as one
                     // argument.
-                    regsvr.StartInfo.Arguments = string.Format("/s /n \"{0}\"", frEngineDll);
+                    regsvr.StartInfo.Arguments = string.Format("/s \"{0}\"", frEngineDll);
                     regsvr.StartInfo.WindowStyle = ProcessWindowStyle.Hidden;
                     regsvr.StartInfo.UseShellExecute = false;
                     regsvr.StartInfo.CreateNoWindow = true;
@@ -342,9 +342,8 @@ namespace Telvovio.ToPDF.Support
         private GFREngine m_EngineWrapper;
 
         /// <summary>
-        /// Creates the engine lazily on first access and caches it. For FRE12 the out parameter
-        /// assigns a new loader to m_EngineLoader_12, which replaces the one set in the
-        /// constructor.
+        /// Creates the engine lazily on first access and caches it. For FRE12 the engine is
+        /// initialized through the loader created in the constructor.
         /// </summary>
         public GFREngine Engine
         {
@@ -361,8 +360,23 @@ namespace Telvovio.ToPDF.Support
 
                     if (m_Version == GOcr.FREngineVersion.FRE12)
                     {
-                        Process process;
-                        m_EngineWrapper = CreateEngine_12(m_Version, m_Logger, out process, out m_EngineLoader_12);
+                        if (m_ProcessControl_12 != null)
+                            m_ProcessControl_12.SetClientProcessId(Process.GetCurrentProcess().Id);
+
+                        IEngine l_Eng = null;
+                        GOcr.DoActionWithFREngine(() =>
+                        {
+                            l_Eng = m_EngineLoader_12.InitializeEngine(
+                                GetCustomerProjectId(m_Version),
+                                "",
+                                "",
+                                "",
+                                "",
+                                true //isSharedCPUCoresMode
+                            );
+                        }
+                        , 15000);
+                        m_EngineWrapper = new GFREngine(l_Eng, m_Logger);
                     }
                 }
 
