@@ -63,8 +63,8 @@ namespace Telvovio.ToPDF.Support
             public bool Cancel;
 
             /// <summary>
-            /// Cancel is copied by value, so a handler setting Cancel on these args does not reach
-            /// the engine's ref flag.
+            /// Cancel is copied by value; OnProgressChange copies it back to the engine's ref flag
+            /// after the handlers run.
             /// </summary>
             public OnProgressEventArgs(GFRDocument sender, int percentage, ref bool cancel)
             {
@@ -84,7 +84,11 @@ namespace Telvovio.ToPDF.Support
             // Called from engine callbacks, so handlers should not throw; with no subscribers this
             // does nothing.
             if (OnProgress != null)
-                OnProgress(this, new OnProgressEventArgs(this, Percentage, ref Cancel));
+            {
+                OnProgressEventArgs args = new OnProgressEventArgs(this, Percentage, ref Cancel);
+                OnProgress(this, args);
+                Cancel = args.Cancel;
+            }
         }
 
         private void M_Doc12_OnProgress(Interop.Abbyy12.FRDocument Sender, int Percentage, ref bool Cancel)
@@ -241,6 +245,7 @@ namespace Telvovio.ToPDF.Support
 							m_Logger.WriteLn("Adding image file for processing", LogSeverity.Trace);
 
 							m_Doc12.AddImageFile(filePath, pim, null);
+							isBusy = false;
 						}
 						catch (Exception e)
 						{
@@ -314,6 +319,7 @@ namespace Telvovio.ToPDF.Support
 
 							// Each retry is a separate engine call with its own 15000 ms limit.
 							GOcr.DoActionWithFREngine(() => { m_Doc11.AddImageFile(filePath, pim, null); }, 15000);
+							isBusy = false;
 						}
 						catch (Exception e)
 						{
