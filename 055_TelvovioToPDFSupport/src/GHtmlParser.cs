@@ -46,9 +46,11 @@ namespace Telvovio.ToPDF.Support
         public void Parse()
         {
             HtmlTag = GetTagInfo(m_sHtmlStringUpper, HtmlTagType.HTML, 0);
-            // Body search starts after the html start tag, so a "<BODY" inside the html tag's
-            // attributes is not matched; indexes are shifted back by that offset.
-            BodyTag = GetTagInfo(m_sHtmlStringUpper.Substring(HtmlTag.StartTagLastIndex), HtmlTagType.BODY, HtmlTag.StartTagLastIndex);
+            // Body search starts after the html start tag (or at the start when there is no html
+            // tag), so a "<BODY" inside the html tag's attributes is not matched; indexes are
+            // shifted back by that offset.
+            int bodyOffset = HtmlTag.StartTagFirstIndex < 0 ? 0 : HtmlTag.StartTagLastIndex;
+            BodyTag = GetTagInfo(m_sHtmlStringUpper.Substring(bodyOffset), HtmlTagType.BODY, bodyOffset);
         }
 
         /// <summary>
