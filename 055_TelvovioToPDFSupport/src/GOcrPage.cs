@@ -411,7 +411,7 @@ namespace Telvovio.ToPDF.Support
             GFRPage frPage = GetFrPage();
             try
             {
-                frPage.SaveImageDocument(filePath, false);
+                frPage.SaveImageDocument(filePath, blackWhite == true);
             }
             finally
             {
