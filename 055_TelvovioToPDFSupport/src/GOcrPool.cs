@@ -19,7 +19,7 @@ namespace Telvovio.ToPDF.Support
             m_Logger = logger;
             m_Lock = new object();
             m_WaitingTimeoutMs = waitingTimeoutMs;
-            m_Semaphore = new Semaphore(0, maxCount);
+            m_Semaphore = new Semaphore(maxCount, maxCount);
         }
 
         /// <summary>
@@ -37,6 +37,7 @@ namespace Telvovio.ToPDF.Support
                         m_Logger.WriteLn("OCR {0}", i);
                         GOcr ret = m_Ocrs[i];
                         ret.Lock();
+                        m_Semaphore.WaitOne(0);
                         ret.Log = logger;
                         return ret;
                     }
@@ -46,8 +47,8 @@ namespace Telvovio.ToPDF.Support
         }
 
         /// <summary>
-        /// Fills the first empty slot. When all slots are full the whole array is set to null,
-        /// after which Count throws and further adds return false.
+        /// Fills the first empty slot. When all slots are full the engine is not added and false
+        /// is returned.
         /// </summary>
         public bool Add(GOcr ocr)
         {
@@ -61,24 +62,26 @@ namespace Telvovio.ToPDF.Support
                         return true;
                     }
                 }
-                m_Ocrs = null;
             }
             return false;
         }
 
         /// <summary>
-        /// The semaphore is released even when Unlock throws; since it starts at zero with maxCount
-        /// as limit, releasing more times than maxCount throws SemaphoreFullException.
+        /// The semaphore is released even when Unlock throws; it starts at maxCount and is taken
+        /// once for each engine handed out by GetAvailableOcr.
         /// </summary>
         public void Release(GOcr ocr)
         {
-            try
+            lock (m_Lock)
             {
-                ocr.Unlock();
-            }
-            finally
-            {
-                m_Semaphore.Release();
+                try
+                {
+                    ocr.Unlock();
+                }
+                finally
+                {
+                    m_Semaphore.Release();
+                }
             }
         }
 
