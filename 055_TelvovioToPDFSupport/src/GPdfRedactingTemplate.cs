@@ -105,9 +105,8 @@ namespace Telvovio.ToPDF.Support
                     string pattern = @"\A(?:[a-z0-9!#$%&'*+/=?^_`{|}~-]+(?:\.[a-z0-9!#$%&'*+/=?^_`{|}~-]+)*@(?:[a-z0-9](?:[a-z0-9-]*[a-z0-9])?\.)+[a-z0-9](?:[a-z0-9-]*[a-z0-9])?)";                    
 
                     // The pattern has no end anchor, so any word that starts with an address-like
-                    // text counts. It is also case-sensitive, so upper-case addresses do not
-                    // match.
-                    if(Regex.Match(TrimWord(word.WordText), pattern).Success)
+                    // text counts. Letters are matched regardless of case.
+                    if(Regex.Match(TrimWord(word.WordText), pattern, RegexOptions.IgnoreCase).Success)
                     {
                         word.IsRedacted = true;
                     }
