@@ -105,10 +105,10 @@ namespace Telvovio.ToPDF.Support
                                 {
                                     wordsInLeft = words.OrderBy(item => item.PointA.X).ToList();
                                     bool found = false;
-                                    // A multi-word phrase is only checked when the line has more
-                                    // following words than the phrase has words. Otherwise it is
+                                    // A multi-word phrase is only checked when the line has at least
+                                    // as many following words as the phrase has words. Otherwise it is
                                     // treated as found straight away.
-                                    if (phrase.SearchWords.Length > 1 && wordsInLeft.Count > phrase.SearchWords.Length)
+                                    if (phrase.SearchWords.Length > 1 && wordsInLeft.Count >= phrase.SearchWords.Length)
                                     {
                                             
 
