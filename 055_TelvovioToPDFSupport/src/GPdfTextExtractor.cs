@@ -179,20 +179,20 @@ namespace Telvovio.ToPDF.Support
                 {
                     if (!String.IsNullOrEmpty(text))
                     {
-                        // The last character of the page closes its word immediately.
-                        if (i == texts.Count()-1)
-                        {
-                            text += item.c;
-                            newWord.Add(GetPiece(item, ref lastX, ref lastY));
-                            AddWord(words, ref newWord, ref text);
-                        }
-                        else if (lastY + GPdfTextExtractor.LineDifference < item.y1 || 
+                        if (lastY + GPdfTextExtractor.LineDifference < item.y1 || 
                             ((item.x1 - lastX) > Math.Abs((item.x1 - item.x2) / 3d))
                             || lastY > item.y2 + GPdfTextExtractor.LineDifference)
                         {
                             AddWord(words, ref newWord, ref text);
                             text = item.c.ToString();
                             newWord.Add(GetPiece(item, ref lastX, ref lastY));
+                        }
+                        // The last character of the page closes its word immediately.
+                        else if (i == texts.Count()-1)
+                        {
+                            text += item.c;
+                            newWord.Add(GetPiece(item, ref lastX, ref lastY));
+                            AddWord(words, ref newWord, ref text);
                         }
                         else
                         {
