@@ -369,6 +369,11 @@ namespace Telvovio.ToPDF.Support
                 validations.Add(ValidatePDFALtd(pdfStream, valConfig, log));
                 break;
               }
+            case PdfValidationPlugin.CESYP:
+              {
+                validations.Add(ValidatePDFA_CESYP(pdfStream, valConfig, log));
+                break;
+              }
             case PdfValidationPlugin.veraPDF:
               {
                 validations.Add(GVeraPDF.Validate(valConfig.veraPDFPath, pdfStream, valConfig.DetailedReport, log));
