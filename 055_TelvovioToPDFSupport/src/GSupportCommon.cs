@@ -62,7 +62,10 @@ namespace Telvovio.ToPDF.Support
 
         public static List<Image> GetAllPagesOfTiff(string file)
         {
-            return GetAllPagesOfTiff((Bitmap)Image.FromFile(file));
+            using (Bitmap bitmap = (Bitmap)Image.FromFile(file))
+            {
+                return GetAllPagesOfTiff(bitmap);
+            }
         }
 
         /// <summary>
