@@ -182,13 +182,16 @@ namespace Telvovio.ToPDF.Support
                     //  when ginis processing is used and file is not of PDF / XML / TIFF  type
                     pars.Prm_Timeout = timeoutSec;
                     byte[] dks2PdfRes;
+                    using (Stream srcStream = Telvovio.General.StringExtensions.IsNullOrEmpty(pars.Prm_GinisWsUrl) ? GIOSupport.FileToStream(sourcefilename) : null)
+                    {
                     res = m_Client.ProcessDocumentSync(url,
-                                                       Telvovio.General.StringExtensions.IsNullOrEmpty(pars.Prm_GinisWsUrl) ? GIOSupport.FileToStream(sourcefilename) : null,
+                                                       srcStream,
                                                        pars,
                                                        out resultPars,
                                                        out dks2PdfRes,
                                                        out error,
                                                        out wsVersion);
+                    }
                     if (res)
                     {
                         // The returned bytes are written to disk only on success. In the other
