@@ -36,11 +36,13 @@ namespace Telvovio.ToPDF.Support
                         // Failed to start process.
                         throw new System.Exception("Failed to start process.");
                     }
+                    System.Threading.Tasks.Task<string> errTask = p.StandardError.ReadToEndAsync();
                     validationReport = p.StandardOutput.ReadToEnd();
-                    validationWarnErr = p.StandardError.ReadToEnd();
+                    validationWarnErr = errTask.Result;
+                    p.WaitForExit(timeoutSec * 1000);
                     // Exit codes 0 and 1 both mean a verdict was reached, and only the XML report
                     // says which.
-                    if ((p.ExitCode != 0) && (p.ExitCode != 1)) //0 pdf/a compliant, 1 - pdf/a not compliant
+                    if (p.HasExited && (p.ExitCode != 0) && (p.ExitCode != 1)) //0 pdf/a compliant, 1 - pdf/a not compliant
                     {
                         return false;
                     }
