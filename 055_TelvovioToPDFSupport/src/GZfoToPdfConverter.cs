@@ -245,8 +245,8 @@ namespace Telvovio.ToPDF.Support
                 GC.Collect();
                 //Convert into pdf A            
                 string parameters = string.Format(" -pt  \"{0}\"", intFileName, SYSALIXCommon.GetTempDirectory());
-                // The timeout is passed as 10, which WaitForExit reads as milliseconds.
-                SpustitProces(printer2PdfExe, parameters, 10);
+                // The timeout is passed as 10 seconds, converted to the milliseconds WaitForExit expects.
+                SpustitProces(printer2PdfExe, parameters, 10 * 1000);
 
                 if (!System.IO.File.Exists(outFileName))
                 {
@@ -481,9 +481,9 @@ namespace Telvovio.ToPDF.Support
                 }
                 else
                 {
-                    // Opened for writing, so reading the path needs write access to HKLM on 32-bit
+                    // Opened read-only, so reading the path needs no write access to HKLM on 32-bit
                     // systems.
-                    using (RegistryKey oRegKey = Registry.LocalMachine.OpenSubKey(@"SOFTWARE\Software602\602XML Filler", true))
+                    using (RegistryKey oRegKey = Registry.LocalMachine.OpenSubKey(@"SOFTWARE\Software602\602XML Filler"))
                     {
                         if (oRegKey == null)
                         {
@@ -601,6 +601,10 @@ namespace Telvovio.ToPDF.Support
             }
             catch (Exception ex)
             {
+                if (m_oTimerZfoClick != null)
+                {
+                    m_oTimerZfoClick.Change(System.Threading.Timeout.Infinite, System.Threading.Timeout.Infinite);
+                }
                 m_oLog.WriteLn("Failed to convert with XPS Document Writer and Ghostcript", true);
                 m_oLog.WriteLn(ex);
                 return false;
@@ -608,8 +612,8 @@ namespace Telvovio.ToPDF.Support
         }
 
         /// <summary>
-        /// Finds the Czech or English Save dialog, logs all windows, reads the file name box and
-        /// clicks Save; true only when the click returns 0.
+        /// Finds the Czech or English Save dialog, logs all windows, writes the target path into the
+        /// file name box and clicks Save; true only when the click returns 0.
         /// </summary>
         private bool HandleXpsWriterSaveDialog(string outputFilePath)
         {
@@ -645,8 +649,8 @@ namespace Telvovio.ToPDF.Support
                     IntPtr.Zero, "ComboBox", ""),
                 IntPtr.Zero, "Edit", "");
 
-            var file = new System.Text.StringBuilder(256);
-            // Message 12 is WM_SETTEXT, so this writes the builder's empty content into the file
+            var file = new System.Text.StringBuilder(outputFilePath);
+            // Message 12 is WM_SETTEXT, so this writes the target path into the file
             // name box rather than reading it.
             Win32.SendMessage(oFileNameEdit, 12u, 0, file);
 
