@@ -36,10 +36,12 @@ namespace Telvovio.ToPDF.Support
                         // Failed to start process.
                         throw new System.Exception("Failed to start process.");
                     }
+                    System.Threading.Tasks.Task<string> errTask = p.StandardError.ReadToEndAsync();
                     validationReport = p.StandardOutput.ReadToEnd();
-                    if (p.ExitCode != 0)
+                    p.WaitForExit(timeout * 1000);
+                    if (p.HasExited && p.ExitCode != 0)
                     {
-                        string strErr = p.StandardError.ReadToEnd();
+                        string strErr = errTask.Result;
                         // Error text that carries the product banner is not treated as a failure,
                         // and the verdict then rests on the report alone.
                         if (!string.IsNullOrEmpty(strErr) && !strErr.Contains("3-Heights(TM) PDF validator"))
@@ -121,9 +123,9 @@ namespace Telvovio.ToPDF.Support
                 if (TryStringToPdfType(pdfVersion, out conf))
                 {
                     log.WriteLn("Validating", LogSeverity.Info);
-                    // Example arguments are "\"a.pdf\" -cl PDF/A-1b -rs", and detailedReport
+                    // Example arguments are "\"a.pdf\" -cl \"PDF/A-1b\" -rs", and detailedReport
                     // switches -rs to -rd.
-                    result = ValidateByShell(pdfValidatorPath, string.Format("\"{0}\" -cl {1} {2}", filePath, pdfVersion, detailedReport ? "-rd" : "-rs"), 10, out results);
+                    result = ValidateByShell(pdfValidatorPath, string.Format("\"{0}\" -cl \"{1}\" {2}", filePath, pdfVersion, detailedReport ? "-rd" : "-rs"), 10, out results);
                 }
                 else
                 {
