@@ -386,7 +386,7 @@ namespace Telvovio.Wfl.Interface
                 separator = Environment.NewLine;
 
             return "IXP: " + Ixp + separator +
-                  "File length: " + File.Length.ToString() + separator +
+                  "File length: " + (File != null ? File.Length.ToString() : "null") + separator +
                   "Filename: " + FileName + separator +
                   "IXB puv: " + IxbPuv + separator +
                   "Typ: " + Typ.ToString() + separator +
