@@ -37,10 +37,9 @@ namespace Telvovio.Wfl.Interface
 		/// </summary>
 		public static bool JeShodnyExterniSystemAJePovolenaAktivniPrace(GString ixsExt, int gin_rad_konvv, string modulIxsExt)
 		{
-			// Null throws here, so the later null check only ever sees a non-null value and only
-			// its whitespace test matters.
+			// Null counts as a match here, like a blank value in the later check.
 			if (ixsExt == null)
-				throw new GArgumentNullException(32175004, 32175104, GThisAssembly.Assembly);
+				return true;
 			if (gin_rad_konvv != 1 && gin_rad_konvv != 2)
 				return true;
 			if (ixsExt == null || ixsExt.IsNullOrWhiteSpace)
@@ -139,12 +138,12 @@ namespace Telvovio.Wfl.Interface
 			var listEditFunkce = configuration.GetDatabaseParameter("ssl_dok_editfun").Trim();
 			if (!string.IsNullOrEmpty(listEditFunkce))
 			{
-				// Appending a comma lets the last entry match "value," too; for list "5, 12" and
-				// typAg 12 the search text is "5,12,".
-				listEditFunkce += ",";
+				// Surrounding the list with commas lets every entry match ",value,"; for list "5, 12" and
+				// typAg 12 the search text is ",5,12,".
+				listEditFunkce = "," + listEditFunkce + ",";
 				listEditFunkce = listEditFunkce.Replace(" ", "");
-				string typAgWithSeparator = typAg + ",";
-				// Plain substring search, so a typ_ag of 2 also matches inside "12,".
+				string typAgWithSeparator = "," + typAg + ",";
+				// Both separators are searched, so a typ_ag of 2 does not match inside ",12,".
 				if (listEditFunkce.IndexOf(typAgWithSeparator) != -1)
 				{
 					result = true;
