@@ -296,8 +296,12 @@ namespace Telvovio.Wfl.Interface
 						{
 							foreach (divType div2 in div1.div)
 							{
-								// The nested fptr is iterated without a null check, unlike the
-								// outer level.
+								// A nested div without file pointers is skipped, as at the outer
+								// level.
+								if (div2.fptr == null)
+								{
+									continue;
+								}
 								foreach (divTypeFptr fptr in div2.fptr)
 								{
 									var fileId = fptr.FILEID;
@@ -351,6 +355,10 @@ namespace Telvovio.Wfl.Interface
 						{
 							foreach (divType div2 in div1.div)
 							{
+								if (div2.fptr == null)
+								{
+									continue;
+								}
 								foreach (divTypeFptr fptr in div2.fptr)
 								{
 									var fileId = fptr.FILEID;
@@ -400,6 +408,10 @@ namespace Telvovio.Wfl.Interface
 						{
 							foreach (divType div2 in div1.div)
 							{
+								if (div2.fptr == null)
+								{
+									continue;
+								}
 								foreach (divTypeFptr fptr in div2.fptr)
 								{
 									var fileId = fptr.FILEID;
