@@ -338,7 +338,7 @@ namespace Telvovio.Wfl.Interface
                 PouziteIdentifikatoryDmdid.Add(dokument.ID);
 
 
-            if (dokument.EvidencniUdaje.Trideni.MaterskeEntity != null)
+            if (dokument.EvidencniUdaje.Trideni.MaterskeEntity != null && dokument.EvidencniUdaje.Trideni.MaterskeEntity.VecnaSkupina != null)
             {
                 NsesssV3.tVecnaSkupina vecnaSkupina = dokument.EvidencniUdaje.Trideni.MaterskeEntity.VecnaSkupina;
 
