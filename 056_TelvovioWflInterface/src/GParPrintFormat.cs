@@ -200,8 +200,8 @@ namespace Telvovio.Wfl.Interface
         [global::System.Runtime.CompilerServices.MethodImpl( System.Runtime.CompilerServices.MethodImplOptions.PreserveSig )]
         public void GetmmPaperSize( out System.Drawing.Point p )
         {
-            // Paper size in hundredths of a millimetre, 29600 x 21000, which is 296 x 210 mm.
-            p = new System.Drawing.Point( 29600, 21000 );
+            // Paper size in hundredths of a millimetre, 29700 x 21000, which is 297 x 210 mm.
+            p = new System.Drawing.Point( 29700, 21000 );
         }
 
         [global::System.Runtime.CompilerServices.MethodImpl( System.Runtime.CompilerServices.MethodImplOptions.PreserveSig )]
