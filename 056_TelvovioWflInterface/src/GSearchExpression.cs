@@ -82,13 +82,13 @@ namespace Telvovio.Wfl.Interface
         for (int i = 0; i < Values.Count; i++)
         {
           object val = Values[i];
-          // A string term is put in quotes as it is; embedded quotes are not escaped.
+          // A string term is put in quotes; embedded quotes are doubled.
           if (val is string)
-            retVal += "\"" + val + "\"";
+            retVal += "\"" + ((string)val).Replace("\"", "\"\"") + "\"";
           else if (val is GSearchExpression)
             retVal += ((GSearchExpression)val).ExpressionMssql;
           else
-            retVal += "\"" + val.ToString() + "\""; 
+            retVal += "\"" + val.ToString().Replace("\"", "\"\"") + "\""; 
           if (i < Values.Count - 1)
             retVal += " " + Operator.ToString().ToUpper() + " ";
 
