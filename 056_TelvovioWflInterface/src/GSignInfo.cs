@@ -51,9 +51,9 @@ namespace Telvovio.Wfl.Interface
 
         public GString Error { get; set; } = GString.Null;
 
-        public bool IsError { get; }
+        public bool IsError { get; set; }
 
-        public int RowState { get; }
+        public int RowState { get; set; }
     }
 
     public class GResultByGroupResult : IGDto
@@ -63,7 +63,7 @@ namespace Telvovio.Wfl.Interface
         /// </summary>
         public List<GGroupResultItemDto> GroupResult { get; set; } = new List<GGroupResultItemDto>();
 
-        public bool provedeno { get; }
+        public bool provedeno { get; set; }
     }
     
     /// <summary>
