@@ -100,8 +100,9 @@ namespace Telvovio.Wfl.Interface
 			string nsv1Prefix = namespaceManager.LookupPrefix(GSipCommon.NsesssV1Namespace);
 			string nsv2Prefix = namespaceManager.LookupPrefix(GSipCommon.NsesssV2Namespace);
 			string nsv3Prefix = namespaceManager.LookupPrefix(GSipCommon.NsesssV3Namespace);
+			string nsv4Prefix = namespaceManager.LookupPrefix(GSipCommon.NsesssV4Namespace);
 			// An empty or null lookup falls through to the next version: v1 is preferred, then v2,
-			// then v3. The v4 namespace is never consulted.
+			// then v3, then v4.
 			if (string.IsNullOrEmpty(nsv1Prefix))
 			{
 				nsv1Prefix = nsv2Prefix;
@@ -109,6 +110,10 @@ namespace Telvovio.Wfl.Interface
 			if (string.IsNullOrEmpty(nsv1Prefix))
 			{
 				nsv1Prefix = nsv3Prefix;
+			}
+			if (string.IsNullOrEmpty(nsv1Prefix))
+			{
+				nsv1Prefix = nsv4Prefix;
 			}
 			if (string.IsNullOrEmpty(nsv1Prefix))
 			{
