@@ -24,7 +24,7 @@ namespace Telvovio.Wfl.Interface
         {
             if (_ixb == null || _ixb.IsNullOrEmpty)
             {
-                new GArgumentNullException(23100003);
+                throw new GArgumentNullException(23100003);
             }
 
             ixb = _ixb;
