@@ -69,6 +69,7 @@ namespace Telvovio.ControlsLogic.Interface
                 Columns.Add(new DataColumn("skar_lhuta", typeof(short)));
                 Columns.Add(new DataColumn("ixp_sablony", typeof(string)) { MaxLength = 12 });
                 Columns.Add(new DataColumn("priz_rsp", typeof(short)));
+                Columns.Add(new DataColumn("priz_dupli", typeof(short)));
             }
 
             protected SeznamDataTable(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
@@ -346,6 +347,12 @@ namespace Telvovio.ControlsLogic.Interface
             {
                 get { return GInt16.Parse(this["priz_rsp"]); }
                 set { SetValue("priz_rsp", value); }
+            }
+
+            public GInt16 priz_dupli
+            {
+                get { return GInt16.Parse(this["priz_dupli"]); }
+                set { SetValue("priz_dupli", value); }
             }
 
             // A null or IsNull value clears the column; otherwise the base value is stored in the

@@ -100,6 +100,7 @@ namespace Telvovio.Wfl.Interface
             ixs_frm_gform = from.ixs_frm_gform;
             ixp_sablony = from.ixp_sablony;
             ixs_fsk = from.ixs_fsk;
+            priz_dupli = from.priz_dupli;
         }
 
         /// <summary>
@@ -134,6 +135,7 @@ namespace Telvovio.Wfl.Interface
             to.ixs_frm_gform = ixs_frm_gform;
             to.ixp_sablony = ixp_sablony;
             to.ixs_fsk = ixs_fsk;
+            to.priz_dupli = priz_dupli;
         }
     }
 }
