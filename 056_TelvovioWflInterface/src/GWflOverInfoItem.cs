@@ -743,9 +743,8 @@ namespace Telvovio.Wfl.Interface
 		{
 			get
 			{
-				// This throws if _sigFileName is null, because Equals is called on the field
-				// itself.
-				if (TypOvereni == ElpCasRazitkoEnum.CasoveRazitko && _sigFileName.Equals(string.Empty))
+				// A null or empty file name on a timestamp item is shown as the timestamp label.
+				if (TypOvereni == ElpCasRazitkoEnum.CasoveRazitko && string.IsNullOrEmpty(_sigFileName))
 					return "(časové razítko)";
 				return _sigFileName;
 			}
@@ -1573,15 +1572,16 @@ namespace Telvovio.Wfl.Interface
 						certificate.RawData = signCert.RawData;
 					}
 				}
-				// This dereferences AllSignatureCertificates without a null check, so a null list
-				// throws here. The catch-free path relies on the list being set whenever this is
-				// reached.
+				// A null AllSignatureCertificates list leaves allCerts empty.
 				List<GCertificate> allCerts = new List<GCertificate>();
-				foreach (GCertificateInfoDTO item in AllSignatureCertificates)
+				if (AllSignatureCertificates != null)
 				{
-					GCertificate cert = new GCertificate();
-					cert.RawData = item.RawData;
-					allCerts.Add(cert);
+					foreach (GCertificateInfoDTO item in AllSignatureCertificates)
+					{
+						GCertificate cert = new GCertificate();
+						cert.RawData = item.RawData;
+						allCerts.Add(cert);
+					}
 				}
 				GCertificateChain validationChain = new GCertificateChain((IGDocConvLog)null);
 				validationChain.Load(certificate, allCerts.ToArray());
@@ -1781,13 +1781,15 @@ namespace Telvovio.Wfl.Interface
 				if (parent != null)
 				{
 					res.Add(parent);
-					// This dereferences parent.Child without a null check. A leaf with a null
-					// Child list throws, and that exception is rethrown wrapped in a GException.
-					foreach (GWflOverInfoItem item in parent.Child)
+					// A leaf with a null Child list contributes only itself.
+					if (parent.Child != null)
 					{
-						foreach (GWflOverInfoItem items in GetChilds(item))
+						foreach (GWflOverInfoItem item in parent.Child)
 						{
-							res.Add(items);
+							foreach (GWflOverInfoItem items in GetChilds(item))
+							{
+								res.Add(items);
+							}
 						}
 					}
 				}
