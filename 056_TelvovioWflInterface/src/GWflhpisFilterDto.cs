@@ -74,6 +74,8 @@ public class GWflhpisFilterDto : IGFilterDto<GWflhpisFilter>, IGDto
             dat_zmena = input.dat_zmena;
             zmenu_prov = input.zmenu_prov;
             typ_ag = input.typ_ag;
+            ixs_fun = input.ixs_fun;
+            typ_ag_wflspid = input.typ_ag_wflspid;
         }
     }
 }
