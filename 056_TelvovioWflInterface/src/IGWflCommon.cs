@@ -240,7 +240,7 @@ namespace Telvovio.Wfl.Interface {
             l_properties.sxs = _sxs;
             l_properties.pod_cislo = _podCislo;
             l_properties.vaha = _vaha;
-            l_properties.vaha = _poplatek;
+            l_properties.poplatek = _poplatek;
             l_properties.dat_zmena = _datZmena;
             return l_properties;
         }
@@ -609,6 +609,7 @@ namespace Telvovio.Wfl.Interface {
                     // Counting starts at 1 and the first free suffix is taken: if "a.pdf" and
                     // "a_1.pdf" exist, the result is "a_2.pdf".
                     while ((File.Exists(_path + l_sNameBez + "_" + l_oJ.ToString() + l_sPripona))
+                      || UsedFileNames.Contains(l_sNameBez + "_" + l_oJ.ToString() + l_sPripona)
                       || UsedFileNames.Contains(_path + l_sNameBez + "_" + l_oJ.ToString() + l_sPripona)
                     ) {
                         l_oJ += 1;
