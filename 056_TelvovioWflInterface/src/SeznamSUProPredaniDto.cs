@@ -65,21 +65,22 @@ namespace Telvovio.Wfl.Interface {
 		/// </summary>
 		public void FromSeznamDataTable(GSeznamSUProRedistribuciDataSet.SeznamDataTable from)
         {
-			nazev = (GString)from.nazevColumn.ToString();
-			ixs_su = (GString)from.ixs_suColumn.ToString();
+			System.Data.DataRow row = from.Rows[0];
+			nazev = (GString)row[from.nazevColumn].ToString();
+			ixs_su = (GString)row[from.ixs_suColumn].ToString();
 			// The three Int16 values go through GInt16.Parse on an object, while the others go
 			// through a string cast.
-			ginsfun_aktivita = GInt16.Parse((object)from.ginsfun_aktivitaColumn);
-			ofic_nazev = (GString)from.ofic_nazevColumn.ToString();
-			ixs_fun = (GString)from.ixs_funColumn.ToString();
-			nazev_rf = (GString)from.nazev_rfColumn.ToString();
-			ixs_fun_predat = (GString)from.ixs_fun_predatColumn.ToString();
-			ixs_ref_predat = (GString)from.ixs_ref_predatColumn.ToString();
-			nazev_predat = (GString)from.nazev_predatColumn.ToString();
-			pocet = GInt16.Parse((object)from.pocetColumn);
-			novy = (GString)from.novyColumn.ToString();
-			m_vyber = (GString)from.m_vyberColumn.ToString();
-			m_err = (GString)from.m_errColumn.ToString();
+			ginsfun_aktivita = GInt16.Parse(row[from.ginsfun_aktivitaColumn]);
+			ofic_nazev = (GString)row[from.ofic_nazevColumn].ToString();
+			ixs_fun = (GString)row[from.ixs_funColumn].ToString();
+			nazev_rf = (GString)row[from.nazev_rfColumn].ToString();
+			ixs_fun_predat = (GString)row[from.ixs_fun_predatColumn].ToString();
+			ixs_ref_predat = (GString)row[from.ixs_ref_predatColumn].ToString();
+			nazev_predat = (GString)row[from.nazev_predatColumn].ToString();
+			pocet = GInt16.Parse(row[from.pocetColumn]);
+			novy = (GString)row[from.novyColumn].ToString();
+			m_vyber = (GString)row[from.m_vyberColumn].ToString();
+			m_err = (GString)row[from.m_errColumn].ToString();
 			Count = GInt16.Parse((object)from.Count);
 		}
 
