@@ -1148,7 +1148,7 @@ namespace Telvovio.Wfl.Server
             string sql = "SELECT Max(stav_vyriz) FROM vas.wflsspd WHERE  ixp = ?  AND aktivita = 100 ";
             var pars = new List<IGDbType> { Ixp };
 
-            if (PrizSys != null)
+            if (PrizSys != null && !PrizSys.IsNull)
             {
                 sql += " AND priz_sys = ? ";
                 pars.Add(PrizSys);
