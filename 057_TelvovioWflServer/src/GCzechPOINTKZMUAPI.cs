@@ -158,11 +158,11 @@ public class GCzechPOINTKZMUAPI : Telvovio.General.ApplicationServer.GAppLogicSe
 
         if (rq.Data.CzechPOINTKZMUAPIXmlRequest1.IsNullOrEmpty()) {
             //Nema CzechPOINTKZMUAPIXmlRequest1, nacteme jej
-            rq.Data.CzechPOINTKZMUAPIXmlRequest1 = Encoding.UTF8.GetString(Convert.FromBase64String(GetLoginNonSignedRequest(rq).Result.Data.CzechPOINTKZMUAPIXmlRequest1));
+            rq.Data.CzechPOINTKZMUAPIXmlRequest1 = GetLoginNonSignedRequest(rq).Result.Data.CzechPOINTKZMUAPIXmlRequest1;
         }
 
         XmlDocument xmlDocument = new XmlDocument();
-        xmlDocument.LoadXml(rq.Data.CzechPOINTKZMUAPIXmlRequest1);
+        xmlDocument.LoadXml(Encoding.UTF8.GetString(Convert.FromBase64String(rq.Data.CzechPOINTKZMUAPIXmlRequest1)));
 
         string s_rootPrefix = "";
         List<GNSDef> nsDefs = GetNamespaceDefinitions(xmlDocument, out s_rootPrefix);
@@ -283,7 +283,7 @@ public class GCzechPOINTKZMUAPI : Telvovio.General.ApplicationServer.GAppLogicSe
 
     private Telvovio.General.ApplicationInterface.GServiceActionResponse<Telvovio.Wfl.Interface.GRakZdfConfigDto> Trans_TestLogin(Telvovio.General.ApplicationInterface.GServiceActionRequest<Telvovio.Wfl.Interface.GRakZdfConfigDto> rq) {
         if (!rq.Data.CzechPOINTKZMUAPIXmlRequest1Signed.IsNullOrEmpty()) {
-            string podepsaneXMLJakoString = Encoding.UTF8.GetString(Convert.FromBase64String(rq.Data.CzechPOINTKZMUAPIXmlRequest1Signed));
+            string podepsaneXMLJakoString = rq.Data.CzechPOINTKZMUAPIXmlRequest1Signed;
             rq.Data.chyba = podepsaneXMLJakoString;
         }
 
