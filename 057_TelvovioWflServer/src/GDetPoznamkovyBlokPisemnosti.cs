@@ -870,7 +870,7 @@ namespace Telvovio.Wfl.Server
 				}
 				else if (akt.Value != 100)
 				{
-					OpravVazbuBlokuKFunkci(ixsBlp, ixsFun, new GInt16(100));
+					OpravVazbuBlokuKFunkci(ixsBlp, ixsFun, new GInt16(100), false);
 				}
 				else
 				{
