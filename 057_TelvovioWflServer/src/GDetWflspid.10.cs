@@ -479,7 +479,7 @@ namespace Telvovio.Wfl.Server
 						GString ixsFunSchvalDo = ixsFunDo;
 						// If no function is given, the text names the administrative node and the
 						// request is sent to the node identifier, so ixsSuDo must then be set.
-						if (!ixsFunDo.IsNullOrEmpty)
+						if (ixsFunDo != null && !ixsFunDo.IsNullOrEmpty)
 						{
 							Gin.Server.GGinsfun gFun = new Gin.Server.GGinsfun();
 							nazevFunkceUzlu = gFun.JmenoReferentaVeFunkciANazevFunkce(ixsFunDo);
