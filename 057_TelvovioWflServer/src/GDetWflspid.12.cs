@@ -123,14 +123,15 @@ namespace Telvovio.Wfl.Server
       //--28-08-123007 filtr podle daneho parametru
       string strTypy = Configuration.GetDatabaseParameter("ssl_filtrdokdet", "");
       // ssl_filtrdokdet holds a comma-separated list of classification levels. When it is blank,
-      // no filter applies. When it is set, the document's level must appear in the list. For
-      // example, "10, 20" becomes "10,20," and is searched for the level's text.
+      // no filter applies. When it is set, the document's level must appear in the list; a
+      // document without a level passes. For example, "10, 20" becomes "10,20," and is searched
+      // for ",level,".
       if (strTypy.Trim() != "")
       {
         if (!strTypy.EndsWith(","))
           strTypy = strTypy + ",";
         strTypy = strTypy.Replace(" ", "");
-        result = result && strTypy.IndexOf(parStUtaj.ToString(), 0) >= 0;
+        result = result && (parStUtaj.IsNull || ("," + strTypy).IndexOf("," + parStUtaj.ToString() + ",", 0) >= 0);
       }
       return result;
     }
