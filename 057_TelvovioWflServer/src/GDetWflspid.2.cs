@@ -699,13 +699,13 @@ namespace Telvovio.Wfl.Server
             }
             else
             {
-                return SeznamElSouboruDokumentu(ixp, newTransaction);
+                return SeznamElSouboruDokumentu(ixp, newTransaction, new GFilter<ColWflsepx>[0]);
             }
         }
 
         public DataTable SeznamElSouboruDokumentu(GString ixp, params GFilter<ColWflsepx>[] filters)
         {
-            return SeznamElSouboruDokumentu(ixp, filters);
+            return SeznamElSouboruDokumentu(ixp, true, filters);
         }
 
         #endregion Seznam souborů elektronického obrazu dokumentu
