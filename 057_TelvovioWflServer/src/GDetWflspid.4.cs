@@ -1028,9 +1028,9 @@ namespace Telvovio.Wfl.Server
             {
                 throw new GArgumentNullException(21900783);
             }
-            // This overload always opens and commits its own transaction, with an automatic-intake
-            // type of 0 and the batch tables left untouched.
-            return this.Predani(ixp, datZmena, typVlast, ixsSuOd, ixsFunOd, ixsRefOd, ixsSuDo, ixsFunDo, ixsRefDo, ucelDist, zapisHist, stopDist, new GInt16(0), false, true);
+            // This overload always opens and commits its own transaction, with the given automatic-intake
+            // type and the batch tables left untouched.
+            return this.Predani(ixp, datZmena, typVlast, ixsSuOd, ixsFunOd, ixsRefOd, ixsSuDo, ixsFunDo, ixsRefDo, ucelDist, zapisHist, stopDist, typAut, false, true);
         }
         /// <summary>
         /// Prevezmi spis se zohlednenim priznaku, ze se ma napred predat pruhledny obal
@@ -1354,11 +1354,12 @@ namespace Telvovio.Wfl.Server
                                 // with its shorter parameter list, whatever the database version;
                                 // no automatic-intake type is passed here. Each one uses its own
                                 // freshly read change time, not the time of the main document.
-                                process.SetInParams(SessionInfo.LogPorCislo, new GInt16(0), DizIxp, datZmena, typVlast,
+                                gspg_wfl_pre_one01 processDiz = new gspg_wfl_pre_one01(this.Database);
+                                processDiz.SetInParams(SessionInfo.LogPorCislo, new GInt16(0), DizIxp, datZmena, typVlast,
                                                     ixsFunDo, ixsSuDo, ixsRefDo,
                                                     ixsFunOd, ixsSuOd, ixsRefOd,
                                                     ucelDist, stopDist ? new GInt16(1) : new GInt16(0), zapisHist ? new GInt16(1) : new GInt16(0));
-                                process.Execute();
+                                processDiz.Execute();
 
                             }
                             catch
