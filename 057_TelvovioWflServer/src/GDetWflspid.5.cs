@@ -182,16 +182,14 @@ namespace Telvovio.Wfl.Server
 				
                 if (newTransaction) Database.Commit();
             } catch (GFatalSplException ex) {
-                // The fatal exception is turned into a server exception only when the procedure
-                // reports a nonzero error code or a negative SQL error; in that case the
-                // transaction is rolled back before rethrowing.
-                if (command.GinErrCode != 0 || command.GinSqlErr<0) {
-                    Database.Rollback();
-                    throw new GWflServerException(21900470,// "GDetWflspid:PredatZNerozdelenychNaJinySu() - Chyba pri predavani nerozdelenych SSL",
-                        GApplication29550.GResCode.i29550213_SPLErrorCode,
-                        new Exception((string)command.o_lok_err.Trimmed, ex),
-                        ex.TxtErr);
-                }
+                // The fatal exception is turned into a server exception whatever error code and
+                // SQL error the procedure reports; the transaction is rolled back before
+                // rethrowing.
+                Database.Rollback();
+                throw new GWflServerException(21900470,// "GDetWflspid:PredatZNerozdelenychNaJinySu() - Chyba pri predavani nerozdelenych SSL",
+                    GApplication29550.GResCode.i29550213_SPLErrorCode,
+                    new Exception((string)command.o_lok_err.Trimmed, ex),
+                    ex.TxtErr);
             } catch (GNonFatalSplException ex) {
                 Database.Rollback();
                 throw new GNonFatalException(21900471,
