@@ -172,12 +172,12 @@ namespace Telvovio.Wfl.Server
       if (ServerContext.TestMinDbVersion(386, 5, 52, 388, 1, 81))
       {
         this.SchvalovaciProcesPripravUkon3(ixp, SessionInfo.IxsFun, ixsFunKomu, typPozad,
-          typPozadTxt, aktivita, ixsSpd, ixsSro, schPov, schUroven, datPlanVyriz, sPri, GInt16.Null, priorita, (string)uzo, datPozad, prizFikceVyrizen, akceEpk, prizKonv, true);
+          typPozadTxt, aktivita, ixsSpd, ixsSro, schPov, schUroven, datPlanVyriz, sPri, radekSab, priorita, (string)uzo, datPozad, prizFikceVyrizen, akceEpk, prizKonv, true);
       }
       else
       {
         this.SchvalovaciProcesPripravUkon2(ixp, SessionInfo.IxsFun, ixsFunKomu, typPozad,
-          typPozadTxt, aktivita, ixsSpd, ixsSro, schPov, schUroven, datPlanVyriz, sPri, GInt16.Null, priorita, (string)uzo, datPozad, prizFikceVyrizen, true);
+          typPozadTxt, aktivita, ixsSpd, ixsSro, schPov, schUroven, datPlanVyriz, sPri, radekSab, priorita, (string)uzo, datPozad, prizFikceVyrizen, true);
       }
     }
 
@@ -631,9 +631,9 @@ namespace Telvovio.Wfl.Server
 
     public void SchvalovaciProcesVlozPredpisDoEpk(GString ixp, GString ixsSpd, bool newTransaction)
     {
-      // The newTransaction argument is not passed on; this call always runs in its own transaction
-      // and disconnects afterwards.
-      SchvalovaciProcesVlozPredpisDoEpk2(ixp, ixsSpd, GString.Null, new GInt16(1), true);
+      // The newTransaction argument is passed on, so the call runs in its own transaction only
+      // when requested.
+      SchvalovaciProcesVlozPredpisDoEpk2(ixp, ixsSpd, GString.Null, new GInt16(1), newTransaction);
     }
 
     public void SchvalovaciProcesVlozPredpisDoEpk2(GString ixp, GString ixsSsa, GString ixb, GInt16 pravaSpis)
