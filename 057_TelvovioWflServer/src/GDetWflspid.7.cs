@@ -460,7 +460,7 @@ namespace Telvovio.Wfl.Server
         /// </summary>
         private bool IsAsync(GEpkVyrizConfig config)
         {
-            return ServerContext.TestMinDbVersion(DbValidVal.cDbVersion386, 2, 48) && config.Request.vyriz_async == wsi.GEpkWflcvyaEnum.Async;
+            return ServerContext.TestMinDbVersion(DbValidVal.cDbVersion386, 2, 48) && config.Request != null && config.Request.vyriz_async == wsi.GEpkWflcvyaEnum.Async;
         }
 
         public void FinishEpkSettlement(GEpkVyrizConfig config)
@@ -522,12 +522,14 @@ namespace Telvovio.Wfl.Server
                     // timestamp reaches this line while it is still unset.
                     if (file.ExternalSignature != null)
                     {
-                        insertConfig.SignVerifyConfig.ExternalSignatures = new List<byte[]>() { file.ExternalSignature };
+                        if (insertConfig.SignVerifyConfig != null)
+                            insertConfig.SignVerifyConfig.ExternalSignatures = new List<byte[]>() { file.ExternalSignature };
                         insertConfig.NavazaneSoubory.Add(new GFileInsertConfig(config.Ixp, GString.Null, G.TypElpEpxEnum.ScannedOriginalSignature, String.Format("{0}.p7s", Path.GetFileNameWithoutExtension(file.FileName)), file.ExternalSignature) { CreatedBySystem = true});
                     }
                     if (file.ExternalTimestamp != null)
                     {
-                        insertConfig.SignVerifyConfig.ExternalTimestamps = new List<byte[]>() { file.ExternalTimestamp };
+                        if (insertConfig.SignVerifyConfig != null)
+                            insertConfig.SignVerifyConfig.ExternalTimestamps = new List<byte[]>() { file.ExternalTimestamp };
                         insertConfig.NavazaneSoubory.Add(new GFileInsertConfig(config.Ixp, GString.Null, G.TypElpEpxEnum.ScannedOriginalTimestamp, String.Format("{0}.tst", Path.GetFileNameWithoutExtension(file.FileName)), file.ExternalTimestamp) { CreatedBySystem = true });
                     }
 
