@@ -516,7 +516,8 @@ namespace Telvovio.Wfl.Server
                 service.IsVerifyingAfterSignature = true;
 
                 //Otestovat podpis
-                GWflSignVerifyConfig overConfig = new GWflSignVerifyConfig(GIOSupport.StreamToBytes(souborStream), Path.GetFileName(nazevSouboru))
+                byte[] souborBytes = GIOSupport.StreamToBytes(souborStream);
+                GWflSignVerifyConfig overConfig = new GWflSignVerifyConfig(souborBytes, Path.GetFileName(nazevSouboru))
                 { VerifyToTimeUtc = GDatabaseDateTime.Now, VerifyOnlyLastAdded = true, VerifyToTimeType = Telvovio.Security.Service.GVerifiedToTimeType.VerificationTime };
                 // The thumbprint of the signing certificate must match the one the request was
                 // issued for, so a file signed with another certificate is rejected before any
@@ -577,7 +578,7 @@ namespace Telvovio.Wfl.Server
                 //vlozeni podepsaneho souboru, aby byl k dispozici v novem obrazu
 
                 GFileInsertConfig soubor = new GFileInsertConfig(ixp, pisemnost_ixb, TypElpEpxEnum.Pisemnost, nazevSouboru,
-                    GIOSupport.StreamToBytes(souborStream))
+                    souborBytes)
                 {
                     IsConverted = false,
                     SignMarkConfig = new GWflSignMarkConfig(overKolekce, overConfig.VerifyToTimeUtc, overConfig.VerifyToTimeType) { HuSajn = 20 }
