@@ -43,13 +43,25 @@ namespace Telvovio.Wfl.Server
                 ReinitServerContext();
             }
 
-            GWflsixp wflsixp = new GWflsixp();
-            // The status read decides which table is queried below. A null status means the
-            // document is not known, and this is reported before any query is built.
-            GInt16 stavPisemnosti = wflsixp.GetStatusPisemnosti(ixp, false);
-            if (stavPisemnosti.IsNull) 
+            GInt16 stavPisemnosti;
+            try
             {
-                throw new GWflServerException(23401093, 23400007, new string[] { ixp.BaseValueTrimmed });
+                GWflsixp wflsixp = new GWflsixp();
+                // The status read decides which table is queried below. A null status means the
+                // document is not known, and this is reported before any query is built.
+                stavPisemnosti = wflsixp.GetStatusPisemnosti(ixp, false);
+                if (stavPisemnosti.IsNull) 
+                {
+                    throw new GWflServerException(23401093, 23400007, new string[] { ixp.BaseValueTrimmed });
+                }
+            }
+            catch
+            {
+                if (newTransaction)
+                {
+                    this.CondDbDisconnect();
+                }
+                throw;
             }
 
             // An empty database parameter becomes "0" so the IN list below is never empty. Empty
