@@ -225,9 +225,25 @@ namespace Telvovio.Wfl.Server
             // The status decides which table holds the row, so it must be read before the query
             // text is finished. A null status means the document is unknown and the method stops
             // before any SELECT.
-            GInt16 pisemnostStatus = aplLogic.GetStatusPisemnosti(keyIxp,false);
+            GInt16 pisemnostStatus;
+            try
+            {
+                pisemnostStatus = aplLogic.GetStatusPisemnosti(keyIxp,false);
+            }
+            catch
+            {
+                if (newTransaction)
+                {
+                    CondDbDisconnect();
+                }
+                throw;
+            }
             if (pisemnostStatus.IsNull)
             {
+                if (newTransaction)
+                {
+                    CondDbDisconnect();
+                }
                 throw new GWflServerException(23400327, 23400007, new string[] { keyIxp.BaseValueTrimmed });
             }
 
@@ -248,16 +264,16 @@ namespace Telvovio.Wfl.Server
                 "ixs_su_cil,nazev_su_cil," +
                 "dat_start,spis_graf,dat_zmena,zmenu_prov ";
             // Status 0 means the document is in the live table; any other non-null status reads
-            // the archive table instead. The archive FROM has no "wflstop" alias, yet the
-            // subqueries above refer to wflstop.ixs_fun_start and the other columns, so they
-            // resolve only if the archive table is reachable under that name.
+            // the archive table instead. The archive FROM uses the same "wflstop" alias, so the
+            // subqueries above that refer to wflstop.ixs_fun_start and the other columns
+            // resolve in both branches.
             if (pisemnostStatus ==(GInt16) 0) // v db
             {
                 stringQuery += " FROM " + "vas.wflstop wflstop";               
             }
             else //v archivu
             {
-                stringQuery += " FROM " + "vas.wflstopxx";
+                stringQuery += " FROM " + "vas.wflstopxx wflstop";
             }
             stringQuery += " WHERE ixp = ?";
 
