@@ -235,15 +235,14 @@ namespace Telvovio.Wfl.Server
             // through today+3. With the default of 0 the upper bound is today, before the lower
             // bound, so the count is always zero.
             int databaseParameter = Configuration.GetDatabaseParameter("gin_epk_updoter", 0);
-            list2.Add(gDateTime.AddDays(1));
+            list2.Add(gDateTime);
             // Each count expression binds its own parameters in the order its placeholders appear,
             // so the date goes first, followed by the request type codes filling the IN list.
             parameters = list2.Concat(TypPozadPod).ToArray();
-            // Both counts compare against tomorrow's midnight. A request planned for tomorrow with
-            // a time part is therefore "before term", while one planned for tomorrow at exactly
-            // midnight is already counted in EpkPoTerminu.
-            gSelectBuilder.AddQm(string.Format("count(case when wflszps.dat_vyriz_plan > ? and wflszps.zpus_vyriz = 0 and {0} then 1 else null end) as EpkNevyrizenoPred", sql), "", parameters);
-            gSelectBuilder.AddQm(string.Format("count(case when wflszps.dat_vyriz_plan <= ? and wflszps.zpus_vyriz = 0 and {0} then 1 else null end) as EpkPoTerminu", sql), "", parameters);
+            // Both counts compare against today's midnight. A request planned for today or later
+            // is therefore "before term", while one planned before today is counted in EpkPoTerminu.
+            gSelectBuilder.AddQm(string.Format("count(case when wflszps.dat_vyriz_plan >= ? and wflszps.zpus_vyriz = 0 and {0} then 1 else null end) as EpkNevyrizenoPred", sql), "", parameters);
+            gSelectBuilder.AddQm(string.Format("count(case when wflszps.dat_vyriz_plan < ? and wflszps.zpus_vyriz = 0 and {0} then 1 else null end) as EpkPoTerminu", sql), "", parameters);
             // Two dates are bound here because this expression has two placeholders ahead of the
             // type list.
             list2 = new List<IGDbType>() { gDateTime.AddDays(1), gDateTime.AddDays(databaseParameter) };
