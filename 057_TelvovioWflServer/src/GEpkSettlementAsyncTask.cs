@@ -246,6 +246,8 @@ namespace Telvovio.Wfl.Server
                             logger.Error("Před kompletací vyřízení žádosti došlo k chybě.");
                             logger.Error((string)e.LongMessage);
                             FailRq.Add(Ixp, new GEpkFailRqDto(e.Message, (string)FinishStack.Vec));
+                            Service.SetAsyncRequest(Ixp, SerCislo, GEpkWflcvyaEnum.Interruption, true);
+                            continue;
 
                         }
                         catch (Exception e)
@@ -253,6 +255,8 @@ namespace Telvovio.Wfl.Server
                             logger.Error("Před kompletací vyřízení žádosti došlo k chybě.");
                             logger.Error((string)e.Message);
                             FailRq.Add(Ixp, new GEpkFailRqDto((string)e.Message, (string)FinishStack.Vec));
+                            Service.SetAsyncRequest(Ixp, SerCislo, GEpkWflcvyaEnum.Interruption, true);
+                            continue;
 
                         }
 
