@@ -401,7 +401,7 @@ namespace Telvovio.Wfl.Server
                 // successful result, and every attempt's item is kept in the returned list.
                 for (int attempt = 0; attempt <= 1; attempt++) //try to convert twice - first with primary, then with secondary configuration
                 {
-                    GConParams tmpParams = (attempt == 0) ? GetPrimaryParams() : GetSecondaryParams();
+                    GConParams tmpParams = new GConParams((attempt == 0) ? GetPrimaryParams() : GetSecondaryParams());
                     // P_KONVERZE defaults to 4 when it is unset. The value 100 means the engine is
                     // switched off.
                     if (tmpParams.GetParamNum(GConParams.ParametersEnum.convPlugin, 4) == 100) //secondary params cann be disabled
@@ -864,16 +864,16 @@ namespace Telvovio.Wfl.Server
                 if (GetPrimaryParams() == null)
                     Init();
 
-                // The loop runs three times (attempt 0, 1, 2). When the caller passed conParams,
-                // attempts 1 and 2 both use the secondary set. When conParams was null, the first
-                // attempt assigns it, so later attempts switch to the secondary set.
-                for (int attempt = 0; attempt <= 2; attempt++) //first with primary, then with secondary configuration
+                // The loop runs twice (attempt 0, 1). When the caller passed conParams, attempt 1
+                // uses the secondary set. When conParams was null, the first attempt assigns it, so
+                // the later attempt switches to the secondary set.
+                for (int attempt = 0; attempt <= 1; attempt++) //first with primary, then with secondary configuration
                 {
                     //try with default conparams if parameter not set
                     if (conParams == null)
-                        conParams = GetPrimaryParams();
+                        conParams = new GConParams(GetPrimaryParams());
                     else
-                        conParams = attempt == 0 ? GetPrimaryParams() : GetSecondaryParams();
+                        conParams = new GConParams(attempt == 0 ? GetPrimaryParams() : GetSecondaryParams());
 
                     // Parameters that carry neither an IXB nor a storage IXS have no record to
                     // point GINIS WS at. Blanking the URL keeps them on a local engine.
@@ -894,7 +894,7 @@ namespace Telvovio.Wfl.Server
                     // attempts.
                     foreach (var pair in innerResult.ConversionPlugins)
                     {
-                        result.ConversionPlugins.Add(pair.Key, pair.Value);
+                        result.ConversionPlugins[pair.Key] = pair.Value;
                         result.ErrMsg = result.ErrMsg + $"[{pair.Value}] - {innerResult.ErrMsg}" + Environment.NewLine;
                     }
                     // On success the accumulated error text is dropped, because result is replaced
@@ -1023,8 +1023,8 @@ namespace Telvovio.Wfl.Server
 
                 GWflConversionResultItem conversionResult = new GWflConversionResultItem();
 
-                // Unlike KonverzePodlePredpisu, this loop does not stop at a success. Every rule
-                // runs, and the result of the last rule in priority order is returned.
+                // Like KonverzePodlePredpisu, this loop stops at the first rule whose chain
+                // succeeds. If every rule fails, the last rule's result is returned.
                 foreach (Telvovio.Gin.Interface.GGinvfmsDataSet.GinvfmsRow predpis in predpisy.Rows.OrderBy(item => item.priorita))
                 {
                     Log.Info("Conversion using template - service 1 ");
@@ -1046,6 +1046,8 @@ namespace Telvovio.Wfl.Server
                         conversionResult = ginsfc.KonverzePresMigracniSluzbu(vstupniSoubor, predpis, 3);
                         conversionResult.PronomIdVysl = predpis.pronom_id_konc;
                     }
+                    if (conversionResult.Result == true)
+                        break;
                 }
 
                 return conversionResult;
@@ -1380,7 +1382,7 @@ namespace Telvovio.Wfl.Server
         {
             if (Configuration.GetDatabaseParameter("gin_pdf_servs", "").Trim().ToUpper() == serviceUrl.Trim().ToUpper())
                 return (GConvertor.ConverEngineTypeEnum)Configuration.GetDatabaseParameter("gin_pdf_typ", 0);
-            else if (Configuration.GetDatabaseParameter("gin_pdf_servs2", "").Trim().ToUpper() == serviceUrl.Trim().ToUpper())
+            else if (Configuration.GetDatabaseParameter("gin_pdf_servs_2", "").Trim().ToUpper() == serviceUrl.Trim().ToUpper())
                 return (GConvertor.ConverEngineTypeEnum)Configuration.GetDatabaseParameter("gin_pdf_typ_2", 0);
 
             return GConvertor.ConverEngineTypeEnum.migration;
