@@ -112,6 +112,7 @@ namespace Telvovio.Wfl.Server
             bool isPriznSystemErr = false;
             bool isPriznSystem = false;
             bool isPronom = false;
+            bool isNotPronom = false;
             foreach (GFilter<GFileFormatCheckFilter> filter in rq.Filters)
             {
                 if (filter.FilterId == GFileFormatCheckFilter.type_date)
@@ -128,8 +129,7 @@ namespace Telvovio.Wfl.Server
                 if (filter.FilterId == GFileFormatCheckFilter.pronom_id)
                 {
                     var vals = filter.Values.ToList();
-                    // The last recognised value wins here, so a list holding "10" then "20" ends
-                    // with isPronom false.
+                    // "10" selects files with a format ID and "20" files without one.
                     for (int i = 0; i < vals.Count; i++)
                     {
                         string s = vals[i].DbValue.ToString();
@@ -139,7 +139,7 @@ namespace Telvovio.Wfl.Server
                                 isPronom = true;
                                 break;
                             case "20":
-                                isPronom = false;
+                                isNotPronom = true;
                                 break;
                         }
                     }
@@ -187,13 +187,12 @@ namespace Telvovio.Wfl.Server
             // Runs even when no DateType filter came, passing a null type.
             new GParCommonFunc().GetWhereOfDateType(dateType, v_select, dateFrom, dateTo);
 
-            // A pronom_id condition is always added: without a Pronom filter, or when "20" comes
-            // last in it, only files with no format ID are listed.
-            if (isPronom)
+            // A pronom_id condition is added only when exactly one of the Pronom values is selected.
+            if (isPronom && !isNotPronom)
             {
                 sqlWhere.Add("wflhixb.pronom_id IS NOT NULL");
             }
-            else
+            else if (isNotPronom && !isPronom)
             {
                 sqlWhere.Add("wflhixb.pronom_id IS NULL");
             }
