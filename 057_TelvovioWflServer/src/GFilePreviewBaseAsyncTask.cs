@@ -305,6 +305,10 @@ namespace Telvovio.Wfl.Server
 
                                 stream = null;
                             }
+                            else if (stream == null && fileStorage != null)
+                            {
+                                stream = File.OpenRead(fileStorage);
+                            }
                         }
 
                         // fix result types to match options, also process string/stream to correct encoding
