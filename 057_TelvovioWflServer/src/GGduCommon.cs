@@ -233,7 +233,7 @@ namespace Telvovio.Wfl.Server
               // Only the file name is kept; callers recombine it with the returned tempDir.
               xmlFileName = Path.GetFileName(GetMetsPath(tempDir,
                                                          Path.GetFileNameWithoutExtension(fileName),
-                                                         (TypSipBalicku)verzeB.BaseValue));
+                                                         TypSipBalicku.ZipBSip2012));
             }
 
             break;
