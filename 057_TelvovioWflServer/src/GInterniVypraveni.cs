@@ -32,8 +32,7 @@ namespace Telvovio.Wfl.Server
         // and the result stays true.
         if (_zasilkaDto.Length == 1)
         {
-          if (_zasilkaDto[0].priz_fyz == (GInt16)0 &&
-              _zasilkaDto[0].priz_fyz == (GInt16)1)
+          if (!(_zasilkaDto[0].priz_fyz == (GInt16)1))
           {
             throw new GNonFatalException(GResources.GetResourceText(23920088));
           }
