@@ -31,14 +31,21 @@ namespace Telvovio.Wfl.Server
                     string[] fileIsdoc = Directory.GetFiles(path, "*.isdoc", SearchOption.AllDirectories);
                     if (fileIsdoc.Length > 0)
                     {
-                        using (Stream isdocStream = File.OpenRead(fileIsdoc[0]))
+                        try
                         {
-                            return DeserializeInvoice(isdocStream);
+                            using (Stream isdocStream = File.OpenRead(fileIsdoc[0]))
+                            {
+                                return DeserializeInvoice(isdocStream);
+                            }
+                        }
+                        finally
+                        {
+                            GTempFiles.DeleteTempDirectory(path);
                         }
                     }
                     else
                     {
-                        // The temp directory is removed only when no invoice file was found.
+                        // The temp directory is removed also when no invoice file was found.
                         GTempFiles.DeleteTempDirectory(path);
                         return null;
                     }
