@@ -100,7 +100,14 @@ namespace Telvovio.Wfl.Server
             {
                 where.Add("spivzup.skar_znak IN (" + skartacni_znaci + ")");
             }
-            where.Add("sepx.typ_elp IN (0,20)");
+            if (!typ_elp_filtr.IsNull)
+            {
+                where.Add("sepx.typ_elp", OperatorEnum.Equals, typ_elp_filtr);
+            }
+            else
+            {
+                where.Add("sepx.typ_elp IN (0,20)");
+            }
             #endregion
 
             string select =
