@@ -122,7 +122,7 @@ namespace Telvovio.Wfl.Server
                 Array.Resize(ref DokumentyFile, DokumentyFile.Length + 1);
                 DokumentyFile[DokumentyFile.Length - 1] = DokumentFile;
 
-                FilesToInsert.Add(GetRelatedFile(FileName2, ReportFileDokument));
+                FilesToInsert.Add(GetRelatedFile(FileName2, DokumentFile));
                 GSupportCommon.TryDeleteFile(ReportFileDokument, DocConvLog);
 
             }
