@@ -78,9 +78,8 @@ namespace Telvovio.Wfl.Server
 
       List<GHistorieOvereniElDokumentuNewDto> historieVrat = new List<GHistorieOvereniElDokumentuNewDto>();
 
-      // If both lookups return null this loop throws, because only Count is checked after the
-      // retry.
-      for (int i = 0; i < historieOvereni.Count; i++)
+      // If the lookups return null the loop is skipped and an empty list is returned.
+      for (int i = 0; historieOvereni != null && i < historieOvereni.Count; i++)
       {
         var historie = historieOvereni[i];
 
