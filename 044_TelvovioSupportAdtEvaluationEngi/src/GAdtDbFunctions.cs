@@ -52,7 +52,7 @@ namespace Telvovio.Support.AdtEvaluationEngine
           + "Zadanou pojmenovanou instanci databázového připojení nastaví jako aktuální pro SQL příkazy.");
       ce.RegisterFunction("DB_Disconnect_All", 0, 1, DBDisconnectAll, "DB_Disconnect_All( )\n"
           + "Odpojí všechny připojné instance databázových připojení.");
-      ce.RegisterFunction("DB_Destroy_Connect_All", 1, DBDestroyConnectAll, "DB_Destroy_Connect_All( )\n"
+      ce.RegisterFunction("DB_Destroy_Connect_All", 0, 1, DBDestroyConnectAll, "DB_Destroy_Connect_All( )\n"
           + "Zničí všechny instance databázových připojení.");
 
       ce.RegisterFunction("List_Sp_Arguments", 3, List_Sp_Arguments);
