@@ -1,3 +1,6 @@
+using System;
+using System.Threading.Tasks;
+
 using Telvovio.General;
 using Telvovio.Support.AdtEvaluationEngine;
 using Xunit;
@@ -18,6 +21,18 @@ namespace Telvovio.Support.AdtEvaluationEngine.Tests
 			Assert.Equal(3, rc);
 			Assert.Equal("hello", launcher.StdOut.Trim());
 			Assert.Equal("oops", launcher.StdErr.Trim());
+		}
+
+		[Fact]
+		public void ProgramWritingMoreToStandardErrorThanThePipeHoldsStillFinishes()
+		{
+			GCmdLineProcessLauncher launcher = new GCmdLineProcessLauncher();
+			Task<int> run = Task.Run(() => launcher.Execute("/bin/sh", "-c \"yes e 2>/dev/null | head -c 200000 1>&2; echo done\""));
+
+			Assert.True(run.Wait(TimeSpan.FromSeconds(60)));
+			Assert.Equal(0, run.Result);
+			Assert.Equal("done", launcher.StdOut.Trim());
+			Assert.Equal(200000, launcher.StdErr.Length);
 		}
 
 		[Fact]
