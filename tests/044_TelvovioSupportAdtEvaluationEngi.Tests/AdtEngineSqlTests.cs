@@ -44,5 +44,33 @@ namespace Telvovio.Support.AdtEvaluationEngine.Tests
 				File.Delete(file);
 			}
 		}
+
+		[Fact]
+		public void DestroyConnectAllRemovesTheNamedConnectionsOfAScript()
+		{
+			string file = Path.Combine(Path.GetTempPath(), "adt-sql-" + Guid.NewGuid().ToString("N") + ".sqlite");
+			GDBSetup setup = new GDBSetup();
+			setup.ReadParams(GDBCommon.DatabaseType.SQLite, GDBCommon.ProviderType.Native, false, false, "", null, file, "", false);
+			GDatabase db = new GDatabase(setup);
+			db.Connect();
+			try
+			{
+				using (GAdtEvaluationEngine ee = new GAdtEvaluationEngine(false))
+				{
+					ee.ExternalDatabase = db;
+					ee.Evaluate("DB_Create_Connect('first')");
+					ee.Evaluate("DB_Create_Connect('second')");
+
+					Assert.Equal(1, Convert.ToInt32(ee.Evaluate("DB_Destroy_Connect_All()")));
+					Assert.False(ee.ContainsDatabase("first"));
+					Assert.False(ee.ContainsDatabase("second"));
+				}
+			}
+			finally
+			{
+				db.Dispose();
+				File.Delete(file);
+			}
+		}
 	}
 }
