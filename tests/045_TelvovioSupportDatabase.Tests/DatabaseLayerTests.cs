@@ -122,6 +122,29 @@ namespace Telvovio.Support.Database.Tests
 		}
 
 		[Fact]
+		public void MarkAfterACommentLineWithAnApostropheIsStillBound()
+		{
+			DataTable rows = m_db.DbSelectQm(63, "SELECT ixs_ref FROM ginsref -- the user's key\nWHERE stav = ? ORDER BY ixs_ref", new GInt32(2));
+			Assert.Equal(new[] { "A2", "A3" }, new[] { (string)rows.Rows[0]["ixs_ref"], (string)rows.Rows[1]["ixs_ref"] });
+		}
+
+		[Fact]
+		public void InsertBuiltWithANullItemWritesNullAndBindsTheOtherValuesInOrder()
+		{
+			GSQLCommand insert = new GSQLCommand(GSQLCommand.CmdType.Insert);
+			insert.AddTable("ginsref");
+			insert.AddItemPrm("login_name", null);
+			insert.AddItemPrm("ixs_ref", new GString("A4"));
+			insert.AddItemPrm("stav", new GInt32(5));
+			m_db.DbCommandQm(64, insert.SQLString, insert.GetAllParams());
+
+			DataTable rows = m_db.DbSelectQm(65, "SELECT login_name, stav FROM ginsref WHERE ixs_ref = ?", new GString("A4"));
+			Assert.Single(rows.Rows);
+			Assert.True(rows.Rows[0].IsNull("login_name"));
+			Assert.Equal(5L, Convert.ToInt64(rows.Rows[0]["stav"]));
+		}
+
+		[Fact]
 		public void ExtendWhereAddsTheConditionToEveryUnionPartBeforeOrderBy()
 		{
 			string sql = GDatabase.ExtendWhere("SELECT ixs_ref FROM ginsref WHERE login_name <> 'ORDER' UNION SELECT ixs_ref FROM ginsref ORDER BY ixs_ref", "stav = ?");
