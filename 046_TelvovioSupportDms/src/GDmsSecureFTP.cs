@@ -238,6 +238,7 @@ namespace Telvovio.Support.Dms
                     }
                 }
 
+                sRemoteFileName = Remote.FileNamePrefix + sRemoteFileName;
 
                 //Full path + filename on the remote computer
                 sRemoteFile = AddSlash(sFullRemoteDir) + sRemoteFileName;
@@ -313,6 +314,7 @@ namespace Telvovio.Support.Dms
                     }
                 }
 
+                sRemoteFileName = Remote.FileNamePrefix + sRemoteFileName;
 
                 //full path + filename on the remote computer
                 sRemoteFile = AddSlash(sFullRemoteDir) + sRemoteFileName;
