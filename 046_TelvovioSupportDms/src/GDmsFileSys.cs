@@ -118,7 +118,7 @@ namespace Telvovio.Support.Dms
             string localfile = GDmsCommon.AddBSlash(LocalDirectory) + Local.File;
             // Same 12-character rule as the other storage kinds, so a Remote.File shorter than 12
             // characters throws.
-            string remotefile = GDmsCommon.AddBSlash(RemoteDirectory) + Remote.File.Substring(0, 12);
+            string remotefile = GDmsCommon.AddBSlash(RemoteDirectory) + Remote.FileNamePrefix + Remote.File.Substring(0, 12);
 
             if (Remote.FileCompression == GDmsCommon.Compression.No && Remote.FileExtension != null && Remote.FileExtension.Trim().Length > 0)
             {
@@ -270,7 +270,7 @@ namespace Telvovio.Support.Dms
             GDmsCommon.TraceOutLn(moLogEngine, "GDmsFileSys.VirtualDelete");
             // Delete adds a backslash after Path, while upload and download use Path as it is;
             // Path values that already end in "\" give the same result in all three.
-            string remotefile = GDmsCommon.AddBSlash(Remote.Site) + GDmsCommon.AddBSlash(Remote.Disk) + GDmsCommon.AddBSlash(Remote.Path) + Remote.File.Substring(0, 12);
+            string remotefile = GDmsCommon.AddBSlash(Remote.Site) + GDmsCommon.AddBSlash(Remote.Disk) + GDmsCommon.AddBSlash(Remote.Path) + Remote.FileNamePrefix + Remote.File.Substring(0, 12);
             
             if (Remote.FileCompression == GDmsCommon.Compression.No && Remote.FileExtension != null && Remote.FileExtension.Trim().Length > 0)
             {
