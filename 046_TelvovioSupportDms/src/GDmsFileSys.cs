@@ -120,7 +120,7 @@ namespace Telvovio.Support.Dms
             // characters throws.
             string remotefile = GDmsCommon.AddBSlash(RemoteDirectory) + Remote.FileNamePrefix + Remote.File.Substring(0, 12);
 
-            if (Remote.FileCompression == GDmsCommon.Compression.No && Remote.FileExtension != null && Remote.FileExtension.Trim().Length > 0)
+            if (Remote.FileCompression == GDmsCommon.Compression.No && Remote.FileExtension != null && Remote.FileExtension.Trim().Length > 0 && !remotefile.EndsWith("."+Remote.FileExtension))
             {
                 remotefile = remotefile + "." + Remote.FileExtension;
             }            
@@ -272,7 +272,7 @@ namespace Telvovio.Support.Dms
             // Path values that already end in "\" give the same result in all three.
             string remotefile = GDmsCommon.AddBSlash(Remote.Site) + GDmsCommon.AddBSlash(Remote.Disk) + GDmsCommon.AddBSlash(Remote.Path) + Remote.FileNamePrefix + Remote.File.Substring(0, 12);
             
-            if (Remote.FileCompression == GDmsCommon.Compression.No && Remote.FileExtension != null && Remote.FileExtension.Trim().Length > 0)
+            if (Remote.FileCompression == GDmsCommon.Compression.No && Remote.FileExtension != null && Remote.FileExtension.Trim().Length > 0 && !remotefile.EndsWith("."+Remote.FileExtension))
             {
                 remotefile = remotefile + "." + Remote.FileExtension;
             }
