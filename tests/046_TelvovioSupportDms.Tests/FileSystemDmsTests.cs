@@ -54,6 +54,33 @@ namespace Telvovio.Support.Dms.Tests
             Assert.NotEqual(source, download.Local.LocalFileName);
         }
 
+        [Theory]
+        [InlineData("spis_", "ABCDEF123456")]
+        [InlineData("", "ABCDEFGH.pdf")]
+        public void StoredFileIsReadBackAndDeleted_UnderTheNameUploadGaveIt(string prefix, string key)
+        {
+            GDmsMain upload = NewStore(key);
+            upload.Remote.FileNamePrefix = prefix;
+            upload.Local.File = "in.pdf";
+            File.WriteAllText(upload.Local.LocalFileName, "%PDF-1.4 obsah");
+            upload.Upload();
+
+            GDmsMain download = NewStore(key);
+            download.Remote.FileNamePrefix = prefix;
+            download.Local.File = "out.pdf";
+            download.Download();
+            Assert.Equal("%PDF-1.4 obsah", File.ReadAllText(download.Local.LocalFileName));
+
+            GDmsMain delete = NewStore(key);
+            delete.Remote.FileNamePrefix = prefix;
+            delete.Delete();
+
+            GDmsMain again = NewStore(key);
+            again.Remote.FileNamePrefix = prefix;
+            again.Local.File = "again.pdf";
+            Assert.ThrowsAny<Exception>(() => again.Download());
+        }
+
         [Fact]
         public void FileNotInTheStoreIsNotRead()
         {
