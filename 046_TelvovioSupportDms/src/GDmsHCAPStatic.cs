@@ -778,9 +778,11 @@ namespace Telvovio.Support.Dms
             // ASCII become '?' in the posted body.
             string strPost = "query=" + search_query;
             WebRequest oNactiRequest;
-            // This request sets no credentials, so the user and password parameters are not sent
-            // to the search server.
             oNactiRequest = HttpWebRequest.Create(url);
+            if (user != null && user.Length > 0)
+            {
+                oNactiRequest.Credentials = new NetworkCredential(user, password);
+            }
             oNactiRequest.ContentType = "application/x-www-form-urlencoded";
             oNactiRequest.Method = "POST";
             byte[] bytes = System.Text.Encoding.ASCII.GetBytes(strPost);
