@@ -814,8 +814,11 @@ namespace Telvovio.Support.Dms
                     WebResponse webResponse = oNactiRequest.GetResponse();
                     if (webResponse != null)
                     {
-                        StreamReader sr = new StreamReader(webResponse.GetResponseStream());
-                        result = sr.ReadToEnd();
+                        using (webResponse)
+                        using (StreamReader sr = new StreamReader(webResponse.GetResponseStream()))
+                        {
+                            result = sr.ReadToEnd();
+                        }
                     }
                 }
                 catch (Exception e)
