@@ -33,6 +33,17 @@ namespace Telvovio.Support.EvaluationEngine.Tests
 		}
 
 		[Fact]
+		public void LikeFindsTheTailAfterARepeatedPrefixCharacter()
+		{
+			using (GEvaluationEngine ce = new GEvaluationEngine(true))
+			{
+				Assert.Equal(true, ce.Evaluate("like('aab', '%ab')"));
+				Assert.Equal(true, ce.Evaluate("like('xxxyz', '%xyz')"));
+				Assert.Equal(false, ce.Evaluate("like('aab', '%ac')"));
+			}
+		}
+
+		[Fact]
 		public void SqlCommandsOfScriptRunOnSqliteWithBoundVariables()
 		{
 			string file = Path.Combine(Path.GetTempPath(), "script-engine-" + Guid.NewGuid().ToString("N") + ".sqlite");
