@@ -44,6 +44,15 @@ namespace Telvovio.Support.EvaluationEngine.Tests
 		}
 
 		[Fact]
+		public void TimeOfFourArgumentsTakesHoursMinutesSecondsAndMilliseconds()
+		{
+			using (GEvaluationEngine ce = new GEvaluationEngine(true))
+			{
+				Assert.Equal(new TimeSpan(0, 10, 20, 30, 500), ce.Evaluate("Time(10, 20, 30, 500)"));
+			}
+		}
+
+		[Fact]
 		public void SqlCommandsOfScriptRunOnSqliteWithBoundVariables()
 		{
 			string file = Path.Combine(Path.GetTempPath(), "script-engine-" + Guid.NewGuid().ToString("N") + ".sqlite");
