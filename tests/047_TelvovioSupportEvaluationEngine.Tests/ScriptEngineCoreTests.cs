@@ -53,6 +53,25 @@ namespace Telvovio.Support.EvaluationEngine.Tests
 		}
 
 		[Fact]
+		public void ListAssignedToARowVariableFillsItsColumns()
+		{
+			using (GEvaluationEngine ce = new GEvaluationEngine(true))
+			{
+				GDbTypeDictionary columns = new GDbTypeDictionary();
+				columns["nazev"] = new GString("Brno");
+				columns["stav"] = new GInt32(1);
+				ce.DefineVar("Var.radek", "ROW");
+				ce.SetVar("Var.radek", new GAdtDataRow(columns));
+
+				ce.SetVar("Var.radek", new List<object> { "Praha", 7 });
+
+				GAdtDataRow radek = (GAdtDataRow)ce.GetVar("Var.radek");
+				Assert.Equal("Praha", radek.row["nazev"].DbValue);
+				Assert.Equal(7, radek.row["stav"].DbValue);
+			}
+		}
+
+		[Fact]
 		public void SqlCommandsOfScriptRunOnSqliteWithBoundVariables()
 		{
 			string file = Path.Combine(Path.GetTempPath(), "script-engine-" + Guid.NewGuid().ToString("N") + ".sqlite");
