@@ -245,29 +245,29 @@ namespace Telvovio.Support.Security
             else
                 VStatus = VerifStatus.cvStorageError;
 
-            if (reasons == 0x00000001)
+            if ((reasons & 0x00000001) != 0)
                 ValidateError = CertValidateError.BadData;
-            else if (reasons == 0x00000002)
+            else if ((reasons & 0x00000002) != 0)
                 ValidateError = CertValidateError.Revoked;
-            else if (reasons == 0x00000004)
+            else if ((reasons & 0x00000004) != 0)
                 ValidateError = CertValidateError.NotYetValid;
-            else if (reasons == 0x00000008)
+            else if ((reasons & 0x00000008) != 0)
                 ValidateError = CertValidateError.Expired;
-            else if (reasons == 0x00000010)
+            else if ((reasons & 0x00000010) != 0)
                 ValidateError = CertValidateError.InvalidSignature;
-            else if (reasons == 0x00000020)
+            else if ((reasons & 0x00000020) != 0)
                 ValidateError = CertValidateError.UnknownCA;
-            else if (reasons == 0x00000040)
+            else if ((reasons & 0x00000040) != 0)
                 ValidateError = CertValidateError.CAUnauthorized;
-            else if (reasons == 0x00000080)
+            else if ((reasons & 0x00000080) != 0)
                 ValidateError = CertValidateError.CRLNotVerified;
-            else if (reasons == 0x00000100)
+            else if ((reasons & 0x00000100) != 0)
                 ValidateError = CertValidateError.OCSPNotVerified;
-            else if (reasons == 0x00000200)
+            else if ((reasons & 0x00000200) != 0)
                 ValidateError = CertValidateError.IdentityMismatch;
-            else if (reasons == 0x00000400)
+            else if ((reasons & 0x00000400) != 0)
                 ValidateError = CertValidateError.NoKeyUsage;
-            else if (reasons == 0x00000800)
+            else if ((reasons & 0x00000800) != 0)
                 ValidateError = CertValidateError.Blocked;
             else
                 ValidateError = CertValidateError.NoError;
