@@ -105,7 +105,7 @@ namespace Telvovio.Support.Security
         /// </summary>
         private byte[] ReadBinaryFile(string filename)
         {
-            using (FileStream oInputStream = new FileStream(filename, FileMode.Open))
+            using (FileStream oInputStream = new FileStream(filename, FileMode.Open, FileAccess.Read))
             {
                 byte[] oData = new byte[oInputStream.Length];
                 ReadWholeArray(oInputStream, oData);
