@@ -155,9 +155,9 @@ public class GGexWebServices3: Microsoft.Web.Services3.WebServicesClientProtocol
 	[System.Web.Services.Protocols.SoapHeaderAttribute("Ticket", Direction=System.Web.Services.Protocols.SoapHeaderDirection.InOut)]
     [System.Web.Services.Protocols.SoapDocumentMethodAttribute("",Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
     public System.Xml.XmlNode MarkMessageAsDownloaded([System.Xml.Serialization.XmlAnyElementAttribute()] System.Xml.XmlNode requestXml) {
-        this.Invoke("MarkMessageAsDownloaded", new object[] {
+        object[] results = this.Invoke("MarkMessageAsDownloaded", new object[] {
                     requestXml});
-        return null;
+        return ((System.Xml.XmlNode)(results[0]));
     }
 
 	[System.Web.Services.Protocols.SoapHeaderAttribute("Ticket", Direction=System.Web.Services.Protocols.SoapHeaderDirection.InOut)]
@@ -179,9 +179,9 @@ public class GGexWebServices3: Microsoft.Web.Services3.WebServicesClientProtocol
 	[System.Web.Services.Protocols.SoapHeaderAttribute("Ticket", Direction=System.Web.Services.Protocols.SoapHeaderDirection.InOut)]
     [System.Web.Services.Protocols.SoapDocumentMethodAttribute("",Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare)]
     public System.Xml.XmlNode ConfirmDelivery([System.Xml.Serialization.XmlAnyElementAttribute()] System.Xml.XmlNode requestXml) {
-        this.Invoke("ConfirmDelivery", new object[] {
+        object[] results = this.Invoke("ConfirmDelivery", new object[] {
                     requestXml});
-        return null;
+        return ((System.Xml.XmlNode)(results[0]));
     }
 }
 }
