@@ -214,7 +214,7 @@ namespace Telvovio.Tools.WsClient
           {
             XmlDocument doc=new XmlDocument();
             doc.LoadXml(value);
-            m_oResponseNode=(XmlNode)doc.FirstChild;
+            m_oResponseNode=(XmlNode)doc.DocumentElement;
           }
         }
         catch(Exception ex)
