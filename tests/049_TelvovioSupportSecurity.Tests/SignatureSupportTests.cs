@@ -86,5 +86,30 @@ namespace Telvovio.Support.Security.Tests
             Assert.False(GXmlSignature.VerifyXmlSignature(doc, cert));
             Assert.Throws<GArgumentNullException>(() => GXmlSignature.CreateEnvelopedXmlSignature(null, cert, true));
         }
+
+        [Fact]
+        public void EnvelopedSignatureWithoutCertificates_VerifiesOnlyWithTheSignerGivenBeside()
+        {
+            string pfx = PfxFile("CN=Podepisujici sbb", "heslo");
+            GSBBCert cert = new GSBBCert(pfx, "heslo");
+            byte[] data = Encoding.UTF8.GetBytes("Usnesení č. 12");
+            GSbbSignatureSupport support = new GSbbSignatureSupport();
+
+            // a signature that carries no certificate
+            Pkcs12Store p12 = new Pkcs12StoreBuilder().Build();
+            byte[] p7m;
+            using (FileStream fs = File.OpenRead(pfx))
+            {
+                p12.Load(fs, "heslo".ToCharArray());
+                Org.BouncyCastle.Cms.CmsSignedDataGenerator gen = new Org.BouncyCastle.Cms.CmsSignedDataGenerator();
+                gen.AddSigner(p12.GetKey("k").Key, p12.GetCertificate("k").Certificate, Org.BouncyCastle.Cms.CmsSignedGenerator.DigestSha256);
+                p7m = gen.Generate(new Org.BouncyCastle.Cms.CmsProcessableByteArray(data), true).GetEncoded();
+            }
+            File.Delete(pfx);
+
+            Assert.False(support.VerifyEnveloped(p7m));
+            Assert.True(support.VerifyEnveloped(p7m, cert));
+        }
+
     }
 }
