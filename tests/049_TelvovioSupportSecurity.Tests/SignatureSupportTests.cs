@@ -111,5 +111,23 @@ namespace Telvovio.Support.Security.Tests
             Assert.True(support.VerifyEnveloped(p7m, cert));
         }
 
+        [Fact]
+        public void Form602_SignsADocumentWithADeclaration_AndOnlyTheNodeAsked()
+        {
+            string pfx = PfxFile("CN=Podepisujici 602", "heslo");
+            GCertificate cert = new GCertificate(pfx, "heslo", X509KeyStorageFlags.Exportable);
+            File.Delete(pfx);
+            XmlDocument doc = new XmlDocument();
+            doc.LoadXml("<?xml version=\"1.0\" encoding=\"utf-8\"?><podani><hlavicka>H</hlavicka><telo>Žádost</telo></podani>");
+            XmlNamespaceManager nsm = new XmlNamespaceManager(doc.NameTable);
+            nsm.AddNamespace("ds", "http://www.w3.org/2000/09/xmldsig#");
+
+            XmlDocument whole = GXmlSignature.Sign602Form(doc, cert, doc.DocumentElement);
+            XmlDocument part = GXmlSignature.Sign602Form(doc, cert, doc.DocumentElement.LastChild);
+
+            Assert.NotNull(whole.SelectSingleNode("//ds:Object/podani/telo", nsm));
+            Assert.Null(part.SelectSingleNode("//ds:Object/podani", nsm));
+            Assert.Equal("Žádost", part.SelectSingleNode("//ds:Object/telo", nsm).InnerText);
+        }
     }
 }
