@@ -26,5 +26,25 @@ namespace Telvovio.Tools.WsClient.Tests
                 Assert.Equal("abc2def", answer.InnerText);
             }
         }
+
+        [Fact]
+        public void ClientRequestWithADeclaration_IsSentAndAnswered()
+        {
+            using (var server = new LocalHttpServer())
+            {
+                server.Add("DbSearchWebService.asmx", Answer("<FindDataBoxResult><FindDataBoxResponse xmlns=\"urn:isds\"><dbResults><dbOwnerInfo><dbID>abc2def</dbID></dbOwnerInfo></dbResults></FindDataBoxResponse></FindDataBoxResult>"));
+                var client = new GWsClient
+                {
+                    Url = server.BaseUrl + "DbSearchWebService.asmx",
+                    Name = "FindDataBox",
+                    RequestData = "<?xml version=\"1.0\" encoding=\"utf-8\"?>\r\n<FindDataBox xmlns=\"urn:isds\"><dbOwnerInfo><firmName>Obec</firmName></dbOwnerInfo></FindDataBox>",
+                };
+
+                client.CallWebMethod();
+
+                Assert.Equal("FindDataBoxResponse", client.ResponseNode.LocalName);
+                Assert.Equal("abc2def", client.ResponseNode.InnerText);
+            }
+        }
     }
 }
