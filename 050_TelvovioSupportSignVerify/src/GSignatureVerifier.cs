@@ -387,7 +387,7 @@ namespace Telvovio.Support.SignVerify
                 {
                     if (File.Exists(config.Filename))
                     {
-                        using (FileStream stream = new FileStream(config.Filename, FileMode.Open))
+                        using (FileStream stream = new FileStream(config.Filename, FileMode.Open, FileAccess.Read))
                         {
                             // A full collection before reading makes the logged memory figures
                             // reflect live objects only.
