@@ -46,5 +46,76 @@ namespace Telvovio.ToPDF.Support.Tests
             Assert.All(barcodes, b => Assert.Equal(3, b.Page));
             Assert.False(page.ContainsConstants());
         }
+
+        [Fact]
+        public void Document_BusyEngineOnce_ImageAddedOnce_CancelReachesEngine()
+        {
+            var doc12 = new Document12();
+            var document = new GFRDocument(new GFREngine(new Engine12(), new GDocConvLog()), doc12, new GDocConvLog());
+
+            // the engine's host answers busy once, then takes the image
+            document.AddImageFile(new GOcrConfig(), "scan.tif");
+            Assert.Equal(2, doc12.AddImageCalls);
+
+            // a handler asking to cancel stops the engine's processing
+            document.OnProgress += (sender, e) => e.Cancel = true;
+            Assert.True(doc12.ReportProgress(40));
+        }
+
+        private class Engine12 : Telvovio.Interop.Abbyy12.IEngine
+        {
+            public Telvovio.Interop.Abbyy12.ILicense CurrentLicense { get { return null; } }
+            public Telvovio.Interop.Abbyy12.IMultiProcessingParams MultiProcessingParams { get { return null; } }
+            public Telvovio.Interop.Abbyy12.FRDocument CreateFRDocument() { return null; }
+            public Telvovio.Interop.Abbyy12.DocumentProcessingParams CreateDocumentProcessingParams() { return null; }
+            public Telvovio.Interop.Abbyy12.PrepareImageMode CreatePrepareImageMode() { return new PrepareImageMode12(); }
+            public Telvovio.Interop.Abbyy12.IIntsCollection CreateIntsCollection() { return null; }
+            public void SetParallelProcessingCallback(Telvovio.Interop.Abbyy12.IParallelProcessingCallback callback) { }
+            public void StopLogging() { }
+        }
+
+        private class PrepareImageMode12 : Telvovio.Interop.Abbyy12.PrepareImageMode
+        {
+            public bool CorrectSkew { get; set; }
+            public Telvovio.Interop.Abbyy12.ThreeStatePropertyValueEnum CompressImage { get; set; }
+            public bool KeepOriginalCoordinatesInfo { get; set; }
+            public bool UseFastBinarization { get; set; }
+            public bool OverwriteResolution { get; set; }
+            public int XResolutionToOverwrite { get; set; }
+            public int YResolutionToOverwrite { get; set; }
+            public bool AutoOverwriteResolution { get; set; }
+            public bool DiscardColorImage { get; set; }
+        }
+
+        private class Document12 : Telvovio.Interop.Abbyy12.FRDocument
+        {
+            public int AddImageCalls;
+
+            public event Telvovio.Interop.Abbyy12.IFRDocumentEvents_OnProgressEventHandler OnProgress;
+            public Telvovio.Interop.Abbyy12.PageFlushingPolicyEnum PageFlushingPolicy { get; set; }
+            public Telvovio.Interop.Abbyy12.IFRPages Pages { get { return null; } }
+
+            public void AddImageFile(string imageFilePath, Telvovio.Interop.Abbyy12.PrepareImageMode prepareMode, object pageIndices)
+            {
+                AddImageCalls++;
+                if (AddImageCalls == 1)
+                    throw new COMException("The application is busy (Exception from HRESULT: 0x8001010A)", unchecked((int)0x8001010A));
+                if (AddImageCalls > 2)
+                    throw new InvalidOperationException("The image is already in the document");
+            }
+
+            public bool ReportProgress(int percentage)
+            {
+                bool cancel = false;
+                OnProgress(this, percentage, ref cancel);
+                return cancel;
+            }
+
+            public void Preprocess(Telvovio.Interop.Abbyy12.PagePreprocessingParams pagePreprocessingParams, object objectsExtractionParams, object recognizerParams, object synthesisParamsForDocument) { }
+            public void Process(Telvovio.Interop.Abbyy12.DocumentProcessingParams processingParams) { }
+            public void Export(string fileName, Telvovio.Interop.Abbyy12.FileExportFormatEnum exportFormat, object exportParams) { }
+            public void ExportPages(string fileName, Telvovio.Interop.Abbyy12.FileExportFormatEnum exportFormat, object exportParams, Telvovio.Interop.Abbyy12.IIntsCollection pageIndices, out Telvovio.Interop.Abbyy12.IStringsCollection pages, out Telvovio.Interop.Abbyy12.IStringsCollection passwords) { pages = null; passwords = null; }
+            public void Close() { }
+        }
     }
 }
