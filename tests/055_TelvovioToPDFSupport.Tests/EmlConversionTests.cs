@@ -74,5 +74,36 @@ namespace Telvovio.ToPDF.Support.Tests
             File.WriteAllText(txt, "text");
             Assert.False(new GConvertor().ConvertFile(txt, GConvertor.ConverEngineTypeEnum.Gembox, conParams).Result);
         }
+
+        [Fact]
+        public void Eml_PlainTextWithHtmlFileAttached_TextIsTheBody()
+        {
+            string eml = Path.Combine(m_Dir, "mail.eml");
+            File.WriteAllBytes(eml, Encoding.UTF8.GetBytes(
+                "From: novak@example.org\r\n" +
+                "To: podatelna@example.org\r\n" +
+                "Subject: Faktura\r\n" +
+                "MIME-Version: 1.0\r\n" +
+                "Content-Type: multipart/mixed; boundary=\"b1\"\r\n\r\n" +
+                "--b1\r\n" +
+                "Content-Type: text/plain; charset=utf-8\r\n\r\n" +
+                "Posilam fakturu za cerven.\r\n" +
+                "--b1\r\n" +
+                "Content-Type: text/html; name=\"faktura.html\"\r\n" +
+                "Content-Disposition: attachment; filename=\"faktura.html\"\r\n\r\n" +
+                "<p>Faktura 2026/17</p>\r\n" +
+                "--b1--\r\n"));
+            var conParams = new GConParams();
+            conParams.SetParam(GConParams.ParametersEnum.desired_format, "html");
+
+            GConversionResultItem result = new GConvertor().ConvertFile(eml, GConvertor.ConverEngineTypeEnum.Gembox, conParams);
+
+            Assert.True(result.Result, result.ErrMsg);
+            string html = System.Net.WebUtility.HtmlDecode(File.ReadAllText(result.ResultFile.FilePath));
+            File.Delete(result.ResultFile.FilePath);
+            Assert.Contains("Posilam fakturu za cerven.", html);
+            Assert.Contains("<B>Přílohy: </B><BR>faktura.html", html);
+            Assert.DoesNotContain("Faktura 2026/17", html);
+        }
     }
 }
