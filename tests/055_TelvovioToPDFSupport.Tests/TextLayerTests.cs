@@ -9,6 +9,7 @@ using Xunit;
 namespace Telvovio.ToPDF.Support.Tests
 {
     // The text layer of a PDF (GPdfCommon.HasTextLayer/GetTextLayer), as 057's contracts register asks before publishing.
+    // Its words are what the redaction templates (GPdfRedactingTemplate) mark.
     public class TextLayerTests : IDisposable
     {
         private readonly string m_Dir = Path.Combine(Path.GetTempPath(), "pdf-textlayer-" + Guid.NewGuid().ToString("N"));
@@ -53,6 +54,19 @@ namespace Telvovio.ToPDF.Support.Tests
             File.WriteAllText(broken, "not a PDF at all");
             GException ex = Assert.Throws<GException>(() => GPdfCommon.GetTextLayer(broken, 200));
             Assert.Equal(29500022, ex.Code);
+        }
+
+        [Fact]
+        public void Redacting_EmailWithCapitals_Marked()
+        {
+            var words = new System.Collections.Generic.List<GPdfWord>();
+            foreach (string text in new[] { "Piste", "na", "Jan.Novak@Example.CZ", "nebo", "podatelna@example.cz," })
+                words.Add(new GPdfWord(new System.Drawing.Point(50, 100), new System.Drawing.Point(90, 112), text, new GPdfWordPiece[0]));
+            var pages = new System.Collections.Generic.List<GPdfPage> { new GPdfPage(words, 1, new System.Drawing.SizeF(595, 842)) };
+
+            GPdfRedactingTemplate.GetCommonTemplates().Find(t => t.Type == "email").TemplateExecutorDel(pages);
+
+            Assert.Equal(new[] { false, false, true, false, true }, words.ConvertAll(w => w.IsRedacted).ToArray());
         }
     }
 }
