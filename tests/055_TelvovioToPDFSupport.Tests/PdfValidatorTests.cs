@@ -60,5 +60,42 @@ namespace Telvovio.ToPDF.Support.Tests
             Assert.False(header.Result);
             Assert.Equal(PdfValidationPlugin.PdfHeader, header.Plugin);
         }
+
+        [Fact]
+        public void Stream_PdfToolsValidatorAndCesyp_BothAnswer()
+        {
+            // The validator's command line: the first pass prints the claimed conformance; the second
+            // writes a long warning to standard error, closes standard output a moment before it exits,
+            // and reports a wrong argument count on standard output.
+            string tool = Path.Combine(m_Dir, "validator.sh");
+            File.WriteAllText(tool,
+                "#!/bin/sh\n" +
+                "if [ \"$1\" = \"-ccl\" ]; then printf 'Conformance: PDF 1.4\\r\\n'; exit 0; fi\n" +
+                "head -c 200000 /dev/zero | tr '\\0' 'w' >&2\n" +
+                "if [ $# -ne 4 ]; then echo \"arguments: $*\"; exit 0; fi\n" +
+                "exec 1>&-\n" +
+                "sleep 1\n");
+            using (System.Diagnostics.Process chmod = System.Diagnostics.Process.Start("chmod", "+x \"" + tool + "\""))
+                chmod.WaitForExit();
+            var config = new PdfValidationConfig
+            {
+                Plugins = new List<PdfValidationPlugin> { PdfValidationPlugin.HeightsPdfValidator, PdfValidationPlugin.CESYP },
+                PdfToolsValidatorPath = tool
+            };
+
+            List<PdfValidationResult> results = null;
+            using (var pdf = new MemoryStream(File.ReadAllBytes(Pdf("plain.pdf", PdfAStandard.None))))
+            {
+                var validation = System.Threading.Tasks.Task.Run(() => GPdfValidator.CheckPdfAValidity(pdf, config, new GDocConvLog()));
+                Assert.True(validation.Wait(30000), "the validation does not end");
+                results = validation.Result;
+            }
+
+            Assert.Equal(new List<PdfValidationPlugin> { PdfValidationPlugin.HeightsPdfValidator, PdfValidationPlugin.CESYP }, results.Select(r => r.Plugin).ToList());
+            Assert.True(results[0].ValidationExecuted, results[0].StringResult);
+            Assert.True(results[0].Result, results[0].StringResult);
+            Assert.False(results[1].Result);
+            Assert.Equal("Validation not performed - CESYP configuration not set.", results[1].StringResult);
+        }
     }
 }
