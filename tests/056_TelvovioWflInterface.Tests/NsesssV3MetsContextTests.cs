@@ -66,6 +66,19 @@ namespace Telvovio.Wfl.Interface.Tests
         }
 
         [Fact]
+        public void ADocumentWhoseMotherEntitiesNameNoSubjectGroupIsLinkedToItsFileOnly()
+        {
+            Spis spis = ClosedFile();
+            spis.Dokumenty[1].EvidencniUdaje.Trideni.MaterskeEntity = new tMaterskeEntityDokumentu();
+            var context = new GMetsContext();
+            context.NacistMetsContext(spis);
+
+            Assert.Equal(new[] { "spis1", "vs1", "dok1", "dok2" }, context.PouziteIdentifikatoryDmdid);
+            Assert.Equal(2, context.VazbySpisDokument.Count);
+            Assert.Empty(context.VazbyVecnaSkupinaDokument);
+        }
+
+        [Fact]
         public void AFileOfAnotherNsesssVersionGivesNoLinks()
         {
             var v2 = new NsesssV2.Spis { ID = "spis1" };
