@@ -118,14 +118,15 @@ namespace Telvovio.Wfl.Server
                     // Sets the width in days of the "due soon" window; with the default of 0 the
                     // window runs from tomorrow back to today and can count nothing.
                     int updoter = this.Configuration.GetDatabaseParameter("gin_epk_updoter", 0);
-                    ParTep.Add(now.AddDays(1)); 
+                    ParTep.Add(now); 
                     // The date parameter has to come before the request-type parameters, because
                     // its "?" comes first in the column text.
                     ParArr = ParTep.Concat(ParamsTypPozadPodOstatni).ToArray(); 
-                    // Not yet due: planned date after tomorrow's midnight. Overdue below is the
-                    // complement among open requests, so the two always add up to the open total.
-                    SB.AddQm($"count(case when wflszps.dat_vyriz_plan > ? and wflszps.zpus_vyriz = 0 and {WhereTypPozadPodOstatni} then 1 else null end) as EpkNevyrizenoPred", "", ParArr);
-                    SB.AddQm($"count(case when wflszps.dat_vyriz_plan <= ? and wflszps.zpus_vyriz = 0 and {WhereTypPozadPodOstatni} then 1 else null end) as EpkPoTerminu", "", ParArr);                    
+                    // Not yet due: planned date today or later. Overdue below is the complement
+                    // among open requests (planned before today), so the two always add up to the
+                    // open total.
+                    SB.AddQm($"count(case when wflszps.dat_vyriz_plan >= ? and wflszps.zpus_vyriz = 0 and {WhereTypPozadPodOstatni} then 1 else null end) as EpkNevyrizenoPred", "", ParArr);
+                    SB.AddQm($"count(case when wflszps.dat_vyriz_plan < ? and wflszps.zpus_vyriz = 0 and {WhereTypPozadPodOstatni} then 1 else null end) as EpkPoTerminu", "", ParArr);                    
                     // Two dates for the range. For example, with updoter = 5 the window covers
                     // planned dates from tomorrow to five days from today, inclusive.
                     ParTep = new List<IGDbType> { now.AddDays(1), now.AddDays(updoter) };
