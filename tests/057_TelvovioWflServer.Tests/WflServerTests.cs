@@ -55,6 +55,31 @@ namespace Telvovio.Wfl.Server.Tests
 		}
 
 		[Fact]
+		public void ADocumentsElectronicFilesAreListedAllOrOnlyTheActiveOnes()
+		{
+			using (ModuleSession session = new ModuleSession("gin.sql", "wfl.sql", "ele.sql"))
+			{
+				GString ixp = (GString)"0000DOK00001";
+				foreach (string[] file in new[] { new[] { "0000IXB00001", "100" }, new[] { "0000IXB00002", "500" } })
+				{
+					session.Sql("INSERT INTO vas.wflsixb (ixb, soubor, aktivita) VALUES (?, ?, 100)", (GString)file[0], (GString)(file[0] + ".pdf"));
+					session.Sql("INSERT INTO vas.wflhixb (ixb, ser_cislo, aktivita) VALUES (?, 1, 100)", (GString)file[0]);
+					session.Sql("INSERT INTO vas.wflsepx (ixp, ixb, typ_elp, aktivita) VALUES (?, ?, 20, ?)", ixp, (GString)file[0], new GInt16(short.Parse(file[1])));
+				}
+				IGDetWflspid detail = session.Server<IGDetWflspid>();
+
+				Assert.Equal(new[] { "0000IXB00001", "0000IXB00002" }, Ixbs(detail.SeznamElSouboruDokumentu(ixp, false)));
+				Assert.Equal(new[] { "0000IXB00001" }, Ixbs(detail.SeznamElSouboruDokumentu(ixp, true)));
+				Assert.Equal(new[] { "0000IXB00002" }, Ixbs(detail.SeznamElSouboruDokumentu(ixp, new GFilter<ColWflsepx>(ColWflsepx.aktivita, OperatorEnum.Equals, new GInt16(500)))));
+			}
+		}
+
+		private static string[] Ixbs(System.Data.DataTable files)
+		{
+			return files.Rows.Cast<System.Data.DataRow>().Select(row => row["ixb"].ToString().Trim()).OrderBy(ixb => ixb).ToArray();
+		}
+
+		[Fact]
 		public void InvoicePreviewReadsTheIsdocVersionTheDocumentNamesAndNothingFromAnArchiveWithoutOne()
 		{
 			GIsdocInvoiceDto v52 = new GIsdocService().GetInvoiceDto(Xml("<Invoice xmlns=\"http://isdoc.cz/namespace/invoice\" version=\"5.2.1\"/>"));
