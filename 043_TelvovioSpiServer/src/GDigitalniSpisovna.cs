@@ -654,7 +654,7 @@ namespace Telvovio.Spi.Server
 					l_role = new GDesaUsersRoleDto();
 					l_role.login = "atest";
 					l_role.RoleAcr = "posunovac";
-					l_userDto.Roles.Add(l_role);
+					l_roleDto.Add(l_role);
 
 					//03
 					l_role = new GDesaUsersRoleDto();
