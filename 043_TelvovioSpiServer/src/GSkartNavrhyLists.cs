@@ -2588,7 +2588,7 @@ namespace Telvovio.Spi.Server
                 if (_addmim.o_sql_err != 0)
                     chyba = -2;
             }
-            else if (chyba == -2)
+            if (chyba == -2)
             {
                 throw new GNonFatalException(_addmim.o_err_txt.ToString().Trim());
             }
