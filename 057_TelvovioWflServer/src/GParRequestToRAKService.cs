@@ -229,10 +229,10 @@ namespace Telvovio.Wfl.Server
             {
                 string souh = string.Empty;
                 foreach (string s in pripony) { string ss = s.Trim().ToUpper(); if (!ss.Equals("PDF")) souh += string.Format("'{0}', ", ss.Replace("'", "''")); }
-                // If the parameter lists only PDF, souh stays empty and the SQL becomes IN (),
-                // which the database may reject.
+                // If the parameter lists only PDF, souh stays empty and only the format and PDF
+                // condition is used.
                 souh = souh.TrimEnd(new char[] { ',', ' ' });
-                extension += "(" + sqlCheckPdf + " OR (UPPER(wflsixb.soubor_pri)IN (" + souh + ")))";
+                extension += string.IsNullOrEmpty(souh) ? sqlCheckPdf : "(" + sqlCheckPdf + " OR (UPPER(wflsixb.soubor_pri)IN (" + souh + ")))";
                 v_select.Where(extension);
                 return;
             }
@@ -347,7 +347,7 @@ namespace Telvovio.Wfl.Server
 
         private void Where(GSelectBuilder v_select)
         {
-            v_select.Where("wflhixb.ixb = wflsixb.ixb AND wflhixb.ixs_ulo = wflsixb.ixs_ulo");
+            v_select.Where("wflhixb.ixb = wflsixb.ixb AND wflhixb.ixs_ulo = wflsixb.ixs_ulo AND wflhixb.ser_cislo = (SELECT MAX(hix.ser_cislo) FROM vas.wflhixb hix WHERE hix.ixb = wflsixb.ixb AND hix.ixs_ulo = wflsixb.ixs_ulo)");
 
             v_select.Where("wflsixb.aktivita = 100 AND epx.aktivita = 100");
 
