@@ -132,7 +132,7 @@ public class GParTextLayerControlPDFService : GAppLogicService<GParTextLayerCont
         rquest.Add("hixb.dat_mpd");
         rquest.Add("hixb.dat_zmena");
         rquest.AddSubselect("MAX(epx.ixp)", "vas.wflsepx epx", "epx.ixb = hixb.ixb", "ixp");
-        rquest.AddSubselect("DISTINCT(epx.typ_elp)", "vas.wflsepx epx", "epx.ixb = hixb.ixb AND epx.ixp = ixp", "typ_elp");
+        rquest.AddSubselect("DISTINCT(epx.typ_elp)", "vas.wflsepx epx", "epx.ixb = hixb.ixb AND epx.ixp = (SELECT Max(epx.ixp) FROM vas.wflsepx epx WHERE epx.ixb = hixb.ixb)", "typ_elp");
         rquest.AddSubselect("ginszmp.nazev_rf", "vas.ginszmp ginszmp", "ginszmp.ixs_zmp = (SELECT zmenu_prov FROM vas.wflsulo sulo WHERE sulo.ixs_ulo = hixb.ixs_ulo)", "nazev_rf_vlozil");
         rquest.AddSubselect("ginszmp.nazev_rf", "vas.ginszmp ginszmp", "ginszmp.ixs_zmp = hixb.zmenu_prov", "nazev_rf");
         rquest.From("vas.wflhixb hixb, (SELECT Min(ixb) ixb, ixs_ulo FROM vas.wflhixb GROUP BY ixs_ulo) t");
