@@ -1868,7 +1868,7 @@ namespace Telvovio.Wfl.Server
 		/// </summary>
 		/// <param name="serCislo">Identifikátor ukonu</param>
 		/// <param name="newTransaction">True se réinicializuje serverový kontext</param>
-		/// <returns>True pokud je systemovy</returns>
+		/// <returns>True pokud je vraceny</returns>
 		public bool JeVraceny(GInt32 serCislo, bool newTransaction)
 		{
 			if (serCislo.IsNull)
@@ -1878,8 +1878,7 @@ namespace Telvovio.Wfl.Server
 
 			string sql = " SELECT wflszps.ser_cislo as ser_cislo " +
 				" FROM vas.wflszps wflszps" +
-				" WHERE (SELECT COUNT(wfldssa.ixs_ssa) FROM vas.wfldssa wfldssa WHERE wfldssa.ixs_ssa = wflszps.ixs_ssa AND wfldssa.radek_sab = wflszps.radek_sab " +
-				"AND wfldssa.ktg_typ IS NOT NULL AND wfldssa.ktg_typ <> 0 ) > 0 " +
+				" WHERE wflszps.zpus_vyriz = 2 " +
 				" AND wflszps.ser_cislo = ? ";
 			try{
 				var ret = new GInt32();
