@@ -645,6 +645,15 @@ namespace Telvovio.Wfl.Server
 					this.Database.Rollback();
 					gr.Add(new GGroupResultItem(val, e.LongMessage ));
 				}
+				catch (Exception)
+				{
+					this.Database.Rollback();
+					if (newConnection)
+					{
+						this.CondDbDisconnect();
+					}
+					throw;
+				}
 			}
 
 		    if (newConnection)
