@@ -33,7 +33,8 @@ namespace Telvovio.Wfl.Server
             whereBuilder.Add("hixb.ser_cislo =?", verze);
 
             string sql = "SELECT (SELECT Max(epx.ixp) FROM vas.wflsepx epx WHERE epx.ixb = hixb.ixb ) as ixp, "
-                                                + " (SELECT epx.typ_elp FROM vas.wflsepx epx WHERE epx.ixb = hixb.ixb ) as typ_elp,"
+                                                + " (SELECT epx.typ_elp FROM vas.wflsepx epx WHERE epx.ixb = hixb.ixb AND epx.ixp = "
+                                                + "(SELECT Max(epx.ixp) FROM vas.wflsepx epx WHERE epx.ixb = hixb.ixb)) as typ_elp,"
                                                 + " hixb.ixb, hixb.ser_cislo, hixb.ixs_ulo,"
                                                 + " (SELECT count(*) FROM vas.wflsixb sixb WHERE sixb.ixb=hixb.ixb AND sixb.ixs_ulo=hixb.ixs_ulo) as is_in_sixb,"
                                                 + " (SELECT sixb.soubor_h FROM vas.wflsixb sixb WHERE sixb.ixb=hixb.ixb AND sixb.ixs_ulo=hixb.ixs_ulo) as soubor_sixb_h,"
@@ -68,15 +69,18 @@ namespace Telvovio.Wfl.Server
             }
 
             string sql = "SELECT (SELECT Max(epx.ixp) FROM vas.wflsepx epx WHERE epx.ixb = hixb.ixb ) as ixp, "
-                                               + " (SELECT epx.typ_elp FROM vas.wflsepx epx WHERE epx.ixb = hixb.ixb ) as typ_elp,"
+                                               + " (SELECT epx.typ_elp FROM vas.wflsepx epx WHERE epx.ixb = hixb.ixb AND epx.ixp = "
+                                               + "(SELECT Max(epx.ixp) FROM vas.wflsepx epx WHERE epx.ixb = hixb.ixb)) as typ_elp,"
                                                + " hixb.ixb, hixb.ser_cislo, hixb.ixs_ulo,"
+                                               + " (SELECT count(*) FROM vas.wflsixb sixb WHERE sixb.ixb=hixb.ixb AND sixb.ixs_ulo=hixb.ixs_ulo) as is_in_sixb,"
                                                + "(SELECT sixb.soubor_h FROM vas.wflsixb sixb WHERE sixb.ixb=hixb.ixb AND sixb.ixs_ulo=hixb.ixs_ulo) as soubor_sixb_h,"
                                                + "(SELECT sixb.soubor_h2 FROM vas.wflsixb sixb WHERE sixb.ixb=hixb.ixb AND sixb.ixs_ulo=hixb.ixs_ulo) as soubor_sixb_h2,"
                                                + " hixb.dat_zmena, hixb.soubor, hixb.soubor_h, hixb.soubor_h2, hixb.alg_h, hixb.alg_h2, hixb.aktivita, hixb.zmenu_prov,"
                                                + " (SELECT ginszmp.nazev_rf FROM vas.ginszmp ginszmp WHERE ginszmp.ixs_zmp = hixb.zmenu_prov) AS zmenu_prov_txt"
                                                + " FROM vas.wflhixb hixb"
                                                + " WHERE " +
-                                               " (SELECT epx.typ_elp FROM vas.wflsepx epx WHERE epx.ixb = hixb.ixb ) IN (0,20) AND "
+                                               " (SELECT epx.typ_elp FROM vas.wflsepx epx WHERE epx.ixb = hixb.ixb AND epx.ixp = "
+                                               + "(SELECT Max(epx.ixp) FROM vas.wflsepx epx WHERE epx.ixb = hixb.ixb)) IN (0,20) AND "
                                                + sqlCofim
                                                + " hixb.dat_zmena >=? AND hixb.dat_zmena <=? ORDER BY hixb.dat_zmena DESC";
 
