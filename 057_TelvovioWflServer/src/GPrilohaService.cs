@@ -315,7 +315,7 @@ namespace Telvovio.Wfl.Server
       GString elektronickyIxb = data.ixb;
       if (elektronickyIxb == null || elektronickyIxb.IsNullOrWhiteSpace)
       {
-        if (data.por_cislo.Value == 0)
+        if (data.por_cislo == null || data.por_cislo.IsNull || data.por_cislo.Value == 0)
         {
           // Nebylo zadáno ani pořadové číslo elektronické přílohy, takže vezmeme dle iXp prvního elektronického originálu dané přílohy například při vytěžování
           elektronickyIxb = CreateServer<GPrilohaElektronickaService>().List(new GServiceListRequest<GPrilohaElektronickaFilter>(new GFilter<GPrilohaElektronickaFilter>(GPrilohaElektronickaFilter.ixp, OperatorEnum.Equals, data.ixp), new GFilter<GPrilohaElektronickaFilter>(GPrilohaElektronickaFilter.typ_elp, OperatorEnum.Equals, GWflctelEnum.Original))
