@@ -69,7 +69,7 @@ namespace Telvovio.Wfl.Server
 				AddMemberDynamicAlias(tableAlias, "dat_ze_dne").
 				AddMemberDynamicAlias(tableAlias, "pod_cis").
 				AddMemberDynamicAlias(tableAlias, "zpusob_dor").
-				Add($"{tableAlias}.druh_zas").
+				AddMemberDynamicAlias(tableAlias, "druh_zas").
 				AddMemberDynamicAlias(tableAlias, "druh_zas_zach").
 				AddMemberDynamicAlias(tableAlias, "dat_predani").
 				AddMemberDynamicAlias(tableAlias, "dat_prij_pod").
