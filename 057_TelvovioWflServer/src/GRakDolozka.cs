@@ -208,6 +208,7 @@ namespace Telvovio.Wfl.Server
       {
         Log.Debug("[Trans_PrilozPdfDolozkuKPdfSouboru] Přidání doložky k PDF souboru - START");
         bool convertedWithoutLimitationPdf = false;
+        string kontejnerPdfFile = null;
 
         //Kontrola jestli neexistuje nulový soubor
         TestSouboruWithException(konverzePdfFile);
@@ -274,9 +275,11 @@ namespace Telvovio.Wfl.Server
             {
               Log.Debug("[Trans_PrilozPdfDolozkuKPdfSouboru] Složení PDF/A pro změnu datového formátu do PDF/A3 kontejneru");
 
-              // The new document is created from the bare input name with ".pdf" added, e.g.
-              // "scan.tif" becomes "scan.pdf". Any stale file under that name is deleted first.
-              string fileNameWithOutExt = Path.GetFileNameWithoutExtension(konverzePdfFile) + ".pdf";
+              // The new document is created in the working file's folder from the bare input name
+              // with ".pdf" added, e.g. "scan.tif" becomes "scan.pdf". Any stale file under that
+              // name is deleted first.
+              string fileNameWithOutExt = Path.Combine(Path.GetDirectoryName(konverzePdfFile), Path.GetFileNameWithoutExtension(konverzePdfFile) + ".pdf");
+              kontejnerPdfFile = fileNameWithOutExt;
               Telvovio.Wfl.Interface.IGWflCommon.TryDeleteFile(fileNameWithOutExt);
 
               // This passes the fixed value 2 and not the "gin_pdf_verpdf" parameter. The
@@ -334,6 +337,11 @@ namespace Telvovio.Wfl.Server
           {
             Log.Debug("[Trans_PrilozPdfDolozkuKPdfSouboru] Save output");
             pdf.Save();
+            if (kontejnerPdfFile != null)
+            {
+              File.Copy(kontejnerPdfFile, konverzePdfFile, true);
+              Telvovio.Wfl.Interface.IGWflCommon.TryDeleteFile(kontejnerPdfFile);
+            }
 
             // Saving writes back to konverzePdfFile. A zero-length result is reported as a
             // non-fatal error so the caller sees a readable message and not a generic failure.
