@@ -1325,7 +1325,7 @@ namespace Telvovio.Wfl.Server
 
 					jePodpis = true;
 
-					typPodpisuDleeIDAS = GRakOvereni.TypPodpisuDleeIDAS.ElektronickyPodpis;
+					typPodpisuDleeIDAS = GetTypPodpisuDleeIDAS(l_oOverInfo);
 					if (typPodpisuDleeIDAS == TypPodpisuDleeIDAS.KvalifikovanaElektronickaPecet
 						|| typPodpisuDleeIDAS == TypPodpisuDleeIDAS.ElektronickaPecet
 						|| typPodpisuDleeIDAS == TypPodpisuDleeIDAS.ElektronickaZnacka)
