@@ -130,7 +130,7 @@ namespace Telvovio.Wfl.Server
 
     public GInt32 Trans_PocetNezpracovanychZadosti(GString ixsFun)
     {
-      string sql = "SELECT COUNT(ixp_rak) FROM vas.rakspid rakspid WHERE aktivita = 100 AND ixs_fun_akt = ?";
+      string sql = ServerContext.TestMinDbVersion(376, 0) ? "SELECT COUNT(ixp_rak) FROM vas.rakspid rakspid WHERE aktivita = 100 AND ixs_fun_akt = ?" : "SELECT COUNT(rakspid.ixp_rak) FROM vas.rakspid rakspid, vas.wflspid wflspid WHERE rakspid.ixp_rak=wflspid.ixp AND wflspid.stav_dist = 0 AND rakspid.aktivita = 100 AND wflspid.ixs_fun_akt = ?";
       GInt32 Output = new GInt32(0);
       Database.SQL.SelectImmediate(sql, new IGDbType[1] { (IGDbType) ixsFun }, new IGDbType[1] { (IGDbType) Output });
       return Output;
