@@ -177,6 +177,7 @@ namespace Telvovio.Wfl.Server
 			{
 				if (flag)
 				{
+					gServiceSaveRequest.Data.ixs_umi = position.ixs_umi;
 					gServiceSaveRequest.Data.aktivita = (GInt16)900;
 					Wflsumi.Upsert(gServiceSaveRequest);
 					Upsert(CreateReqDto(gServiceSaveRequest, position, Dto.Ix, Dto.Ixs, Dto.SerCisloEpk, Dto.IxsFun, 900));
