@@ -1363,7 +1363,7 @@ namespace Telvovio.Wfl.Server
         }
         bool retOk = false;
         // With no signature namespace, FindXmlSignatures returns null and the check fails.
-        if (sign != null)
+        if (sign != null && sign.Count > 0)
         {
           retOk = true;
           foreach (XmlNode signode in sign)
@@ -1378,7 +1378,9 @@ namespace Telvovio.Wfl.Server
             }
             else if (!(new GXmlSignature()).VerifyXmlDoc(xmlPath, signode.FindXPath(mngr), defs.ToArray(), true).ValidationStatus)
             {
+              chyba += "Nevalidní podpis dle referencí.";
               m_oSipLog.Write("Nevalidní podpis dle referencí.");
+              retOk = false;
             }
 
             // When there are several signatures, res keeps the one with the latest signing time.
@@ -1888,9 +1890,9 @@ namespace Telvovio.Wfl.Server
           }
 
           string filePath = Path.Combine(docasnySipAdresar, soubor.FileType.ID + Path.GetExtension(soubor.CestaKSouboru));
-          // The second argument is a parent directory name, so the komponenty folder is created
-          // under tempDir\<that name>.
-          CheckKomponentyDirExist(docasnySipAdresar, Path.GetDirectoryName(docasnySipAdresar));
+          // The package folder is passed as its parent and its name, so the komponenty folder is
+          // created inside the package folder.
+          CheckKomponentyDirExist(Path.GetDirectoryName(docasnySipAdresar), Path.GetFileName(docasnySipAdresar));
           GIOSupport.StreamToFile(soubor.File, filePath);
           //varianta podle ostatnich logiku
           if (Configuration.GetDatabaseParameter("gin_sip_genmeta", 0) != 1 && !GenerovatMetadataSouboru)
@@ -2685,14 +2687,14 @@ namespace Telvovio.Wfl.Server
             actIdentifikator = spisIdentifikator;
 
           string dmdid = VyhledatDokumentDmdid(spisNode);
-          divType spisDiv = new divType { ADMID = doc.LocalName == "Dil" ? GetDilAdmid(dmdid): GetSpisAdmid(dmdid),TYPE="spis", DMDID = dmdid };
+          divType spisDiv = new divType { ADMID = doc.DocumentElement.LocalName == "Dil" ? GetDilAdmid(dmdid): GetSpisAdmid(dmdid),TYPE="spis", DMDID = dmdid };
 
           // The element name decides between "díl" and "spis".
           if (doc.DocumentElement.LocalName == "Dil")
             spisDiv.TYPE = "díl";
 
           structMapDiv.Add(spisDiv);
-          amdSecs.Add(CreateTpSec(dmdid, GenerateTpMetadata(spisIdentifikator, ixsSu, doc.LocalName == "Dil" ? NsesssTrp.tTypObjektuTypObjektuId.DilObjektu : NsesssTrp.tTypObjektuTypObjektuId.SpisObjektu)));
+          amdSecs.Add(CreateTpSec(dmdid, GenerateTpMetadata(spisIdentifikator, ixsSu, doc.DocumentElement.LocalName == "Dil" ? NsesssTrp.tTypObjektuTypObjektuId.DilObjektu : NsesssTrp.tTypObjektuTypObjektuId.SpisObjektu)));
 
           //zjisteni jede-li o neevidovanou entitu
           bool neev = spisNode.SelectSingleNode(string.Format("{0}:EvidencniUdaje/{0}:Neevidence", GSipCommon.GetNsesssPrefix(doc, mngr)), mngr) != null;
