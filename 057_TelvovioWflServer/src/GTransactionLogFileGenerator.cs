@@ -597,8 +597,8 @@ namespace Telvovio.Wfl.Server
 				// configured dates are kept.
 				if (nsesss3ProtocolDataTable.Rows.Count > 0)
 				{
-					config.DateOd = (GDate)nsesss3ProtocolDataTable.Rows[nsesss3ProtocolDataTable.Rows.Count - 1].dat_evn;
-					config.DateDo = (GDate)nsesss3ProtocolDataTable.Rows[0].dat_evn;
+					config.DateOd = (GDate)nsesss3ProtocolDataTable.Rows[0].dat_evn;
+					config.DateDo = (GDate)nsesss3ProtocolDataTable.Rows[nsesss3ProtocolDataTable.Rows.Count - 1].dat_evn;
 				}
 				using (StreamWriter streamWriter = new StreamWriter(filePath))
 				{
