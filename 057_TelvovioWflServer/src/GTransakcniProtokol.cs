@@ -481,7 +481,7 @@ namespace Telvovio.Wfl.Server
             string sqlText = string.Format("SELECT" + sqlQmCount + " FROM {0}wflhpis hpis, {0}wflspid spid WHERE hpis.ixp = spid.ixp AND hpis.dat_zmena >= ? AND hpis.dat_zmena < ? AND hpis.zmena NOT IN (20, 560) "
                 , "vas.");
 
-            string sqlText2 = string.Format("SELECT" + sqlQmCount + " FROM {0}wflhpis hpis, {0}wflspid spid WHERE hpis.ixp = spid.ixp AND hpis.dat_zmena >= ? AND hpis.dat_zmena < ? AND hpis.zmena NOT IN (20, 560) "
+            string sqlText2 = string.Format("SELECT" + sqlQmCount + " FROM {0}wflhpis hpis, {0}wflspid spid WHERE hpis.ixp = spid.ixp AND hpis.dat_zmena >= ? AND hpis.dat_zmena < ? AND hpis.zmena IN (20) "
                 , "vas.");
 
             // The result is the sum of the two counts taken with the same interval.
