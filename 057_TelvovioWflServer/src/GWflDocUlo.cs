@@ -282,6 +282,10 @@ namespace Telvovio.Wfl.Server
                   // as not in storage. An ixp with no row updates nothing and does not fail.
                   Database.SQL.Execute("UPDATE vas.sslsdou SET aktivita = ? WHERE ixp = ?",
                           new IGDbType[] { new GInt16(900), ixp });
+                  if (newTransaction)
+                  {
+                      Database.Commit();
+                  }
               }
               catch (Exception ex)
               {
