@@ -286,10 +286,9 @@ namespace Telvovio.Wfl.Server
       if (isdsCookieOperations != null && isdsCookieOperations.Equals(string.Empty))
         isdsCookieOperations = null;
 
-      // The operations cookie is written into isdsCookieAccessContainer here, not into
-      // isdsCookieOperationsContainer, so an Operations proxy and an Access proxy share one stored
-      // cookie value.
-      this.isdsCookieAccessContainer = isdsCookieOperations;
+      // The operations cookie is written into isdsCookieOperationsContainer, so an Operations proxy
+      // and an Access proxy each keep their own stored cookie value.
+      this.isdsCookieOperationsContainer = isdsCookieOperations;
 
       IdsCookieDelegate idsCookieOperationsDelegate = new IdsCookieDelegate(IdsCookieOperationsDelegate);
       Log.Debug(idsCookieOperationsDelegate.ToString());
