@@ -327,12 +327,12 @@ namespace Telvovio.Wfl.Server
 			IGKonektorISDS_v3vodz service = GServiceCatalog.Mediate<IGKonektorISDS_v3vodz>(this);
 			var request = new Telvovio.Ids2.Interface.v3.SignedBigMessageDownloadRequest();
 			ISDSRequestConfiguration cnf;
-			// Only password and portal logins are tested here. Every other typAut, including
-			// Certifikat, falls through to certificate-plus-password. The certificate is looked up
+			// Password, certificate and portal logins are tested here. Every other typAut falls
+			// through to certificate-plus-password. The certificate is looked up
 			// by name from the mailbox and certHash, not passed as data.
 			if (a_typAut == (int)Enums.TypLoginDb.Heslo)
 				cnf = ISDSRequestConfiguration.CreateFromSecret(a_url, a_jmeno, a_heslo);
-			else if (a_typAut == (int)Enums.TypLoginDb.Portal)
+			else if (a_typAut == (int)Enums.TypLoginDb.Certifikat || a_typAut == (int)Enums.TypLoginDb.Portal)
 				cnf = ISDSRequestConfiguration.CreateFromCertificate(a_url, GSecretNameBuilder.Mailbox.Certificate(a_mailbox, certHash));
 			else
 				cnf = ISDSRequestConfiguration.CreateFromCertificateAndPassword(a_url, a_jmeno, GSecretNameBuilder.Mailbox.Certificate(a_mailbox, certHash), a_heslo);
@@ -521,7 +521,7 @@ namespace Telvovio.Wfl.Server
 				Log.Debug("[BigSignedSentMessageDownload] CreateFromSecret");
 				cnf = ISDSRequestConfiguration.CreateFromSecret(a_url, a_jmeno, a_heslo);
 			}
-			else if (a_typAut == (int)Enums.TypLoginDb.Portal)
+			else if (a_typAut == (int)Enums.TypLoginDb.Certifikat || a_typAut == (int)Enums.TypLoginDb.Portal)
 			{
 				Log.Debug("[BigSignedSentMessageDownload] CreateFromCertificate");
 				cnf = ISDSRequestConfiguration.CreateFromCertificate(a_url, GSecretNameBuilder.Mailbox.Certificate(a_mailbox, certHash));
