@@ -215,13 +215,14 @@ namespace Telvovio.Wfl.Server
                 {
                     throw new Exception(result.dmStatusMessage.ToString());
                 }
+                vysledek = true;
             }
             catch (Exception ex)
             {
                 throw new GWflServerException(23402193, 23421332, ex);
             }
             Log.Debug("End: {0}", vysledek);
-            // vysledek is never set to true, so a successful call returns false; failures surface
+            // A successful call returns true; failures surface
             // only as exceptions.
             return vysledek;
         }
