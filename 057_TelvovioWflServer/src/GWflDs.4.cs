@@ -433,6 +433,7 @@ namespace Telvovio.Wfl.Server
                                 catch (GIsds2Exception)
                                 {
                                     // zachyceni vyjimky wrapperu nad webovou sluzbou ISDS
+                                    throw;
                                 }
                                 catch (GException)
                                 {
@@ -630,6 +631,7 @@ namespace Telvovio.Wfl.Server
                             catch (GIsds2Exception)
                             {
                                 // zachyceni vyjimky wrapperu nad webovou sluzbou ISDS
+                                throw;
                             }
                             catch (GException)
                             {
