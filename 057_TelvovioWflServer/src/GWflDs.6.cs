@@ -295,6 +295,9 @@ namespace Telvovio.Wfl.Server
                             l_je_chyba = false;
                             l_stav_dz_new = loc_dr.stav_dz;
                             l_s_dor_new = loc_ddr.s_dor;
+                            l_dat_odes = new GDateTime();
+                            l_dat_potvrz = new GDateTime();
+                            l_pri_doruc = new GDateTime();
 
                             Log.Debug("STAV ZASILKY - s_dor/stav_dz/pri_doruc = {0}/{1}", loc_ddr.s_dor, loc_dr.stav_dz);
 
@@ -308,10 +311,10 @@ namespace Telvovio.Wfl.Server
                             switch ((string)loc_dorucenky_eSAT.eSAT_StavOdeslani)
                             {
                                 // Waiting to send maps to stav_dz 0 and s_dor 20. For stav_dz, a
-                                // current value of 0 is reported as incompatible, while any other
-                                // value is reset to 0.
+                                // current value of 0 counts as a match, while a higher value is
+                                // reported as incompatible.
                                 case "CEKA_NA_ODESLANI":
-                                    if (loc_dr.stav_dz.Value != 0)
+                                    if (loc_dr.stav_dz.Value <= 0)
                                     {
                                         Log.Debug("[ESATStahniInfoOdesZasilek] STAV v eSAT - StavOdeslani [001]");
                                         l_stav_dz_new = 0;
@@ -338,8 +341,8 @@ namespace Telvovio.Wfl.Server
                                     else if (loc_ddr.s_dor.Value == 20)
                                     {
                                         Log.Debug("eSAT vrátil stav zásilky, který je shodný s aktuálním stavem zásilky - {0}/{1}", loc_dorucenky_eSAT.eSAT_StavOdeslani, loc_ddr.s_dor);
-                                        l_je_chyba = false;
-                                        l_je_chyba_nazev = "eSAT vrátil stav zásilky, který je shodný s aktuálním stavem zásilky - " + loc_dorucenky_eSAT.eSAT_StavOdeslani.ToString() + "/" + loc_ddr.s_dor.ToString();
+                                        if (!l_je_chyba)
+                                            l_je_chyba_nazev = "eSAT vrátil stav zásilky, který je shodný s aktuálním stavem zásilky - " + loc_dorucenky_eSAT.eSAT_StavOdeslani.ToString() + "/" + loc_ddr.s_dor.ToString();
                                     }
                                     else
                                     {
@@ -383,8 +386,8 @@ namespace Telvovio.Wfl.Server
                                     else if (loc_ddr.s_dor.Value == 20)
                                     {
                                         Log.Debug("eSAT vrátil stav zásilky, který je shodný s aktuálním stavem zásilky - {0}/{1}", loc_dorucenky_eSAT.eSAT_StavOdeslani, loc_ddr.s_dor);
-                                        l_je_chyba = false;
-                                        l_je_chyba_nazev = "eSAT vrátil stav zásilky, který je shodný s aktuálním stavem zásilky - " + loc_dorucenky_eSAT.eSAT_StavOdeslani.ToString() + "/" + loc_ddr.s_dor.ToString();
+                                        if (!l_je_chyba)
+                                            l_je_chyba_nazev = "eSAT vrátil stav zásilky, který je shodný s aktuálním stavem zásilky - " + loc_dorucenky_eSAT.eSAT_StavOdeslani.ToString() + "/" + loc_ddr.s_dor.ToString();
                                     }
                                     else
                                     {
@@ -429,8 +432,8 @@ namespace Telvovio.Wfl.Server
                                     else if (loc_ddr.s_dor.Value == 30)
                                     {
                                         Log.Debug("eSAT vrátil stav zásilky, který je shodný s aktuálním stavem zásilky - {0}/{1}", loc_dorucenky_eSAT.eSAT_StavOdeslani, loc_ddr.s_dor);
-                                        l_je_chyba = false;
-                                        l_je_chyba_nazev = "eSAT vrátil stav zásilky, který je shodný s aktuálním stavem zásilky - " + loc_dorucenky_eSAT.eSAT_StavOdeslani.ToString() + "/" + loc_ddr.s_dor.ToString();
+                                        if (!l_je_chyba)
+                                            l_je_chyba_nazev = "eSAT vrátil stav zásilky, který je shodný s aktuálním stavem zásilky - " + loc_dorucenky_eSAT.eSAT_StavOdeslani.ToString() + "/" + loc_ddr.s_dor.ToString();
                                     }
                                     else
                                     {
@@ -469,8 +472,8 @@ namespace Telvovio.Wfl.Server
                                     else if (loc_ddr.s_dor.Value == 200)
                                     {
                                         Log.Debug("eSAT vrátil stav zásilky, který je shodný s aktuálním stavem zásilky - {0}/{1}", loc_dorucenky_eSAT.eSAT_StavOdeslani, loc_ddr.s_dor);
-                                        l_je_chyba = false;
-                                        l_je_chyba_nazev = "eSAT vrátil stav zásilky, který je shodný s aktuálním stavem zásilky - " + loc_dorucenky_eSAT.eSAT_StavOdeslani.ToString() + "/" + loc_ddr.s_dor.ToString();
+                                        if (!l_je_chyba)
+                                            l_je_chyba_nazev = "eSAT vrátil stav zásilky, který je shodný s aktuálním stavem zásilky - " + loc_dorucenky_eSAT.eSAT_StavOdeslani.ToString() + "/" + loc_ddr.s_dor.ToString();
                                     }
                                     else
                                     {
@@ -514,8 +517,8 @@ namespace Telvovio.Wfl.Server
                                     else if (loc_ddr.s_dor.Value == 40)
                                     {
                                         Log.Debug("eSAT vrátil stav zásilky, který je shodný s aktuálním stavem zásilky - {0}/{1}", loc_dorucenky_eSAT.eSAT_StavOdeslani, loc_ddr.s_dor);
-                                        l_je_chyba = false;
-                                        l_je_chyba_nazev = "eSAT vrátil stav zásilky, který je shodný s aktuálním stavem zásilky - " + loc_dorucenky_eSAT.eSAT_StavOdeslani.ToString() + "/" + loc_ddr.s_dor.ToString();
+                                        if (!l_je_chyba)
+                                            l_je_chyba_nazev = "eSAT vrátil stav zásilky, který je shodný s aktuálním stavem zásilky - " + loc_dorucenky_eSAT.eSAT_StavOdeslani.ToString() + "/" + loc_ddr.s_dor.ToString();
                                     }
                                     else
                                     {
@@ -573,9 +576,9 @@ namespace Telvovio.Wfl.Server
                                         l_je_zmena = true;
                                     }
 
-                                    // The receipt date is passed twice, as both date arguments. It
-                                    // keeps the value set by an earlier item unless this item's
-                                    // case assigned a new one.
+                                    // The receipt date is passed as both date arguments. When this
+                                    // item's case set no receipt date, the confirmation date set by
+                                    // the case is passed as the confirmation date.
                                     if (l_s_dor_new != loc_ddr.s_dor)
                                     {
                                         Log.Debug("ZapisDoruceniZasilky - s_dor/s_dor_new - {0}/{1}", loc_ddr.s_dor, l_s_dor_new);
@@ -583,7 +586,7 @@ namespace Telvovio.Wfl.Server
                                             loc_dorucenky_eSAT.lic,
                                             loc_dorucenky_eSAT.por_cislo,
                                             l_s_dor_new,
-                                            l_pri_doruc,
+                                            l_pri_doruc.IsNull ? l_dat_potvrz : l_pri_doruc,
                                             l_pri_doruc,
                                             GResources.GetResourceText(23100238),
                                             loc_ddr.priz_obal,
