@@ -409,7 +409,7 @@ namespace Telvovio.Wfl.Server
                 Database.SQL.SelectImmediate("SELECT krok_inb FROM vas.ginsmbx WHERE mailbox = ?", new IGDbType[] { mailbox }, new IGDbType[] { l_nKrokInb });
                // A zero krok_inb means no lock is held. The first lock stores the lock type
                // itself, together with the start time, the phase and the session user who set it.
-               if (l_nKrokInb == (GInt32)0) {
+               if (l_nKrokInb.IsNull || l_nKrokInb == (GInt32)0) {
                     // blokace nebyla nastavena
                     Database.SQL.Execute("UPDATE vas.ginsmbx SET krok_inb = ?, dat_start = " + Database.DBConst.Sysdate + ", dat_stop=NULL, faze_krok_inb = ?, ixs_zmp_start = ? WHERE mailbox=?",
                         new IGDbType[] { new GInt16((int)typZamku), ServerContext.GetApplicationInfo().Faze, SessionInfo.IxsZmp, mailbox });
