@@ -1976,7 +1976,7 @@ namespace Telvovio.Wfl.Server
                                       "			where a.ser_cislo =1 AND b.ser_cislo = 2 " +
                                       "						AND a.ixb = b.ixb AND a.ixb = wflsepx.ixb" +
                                       "						AND a.soubor_h = b.soubor_h " + cWhereAdd + "\t\t " +
-                                      " ) ";
+                                      " ) ) ";
                 base.FillDataTable(oIO.ServSeznamDuplicitEle, cSQLPRIPRAVA, new GWhereBuilder(), " ORDER BY wflhixb.dat_zmena ");
                 return oIO;
             }
