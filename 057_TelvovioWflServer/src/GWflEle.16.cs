@@ -27,7 +27,7 @@ namespace Telvovio.Wfl.Server
                 foreach (var item in GetListContainerFile(_ixsUlo))
                 {
                     if (IsVnorenyPrvniUrovne(_ixsUlo, item.soubor_hash512))
-                        GetSignInfoContainerFile(item);
+                        fileVerifyInfos.Add(GetSignInfoContainerFile(item));
                 }
             }
 
@@ -423,7 +423,7 @@ namespace Telvovio.Wfl.Server
                                     if (Math.Abs(diff.TotalSeconds) < 3)
                                         find = true;
                                 }
-                                if (find) itemlist.Add(singleItem);
+                                if (find) { itemlist.Add(singleItem); break; }
                             }
                             if (!find)
                                 verifyList.Add(new List<Wfl.Interface.GWflOverInfoItem>() { singleItem });
