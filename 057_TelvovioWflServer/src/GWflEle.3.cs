@@ -291,6 +291,7 @@ namespace Telvovio.Wfl.Server
 
 
                 //pridame do vysledneho vracene udaje z vnorenych podpisovych soobrazku
+                if (config.NavazaneSoubory != null)
                 foreach (GFileInsertConfig navazanySoubor in config.NavazaneSoubory)
                 {
                     // Only linked files that are not the inserted file itself add their entries.
