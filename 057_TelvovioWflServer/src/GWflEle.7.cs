@@ -481,6 +481,7 @@ namespace Telvovio.Wfl.Server{
         // an owner, the new position replaces the whole stored value.
         if(ixs_ref!=null&&!ixs_ref.IsNullOrEmpty || ixs_fun!=null&&!ixs_fun.IsNullOrEmpty || ixs_role!=null&&!ixs_role.IsNullOrEmpty) {
           List<GString> positions = new List<GString>();
+          bool replaced = false;
           foreach(GString oldFuturePosition in oldFuturePositions.Split('|')) {
             GString toAdd = oldFuturePosition;
             // An old entry whose ixs_ref, ixs_fun or ixs_role item equals the new owner value is
@@ -489,8 +490,12 @@ namespace Telvovio.Wfl.Server{
                IsPropertyItemDefinedFor(oldFuturePosition,"ixs_fun",ixs_fun,'#') ||
                IsPropertyItemDefinedFor(oldFuturePosition,"ixs_role",ixs_role,'#')) {
               toAdd = newFuturePosition;
+              replaced = true;
             }
             positions.Add(toAdd);
+          }
+          if(!replaced) {
+            positions.Add(newFuturePosition);
           }
           // A single entry is stored trimmed and without a separator. Several entries are joined
           // back with '|'.
