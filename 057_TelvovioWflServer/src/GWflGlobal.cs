@@ -104,8 +104,8 @@ namespace Telvovio.Wfl.Server
         {
             string lResultValue = GetGlobalUserParametr(_name);
             // A value made only of whitespace falls back to the default, just like an empty one.
-            // The value must not be null, because Trim would throw.
-            if (lResultValue.Trim() == string.Empty)
+            // A null value, meaning the setting was never stored, also falls back to the default.
+            if (lResultValue == null || lResultValue.Trim() == string.Empty)
             {
                 lResultValue = _default;
             }
