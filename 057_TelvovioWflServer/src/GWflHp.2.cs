@@ -456,8 +456,9 @@ public partial class GWflHp : GWflServerBase, IGWflHp
                                                             // evaluation step records that as its error.
                                                             switch (_s_dor.Value)
                                                             {
-                                                                case 0:
                                                                 case 10:
+                                                                    break;
+                                                                case 0:
                                                                 case 90:
                                                                 case 190:
                                                                 case 200:
