@@ -354,7 +354,14 @@ namespace Telvovio.Wfl.Server
       // whose length fits in an int.
       byte[] bytes = new byte[source.Length];
       source.Seek(0, System.IO.SeekOrigin.Begin);
-      source.Read(bytes, 0, (int)source.Length);
+      int offset = 0;
+      while (offset < bytes.Length)
+      {
+        int read = source.Read(bytes, offset, bytes.Length - offset);
+        if (read <= 0)
+          break;
+        offset += read;
+      }
       return bytes;
     }
 
