@@ -553,8 +553,9 @@ namespace Telvovio.Wfl.Server
             where2.Add("wfldprj.ixp = wflspid.ixp");
             where2.Add("wfldprj.priz_obal", OperatorEnum.Equals, new GInt16(20));
             where2.Add(NormalizujSelectDleDB("wfldprj.sxs_obal in (SELECT (a.ixp) || (a.lic) || vas.fn_int_to_string(a.por_cislo) FROM vas.wfldprj a WHERE a.ixs_esu = '") + ixs_esu.ToString().Replace("'", "''") + "' AND a.s_orig = 1 AND (a.s_dor = 20 or ( a.s_dor = 30 AND  (SELECT Count(*) FROM vas.wfldprj b WHERE b.sxs_obal = wfldprj.sxs_obal AND b.priz_obal = 20 AND b.s_dor = 20 ) > 0))) ");
-			string sqlCommand = "SELECT Count(*) FROM vas.wfldprj wfldprj, vas.wflspid wflspid WHERE " + where.Where + " UNION SELECT Count(*) FROM vas.wfldprj wfldprj, vas.wflspid wflspid WHERE " + where2.Where;
-			return Database.SQL.SelectCount(sqlCommand);
+			string sqlCommand = "SELECT Count(*) FROM vas.wfldprj wfldprj, vas.wflspid wflspid WHERE " + where.Where;
+			string sqlCommand2 = "SELECT Count(*) FROM vas.wfldprj wfldprj, vas.wflspid wflspid WHERE " + where2.Where;
+			return Database.SQL.SelectCount(sqlCommand) + Database.SQL.SelectCount(sqlCommand2);
 		}//Trans_GetPocetZasilekKprevzetiZPOI
     }//GWflInfoSouhrn
 }//Telvovio.Wfl.Server
