@@ -492,9 +492,10 @@ namespace Telvovio.Wfl.Server
 				}
 				// The gindesu table is added to FROM only when zastTxt is given, and the LIKE
 				// condition on gindesu.zast_txt is added only in the same case; either one without
-				// the other breaks the query. No join condition to wfldprj is added here.
+				// the other breaks the query. The recipient row is joined to the receipt's recipient.
 				if (!zastTxt.IsNullOrEmpty)
 				{
+					w.Add("gindesu.ixs_esu = wfldprj.ixs_esu AND gindesu.lic = wfldprj.lic_zast AND gindesu.por_zast = wfldprj.por_zast");
 					GWhere zt = new GWhere("gindesu.zast_txt", OperatorEnum.Like, zastTxt);
 					zt.CaseSensitive = !_nonCaseSensitive;
 					w.Add(zt);
