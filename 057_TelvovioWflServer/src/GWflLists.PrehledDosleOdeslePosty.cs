@@ -59,7 +59,7 @@ namespace Telvovio.Wfl.Server
 				GDateTime doToDateTime = IGWflCommon.ResolveDateTimeDo(toDate);
 
 				// Despite its name this is 1 January of the fromDate year, so it can fall before
-				// fromDate; the exclusion subquery below is bound to it as its upper date bound.
+				// fromDate; the exclusion subquery below is bound to it as its lower date bound.
 				GDate toDateRec = (GDate)new GDateTime(new DateTime((int)(fromDate.Year), 1, 1));
 
 				string sql =
@@ -91,9 +91,9 @@ namespace Telvovio.Wfl.Server
 				where += " AND ee.dat_cil <= ? and ee.priz_spis <> 2 ";
 				where += " and ee.ixs_su_cil = ?) ";
 
-				// The three values fill the three ? placeholders in order: fromDate, toDateRec,
+				// The three values fill the three ? placeholders in order: toDateRec, fromDate,
 				// ixsSuCil.
-				filter.Add(where, fromDate, toDateRec, ixsSuCil);
+				filter.Add(where, toDateRec, fromDate, ixsSuCil);
 
 				if (FilterDok != string.Empty)
 				{
