@@ -134,7 +134,7 @@ namespace Telvovio.Wfl.Server
                     else
                     {
                         //pokud je i mladsi nez item, tak ho nastavim na i
-                        if (i.SignDate != null && i.SignDate > item.SignDate)
+                        if (i.SignDate != null && (item.SignDate == null || i.SignDate > item.SignDate))
                         {
                             item = i;
                         }
