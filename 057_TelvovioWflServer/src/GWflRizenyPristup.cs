@@ -959,6 +959,11 @@ namespace Telvovio.Wfl.Server
                     this.ReinitServerContext();
                 }
 
+                if (callDnpInit)
+                {
+                    DnpInit(false);
+                }
+
                 foreach (SeznamAktOprRow r in dt.Rows)
 				{
 					if ((r.aktivita == 100) || (r.aktivita == 300))
