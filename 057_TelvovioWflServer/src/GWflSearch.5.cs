@@ -493,9 +493,8 @@ namespace Telvovio.Wfl.Server
             Telvovio.General.GFilter<Telvovio.Wfl.Interface.GHledaniFulltextFilterEnum>[] filtersFulltext,
             bool newTransaction)
         {
-            // Passes false for hledatDleExpression and always passes true as newTransaction,
-            // whatever value the caller gave.
-            return HledaniVObsahuElektronickychDokumentu(obsahuje, neobsahuje, false, expression, kombinaceVysledkuHledani, typDokumentu, oblast, typDb, typVysledkuHledani, filtersPisemnost, filtersFulltext, true);
+            // Passes false for hledatDleExpression and keeps the caller's newTransaction.
+            return HledaniVObsahuElektronickychDokumentu(obsahuje, neobsahuje, false, expression, kombinaceVysledkuHledani, typDokumentu, oblast, typDb, typVysledkuHledani, filtersPisemnost, filtersFulltext, newTransaction);
         }
 
         /// <summary>
