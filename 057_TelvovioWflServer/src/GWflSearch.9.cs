@@ -272,14 +272,14 @@ namespace Telvovio.Wfl.Server
                         #endregion
 
                         // The quoted value is placed both in a direct comparison with the current
-                        // owner and in the history test on wflhupi. The direct comparison always
-                        // uses "=", even when the operator is NotEqual.
+                        // owner and in the history test on wflhupi. Both use the filter's operator
+                        // ("!=" for NotEqual, "=" otherwise).
                         GString respo2 = Quote((GString)item.OperatorValueList[0].Value);
                         OperatorEnum oper2a = item.OperatorValueList[0].Operator;
                         string where2a = string.Format("{0} {1}",
                             oper2a.Equals(OperatorEnum.Different) ? "!=" : "=", respo2);
 
-                        where.SetTextWhere("(wflspid.ixs_fun_akt = " + respo2 + " OR ( EXISTS (SELECT wflhupi.ixs_fun_od " +
+                        where.SetTextWhere("(wflspid.ixs_fun_akt " + where2a + " OR ( EXISTS (SELECT wflhupi.ixs_fun_od " +
                                            " FROM vas.wflhupi wflhupi WHERE wflhupi.ixp = wflspid.ixp AND (wflhupi.ixs_fun_do " +
                                            where2a + " OR wflhupi.ixs_fun_od " + where2a + " ))))");
                         break;
