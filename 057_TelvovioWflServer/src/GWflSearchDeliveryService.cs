@@ -117,9 +117,13 @@ namespace Telvovio.Wfl.Server
 				{
 					GWflSearchDataSet.WflDokumentyDataTable dtTmp4 = new GWflSearchDataSet.WflDokumentyDataTable();
 
-					// Only the pending AND group is compared with the XOR item; rows merged into
-					// dt earlier are not part of this comparison.
-					GWflSearchDataSet.WflDokumentyDataTable orig = EvalData(filtry, InputDto);
+					// The result so far, together with the pending AND group, is compared with
+					// the XOR item.
+					GWflSearchDataSet.WflDokumentyDataTable orig = dt;
+					if (filtry.Count > 0)
+					{
+						orig.Merge(EvalData(filtry, InputDto));
+					}
 
 					filtry = new List<GHledaniDoruceniFilter>() { item.Filter };
 					GWflSearchDataSet.WflDokumentyDataTable dtTmp3 = EvalData(filtry, InputDto);
@@ -139,7 +143,7 @@ namespace Telvovio.Wfl.Server
 						}
 					}
 
-					// dt is replaced, so any earlier OR results are dropped. For example, a group
+					// dt is replaced by the symmetric difference. For example, a group
 					// giving ixp 1 and 2 with an XOR item giving 2 and 3 leaves 1 and 3.
 					dt = dtTmp4;
 					filtry = new List<GHledaniDoruceniFilter>();
