@@ -108,9 +108,14 @@ namespace Telvovio.Wfl.Server
 				{
 					GWflSearchDataSet.WflDokumentyDataTable dtTmp4 = new GWflSearchDataSet.WflDokumentyDataTable();
 
-					// XOR compares only the pending AND group with this item; rows merged into dt
-					// earlier are left out of the comparison.
-					GWflSearchDataSet.WflDokumentyDataTable orig = EvalData(filtry, InputDto);
+					// XOR compares the rows collected so far, including the pending AND group,
+					// with this item.
+					if (filtry.Count > 0)
+					{
+						GWflSearchDataSet.WflDokumentyDataTable dtTmp = EvalData(filtry, InputDto);
+						dt.Merge(dtTmp);
+					}
+					GWflSearchDataSet.WflDokumentyDataTable orig = dt;
 
 					filtry = new List<GHledaniSpisuFilter>() { item.Filter };
 					GWflSearchDataSet.WflDokumentyDataTable dtTmp3 = EvalData(filtry, InputDto);
@@ -130,7 +135,7 @@ namespace Telvovio.Wfl.Server
 						}
 					}
 
-					// dt is replaced, so earlier OR results are lost. Rows found on both sides are
+					// dt is replaced by the combined result. Rows found on both sides are
 					// dropped.
 					dt = dtTmp4;
 					filtry = new List<GHledaniSpisuFilter>();
