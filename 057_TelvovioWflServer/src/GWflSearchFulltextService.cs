@@ -67,10 +67,9 @@ namespace Telvovio.Wfl.Server
 
 					if (dtTmpInner2.Count != 0 || dtTmpInner.Count != 0)
 					{
-						// If both sides have any rows, the result becomes empty; rows are not
-						// compared one by one. A per-row difference on ixp is taken only when one
-						// side is empty.
-						if (dtTmpInner2.Count > 0 && dtTmpInner.Count > 0)
+						// Rows are compared one by one on ixp; a row is kept if it occurs on only
+						// one side.
+						if (dtTmpInner2.Count == 0 && dtTmpInner.Count == 0)
 						{
 							dt = new GWflSearchDataSet.WflDokumentyDataTable();
 						}
@@ -97,12 +96,19 @@ namespace Telvovio.Wfl.Server
 				else // jakákoliv položka kromě první s operátorem AND
 				{
 					GWflSearchDataSet.WflDokumentyDataTable dtTmpInner = EvalData(InputDto, item);
-					// AND works on counts only. If both sides have rows, the new rows are merged
-					// in, which is a union, not an intersection. If either side is empty, the
-					// result is emptied.
+					// AND keeps the rows of the current result whose ixp also occurs in the new
+					// rows. If either side is empty, the result is emptied.
 					if (dt.Count > 0 && dtTmpInner.Count > 0)
 					{
-						dt.Merge(dtTmpInner);
+						GWflSearchDataSet.WflDokumentyDataTable dtTmpInner2 = new GWflSearchDataSet.WflDokumentyDataTable();
+						foreach (DataRow dr in dt.Rows)
+						{
+							if (dtTmpInner.Select("ixp = '" + dr["ixp"] + "'").Length > 0)
+							{
+								dtTmpInner2.ImportRow(dr);
+							}
+						}
+						dt = dtTmpInner2;
 					}
 					else
 					{
