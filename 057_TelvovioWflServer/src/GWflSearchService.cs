@@ -136,7 +136,10 @@ namespace Telvovio.Wfl.Server {
 					// 3) provest hledani locEval (puvodni tabulka)
 					// 4) provest merge tables
 					Telvovio.Wfl.Interface.GWflSearchDataSet.WflDokumentyDataTable table4 = new Telvovio.Wfl.Interface.GWflSearchDataSet.WflDokumentyDataTable();
-					Telvovio.Wfl.Interface.GWflSearchDataSet.WflDokumentyDataTable origin = EvalData(locEvalFilter, InputDto);
+					Telvovio.Wfl.Interface.GWflSearchDataSet.WflDokumentyDataTable origin = retTable;
+					if (locEvalFilter.Count > 0) {
+						origin.Merge(EvalData(locEvalFilter, InputDto));
+					}
 					locEvalFilter = new List<GObecneHledaniFilter>() { filtrDto.Filter };
 					Telvovio.Wfl.Interface.GWflSearchDataSet.WflDokumentyDataTable newer = EvalData(locEvalFilter, InputDto);
 					foreach (DataRow row in origin.Rows) {
