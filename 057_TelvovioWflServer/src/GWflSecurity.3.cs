@@ -714,9 +714,9 @@ namespace Telvovio.Wfl.Server
 					{
 						if (val != null && val2 != null)
 						{
-							// Primitive and string values are reported only when they differ by
-							// Equals but print the same text.
-							if (!val.Equals(val2) && val.ToString() == val2.ToString())
+							// Primitive and string values are reported when they differ by
+							// Equals.
+							if (!val.Equals(val2))
 							{
 								err.AppendLine(
 									$"{one.ToString()}{properties.Name} does not match {two.ToString()}{properties.Name}: {val?.ToString() ?? "null"} - {val2?.ToString() ?? "null"}");
@@ -729,11 +729,10 @@ namespace Telvovio.Wfl.Server
 						}
 					}
 				}
-				else
+				else if (val != null && val2 != null)
 				{
 					// Other property types are compared recursively; if only one side is null, the
-					// difference was already recorded above and the recursive call then fails on
-					// the null.
+					// difference was already recorded above and no recursive call is made.
 					CompareObjects(val, val2, ref err);
 				}
 			}
