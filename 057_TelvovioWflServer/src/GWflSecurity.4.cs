@@ -304,6 +304,7 @@ namespace Telvovio.Wfl.Server
 					act.SetStatusNotSigned(GDatabaseDateTime.Now);
 					act.Ixb = ixb;
 					act.IxbSgn = GString.Null;
+					UlozitInformaceOOvereni(new GWflOverInfoItem[] { act }, ixb, true);
 
 					if (!elp.IsNull)
 					{
