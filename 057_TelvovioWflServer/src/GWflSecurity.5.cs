@@ -213,9 +213,8 @@ namespace Telvovio.Wfl.Server
                             stavRazitka = (GInt16)(int)(ts.StavOvereni);
                         }
                         ElpCasRazitkoEnum typRazitka = ElpCasRazitkoEnum.Podpis; //default
-                        // hasTs is shared across the loop, so once any earlier signature had a
-                        // timestamp, later signatures without one are also stored as CasRazitko.
-                        if (hasTs)
+                        // Only a signature that has its own timestamp is stored as CasRazitko.
+                        if (overeniPomocneItem.HasTimestamp())
                         {
                             typRazitka = ElpCasRazitkoEnum.CasoveRazitko;
                         }
