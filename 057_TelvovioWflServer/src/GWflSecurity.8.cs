@@ -72,8 +72,8 @@ namespace Telvovio.Wfl.Server
             }
             catch (Exception ex)
             {
-                // Rollback runs even when the caller owns the transaction.
-                Database.Rollback();
+                // Rollback runs only when this method owns the transaction.
+                if (newTransaction) Database.Rollback();
                 errorMsg = GResources.GetResourceText(29350072) + ex.Message; //Certifikát nebyl načten: {0}
                 return GString.Null;
             }
@@ -547,9 +547,9 @@ namespace Telvovio.Wfl.Server
 
                 // najdu certifikat nadrizene autority
                 Log.Debug("Trying to find certificate's issuer");
-                // The issuer starts as a non-null empty instance. When certs has one element, it
-                // stays that way, and the store lookup below does not run.
-                GCertificate issuerCertificate = new GCertificate();
+                // The issuer starts as null. When certs has one element, or no issuer is found in
+                // the input, the store lookup below runs.
+                GCertificate issuerCertificate = null;
                 if (certs != null && certs.Length > 1)
                 {
                     issuerCertificate = (GCertificate)GCertificateChain.GetIssuer(certificate, certs);
