@@ -756,7 +756,7 @@ namespace Telvovio.Wfl.Server
                     GDateTime changeDateTime = (GDateTime)GetServerDateTime();
                     Database.SQL.Execute(
                         "UPDATE vas.spiskab SET typ_konf = ?, konflikt1 = ?, konflikt2 = ?, konflikt3 = ?, konflikt4 = ?, pozice_chyby = ?, dat_zmena  = ?, zmenu_prov = ? WHERE ixb_aip = ? AND ixs_zup = ? AND typ_kont = ?",
-                        new IGDbType[] { typKonfliktu, textKonfliktu1, textKonfliktu2, textKonfliktu3, textKonfliktu4, poziceChyby, changeDateTime, SessionInfo.IxsFun, ixbAip, ixsZup, typKontroly });
+                        new IGDbType[] { typKonfliktu, textKonfliktu1, textKonfliktu2, textKonfliktu3, textKonfliktu4, poziceChyby, changeDateTime, SessionInfo.IxsZmp, ixbAip, ixsZup, typKontroly });
                 }
 
                 if (newTransaction) Database.Commit();
