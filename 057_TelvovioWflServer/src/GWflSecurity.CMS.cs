@@ -93,9 +93,9 @@ namespace Telvovio.Wfl.Server
                 }
                 if (info.Child != null && info.Child.Count > 0)
                 {
-                    // Index 0 is skipped here; elsewhere Child[0] is read as the timestamp, so
-                    // only entries after it get issuer and certificate lookups in this loop.
-                    for (int i = 1; i < info.Child.Count; i++)
+                    // Index 0 is skipped only when it holds the timestamp; elsewhere Child[0] is
+                    // then read as the timestamp, so only entries after it get lookups in this loop.
+                    for (int i = info.HasTimestamp() ? 1 : 0; i < info.Child.Count; i++)
                     {
                         var signature = info.Child[i];
                         if (signature.Certificate != null)
