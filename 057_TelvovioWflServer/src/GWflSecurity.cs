@@ -722,6 +722,10 @@ namespace Telvovio.Wfl.Server
             try
             {
               timeStampData = telvovioProxyClient.CreateTimeStampForHash(timeStampInfo.AuthorizeUserName, timeStampInfo.AuthorizePassword.GetValue(""), usrCertFromSession, timeStampInfo.URL, hashData, (GHashAlgEnum)hashAlg, out status, out statusCreate);
+              if (timeStampData == null || timeStampData.Length == 0)
+              {
+                throw new GException(29500785, 29550303, status, statusCreate);
+              }
             }
             catch (Exception ex1)
             {
