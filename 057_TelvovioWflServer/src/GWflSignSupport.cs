@@ -96,9 +96,12 @@ namespace Telvovio.Wfl.Server
                     FileData = GIOSupport.StreamToBytes(soubor)
                 };
                 new GWflEle().PodepisElektronickyDokument(ref sgnConfig);
-                // Only the local parameter is reassigned. The caller's stream does not receive the
-                // signed data from this branch.
-                soubor = GIOSupport.BytesToStream(sgnConfig.SignedFile.GetFileData());
+                // The signed data replaces the content of the caller's stream.
+                var signedData = sgnConfig.SignedFile.GetFileData();
+                soubor.Seek(0, SeekOrigin.Begin);
+                soubor.SetLength(0);
+                soubor.Write(signedData, 0, signedData.Length);
+                soubor.Seek(0, SeekOrigin.Begin);
                 return; //už máme podepsáno
             }
             else
