@@ -480,19 +480,18 @@ namespace Telvovio.Wfl.Server
 			if (stavSul == null || stavSul.IsNull)
 				throw new GArgumentNullException(23900083);
 
-			// stav_sul 70 and 75 mean the box is outside the archive. Every other value, including
-			// 90 and any unlisted state, counts as inside.
+			// stav_sul 70 and 75 mean the box is outside the archive. State 90 depends on the
+			// current archive, and any unlisted state counts as inside.
 			if (stavSul.Value == 70 || stavSul.Value == 75)
 				return false;
 
 			if (stavSul.Value == 90)
 			{
-				// For state 90 the archive check runs in the caller's transaction, but its result
-				// is ignored, so the answer stays true. The call can still throw
+				// For state 90 the archive check runs in the caller's transaction, and its result
+				// is the answer. The call can still throw
 				// GArgumentNullException when ixsSpiAkt is null or empty, so a state-90 box with
 				// no current archive fails instead of returning.
-				IsSUSpisovna(ixsSpiAkt, false);
-				return true;
+				return IsSUSpisovna(ixsSpiAkt, false);
 			}
 
 			return true;
