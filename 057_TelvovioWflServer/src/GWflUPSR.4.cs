@@ -151,7 +151,7 @@ namespace Telvovio.Wfl.Server
 				// with "@(POSTOUPENI)@" (any letter case). The length check stops Substring from
 				// throwing on notes shorter than 14 characters. The marker is put in front of the
 				// subject.
-				if(l_rDetailOdeslaniEMailu.pri_el_obraz == (GInt16)555 || l_rDetailOdeslaniEMailu.typ_zpr == (GInt16)30 || (!l_rDetailOdeslaniEMailu.poznamka.IsNullOrEmpty && l_rDetailOdeslaniEMailu.poznamka.Value.Length >= 14 && l_rDetailOdeslaniEMailu.poznamka.Value.Trim().ToUpper().Substring(0,14) == "@(POSTOUPENI)@"))
+				if(l_rDetailOdeslaniEMailu.pri_el_obraz == (GInt16)555 || l_rDetailOdeslaniEMailu.typ_zpr == (GInt16)30 || (!l_rDetailOdeslaniEMailu.poznamka.IsNullOrEmpty && l_rDetailOdeslaniEMailu.poznamka.Value.Trim().Length >= 14 && l_rDetailOdeslaniEMailu.poznamka.Value.Trim().ToUpper().Substring(0,14) == "@(POSTOUPENI)@"))
 				{
 					l_sVec = "@(POSTOUPENI)@" + l_sVec.Trim();
 					l_lJePostoupeni = true;
@@ -308,7 +308,7 @@ namespace Telvovio.Wfl.Server
 
 
                     // The recipient mailbox is checked only for these three classes. Every listed
-                    // result, OK included, ends the send here, and the resource text, cut to 50
+                    // result ends the send here, and the resource text, cut to 50
                     // characters, is returned. A message is sent only when the check gives some
                     // other result or no data.
                     if (sktClass == "EGOV_APPLICATION" ||
@@ -330,8 +330,7 @@ namespace Telvovio.Wfl.Server
                                 || odpoved.Data.vysledek == GVysledekOvereniEDeskSchrankyEnum.OVM_NEPODPORUJE_ESD_TYP_NELZE_RIZENI_VIA_OVM
                                 || odpoved.Data.vysledek == GVysledekOvereniEDeskSchrankyEnum.ESD_TYP_NEEXISTUJE_V_GENERICKYCH_PRIPADECH
                                 || odpoved.Data.vysledek == GVysledekOvereniEDeskSchrankyEnum.UZIVATEL_OVM_NED_NEMA_EDESK_SCHRANKU
-                                || odpoved.Data.vysledek == GVysledekOvereniEDeskSchrankyEnum.OSTATNI_CHYBY_VALIDACE_PRIPADU_OSTATNI
-                                || odpoved.Data.vysledek == GVysledekOvereniEDeskSchrankyEnum.OK) 
+                                || odpoved.Data.vysledek == GVysledekOvereniEDeskSchrankyEnum.OSTATNI_CHYBY_VALIDACE_PRIPADU_OSTATNI) 
                             {
                                 string text = GResources.GetResourceText(31956107, odpoved.Data.vysledek.ToString());
                                 
@@ -421,15 +420,14 @@ namespace Telvovio.Wfl.Server
 						MetadataContainerType metadataContainer = new MetadataContainerType();
 						foreach(XmlElement xmlRec in odpoved.Body.Any)
 						{
-							// The test looks at the first body element, not at xmlRec, so every
-							// element is deserialized as the type of the first one.
-							if(odpoved.Body.Any[0].LocalName == "MessageContainer")
+							// Each body element is deserialized according to its own name.
+							if(xmlRec.LocalName == "MessageContainer")
 							{
 								messageContainerDo = GPsrSerializer.FromXmlElement<MessageContainer>(xmlRec, null);
 								messageContainerOd = GPsrSerializer.FromXmlElement<MessageContainer>(xmlRec, null);
 							}
 
-							if(odpoved.Body.Any[0].LocalName == "MetadataContainer")
+							if(xmlRec.LocalName == "MetadataContainer")
 							{
 								metadataContainer = GPsrSerializer.FromXmlElement<MetadataContainerType>(xmlRec, null);
 							}
@@ -474,6 +472,7 @@ namespace Telvovio.Wfl.Server
 
 						//Message Container
 						messageContainerOd.MessageId = messageId.ToString();
+						sOdMessageId = messageId.ToString();
 						messageContainerOd.SenderId = (string)l_rDetailOdeslaniEMailu.id_ds_odes;
 						messageContainerOd.RecipientId = (string)l_sIdDs;
 						messageContainerOd.MessageType = "UPVS.Forward";
@@ -612,6 +611,7 @@ namespace Telvovio.Wfl.Server
 						}
 						catch(GIsds2Exception)
 						{
+							throw;
 						}
 						catch(GException ex)
 						{
