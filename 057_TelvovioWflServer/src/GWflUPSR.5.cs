@@ -261,7 +261,7 @@ namespace Telvovio.Wfl.Server
 
                         Log.Debug("DSPridejElPrilohy- l_oWflspri.OtevreniNavazanehoEDokumentu-stop");
 
-                        previusFileMimeType = l_oGWflEle.GetMimeType(l_oStreamSoubor, Path.GetExtension(l_sPuvodniNazevSouboru), l_sIxb, l_iVerzeDokumentu);
+                        previusFileMimeType = l_oGWflEle.GetMimeType(l_oStreamSoubor, Path.GetExtension(l_sPuvodniNazevSouboru), l_sIxb, GInt32.Null);
                      }
                      else
                      /**
