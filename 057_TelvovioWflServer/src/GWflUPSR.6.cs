@@ -320,12 +320,14 @@ namespace Telvovio.Wfl.Server
         private GString getPosta(GString Psc, GInt16 Stat)
         {
             // Results are cached per instance in m_sPosta, keyed by the last postal code and
-            // country that matched. The lookup runs again only when either key changes.
+            // country that were looked up. The lookup runs again only when either key changes.
             if (m_sPostaPsc != Psc || m_nPostaStat != Stat)
             {
+                m_sPosta = GString.Null;
+                m_nPostaStat = Stat;
+                m_sPostaPsc = Psc;
                 // With a null code or country, or a lookup that does not return exactly one row,
-                // the cache is left as it was. The previously cached post office name is then
-                // returned, which may belong to another address or be unset.
+                // the post office name is returned unset.
                 if (!Psc.IsNull && !Stat.IsNull)
                 {
                     GGinspscDataSet.SeznamDataTable dt = CreateServer<GGinspsc>(null).GetData(new[] { new GFilter<FilterGinspsc>(FilterGinspsc.stat, OperatorEnum.Equals, Stat),
