@@ -206,7 +206,7 @@ namespace Telvovio.Wfl.Server
             };
 
             // The bytes are always decoded as UTF-8, whatever encoding the XML declaration names.
-            xmlDoc.LoadXml(System.Text.UTF8Encoding.UTF8.GetString(xmlData));
+            xmlDoc.LoadXml(System.Text.UTF8Encoding.UTF8.GetString(xmlData).TrimStart('\uFEFF'));
             using (MemoryStream ms = new MemoryStream(xsdData))
             {
                 return ValidaceXMLvsXSD(xmlDoc, ms, out chyba);
