@@ -57,18 +57,20 @@ namespace Telvovio.Wfl.Server
         public Dictionary<short, string> Values(string categoriesFilter)
         {
             GString profile = ServerContext.GetLoginInfo().Profile;
-            if (!_cache.ContainsKey((string)profile))
+            string key = (string)profile + "\0" + categoriesFilter;
+            if (!_cache.ContainsKey(key))
             {
                 lock (_cacheLock)
                 {
                     GString locked_profile = ServerContext.GetLoginInfo().Profile;
-                    if (!_cache.ContainsKey((string)locked_profile))
+                    string locked_key = (string)locked_profile + "\0" + categoriesFilter;
+                    if (!_cache.ContainsKey(locked_key))
                     {
-                        _cache[(string)locked_profile] = GetData(categoriesFilter, false);
+                        _cache[locked_key] = GetData(categoriesFilter, false);
                     }
                 }
             }
-            return new Dictionary<short, string>(_cache[(string)profile]);
+            return new Dictionary<short, string>(_cache[key]);
         }
 
         #endregion
