@@ -21,7 +21,7 @@ namespace Telvovio.Wfl.Server
                 // Only active rows (aktivita 100) of the requested graph are loaded.
                 wb.Add("spis_graf", OperatorEnum.Equals, spisGraf);
                 wb.Add("wfldgra.aktivita IN (100)");
-                wb.Add("EXISTS (SELECT ixs_su FROM vas.ginspod WHERE ginspod.aktivita IN (100,500))");
+                wb.Add("EXISTS (SELECT ixs_su FROM vas.ginspod WHERE ginspod.ixs_su = wfldgra.ixs_su AND ginspod.aktivita IN (100,500))");
 
                 var sql = @"SELECT wfldgra.spis_graf, 
 						 wfldgra.ixs_su, 
