@@ -27,9 +27,9 @@ namespace Telvovio.Wfl.Server
         /// </remarks>
         public void PridejPoznamku2(GString ixp, GString poznamka, Telvovio.Wfl.Interface.TypPoznamky typPoz, GInt16 zInt, GInt32 porCisloPuv, GInt16 ktgPozn)
         {
-            // zInt is ignored and replaced with 0 here, while porCisloPuv and ktgPozn are passed
+            // zInt, porCisloPuv and ktgPozn are passed
             // through.
-            PridejPoznamku2(ixp, poznamka, typPoz, GInt16.Parse(0), porCisloPuv, ktgPozn, true);
+            PridejPoznamku2(ixp, poznamka, typPoz, zInt, porCisloPuv, ktgPozn, true);
         }
 
         /// <remarks>
@@ -339,7 +339,7 @@ namespace Telvovio.Wfl.Server
 
                 // A null-initialised text means only aktivita is updated, and zapisTypPoz false
                 // keeps the note type.
-                ZmenPoznamkuInternal(ixp, porCis, new GString((ushort)254, true), aktivita, Telvovio.Wfl.Interface.TypPoznamky.SledovaniPohybuDokumentu, GInt32.Null, GInt16.Null, false, true);
+                ZmenPoznamkuInternal(ixp, porCis, new GString((ushort)254, true), aktivita, Telvovio.Wfl.Interface.TypPoznamky.SledovaniPohybuDokumentu, GInt32.Null, GInt16.Null, false, newTransaction);
             }
             catch
             {
