@@ -28,6 +28,7 @@ namespace Telvovio.Wfl.Server
             try
             {
                 GSelectBuilder select = new GSelectBuilder();
+                GBoolean OnlyActive = new GBoolean(true);
                 select.From("vas.wfldpoz wfldpoz");
                 GWhereBuilder where = new GWhereBuilder();
 
@@ -52,8 +53,8 @@ namespace Telvovio.Wfl.Server
                     }
                 }
 
-                // The field starts true and is not reset between calls, so it holds whatever the
-                // last OnlyActive filter set.
+                // The local flag starts true for each call, so it holds whatever this request's
+                // OnlyActive filter set.
                 if (OnlyActive)
                 {
                     where.Add("wfldpoz.aktivita = 100");
