@@ -227,8 +227,8 @@ namespace Telvovio.Wfl.Server
 
          // Only when the database parameter vyp_balicky is 1, a shipment whose delivery method is
          // 0 or 10 and whose handling is not 0 or 10 is also written to the posting sheet. stranka
-         // and poradi keep the empty values set at the top, because the sheet's page and order go
-         // to local variables.
+         // and poradi return the sheet's page and order, or keep the empty values set at the top
+         // when nothing is written.
          if (Configuration.GetDatabaseParameter("vyp_balicky", (int)0) == 1)
          {
             foreach (DataRow row in insertedRows.Rows)
@@ -241,6 +241,8 @@ namespace Telvovio.Wfl.Server
                   // Zaloguj do PDA
                   GInt32 stranka_vrat = 0, poradi_vrat = 0;
                   ZapisZasilkuDoPodacihoArchu(sxs, out stranka_vrat, out poradi_vrat, false);
+                  stranka = stranka_vrat;
+                  poradi = poradi_vrat;
                }
             }
          }
