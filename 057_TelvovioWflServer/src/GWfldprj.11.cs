@@ -39,9 +39,13 @@ namespace Telvovio.Wfl.Server
                 // ověření jestli je vůbec první balíček v dané SU, pokud ne tak se vytvoří a jako informaci dá že je první                
                 if (GetPocetZasilekVBalickuProSU(true) == 0)
                 {
-                    // Creates the office row with page counter 0. The local page is set to 0 to
+                    // The office row with page counter 0 is created here only when the count call
+                    // has not already created it. The local page is set to 0 to
                     // match, and the caller relies on that 0 as the new-page signal further down.
-                    CreateBalicekZasilekProSU(true);
+                    if (PosledniCisloStrankyPodacihoArchuProSU(ixsSpisovyUzel, true).IsNull)
+                    {
+                        CreateBalicekZasilekProSU(true);
+                    }
                     _stranka = 0;
                 }
 
