@@ -211,11 +211,12 @@ namespace Telvovio.Wfl.Server
                 if (!_polozky.ZpusobDorEdit || _polozky.zpusob_dor.IsNull)
                 {
                     zpusobDor = _data_loopVar.zpusob_dor;
+                    ktgZpusobDor = (zpusobDor == null || zpusobDor.IsNull) ? GInt16.Null : GetKtgZpusobDor(zpusobDor);
                 }
 
 
 
-                switch (ktgZpusobDor.Value)
+                switch (ktgZpusobDor.IsNull ? (short)0 : ktgZpusobDor.Value)
 
                 {
                     // Only these delivery categories go through the destination and extra-service
@@ -240,9 +241,9 @@ namespace Telvovio.Wfl.Server
                         }
 
                         string hlaskaKontrolaZahr = String.Empty;
-                        // The delivery method is passed as the _druhZas argument of
+                        // The mail type is passed as the _druhZas argument of
                         // KontrolaZahranicnihoOdeslani.
-                        result = this.KontrolaZahranicnihoOdeslani(ixsEsu, zpusobDor, out hlaskaKontrolaZahr);
+                        result = this.KontrolaZahranicnihoOdeslani(ixsEsu, druhZas, out hlaskaKontrolaZahr);
                         if (!result)
                         {
                             //-- Je pozadavek na vysilani na cil, ktery nevede v nastavene vetvi systemu
@@ -416,12 +417,12 @@ namespace Telvovio.Wfl.Server
                 // The list is split on commas, and each token is trimmed before the search. An
                 // empty list returns true.
                 List<string> seznamSluzebProhledani = this.GetList(_hledaneSluzby, ',');
+                List<string> seznamPovolenychSluzeb = this.GetList(_vsechnyPovolSluzby, ',').ConvertAll(s => s.Trim());
 
                 foreach (string sluzba in seznamSluzebProhledani)
                 {
-                    // This is a plain substring search, not a token match. Code "1" counts as
-                    // allowed when the list contains "12".
-                    if (!String.Format((String)_vsechnyPovolSluzby).Contains(sluzba.Trim()))
+                    // Each code is compared with the allowed codes as a whole token.
+                    if (!seznamPovolenychSluzeb.Contains(sluzba.Trim()))
                         return false;
                 }
             }
