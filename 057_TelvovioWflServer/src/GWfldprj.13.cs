@@ -700,7 +700,7 @@ namespace Telvovio.Wfl.Server
 									+ " WHERE " + _whereBuilder.Where
 									);
 
-			return _count > 1 ? true : false;
+			return _count > 0 ? true : false;
 		}
 		#endregion
 
@@ -757,7 +757,8 @@ namespace Telvovio.Wfl.Server
 						Byte[] _barr = _ginsfilServer.LoadBlobFromGinsfil((string)_l_obr, null, null, false);
 						if (_barr != null)
 						{
-							using (System.IO.MemoryStream _ms = GIOSupport.BytesToStream(_barr))
+							// The stream stays open for the image's lifetime, as GDI+ reads from it lazily.
+							System.IO.MemoryStream _ms = GIOSupport.BytesToStream(_barr);
 							{
 								Image _img = Image.FromStream(_ms);
 								if (_img != null)
