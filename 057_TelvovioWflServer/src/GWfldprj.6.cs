@@ -124,10 +124,10 @@ namespace Telvovio.Wfl.Server
             , bool newTransaction)
         {
             GInt16 oSDor = new GInt16();
-            // The target overload takes no druhZasZach and takes oSDor.
+            // The target overload takes druhZasZach and oSDor.
             return UlozitOpravitOdeslatZasilku(
             ixp, lic, porCislo, orig
-            , zpusobDor, druhZas
+            , zpusobDor, druhZas, druhZasZach
             , kombSluzeb, idDorucenky, ixsEsu
             , licZast, porZast
             , st0, st1, st2, st3, st4, st5, st6, st7
