@@ -380,7 +380,7 @@ namespace Telvovio.Wfl.Server
 				.Add($"{jmenoTabulky}.ixs_fun_akt")
 				.Add($"{jmenoTabulky}.ixs_su_akt")
 				.AddSubselect("nazev", "vas.ginspod ginspod", "ginspod.ixs_su = " + jmenoTabulky + ".ixs_su_akt", "nazev_su_akt")
-				.From($"vas.{jmenoTabulky} wflspid")
+				.From($"vas.{jmenoTabulky} {jmenoTabulky}")
 				.Where("ixp", OperatorEnum.Equals, _sxs.Ixp);
 
 			// Provedeme select a vratime vysledek z databaze.
