@@ -458,7 +458,8 @@ namespace Telvovio.Wfl.Server
 					" SET"					+
 					" aktivita = ?"			+
 					" WHERE ixp = ? AND por_cislo = ?", aktivita, ixp, porCislo);
-				Database.Commit();
+				if (newTransaction)
+					Database.Commit();
 			}
 			catch (Exception exc)
 			{
