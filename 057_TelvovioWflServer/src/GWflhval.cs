@@ -153,7 +153,12 @@ namespace Telvovio.Wfl.Server {
                 if(handleConnection) {
                     ReinitServerContext();
                 }
-                Database.SQL.SelectImmediate("SELECT MAX(vysl_valid) FROM vas.wflhval WHERE ixs_ulo = ? AND val_plugin = ? ", new GDbType[] { ixsUlo.Trimmed, new GInt16((int)plugin) }, new GDbType[] { vyslValid });
+                if(plugin == PdfValidationPlugin.Kontroler_Klauzul) {
+                    // Kontroler_Klauzul results are stored under the plugin version code and marked "DKS".
+                    Database.SQL.SelectImmediate("SELECT MAX(vysl_valid) FROM vas.wflhval WHERE ixs_ulo = ? AND val_plugin_pozn = ? ", new GDbType[] { ixsUlo.Trimmed, new GString("DKS") }, new GDbType[] { vyslValid });
+                } else {
+                    Database.SQL.SelectImmediate("SELECT MAX(vysl_valid) FROM vas.wflhval WHERE ixs_ulo = ? AND val_plugin = ? ", new GDbType[] { ixsUlo.Trimmed, new GInt16((int)plugin) }, new GDbType[] { vyslValid });
+                }
 
                 if(!vyslValid.IsNull && vyslValid == new GInt16(1)) {
                     result = true;
