@@ -533,9 +533,13 @@ namespace Telvovio.Wfl.Server
 			catch (Exception ex)
 			{
 				Log.Debug((GLogString)"[NoveOdeslanieDesk] NoveOdeslanieDesk-pridani priloh-Exception");
-				if (!Database.Connected)
+				if (Database.Connected)
 				{
 					Database.Rollback();
+				}
+				if (newTransaction)
+				{
+					CondDbDisconnect();
 				}
 				// Any failure while staging attachments stops the call before the procedure runs.
 				throw new GWflServerException(31958026, 23100086, ex);
