@@ -325,12 +325,15 @@ namespace Telvovio.Wfl.Server
 			catch (Exception ex)
 			{
                 Log.Debug("[NoveOdeslaniMailuNeboDZ] NoveOdeslaniMailuNeboDZ-pridani priloh-Exception");
-				// Rollback runs here only when the connection has already dropped. Otherwise the
-				// rows inserted so far stay in the open transaction until the next step or the
-				// caller ends it.
-				if (!Database.Connected)
+				// Rollback runs here while the connection is open, so the rows inserted so far
+				// are discarded.
+				if (Database.Connected)
 				{
 					Database.Rollback();
+				}
+				if (newTransaction)
+				{
+					CondDbDisconnect();
 				}
 				throw new GWflServerException(23100107, 23100086, ex);
 			}
@@ -512,8 +515,8 @@ namespace Telvovio.Wfl.Server
 									  GInt16 priz_zasilky, GInt16 delete, bool newTransaction, params GPrilohaMailu[] prilohy ) 
 		{
             // Hybrid-post counterpart of the mail save. Attachments are staged in vas.wfltmab and
-            // then gspg_save_hp_01 saves the shipment. The attachment inserts sit outside the try,
-            // so a failed insert skips the rollback and the disconnect below.
+            // then gspg_save_hp_01 saves the shipment. The attachment inserts sit inside the try,
+            // so a failed insert reaches the rollback and the disconnect below.
             if (newTransaction) {
                 ReinitServerContext();
             }   
@@ -521,6 +524,8 @@ namespace Telvovio.Wfl.Server
 			GString ixsUlo= new GString(12);
 			GInt32 priCislo = new GInt32();
 			priCislo = GInt32.Parse(1);
+			try
+			{
 			foreach (var priloha in prilohy)
 			{
 				if ((priloha.IxsUlo == null) || priloha.IxsUlo.IsNullOrEmpty)
@@ -601,8 +606,6 @@ namespace Telvovio.Wfl.Server
                 }
 				priCislo = priCislo + 1;
 			}
-			try
-			{
 				var sp = new gspg_save_hp_01(Database);
 				// The procedure still receives the call-level TypTisku and TypKonverze, not the
 				// values resolved for each attachment.
@@ -693,6 +696,8 @@ namespace Telvovio.Wfl.Server
 			GString ixsUlo= new GString(12);
 			GInt32 priCislo = new GInt32();
 			priCislo = GInt32.Parse(1);
+			try
+			{
 			foreach (var priloha in prilohy)
 			{
 				if ((priloha.IxsUlo == null) || priloha.IxsUlo.IsNullOrEmpty)
@@ -731,8 +736,6 @@ namespace Telvovio.Wfl.Server
                 }
 				priCislo = priCislo + 1;
 			}
-			try
-			{
 				// It uses the same save procedure as NoveOdeslaniHP, only with its own error
 				// codes.
 				var sp = new gspg_save_hp_01(Database);
