@@ -597,8 +597,8 @@ namespace Telvovio.Wfl.Server
         /// <returns>Cesta k vytvořenému PDF</returns>
         public string GetSeznamPrilohPDF(GString Ixp, ref GString NameFile, ref GString PathFile)
         {
-            // Reports go to a shared temp directory under a fixed file name. A second report of
-            // the same kind overwrites the first.
+            // Each report goes to a folder of its own under the shared temp directory, so two
+            // calls never write the same file and the report keeps its name.
             PathFile = GTempFiles.GetTempDirectory();
 
             // The path is built by plain concatenation, so it needs the trailing backslash first.
@@ -606,6 +606,7 @@ namespace Telvovio.Wfl.Server
             {
                 PathFile = PathFile + "\\";
             }
+            PathFile = PathFile + Guid.NewGuid().ToString("N") + "\\";
             if (!System.IO.Directory.Exists(PathFile))
             {
                 System.IO.Directory.CreateDirectory(PathFile);
