@@ -303,9 +303,8 @@ namespace Telvovio.Wfl.Server
                     l_sqlText += ", zakon_rok = ? ";
                     sqlParams.Add(aPocetListu_ZakonRok);
                 }
-                // This compares with null reference rather than IsNull, so zakon_cislo is written
-                // whenever the block is entered, even if that value is null.
-                if (aPocetStran_ZakonCislo != null)
+                // zakon_cislo is written only when a page count is given.
+                if (!aPocetStran_ZakonCislo.IsNull)
                 {
                     l_sqlText += ", zakon_cislo = ? ";
                     sqlParams.Add(aPocetStran_ZakonCislo);
