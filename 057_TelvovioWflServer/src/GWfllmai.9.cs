@@ -345,10 +345,10 @@ namespace Telvovio.Wfl.Server
 				//nic...
 			}
 	
-			if (!sGin_mail_sablon.Equals(""))
+			if (!sGin_mail_sablon.Equals("") && !sGin_mail_sablon.Contains(","))
 			{
-				// GInt16.Parse expects a single number here; unlike the body, a comma-separated
-				// value is not filtered out.
+				// GInt16.Parse expects a single number here; as in the body, a comma-separated
+				// value is filtered out.
 				sMsgSubject = PredplnitMailSubject(prizDebug, RowDetWflspid, GInt16.Parse(sGin_mail_sablon));
 			}
 	
