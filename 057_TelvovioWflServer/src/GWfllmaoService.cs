@@ -100,6 +100,8 @@ public partial class GWfllmaoService : GAppLogicService<GWfllmaoDto, GWfllmaoFil
 
 		GWfllmaoDto current = this.Read(request.Data).Data;
 		request.Data = (GWfllmaoDto)current.MergeValues(request.Data);
+		request.Data.dat_zmena = new GGinscas().GetServerDateTime();
+		request.Data.zmenu_prov = this.SessionInfo.IxsZmp;
 		this.SetComputeValue(request.Data);
         this.SanitizeData(request.Data);
 		GDtoValidator.Validate(request.Data);
