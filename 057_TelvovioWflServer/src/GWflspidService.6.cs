@@ -384,7 +384,7 @@ public partial class GWflspidService
 
 
         // permission
-        if (!GWflspidStaticService.TryPermissionLzePredat(lIxp, this, out GGroupResultItem lpNoPermission, throwExceptionNoPermission))
+        if (!GWflspidStaticService.TryPermissionLzePridelit(lIxp, this, out GGroupResultItem lpNoPermission, throwExceptionNoPermission))
         {
             return GWflspidStaticService.CreateServiceActionResponseError<GDokumentPridelitDoWflResponseDto>(lpNoPermission);
         }
