@@ -263,6 +263,12 @@ namespace Telvovio.Wfl.Server
 				throw new GArgumentNullException(32150085, 32150001, GThisAssembly.Assembly);
 			}
 
+			// Test stavu dokumentu a typu agendy (sessionInfo, dokument)
+			if (dokument.stav_pis == null || dokument.stav_pis.IsNull || sessionInfo.TypAg == null || sessionInfo.TypAg.IsNull || dokument.typ_ag == null || dokument.typ_ag.IsNull)
+			{
+				return false;
+			}
+
 			// test stavu dokumentu
 			if ((dokument.stav_pis.Value == Ginis.DbModel.GWflcstpEnum.Enum.Novy_nezaslany || dokument.stav_pis.Value == Ginis.DbModel.GWflcstpEnum.Enum.Prijaty_na_Czech_POINT || dokument.stav_pis.Value == Ginis.DbModel.GWflcstpEnum.Enum.Novy_podepsany) &&
 				// test přátelské agendy nebo shody typu agendy
