@@ -422,10 +422,10 @@ namespace Telvovio.Wfl.Server
             if ((dokument == null) || (configuration == null) || (pristup == null) || (ginscfd == null))
                 throw new GArgumentNullException(26230144, GMessageCode.Wfl + 1, GThisAssembly.Assembly);
 
-            // s_ele is not checked for null here; LzeZverejnitElDoDiplomchainu must return true
-            // first, and that method does not test s_ele either.
+            // s_ele is checked only after LzeZverejnitElDoDiplomchainu returns true, and that
+            // method does not test s_ele; a missing s_ele state returns false.
             if (GISLUtilsWfl.JePovolenaAktivniPraceParametrem(configuration) && LzeZverejnitElDoDiplomchainu(dokument, configuration, pristup, ginscfd))
-                return (dokument.s_ele).Value != GWflceleEnum.Enum.Nezverejnen;
+                return (dokument.s_ele != (GWflceleEnum)null) && !(dokument.s_ele).IsNull && ((dokument.s_ele).Value != GWflceleEnum.Enum.Nezverejnen);
             else
                 return false;
         }
