@@ -36,6 +36,11 @@ namespace Telvovio.Wfl.Server
 
             // Spisovna states 70, 75 and 90 return false; every other value returns true, so a
             // caller must not read false as "in the spisovna".
+            if (dokument.StavSul == null)
+            {
+                return true;
+            }
+
             switch (dokument.StavSul.BaseValue)
             {
                 case 70:
