@@ -300,13 +300,14 @@ namespace Telvovio.Wfl.Server
                 return false;
             }
 
-            // For a document, gin_rad_epkpri values 1 and 2 are both accepted here, and neither
-            // needs any further check.
+            // For a document, gin_rad_epkpri value 1 is accepted here, and value 2 also needs
+            // the own-function check.
             var pripustnoUlozitDoEpkDokument = dokument.typ_spis == GWflctysEnum.Dokument &&
                            (configuration.GetDatabaseParameter("gin_epk_peldok", 1) == 1 ||
                             (configuration.GetDatabaseParameter("gin_epk_peldok", 1) == 0 && dokument.s_ele != GWflceleEnum.Neexistuje)) &&
                            (configuration.GetDatabaseParameter("gin_rad_epkpri", 0) == 1 ||
-                             configuration.GetDatabaseParameter("gin_rad_epkpri", 0) == 2);
+                             (configuration.GetDatabaseParameter("gin_rad_epkpri", 0) == 2 &&
+                              GISLUtilsWfl.VlastniDokumentFunkce(dokument, sessionInfo)));
 
             // For a file, the usual gin_rad_epkprs rule applies, including the own-function check
             // when the value is 2. A document of any other typ_spis fails both branches and is
