@@ -198,9 +198,9 @@ namespace Telvovio.Wfl.Server
 
         public static Boolean LzeVyjmoutZBaliku(IGWflspidDto dokument, IGConfiguration configuration, Boolean isGDUInstalace)
         {
-            // A document with no PrizVBaliku is treated like a null argument and throws. The null
-            // check below is reached only for a present value that is null inside.
-            if (dokument?.PrizVBaliku == null || configuration == null) throw new GArgumentNullException(32150180, 32150001, GThisAssembly.Assembly);
+            // A document with no PrizVBaliku is logged and denied by the null check below, as is a
+            // present value that is null inside.
+            if (dokument == null || configuration == null) throw new GArgumentNullException(32150180, 32150001, GThisAssembly.Assembly);
 
             GInt32 dokumentPrizVBaliku = dokument?.PrizVBaliku;
             if (dokumentPrizVBaliku == null || dokumentPrizVBaliku.IsNull)
