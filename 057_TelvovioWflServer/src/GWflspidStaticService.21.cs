@@ -188,7 +188,7 @@ namespace Telvovio.Wfl.Server
                   // After closing, it is enough that either the document's ixs_spu or the file
                   // plan sign value equals the fixed key. The check before closing instead gives
                   // priority to the document's own value.
-                  return dokument.ixs_spu.Value == "0000AW800019" || ixsSpuSpisZnak == "0000AW800019";
+                  return (dokument.ixs_spu != null && !dokument.ixs_spu.IsNull && dokument.ixs_spu.Value == "0000AW800019") || ixsSpuSpisZnak == "0000AW800019";
                }
             }
          }
