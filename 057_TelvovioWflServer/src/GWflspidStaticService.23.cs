@@ -231,6 +231,8 @@ namespace Telvovio.Wfl.Server
 
         Log.Debug("Telvovio.Wfl.Client:NaplnEle D");
 
+        bool znackaOdesZInit = false;
+
         if (DetailWflDto.priz_cj != GWflcpcjEnum.Neni_cj)
         {
           // The reference number detail is read only when the document has a reference number.
@@ -272,6 +274,7 @@ namespace Telvovio.Wfl.Server
                 if (weddep.s_prij == GWflcsprEnum.Doruceny)
                   {
                     ds.AddValue(prefix + "znacka_odes", NaplnEleTrim(weddep.Doruceni.znacka_odes));
+                    znackaOdesZInit = true;
                     ds.AddValue(prefix + "dat_ze_dne_i", ConvertGDateTimeToString(weddep.Doruceni.dat_ze_dne));
                   }
                   else
@@ -313,10 +316,13 @@ namespace Telvovio.Wfl.Server
         Log.Debug("Telvovio.Wfl.Client:NaplnEle I");
 
         // Sender fields are filled only for delivered documents. Otherwise they are set empty;
-        // sp_zn_odes is then not added.
+        // sp_zn_odes is then not added. A sender reference copied above is kept in both cases.
         if (DetailWflDto.s_prij == GWflcsprEnum.Doruceny)
         {
-          ds.AddValue(prefix + "znacka_odes", NaplnEleTrim(DetailWflDto.Doruceni.znacka_odes));
+          if (!znackaOdesZInit)
+          {
+            ds.AddValue(prefix + "znacka_odes", NaplnEleTrim(DetailWflDto.Doruceni.znacka_odes));
+          }
           ds.AddValue(prefix + "sp_zn_odes", NaplnEleTrim(DetailWflDto.Doruceni.sp_zn_odes));
           ds.AddValue(prefix + "dat_ze_dne", ConvertGDateTimeToString(DetailWflDto.Doruceni.dat_ze_dne));
           ds.AddValue(prefix + "dat_odes", ConvertGDateTimeToString(DetailWflDto.Doruceni.dat_odes));
@@ -345,7 +351,10 @@ namespace Telvovio.Wfl.Server
         }
         else
         {
-          ds.AddValue(prefix + "znacka_odes", "");
+          if (!znackaOdesZInit)
+          {
+            ds.AddValue(prefix + "znacka_odes", "");
+          }
           ds.AddValue(prefix + "dat_ze_dne", "");
           ds.AddValue(prefix + "dat_odes", "");
 
