@@ -39,8 +39,7 @@ namespace Telvovio.Wfl.Server
             }
 
             // An active document must be neither sent nor stored, must not be in a closed state,
-            // and must have status Aktivni or Presunuty_do_xx_tabulek. No other method here
-            // accepts the moved status.
+            // and must have status Aktivni. A document moved to the other tables is not active.
             return dokument_s_odes == 0 && dokument_s_uloz == 0 &&
                 dokument_stav_pis != GWflcstpEnum.Stornovan &&
                 dokument_stav_pis != GWflcstpEnum.Ztracen &&
@@ -48,8 +47,7 @@ namespace Telvovio.Wfl.Server
                 dokument_stav_pis != GWflcstpEnum.Archivovano &&
                 dokument_stav_pis != GWflcstpEnum.Skartovano &&
                 (
-                    dokument_status_pis == GWflcumpEnum.Aktivni ||
-                    dokument_status_pis == GWflcumpEnum.Presunuty_do_xx_tabulek
+                    dokument_status_pis == GWflcumpEnum.Aktivni
                 );
         }
 
