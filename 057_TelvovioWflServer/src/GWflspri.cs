@@ -299,11 +299,11 @@ private GSelectBuilder SeznamPrilohGetSelectPuvodni(GString ixp, bool vcetneInfo
         // The temporary rows in wfltmdk are keyed by the session's log_por_cislo. Only rows
         // written earlier by the same session are matched. Each AddQm gets its own copy of the
         // value because each subquery has its own placeholder.
-        builder.AddQm("(SELECT Count(*) FROM vas.wfltmdk a WHERE a.log_por_cislo = ? AND a.ixs_ulo = wflsixb.ixs_ulo)", "je_ixs_ulo_pre", logPoradoveCislo)
-            .AddQm("(SELECT ixs_ulo_pre FROM vas.wfltmdk a WHERE a.log_por_cislo = ? AND a.ixs_ulo = wflsixb.ixs_ulo)", "ixs_ulo_pre", logPoradoveCislo)
-            .AddQm("(SELECT soubor_pre FROM vas.wfltmdk a WHERE a.log_por_cislo = ? AND a.ixs_ulo = wflsixb.ixs_ulo)", "soubor_pre", logPoradoveCislo)
-            .AddQm("(SELECT soubor_pri_pre FROM vas.wfltmdk a WHERE a.log_por_cislo = ? AND a.ixs_ulo = wflsixb.ixs_ulo)", "soubor_pri_pre", logPoradoveCislo)
-            .AddQm("(Select Max(p.velikost) FROM vas.wflhixb p WHERE p.ixs_ulo = (SELECT ixs_ulo_pre FROM vas.wfltmdk a WHERE a.log_por_cislo = ? AND a.ixs_ulo = wflsixb.ixs_ulo))", "velikost_pre", logPoradoveCislo);
+        builder.AddQm("(SELECT Count(*) FROM vas.wfltmdk a WHERE a.log_por_cislo = ? AND a.ixs_ulo = (SELECT wflsixb.ixs_ulo FROM vas.wflsixb wflsixb WHERE wflsixb.ixb = wflspri.ixb))", "je_ixs_ulo_pre", logPoradoveCislo)
+            .AddQm("(SELECT ixs_ulo_pre FROM vas.wfltmdk a WHERE a.log_por_cislo = ? AND a.ixs_ulo = (SELECT wflsixb.ixs_ulo FROM vas.wflsixb wflsixb WHERE wflsixb.ixb = wflspri.ixb))", "ixs_ulo_pre", logPoradoveCislo)
+            .AddQm("(SELECT soubor_pre FROM vas.wfltmdk a WHERE a.log_por_cislo = ? AND a.ixs_ulo = (SELECT wflsixb.ixs_ulo FROM vas.wflsixb wflsixb WHERE wflsixb.ixb = wflspri.ixb))", "soubor_pre", logPoradoveCislo)
+            .AddQm("(SELECT soubor_pri_pre FROM vas.wfltmdk a WHERE a.log_por_cislo = ? AND a.ixs_ulo = (SELECT wflsixb.ixs_ulo FROM vas.wflsixb wflsixb WHERE wflsixb.ixb = wflspri.ixb))", "soubor_pri_pre", logPoradoveCislo)
+            .AddQm("(Select Max(p.velikost) FROM vas.wflhixb p WHERE p.ixs_ulo = (SELECT ixs_ulo_pre FROM vas.wfltmdk a WHERE a.log_por_cislo = ? AND a.ixs_ulo = (SELECT wflsixb.ixs_ulo FROM vas.wflsixb wflsixb WHERE wflsixb.ixb = wflspri.ixb)))", "velikost_pre", logPoradoveCislo);
     }
 
     builder.From("vas.wflspri wflspri");
