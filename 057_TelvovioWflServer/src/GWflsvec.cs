@@ -84,6 +84,7 @@ namespace Telvovio.Wfl.Server
 							" WHERE (por_cislo = ? AND ixs_fun = ?)",
 							SessionInfo.IxsZmp,
 							porCisloExist, ixsFun);
+					porCislo = porCisloExist;
 				}
 				else
 				{
@@ -100,8 +101,8 @@ namespace Telvovio.Wfl.Server
 				// When the caller owns the transaction, committing is left to the caller.
 				if (newTransaction)
 					Database.Commit();
-				// On the reactivation path porCislo was never assigned, so only the insert path
-				// returns the new number.
+				// Both paths return the subject's number: the reactivated one or the newly
+				// inserted one.
 				return porCislo;
 			}
 			catch (GNonFatalException)
