@@ -19,9 +19,6 @@ namespace Telvovio.Wfl.Server
       // The probe read skips the delete when the session holds no rows.
       if (Database.SQL.SelectImmediate("SELECT ixp FROM vas.wfltprd WHERE log_por_cislo = ?", new IGDbType[] { SessionInfo.LogPorCislo }, new IGDbType[] { splkey }))
         Database.SQL.Execute("DELETE FROM vas.wfltprd WHERE log_por_cislo = ?", new IGDbType[] { SessionInfo.LogPorCislo });
-
-      // Commits even when nothing was deleted, so a caller's pending work is committed too.
-      Database.Commit();
     }
 
     /// <summary>
