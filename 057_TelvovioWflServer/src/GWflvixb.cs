@@ -191,7 +191,7 @@ namespace Telvovio.Wfl.Server
 
             try
             {
-                var stavLTV = (compResult.IsSigned == false || compResult.Signatures == null || compResult.Signatures.Count > 0) ? new GInt16(0) : (compResult.AdditionResult ? new GInt16(50) : new GInt16(30));
+                var stavLTV = (compResult.IsSigned == false || compResult.Signatures == null || compResult.Signatures.Count == 0) ? new GInt16(0) : (compResult.AdditionResult ? new GInt16(50) : new GInt16(30));
 
                 if (Configuration.GetDatabaseParameter("gin_sgn_oznnezk", false) == true)
                 {
