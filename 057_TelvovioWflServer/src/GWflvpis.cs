@@ -407,7 +407,7 @@ namespace Telvovio.Wfl.Server
                 sqlFrom += " UNION " + sqlFrom.Replace("wflspid","wflspidxx");
                 // The result is sorted by column position, 4 = aktivita and 5 = dat_od. Adding or
                 // moving columns near the start of the SELECT changes the sort.
-                sqlFrom += "ORDER BY 4, 5 ";
+                sqlFrom += " ORDER BY 4, 5 ";
 
                 // Constraints are off so that rows missing typed-schema columns, or duplicates
                 // that survive the UNION, do not fail the fill.
