@@ -38,6 +38,10 @@ namespace Telvovio.Wfl.Server {
 
                     ZapsatVlastnostSouboru(ixsUlo, new GInt16((int)vlastnost.Key), vlastnost.Value, updt, false);
                 }
+
+                if(newTransaction) {
+                    Commit();
+                }
             } catch(Exception) {
                 if(newTransaction && Database.Connected) {
                     Rollback();
@@ -109,11 +113,11 @@ namespace Telvovio.Wfl.Server {
                 if(newTransaction) {
                     ReinitServerContext();
                 }
-                Database.SQL.SelectImmediate(@"SELECT hodnota_ulo  FROM vas.wflvulo WHERE ixs_ulo = ? AND vlastnost_ulo = ? ", new GDbType[] { ixsUlo.Trimmed, typVlastnosti }, new GDbType[] { hodnota });
+                GString nalezenyIxs = new GString(254);
+                Database.SQL.SelectImmediate(@"SELECT hodnota_ulo, ixs_ulo  FROM vas.wflvulo WHERE ixs_ulo = ? AND vlastnost_ulo = ? ", new GDbType[] { ixsUlo.Trimmed, typVlastnosti }, new GDbType[] { hodnota, nalezenyIxs });
 
-                // A row whose value is empty counts as missing, so a later write inserts a second
-                // row instead of updating.
-                return !hodnota.IsNullOrEmpty;
+                // A row counts as existing even when its value is empty.
+                return !nalezenyIxs.IsNullOrEmpty;
             }
             catch(Exception ex) {
                 throw new GWflServerException(29500687, 29550234, ex, ixsUlo.BaseValueTrimmed, ex.Message);
