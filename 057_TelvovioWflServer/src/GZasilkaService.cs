@@ -460,7 +460,7 @@ namespace Telvovio.Wfl.Server
 					where.Add("wfldprj.s_dor", OperatorEnum.Equals, (GInt16)90);
 					break;
 				case ZasilkyFilter.StejnopisyVypravitJendou:
-					where.Add("wfldprj.zpusob_dor in (select wflczpd.zpusob_dor from vas.wflczpd wflczpd WHERE wflczpd.ktg_zp_dor in(100,110,130,200,210,500,510)) AND wfldprj.s_dor in (20,30) AND wfldprj.lic_mail = b.lic AND wfldprj.por_cislo_mail = b.por_cislo AND (b.id_dz is null or b.id_dz = '')");
+					where.Add("wfldprj.zpusob_dor in (select wflczpd.zpusob_dor from vas.wflczpd wflczpd WHERE wflczpd.ktg_zp_dor in(100,110,130,200,210,500,510)) AND wfldprj.s_dor in (20,30) AND exists (select 1 from vas.wfllmai b WHERE wfldprj.lic_mail = b.lic AND wfldprj.por_cislo_mail = b.por_cislo AND (b.id_dz is null or b.id_dz = ''))");
 					break;
 				case ZasilkyFilter.EPodatelnaODesky:
 					where.Add("wfldprj.s_dor in (10,200,201,202)"); //10 - odeslane ePodatelna zaznamy; 200 - ulozene EP zaznamy; 201,202 - pripraven k odesli
@@ -586,7 +586,10 @@ namespace Telvovio.Wfl.Server
 					#endregion
 
 					case ZasilkyFilter.StejnopisyVypravitJendou:
-						from += ", vas.wfllmai wfllmai";
+						where.Add("wfldprj.ixp = wflhpob.ixp");
+						where.Add("wfldprj.lic = wflhpob.lic");
+						where.Add("wfldprj.por_cislo = wflhpob.por_cislo");
+						from += ", vas.wfllmai wfllmai, vas.wflhpob wflhpob";
 						break;
 				}
 			}
