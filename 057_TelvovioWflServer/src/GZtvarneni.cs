@@ -147,10 +147,10 @@ namespace Telvovio.Wfl.Server
                         int idocSpisTransaction_logIndex = 1;
                         foreach (var logFile in transactionLogGenerator.GenerateTransactionLog_XML(idocSpisTransactionConfig))
                         {
-                            // Only the first log is kept here too. It is named after the exported
-                            // object ixp, not after idocSpis.
+                            // Only the first log is kept here too. It is named after the document
+                            // position and idocSpis, as in the ZIP variant.
                             if (idocSpisTransaction_logIndex == 1)
-                                relatedFiles.Add(new GRelatedFile(GIOSupport.FileToBytes(logFile), ixp + "_transakcni_log" + (idocSpisTransaction_logIndex == 1 ? "" : "_" + idocSpisTransaction_logIndex) + ".xml"));
+                                relatedFiles.Add(new GRelatedFile(GIOSupport.FileToBytes(logFile), string.Format("{0:00000}_{1}_transakcni_log{2}.xml", i + 1, idocSpis, (idocSpisTransaction_logIndex == 1 ? "" : "_" + idocSpisTransaction_logIndex))));
                             idocSpisTransaction_logIndex++;
                         }
                         wflLog.Log("CreateZtvarneni GenerateTransactionLog_XML 1 .end");
