@@ -253,6 +253,8 @@ namespace Telvovio.Wfl.Server
                     if (Database.Connected)
                         Commit();
                 }
+                else if (Database.Connected)
+                    Rollback();
                 #endregion
             }
             catch (Exception) // Transaction
