@@ -162,7 +162,7 @@ namespace Telvovio.Wfl.Server
                         if (!saveDto.dat_do.IsNullOrEmptyOrWhiteSpaceValue())
                         {
                             if (PorovnejDatum(saveDto.dat_do, DneskaKonec) == -1
-                                || PorovnejDatum(saveDto.dat_od, saveDto.dat_do) != -1)
+                                || PorovnejDatum(dto.dat_od, saveDto.dat_do) != -1)
                             {
                                 results.Add(new GValidationResult(nameof(GZverejneniSmluvSaveReqDto.dat_do),
                                     GResources.GetResourceText(33600036)));
