@@ -217,7 +217,7 @@ namespace Telvovio.Wfl.Server
 							// The original document's detail is read without a permission check.
 							// Its electronic fields decide whether the image is generated with "0"
 							// or "1".
-							DetailWflDokumentuDataSet.DetailWflDokumentuRow detailOrig = this.CreateServer<GDetWflspid>().NactiDetailWflDokumentuBezKontrolyOpravneni(smlouva.ixp_zve, false);
+							DetailWflDokumentuDataSet.DetailWflDokumentuRow detailOrig = this.CreateServer<GDetWflspid>().NactiDetailWflDokumentuBezKontrolyOpravneni(smlouva.ixp_orig, false);
 
 							// Dokument elektronický.
 							if (detailOrig.ele_ixb.IsNullOrEmptyOrWhiteSpaceValue() || detailOrig.ele_ixs_ulo.IsNullOrEmptyOrWhiteSpaceValue())
