@@ -392,22 +392,19 @@ namespace Telvovio.Wfl.Server
             GInt32 iPocetPriloh = new GInt32(0);
 
             // kontrola rozšíření příloh
-            if (dto.PovolenePrilohy.Count != 0)
+            foreach (var l_Row in dto.elPrilohyVybrane)
             {
-                foreach (var l_Row in dto.elPrilohyVybrane)
+                // Rows without ixb are neither type-checked nor counted.
+                if (!l_Row.ixb.IsNullOrEmptyOrWhiteSpaceValue())
                 {
-                    // Rows without ixb are neither type-checked nor counted.
-                    if (!l_Row.ixb.IsNullOrEmptyOrWhiteSpaceValue())
+                    if (dto.PovolenePrilohy.Count != 0 && !this.ZjistiPovoleni(dto.PovolenePrilohy, l_Row.soubor_pri) && !l_Row.ixb.IsNullOrEmptyOrWhiteSpaceValue())
                     {
-                        if (!this.ZjistiPovoleni(dto.PovolenePrilohy, l_Row.soubor_pri) && !l_Row.ixb.IsNullOrEmptyOrWhiteSpaceValue())
-                        {
-                            // Repeated type failures overwrite the same message, so it appears
-                            // only once.
-                            l_Message = GResources.GetResourceText(33600049);
-                        }
-                        iVelikostPriloh += l_Row.velikost;
-                        iPocetPriloh = (int)iPocetPriloh + 1;
+                        // Repeated type failures overwrite the same message, so it appears
+                        // only once.
+                        l_Message = GResources.GetResourceText(33600049);
                     }
+                    iVelikostPriloh += l_Row.velikost;
+                    iPocetPriloh = (int)iPocetPriloh + 1;
                 }
             }
             // The limit messages are appended after any type message, one per line.
