@@ -38,6 +38,7 @@ namespace Telvovio.Wfl.Server
                throw new GArgumentNullException(26500215);
 
             bool ok = true;
+            bool zamceno = false;
             // Starts at 1, not 0, because the "OK" branch passes the current value to
             // NastavVyberATrideniZasilky as the item's sort order before incrementing it. The
             // first sent item therefore gets order 1, the next 2, and so on.
@@ -150,6 +151,7 @@ namespace Telvovio.Wfl.Server
                                 // that parallel runs see it in JeZamekOdes. ReinitServerContext
                                 // follows so that later calls work in a fresh context.
                                 wSsltprxWork.ZamkniOdes((GString)"EMAIL", (GInt32)this.Database.LogPorCislo, true);
+                                zamceno = true;
                                 DebugWrite(prizDebug, "method: EMAILVypravVse-ZamkniOdes OK");
                                 ReinitServerContext();
                             }
@@ -650,6 +652,7 @@ namespace Telvovio.Wfl.Server
                             catch (Exception ex)
                             {
                                 DebugWrite(prizDebug, "method: EMAILVypravVse-Vyprav - chyba při Vypravení[012] - " + GetErrorMessage(ex));
+                                hlaska += GetErrorMessage(ex);
                             }
                         }
 
@@ -658,6 +661,7 @@ namespace Telvovio.Wfl.Server
 	                    // Unlocks straight after the batch. The finally block below unlocks again,
 	                    // so the mailbox is also freed when an exception leaves early. Calling it
 	                    // twice is expected, and a failure either time is only logged.
+	                    if (zamceno)
 	                    try {
 		                    DebugWrite(prizDebug, "method: EMAILVypravVse-OdemkniOdes - START");
 		                    wSsltprxWork.OdemkniOdes((GString)"EMAIL", true);
@@ -688,8 +692,8 @@ namespace Telvovio.Wfl.Server
             finally
             {
                 #region Odemknutí schránky //2) test
-                // Runs on every exit, including an empty list or a lock held by someone else. So
-                // it can release a lock that this run did not take.
+                // Runs on every exit, but only releases the lock when this run took it.
+                if (zamceno)
                 try
                 {
                     DebugWrite(prizDebug, "method: EMAILVypravVse-OdemkniOdes2 - START");
