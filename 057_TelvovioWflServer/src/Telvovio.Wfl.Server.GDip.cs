@@ -138,9 +138,10 @@ namespace Telvovio.Wfl.Server
             catch (GException ex)
             {
                 wflLog.Log("Rollback");
-                // The rollback runs even when the caller owns the transaction, so a failed lookup
-                // discards the caller's uncommitted work as well.
-                Database.Rollback();
+                // The rollback runs only when this method owns the transaction, so a failed lookup
+                // keeps the caller's uncommitted work.
+                if (newTransaction)
+                    Database.Rollback();
                 throw new GSipException(29500535,
                     29550156, ex,
                     ixsVyl.BaseValueTrimmed, ex.ShortMessage);
@@ -148,7 +149,8 @@ namespace Telvovio.Wfl.Server
             catch (Exception ex)
             {
                 wflLog.Log("Rollback");
-                Database.Rollback();
+                if (newTransaction)
+                    Database.Rollback();
                 throw new GSipException(29500537,
                     29550156, ex,
                     ixsVyl.BaseValueTrimmed, ex.Message);
