@@ -314,10 +314,24 @@ namespace Telvovio.Wfl.Server
             try
             {
                 chyba = "";
-                List<string> namespaces = new List<string>() { this.NsesssPlanV3SchemaPath, this.NsesssV3SchemaPath };
-                // The result is inverted: the method returns true when ValidateXml reports
-                // failure, and only the v3 schemas are used.
-                return !new GXmlWorker().ValidateXml(xmlFilePath, namespaces, Assembly.GetExecutingAssembly(), out chyba);
+                string rootNs = "";
+                try
+                {
+                    using (XmlReader reader = XmlReader.Create(xmlFilePath))
+                    {
+                        reader.MoveToContent();
+                        rootNs = reader.NamespaceURI;
+                    }
+                }
+                catch (XmlException)
+                {
+                }
+                List<string> namespaces = rootNs == "http://www.mvcr.cz/nsesss/v4"
+                    ? new List<string>() { this.NsesssPlanV4SchemaPath, this.NsesssCommonSchemaPath, this.NsesssV4SchemaPath }
+                    : new List<string>() { this.NsesssPlanV3SchemaPath, this.NsesssV3SchemaPath };
+                // The method returns true when ValidateXml reports success. A v4 root namespace
+                // selects the v4 schemas, any other falls back to the v3 pair.
+                return new GXmlWorker().ValidateXml(xmlFilePath, namespaces, Assembly.GetExecutingAssembly(), out chyba);
             }
             catch (Exception ex)
             {
