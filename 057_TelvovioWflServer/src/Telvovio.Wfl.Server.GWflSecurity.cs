@@ -36,9 +36,9 @@ namespace Telvovio.Wfl.Server
             using (GGinisScope transaction = GetGinisScope(null, MethodInfo.GetCurrentMethod().Name))
                 try
                 {
-                    // Throws when Filename is null. Trimming comes first so that the extension
+                    // A null Filename stays null. Trimming comes first so that the extension
                     // check below sees the cleaned name.
-                    config.Filename = config.Filename.Trim();
+                    config.Filename = config.Filename?.Trim();
                     if (config.Ixb != null && !config.Ixb.IsNullOrEmpty)
                     {
                         // jde o problém s overovanim zaznamu v tabulce, ale chybejici informaci o zaznamu pokud se to vola primo se soborem
@@ -604,7 +604,7 @@ namespace Telvovio.Wfl.Server
                     overKDatum = new GWflEle().GetDatMpd(ixb, verze, true);
                     overKDatum = (GDateTime)GetVerifyToTimeUtc((DateTime?)overKDatum, ixb, verze, true);
                 }
-                using (Stream stream = ele.OtevriEDokument(ixb, GInt32.Null, out soubor))
+                using (Stream stream = ele.OtevriEDokument(ixb, verze ?? GInt32.Null, out soubor))
                 {
                     WflLog.Log(this, "Volam metodu OverCAdES.");
                     OverCAdES(stream, false, overKDatum, verifyToTimeType, GetRevocationFlag(), GetRevocationMode(), out polozky, true);
