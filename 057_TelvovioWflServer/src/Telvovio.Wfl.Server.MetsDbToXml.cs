@@ -174,12 +174,13 @@ namespace Telvovio.Wfl.Server
                                     string atribValue = dataRow.IsNull(2) ? null : CleanInvalidXmlChars(dataRow[2].ToString().Trim());
                                     if (atribNs != "xmlns")
                                     {
-                                        if (this.name_spaces.ContainsKey(atribNs))
+                                        string atribNsUri = null;
+                                        if (atribNs != null && this.name_spaces.ContainsKey(atribNs))
                                         {
-                                            this.name_spaces[atribNs].ToString().Trim();
+                                            atribNsUri = this.name_spaces[atribNs].ToString().Trim();
                                         }
 
-                                        XmlAttribute xmlAttribute = xmlDoc.CreateAttribute(atribName);
+                                        XmlAttribute xmlAttribute = atribNsUri == null ? xmlDoc.CreateAttribute(atribName) : xmlDoc.CreateAttribute(atribNs, atribName, atribNsUri);
                                         xmlAttribute.InnerText = atribValue;
                                         xmlNode.Attributes.Append(xmlAttribute);
                                     }
@@ -226,6 +227,10 @@ namespace Telvovio.Wfl.Server
                 if (ex.Code == 24567023)
                 {
                     throw;
+                }
+                if (serverContext != null)
+                {
+                    serverContext.Log.Write(ex);
                 }
             }
             catch (Exception ex)
