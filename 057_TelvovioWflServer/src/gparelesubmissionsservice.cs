@@ -179,7 +179,7 @@ using Telvovio.Esu.Server;
         v_selectSecond.AddSubselect("wflczpd.zpusob_dor_txt", "vas.wflczpd wflczpd", "wflczpd.zpusob_dor = wflsinb.zpusob_dor", "zpusob_dor_txt");
         v_selectSecond.From("vas.wflvixb wflvixb, vas.wflsinb wflsinb");
         v_selectSecond.Where("wflsinb.ixb = wflvixb.ixb_orig");
-        v_selectSecond.Where("wflvixb.dat_zmena = (SELECT MAX(vixb.dat_zmena) FROM vas.wflvixb vixb, vas.wflsinb sinb WHERE sinb.ixb = vixb.ixb_orig)");
+        v_selectSecond.Where("wflvixb.dat_zmena = (SELECT MAX(vixb.dat_zmena) FROM vas.wflvixb vixb WHERE vixb.ixb_orig = wflsinb.ixb)");
         v_selectSecond.Where("wflvixb.typ_sgn = 3");
         v_selectSecond.Where("wflsinb.stav_inb IN (30, 1020)");
         v_selectSecond.Where(v_whereFirst);
