@@ -105,10 +105,9 @@ namespace Telvovio.Wfl.Server
                     foreach (GRelatedFile item in GPdfValidator.GetAttachments(soubor, new GDocConvLog()))
                     {
                         GString kovTypSoubAtt = "";
-                        // This call reassigns valResults, the out parameter, with the attachment's
-                        // results. After this loop the caller receives the results of the last
-                        // attachment checked, not those of the main file.
-                        GInt16 prIDAtt = KontrolaTypuSouboru(item.FileName, item.Data.BytesToStream(), ref kovTypSoubAtt, out valResults);
+                        // The attachment's results go to a separate list, so the caller still
+                        // receives the results of the main file.
+                        GInt16 prIDAtt = KontrolaTypuSouboru(item.FileName, item.Data.BytesToStream(), ref kovTypSoubAtt, out List<PdfValidationResult> valResultsAtt);
                         GGinsfspDataSet.GinsfspDataTable povol_att = new GGinsfsp().SeznamFormatu(new GFilter<ColGinsfsp>(ColGinsfsp.pronom_id, OperatorEnum.Equals, prIDAtt));
                         //U vložení se trochu neví, jak se to chová pokud by se vložilo třeba docx a k tomu by se přiložilo další pdf
                         if (povol_att.Count == 1)
