@@ -366,13 +366,13 @@ namespace Telvovio.Wfl.Server
             IGElektronickySouborBaseDto esx;
             if (dto.ElektronickySoubor == null)
             {
-                esx = dto.ElektronickySouborHistorie.FirstOrDefault();
+                esx = dto.ElektronickySouborHistorie?.FirstOrDefault();
             }
             else
             {
                 esx = (IGElektronickySouborBaseDto)dto.ElektronickySoubor;
             }
-            (esx as IGDto).TrimValuesForUser();
+            (esx as IGDto)?.TrimValuesForUser();
 
             var row = new GAttachmentDto
             {
@@ -396,14 +396,14 @@ namespace Telvovio.Wfl.Server
                     IsVerified = esx?.priz_plat_ver == 1,
                     Ixb = (string)dto.ixb,
                     SerCislo = esx?.ser_cislo,
-                    LastChangeDate = (DateTime)esx?.dat_zmena,
+                    LastChangeDate = esx == null ? (DateTime)dto.dat_zmena : (DateTime)esx.dat_zmena,
                     LastChangeUser = (string)prov_name,
                     Name = (string)esx?.soubor,
                     PageCount = 0,
                     Size = esx?.velikost?.IsNull ?? true ? 0 : (int)(long)esx?.velikost,
                     SizeTxt = esx?.velikost?.IsNull ?? true ? "" : Telvovio.General.ApplicationInterface.GFileService.GetFileSizeTxt((long)esx?.velikost),
                     Type = (string)esx?.soubor_pri,
-                    VersionCount = (int)ele.PocetVerziSouboru(esx?.ixb, true, false),
+                    VersionCount = esx == null ? 0 : (int)ele.PocetVerziSouboru(esx.ixb, true, false),
                     MarkedForSigning = 0,
                     StatusLock = Telvovio.Wfl.Interface.GStavUzamceniEnum.ToStavUzamceniEnum(dto.ElektronickySoubor?.StavUzamceni)
                 }
@@ -492,13 +492,13 @@ namespace Telvovio.Wfl.Server
             IGElektronickySouborBaseDto esx = null;
             if (dto.ElektronickySoubor == null)
             {
-                esx = dto.ElektronickySouborHistorie.FirstOrDefault();
+                esx = dto.ElektronickySouborHistorie?.FirstOrDefault();
             }
             else
             {
                 esx = (IGElektronickySouborBaseDto)dto.ElektronickySoubor;
             }
-            return (dto == null || (dto.aktivita?.IsNull ?? true)) || (esx.aktivita?.IsNull ?? true) || ((dto.aktivita == GGincaktEnum.Neaktivni) && (esx.aktivita == GGincaktEnum.Neaktivni));
+            return (dto == null || (dto.aktivita?.IsNull ?? true)) || (esx?.aktivita?.IsNull ?? true) || ((dto.aktivita == GGincaktEnum.Neaktivni) && (esx.aktivita == GGincaktEnum.Neaktivni));
         }
 
         /// <summary>
@@ -689,7 +689,8 @@ namespace Telvovio.Wfl.Server
                 throw new GDataAccessDeniedException(31700016, 31750034, cannotRemove.Select(it => it.IXS_ULO.Value).ToList().Aggregate((i, j) => i + "," + j));
             }
 
-            RemoveAttachmentVersions(data.ixs, data.ixb, toDelete.Select(i => i.IXS_ULO).ToList(), true);
+            if (toDelete.Any())
+                RemoveAttachmentVersions(data.ixs, data.ixb, toDelete.Select(i => i.IXS_ULO).ToList(), true);
 
             foreach (var item in toDelete)
             {
@@ -727,7 +728,8 @@ namespace Telvovio.Wfl.Server
                 throw new GDataAccessDeniedException(31700016, 31750034, cannotDeactivate.Select(it => it.IXS_ULO.Value).ToList().Aggregate((i, j) => i + "," + j));
             }
 
-            RemoveAttachmentVersions(data.ixs, data.ixb, toDelete.Select(i => i.IXS_ULO).ToList(), false);
+            if (toDelete.Any())
+                RemoveAttachmentVersions(data.ixs, data.ixb, toDelete.Select(i => i.IXS_ULO).ToList(), false);
 
             foreach (var item in toDelete)
             {
