@@ -850,6 +850,8 @@ namespace Telvovio.WinForms.Controls {
                 case CalendarMode.Months:
                     r = ( y - _FY ) / _MRH;
                     c = x / _MCW;
+                    if ( r > 3 || c > 2 )
+                        return new HTResult( HTResultType.None );
 
                     int m = 1 + r * 3 + c;
 
