@@ -256,13 +256,13 @@ namespace Telvovio.WinForms.Controls
 			// In single-day mode the end field holds no value, so only interval mode compares the
 			// two dates.
 			if (ShowInterval) // v jednodennym rezimu jeste nezna DATUM2
-				e.Cancel = m_date1.Date > m_date2.Date;
+				e.Cancel = m_date2.Date.Ticks > 0 && m_date1.Date > m_date2.Date;
 		}
 
 		private void m_IntervalDo_Validating(object sender, System.ComponentModel.CancelEventArgs e)
 		{
 			// nevhodny datum
-			e.Cancel = m_date1.Date > m_date2.Date;
+			e.Cancel = m_date2.Date.Ticks > 0 && m_date1.Date > m_date2.Date;
 		}
 
 		private void DnesButton_Click(object sender, EventArgs e)
