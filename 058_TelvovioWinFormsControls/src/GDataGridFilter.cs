@@ -307,6 +307,7 @@ namespace Telvovio.WinForms.Controls
 		public void FormatGrid(GGridFormat gridFormat)
 		{
 			m_Items.Clear();
+			m_inited = false;
 			foreach (var c in gridFormat.Columns)
 				AddGridFormatColumn(c);
 			Initialize();
