@@ -54,9 +54,8 @@ namespace Telvovio.WinForms.Controls
         {
             if (!(it is GDataGridIntervalFilterItem idiit))
                 throw new GArgumentException(23400271);
-            // Calls the base directly, so handlers are not wired here, unlike the typed overload.
-            base.AddItem(idiit);
-            return idiit;
+            // Goes through the typed overload, so the value-changed handlers are wired too.
+            return AddItem(idiit);
         }
 
         public new GDataGridIntervalFilterItem CreateGridFormatInstance(GColumn c)
