@@ -305,7 +305,7 @@ namespace Telvovio.WinForms.Controls {
                     // In multi-select mode the current cell can be a check box. Enter then acts on
                     // the cell to its right, so that pressing Enter opens the row instead of
                     // toggling the check.
-                    if (MultiSelect && (CurrentCell is DataGridViewCheckBoxCell) && Columns.Count > CurrentCellAddress.X) { // multiselect && checkbox - fake double-click on the next cell
+                    if (MultiSelect && (CurrentCell is DataGridViewCheckBoxCell) && Columns.Count > CurrentCellAddress.X + 1) { // multiselect && checkbox - fake double-click on the next cell
                         OnCellDoubleClick(new DataGridViewCellEventArgs(CurrentCellAddress.X + 1, CurrentCellAddress.Y));
                     } else {
                         OnCellDoubleClick(new DataGridViewCellEventArgs(CurrentCellAddress.X, CurrentCellAddress.Y));
@@ -327,9 +327,9 @@ namespace Telvovio.WinForms.Controls {
                     if (CurrentCellAddress.X < 0) return false; // continue normal processing
                     int nextAnchor = (e.KeyData & Keys.Shift) == Keys.Shift ? this.AnchorCell.Y : 0;
                     int lastVisibleRow = this.Rows.GetLastRow(DataGridViewElementStates.Visible);
-                    // The current cell moves to the last row index rather than to lastVisibleRow.
-                    // Only the Shift range uses the last visible row.
-                    this.CurrentCell = this[CurrentCellAddress.X, base.Rows.Count - 1];
+                    // The current cell moves to the last visible row, and the Shift range ends
+                    // there too.
+                    this.CurrentCell = this[CurrentCellAddress.X, lastVisibleRow];
                     if ((e.KeyData & Keys.Shift) == Keys.Shift && MultiSelect) {
                         if (base.CurrentCellAddress.Y >= 0 && nextAnchor >= 0)
                             this.SelectRowRange(nextAnchor, lastVisibleRow);
