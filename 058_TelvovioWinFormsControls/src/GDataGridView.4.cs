@@ -169,7 +169,7 @@ namespace Telvovio.WinForms.Controls
                                 if (vtype == typeof(DateTime))
                                 {
                                     if (value is DateTime)
-                                        sw.Write(((DateTime)value).ToString("MM/dd/yyyy"));
+                                        sw.Write(((DateTime)value).ToString("MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture));
                                 }
                                 else
                                 {
