@@ -106,8 +106,11 @@ namespace Telvovio.WinForms.Controls
 						bool isExpanded = groupingRow.IsExpanded && rowIndex + 1 < GV.Rows.Count && groupingRow.Rows.Contains(GV.DataRow(rowIndex + 1));
 
 						var brs = cellBounds;
-						brs.X = brs.X + groupingLevel * GV.PX_GROUPINGINDENTWIDTH;
-						brs.Width = brs.Width - groupingLevel * GV.PX_GROUPINGINDENTWIDTH;
+						if (GV.GroupIndenting)
+						{
+							brs.X = brs.X + groupingLevel * GV.PX_GROUPINGINDENTWIDTH;
+							brs.Width = brs.Width - groupingLevel * GV.PX_GROUPINGINDENTWIDTH;
+						}
 						
 						PaintGroupingRowHeader(graphics, brs, groupingRow, isExpanded, cellStyle.BackColor, rowIndex);
 
