@@ -1012,7 +1012,7 @@ namespace Telvovio.WinForms.Controls
 						// In fit mode GColumn.Width is kept in units before the ratio, so the new
 						// width is divided by m_ratio. Example: 150 on screen with m_ratio 1.5
 						// stores 100.
-						gColumn.Width = (int)((double)num / m_ratio);
+						gColumn.Width = (int)((double)e.Column.Width / m_ratio);
 						int num2 = width - gColumn.Width;
 						DataGridViewColumn nextColumn = e.Column;
 						// Passes the change in width to the following visible resizable columns so
