@@ -97,7 +97,7 @@ namespace Telvovio.WinForms.Controls
                 {
                     // aapovat jen, když se aktuální nastavení liší!
                     // jinak se vrstvy smažou!!!
-                    if (levels != m_gv.DataView.SubtotalLevels)
+                    if (!SameLevels(levels, m_gv.DataView.SubtotalLevels))
                         m_gv.DataView.ComputeSubtotals(levels);
                 }
                 else
@@ -121,6 +121,19 @@ namespace Telvovio.WinForms.Controls
                 }
             }
             base.DoCustomLoadGlobal(node);
+        }
+
+        private static bool SameLevels(int[] a, IEnumerable<int> b)
+        {
+            if (b == null)
+                return a.Length == 0;
+            int i = 0;
+            foreach (int level in b)
+            {
+                if (i >= a.Length || a[i++] != level)
+                    return false;
+            }
+            return i == a.Length;
         }
 
         protected override void DoCustomSaveGlobal(XmlNode node)
