@@ -300,7 +300,7 @@ namespace Telvovio.WinForms.Controls
 			// button10
 			// 
 			resources.ApplyResources(this.button10, "button10");
-			this.button10.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+			this.button10.DialogResult = System.Windows.Forms.DialogResult.None;
 			this.button10.Image = global::Telvovio.WinForms.Controls.Properties.Resources.Icons__Gin__tridit;
 			this.button10.Name = "button10";
 			this.button10.Click += new System.EventHandler(this.SortColumnChangeDirection);
