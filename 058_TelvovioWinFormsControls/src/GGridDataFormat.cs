@@ -144,17 +144,20 @@ namespace Telvovio.WinForms.Controls
 
         private static bool _cmp(int[] p1, int[] p2)
         {
-            // Null and empty arrays are equal; otherwise equality is by reference, so two arrays
-            // with the same levels compare unequal.
+            // Null and empty arrays are equal; otherwise arrays are equal when they hold the same
+            // levels in the same order.
             if ((p1 == null || p1.Length == 0) && (p2 == null || p2.Length == 0)) return true;
-            return p1 == p2;
+            if (p1 == null || p2 == null || p1.Length != p2.Length) return false;
+            for (int i = 0; i < p1.Length; i++)
+                if (p1[i] != p2[i]) return false;
+            return true;
         }
 
         public override int GetHashCode()
         {
             // Empty values hash as 0 to match _cmp, which treats empty and null as equal.
             return (string.IsNullOrEmpty(this.OrderBy) ? 0 : this.OrderBy.GetHashCode()) | (string.IsNullOrEmpty(this.GroupBy) ? 0 : this.GroupBy.GetHashCode()) | this.ShowTotals.GetHashCode() |
-                (this.SubtotalLevels == null || this.SubtotalLevels.Length == 0 ? 0 : this.SubtotalLevels.GetHashCode()) | this.JustTotals.GetHashCode() | this.Where.GetHashCode();
+                (this.SubtotalLevels == null || this.SubtotalLevels.Length == 0 ? 0 : this.SubtotalLevels.Length.GetHashCode()) | this.JustTotals.GetHashCode() | this.Where.GetHashCode();
         }
         #endregion
 
