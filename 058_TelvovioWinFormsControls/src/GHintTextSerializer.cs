@@ -58,8 +58,9 @@ namespace Telvovio.WinForms.Controls
             // to its bare label.
             if (statements.Count == 1)
             {
-                if (hint.EmptyImage) return label;
-                return createHint;
+                var inline = hint.EmptyImage ? label : createHint;
+                SetExpression(manager, value, inline, true);
+                return inline;
             }
 
             (manager.Context[typeof(CodeStatementCollection)] as CodeStatementCollection).AddRange(statements);
