@@ -464,11 +464,13 @@ namespace Telvovio.WinForms.Controls
 			_combo.DroppedDown = false;
 
 			if (_combo == null) return;
+			GComboBox closed = _combo;
 			_combo.DropDownClosed -= new EventHandler(_combo_DropDownClosed);
 			_combo.SelectedIndexChanged -= new EventHandler(_combo_SelectedIndexChanged);
 			_combo.Parent = null;
 			_combo = null;
 			m_droppedText = null;
+			if (IsHandleCreated) BeginInvoke(new MethodInvoker(closed.Dispose)); else closed.Dispose();
 		}
 
 		#region OnLostFocus
@@ -1300,7 +1302,7 @@ namespace Telvovio.WinForms.Controls
 				InnerList.Insert(index, item);
 				// Inserting before the selected item moves its index up so it points at the same
 				// item.
-				if (index < owner.m_selectedIndex) {
+				if (index <= owner.m_selectedIndex) {
 					owner.m_selectedIndex++;
 				}
 				if (owner.AutoCompleteSource == System.Windows.Forms.AutoCompleteSource.ListItems)
@@ -1335,9 +1337,11 @@ namespace Telvovio.WinForms.Controls
 
 				InnerList.RemoveAt(index);
 				// Removing before the selected item moves its index down. Removing the selected
-				// item itself leaves the number unchanged.
+				// item itself clears the selection.
 				if (index < owner.m_selectedIndex) {
 					owner.m_selectedIndex--;
+				} else if (index == owner.m_selectedIndex) {
+					owner.m_selectedIndex = -1;
 				}
 				
 				if (owner.AutoCompleteSource == System.Windows.Forms.AutoCompleteSource.ListItems)
