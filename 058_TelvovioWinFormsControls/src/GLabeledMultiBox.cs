@@ -664,6 +664,7 @@ namespace Telvovio.WinForms.Controls
 						// A box without a percentage keeps its own width and only takes the row's
 						// height.
 						box.ctl.Height = rect.Height;
+						width += box.ctl.Width;
 					}
 					// hack aby se hint text zobrazil na labelu i bez fokusu
 					if (box.ctl is GLabeledTextBox)
@@ -832,9 +833,9 @@ namespace Telvovio.WinForms.Controls
 					IGUserInput ui = box.ctl as IGUserInput;
 					if (ui != null)
 					{
-						// Every added handler subscribes ui_InputChanged to each box again, so
-						// with two handlers each box change raises the event twice per handler.
-						// Removing a handler leaves these box subscriptions in place.
+						// ui_InputChanged is subscribed to each box at most once, however many
+						// handlers are added. Removing a handler leaves this box subscription in place.
+						ui.InputChanged -= ui_InputChanged;
 						ui.InputChanged += ui_InputChanged;
 					}
 				}
