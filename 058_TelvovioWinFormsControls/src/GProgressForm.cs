@@ -252,6 +252,7 @@ namespace Telvovio.WinForms.Controls
         {
             // The flag is reset so a form reused for another run does not start out canceled.
             m_Canceled = false;
+            m_RanToEnd = false;
 
             m_oFuncArgs = func;
             m_oArgs = args;
