@@ -145,14 +145,14 @@ namespace Telvovio.WinForms.Controls
                   switch (TextImageRelation)
                   {
                      // Overlay gives the image the whole client area minus Margin.
-                     case TextImageRelation.Overlay: value = ScaleImage(m_Image, Width - Margin.Horizontal, Height - Margin.Vertical); break;
+                     case TextImageRelation.Overlay: value = ScaleImage(value, Width - Margin.Horizontal, Height - Margin.Vertical); break;
                      case TextImageRelation.ImageAboveText:
                      case TextImageRelation.TextAboveImage:
                      {
                         // With text, the measured text height plus 3 pixels of spacing is taken
                         // from the space left for the image.
                         int HeightOffset = Text.Length > 0 ? TextRenderer.MeasureText(Text, Font).Height + 3 : 0;
-                        value = ScaleImage(m_Image, Width - Margin.Horizontal, Height - Margin.Vertical - HeightOffset); break;
+                        value = ScaleImage(value, Width - Margin.Horizontal, Height - Margin.Vertical - HeightOffset); break;
                      }
                      case TextImageRelation.ImageBeforeText:
                      case TextImageRelation.TextBeforeImage:
@@ -160,13 +160,13 @@ namespace Telvovio.WinForms.Controls
                         // E.g. Width 100, Margin.Horizontal 6, text 40 wide: the image gets 100 -
                         // 6 - 43 = 51 pixels of width.
                         int WidthOffset = Text.Length > 0 ? TextRenderer.MeasureText(Text, Font).Width + 3 : 0;
-                        value = ScaleImage(m_Image, Width - Margin.Horizontal - WidthOffset, Height - Margin.Vertical); break;
+                        value = ScaleImage(value, Width - Margin.Horizontal - WidthOffset, Height - Margin.Vertical); break;
                      }
                   }
                   break;
-               case GImageSize.Image_16x16: value = m_Image.GetThumbnailImage(16, 16, null, IntPtr.Zero); break;
-               case GImageSize.Image_22x22: value = m_Image.GetThumbnailImage(22, 22, null, IntPtr.Zero); break;
-               case GImageSize.Image_48x48: value = m_Image.GetThumbnailImage(48, 48, null, IntPtr.Zero); break;
+               case GImageSize.Image_16x16: value = value.GetThumbnailImage(16, 16, null, IntPtr.Zero); break;
+               case GImageSize.Image_22x22: value = value.GetThumbnailImage(22, 22, null, IntPtr.Zero); break;
+               case GImageSize.Image_48x48: value = value.GetThumbnailImage(48, 48, null, IntPtr.Zero); break;
                default: break; //Original = Unchanged
             }
          }
@@ -175,7 +175,7 @@ namespace Telvovio.WinForms.Controls
       }
 
       /// <summary>
-      /// Always yields a square at least 1x1 from m_Image, sized by the smaller of w and h, so the
+      /// Always yields a square at least 1x1 from image, sized by the smaller of w and h, so the
       /// aspect ratio is not kept.
       /// </summary>
       private Image ScaleImage(Image image, int w, int h)
@@ -183,7 +183,7 @@ namespace Telvovio.WinForms.Controls
          if (w < 1) w = 1;
          if (h < 1) h = 1;
          w = Math.Min(w, h);
-         return m_Image.GetThumbnailImage(w, w, null, IntPtr.Zero);
+         return image.GetThumbnailImage(w, w, null, IntPtr.Zero);
       }
 
       protected override void OnTextChanged(EventArgs e)
