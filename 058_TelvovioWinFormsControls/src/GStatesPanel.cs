@@ -113,10 +113,10 @@ namespace Telvovio.WinForms.Controls
           GStateButton button = item as GStateButton;
           if (button != null && button.Dock == DockStyle.Right)
           {
-            // A button with no room left is shrunk to zero size and skipped, not clipped.
+            // A button with no room left is moved out of view and skipped, not clipped.
             if ((right.X - item.Width) < 0)
             {
-              item.Size = Size.Empty;
+              item.Location = new Point(-item.Width, displayRect.Y);
               continue;
             }
 
@@ -142,7 +142,7 @@ namespace Telvovio.WinForms.Controls
             // groups never overlap.
             if (right.X < (loc.X + item.Width))
             {
-              item.Size = Size.Empty;
+              item.Location = new Point(-item.Width, displayRect.Y);
               continue;
             }
 
