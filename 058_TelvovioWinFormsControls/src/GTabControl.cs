@@ -121,8 +121,7 @@ namespace Telvovio.WinForms.Controls
         return page;
       }
       /// <summary>
-      /// Unlike Add, this does not set _controlsAddRemove, so after the handle is created
-      /// OnControlAdded throws on the first page.
+      /// Like Add, this marks each add as internal so OnControlAdded does not throw.
       /// </summary>
       public void AddRange(IEnumerable<GTabPage> values)
       {
@@ -130,7 +129,15 @@ namespace Telvovio.WinForms.Controls
         {
           if (m_init)
             m_list.Add(value);
-          m_owner.Controls.Add(value);
+          m_owner._controlsAddRemove = true;
+          try
+          {
+            m_owner.Controls.Add(value);
+          }
+          finally
+          {
+            m_owner._controlsAddRemove = false;
+          }
         }
       }
       /// <summary>
@@ -315,15 +322,18 @@ namespace Telvovio.WinForms.Controls
 
 
       /// <summary>
-      /// Runs once the handle exists: snapshots the native order as the full order, then takes out
-      /// pages already marked Hidden. m_init is set last, so the Hide calls still run in the
-      /// uninitialized state.
+      /// Runs once the handle exists: on the first call snapshots the native order as the full
+      /// order, then takes out pages marked Hidden. m_init is set last, so on the first call the
+      /// Hide calls still run in the uninitialized state.
       /// </summary>
       internal void Update()
       {
-        m_list.Clear();
-        foreach (GTabPage page in m_col)
-          m_list.Add(page);
+        if (!m_init)
+        {
+          m_list.Clear();
+          foreach (GTabPage page in m_col)
+            m_list.Add(page);
+        }
         foreach (GTabPage page in m_list)
         {
           if (page.Hidden)
@@ -812,8 +822,8 @@ namespace Telvovio.WinForms.Controls
         PaintHelpers.FillRegion(this, e.Graphics, BackColor, new Region(e.Bounds), false);
 
         #region Vykresleni textu
-        string txt = TabPages[e.Index].Text;
-        object oTag = TabPages[e.Index].Tag;
+        string txt = base.TabPages[e.Index].Text;
+        object oTag = base.TabPages[e.Index].Tag;
         // A tag marks a tab when it is non-null, its text is not empty and its text is not
         // "False"; a boolean false tag therefore does not mark it.
         bool tagged = oTag != null && oTag.ToString().Length > 0 && oTag.ToString()!="False";
