@@ -638,28 +638,34 @@ namespace Telvovio.WinForms.Controls
             }
             char c = Pattern[pos];
             DateTime n;
+            DateTime b = Date;
+            // An empty field steps from the current date and time.
+            if (b.Ticks == 0L)
+            {
+                b = DateTime.Now;
+            }
             try
             {
                 switch (c)
                 {
                     case 'd':
-                        n = Date.AddDays(x);
+                        n = b.AddDays(x);
                         break;
                     case 'M':
-                        n = Date.AddMonths(x);
+                        n = b.AddMonths(x);
                         break;
                     case 'y':
-                        n = Date.AddYears(x);
+                        n = b.AddYears(x);
                         break;
                     case 'H':
                     case 'h':
-                        n = Date.AddHours(x);
+                        n = b.AddHours(x);
                         break;
                     case 'm':
-                        n = Date.AddMinutes(x);
+                        n = b.AddMinutes(x);
                         break;
                     case 's':
-                        n = Date.AddSeconds(x);
+                        n = b.AddSeconds(x);
                         break;
                     default:
                         return;
