@@ -168,6 +168,7 @@ namespace Telvovio.WinForms.Controls
 
         protected override void OnTextChanged(System.EventArgs e)
         {
+            base.OnTextChanged(e);
             // The pending separator is cleared before Text is set, because that assignment raises
             // this handler again.
             if (m_bAddSep > 0)
