@@ -280,7 +280,7 @@ namespace Telvovio.WinForms.Controls
       int pos = m_oRichTb.SelectionStart;
       char key = e.KeyChar;
       // Positions at or past the mask's end, and those marked x or X, reject every key.
-      if (pos >= m_sEditMask.Length)
+      if ((m_sEditMask == null) || (pos >= m_sEditMask.Length))
       {
         e.Handled = true;
         return;
@@ -295,7 +295,8 @@ namespace Telvovio.WinForms.Controls
       // The Definition character at the same position sets the allowed class: 'a' lowercase, 'A'
       // any letter stored uppercase, '0' digit, '#' digit or space, '*' any. Any other character
       // rejects every key.
-      char ms = m_sDefinition.BaseValueTrimmed[pos];
+      var def = m_sDefinition.BaseValueTrimmed;
+      char ms = (pos < def.Length) ? def[pos] : '\0';
       switch (ms)
       {
         case 'a':
@@ -322,7 +323,8 @@ namespace Telvovio.WinForms.Controls
       if (ok)
       {
         var txt = m_oRichTb.Text;
-        txt = txt.Remove(pos, 1);
+        if (pos < txt.Length)
+          txt = txt.Remove(pos, 1);
         txt = txt.Insert(pos, key.ToString());
         m_oRichTb.Text = txt;
         UpdateBackgroundColors();
@@ -343,7 +345,7 @@ namespace Telvovio.WinForms.Controls
     /// <param name="requiredIndex">Pozice pro odsazení.</param>
     private void UpdateSelection(int requiredIndex)
     {
-      if (m_sEditMask.Length == 0)
+      if (string.IsNullOrEmpty(m_sEditMask))
         return;
       if (requiredIndex >= m_sEditMask.Length)
       {
@@ -377,7 +379,7 @@ namespace Telvovio.WinForms.Controls
       // pokud je umožněn vstup do pozice nula, nahradím ji nejbližší pozicí, kde lze realizovat editaci
       int start = SelectionStart;
       // Entering at position zero moves the caret to the first '_' when the mask has one.
-      if ((start == 0) && (m_sEditMask.Contains("_")))
+      if ((start == 0) && (m_sEditMask != null) && (m_sEditMask.Contains("_")))
         start = m_sEditMask.IndexOf("_");
       UpdateSelection(start);
     }
