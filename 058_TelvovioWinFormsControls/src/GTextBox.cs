@@ -36,7 +36,7 @@ namespace Telvovio.WinForms.Controls
 
     /// <summary>
     /// '\n' becomes a space and '\r' is removed, so "a\r\nb" becomes "a b"; the selection start
-    /// moves back one for each removed '\r' at or before it.
+    /// moves back one for each removed '\r' before it.
     /// </summary>
     private string ReplaceStr(string s, ref int newSelS)
     {
@@ -51,7 +51,7 @@ namespace Telvovio.WinForms.Controls
         else if (sb[index] == '\r')
         {
           sb.Remove(index, 1);
-          if (newSelS >= index) newSelS--;
+          if (newSelS > index) newSelS--;
         }
         else index++;
       }
