@@ -19,6 +19,9 @@ namespace Telvovio.WinForms.Controls
 
         private IntPtr oldWindowProc;
 
+        [DllImport("user32.dll", EntryPoint = "SetWindowLongPtrW")]
+        private static extern IntPtr SetWindowLongPtr64(IntPtr hWnd, int nIndex, IntPtr dwNewLong);
+
         public GToolTipShim()
         {
             Popup += GToolTipShim_Popup;
@@ -69,11 +72,17 @@ namespace Telvovio.WinForms.Controls
             {
                 newWindowDeleg = MessageReceived;
                 var newWindowPtr = Marshal.GetFunctionPointerForDelegate(newWindowDeleg);
-                // ToInt32 truncates the pointer, so this subclassing only works in a 32-bit
-                // process.
-                var wndProc = newWindowPtr.ToInt32();
-                var oldValue = UnsafeNativeMethods.SetWindowLong(hWnd, UnsafeNativeMethods.GWL_WNDPROC, wndProc);
-                oldWindowProc = (IntPtr)oldValue;
+                // A 64-bit process needs the pointer-sized setter; a 32-bit process uses SetWindowLong.
+                if (IntPtr.Size == 8)
+                {
+                    oldWindowProc = SetWindowLongPtr64(hWnd, UnsafeNativeMethods.GWL_WNDPROC, newWindowPtr);
+                }
+                else
+                {
+                    var wndProc = newWindowPtr.ToInt32();
+                    var oldValue = UnsafeNativeMethods.SetWindowLong(hWnd, UnsafeNativeMethods.GWL_WNDPROC, wndProc);
+                    oldWindowProc = (IntPtr)oldValue;
+                }
             }
 
             // An AutoPopDelay of 0 is mapped to int.MaxValue, which the hint window treats as no
