@@ -140,9 +140,9 @@ namespace Telvovio.WinForms.Controls
         /// </summary>
         public override void MeasureHeader(Graphics graphics, string title, Font font, ref Size s)
         {
-            // A null or whitespace-only header resets s to empty, discarding the text size passed
+            // A null or empty header resets s to empty, discarding the text size passed
             // in.
-            if (string.IsNullOrWhiteSpace(title))
+            if (string.IsNullOrEmpty(title))
             {
                 s = Size.Empty;
                 return;

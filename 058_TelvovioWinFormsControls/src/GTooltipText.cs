@@ -100,7 +100,7 @@ namespace Telvovio.WinForms.Controls
             using (Graphics graph = c.CreateGraphics())
             {
                 Size size = renderer.MeasureText(graph, m_wrap, c.Font, r);
-                // Only a null header is skipped here; a whitespace header reaches MeasureHeader,
+                // Only a null header is skipped here; an empty header reaches MeasureHeader,
                 // which then resets the size to empty.
                 if (Header != null)
                 {
