@@ -12,7 +12,7 @@ namespace Telvovio.WinForms.Controls
 	public class GTransparentPanel : Panel
 	{
 		/// <summary>
-		/// The timer keeps running for the panel's lifetime and repaints the area behind it about
+		/// The timer runs while the panel has a parent and repaints the area behind it about
 		/// ten times a second.
 		/// </summary>
 		private Timer m_oTimer = new Timer();
@@ -22,6 +22,23 @@ namespace Telvovio.WinForms.Controls
 			m_oTimer.Tick +=new System.EventHandler(Timer_Tick);
 			m_oTimer.Interval = 100;
 			m_oTimer.Enabled = true;
+		}
+
+		protected override void OnParentChanged(EventArgs e)
+		{
+			base.OnParentChanged(e);
+			m_oTimer.Enabled = (this.Parent != null);
+		}
+
+		protected override void Dispose(bool disposing)
+		{
+			base.Dispose(disposing);
+			if (disposing)
+			{
+				m_oTimer.Stop();
+				m_oTimer.Tick -= new System.EventHandler(Timer_Tick);
+				m_oTimer.Dispose();
+			}
 		}
 
 		protected override CreateParams CreateParams
