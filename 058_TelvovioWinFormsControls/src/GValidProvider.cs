@@ -126,6 +126,7 @@ namespace Telvovio.WinForms.Controls
             else
             {
                 m_oIconImages[control] = iconImage;
+                TryRemoveCacheItem(control);
                 // Register first unsubscribes, so repeated sets never attach a handler twice.
                 RegisterControlPermanentEvents(control);
             }
@@ -721,6 +722,7 @@ namespace Telvovio.WinForms.Controls
             else
             {
                 UpdateAll(control, pictureBox);
+                RegisterControlEvents(control);
             }
 
             if (pictureBox != null)
@@ -792,6 +794,8 @@ namespace Telvovio.WinForms.Controls
                 pictureBox.Parent.Controls.Remove(pictureBox);
             }
             m_oInnerPictureBoxes.Remove(control);
+            if (m_oToolTip != null) m_oToolTip.SetToolTip(pictureBox, string.Empty);
+            pictureBox.Dispose();
         }
 
         private Control FindParentTabPage(Control control)
