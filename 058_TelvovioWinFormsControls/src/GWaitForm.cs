@@ -279,8 +279,9 @@ namespace Telvovio.WinForms.Controls
                 {
                     // The lock is released during the delay so HideWaitForm can post a close
                     // meanwhile. It is re-entered so the enclosing lock releases a held monitor.
+                    int delayMs = int.Parse(m_queue.param);
                     Monitor.Exit(m_oSyncRoot);
-                    Thread.Sleep(int.Parse(m_queue.param));
+                    Thread.Sleep(delayMs);
                     Monitor.Enter(m_oSyncRoot);
                 }
                 if (m_queue.type == 0)  // hidden before shown: finish without opening
