@@ -18,6 +18,7 @@ public partial class GWizardControl : GUserControl {
 	private readonly List<GWizardTab> m_oTabPages = [];
 
 	private bool m_bAutoMaxSize;
+	private bool m_bTitleFontSet;
 	private int m_iSelectedIndex = -1;
 	private GWizardControlCloseDelegate m_oWizardClosed;
 
@@ -95,13 +96,16 @@ public partial class GWizardControl : GUserControl {
 	[AmbientValue(null)]
 	public Font WizardTitleFont {
 		get => labTopInfo.Font;
-		set => labTopInfo.Font = value ?? Font;
+		set {
+			labTopInfo.Font = value ?? Font;
+			m_bTitleFontSet = value != null;
+		}
 	}
 
 	protected override void OnParentChanged(EventArgs e) {
 		base.OnParentChanged(e);
-		if (Parent != null) {
-			// This replaces any title font set before the control was parented, using the parent's
+		if (Parent != null && !m_bTitleFontSet) {
+			// Unless a title font was set, this uses the parent's
 			// font family at 14 bold.
 			labTopInfo.Font = GSystemDefaults.CreateFont(Parent.Font.FontFamily, 14, FontStyle.Bold);
 		}
