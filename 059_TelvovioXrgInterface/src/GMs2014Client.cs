@@ -137,7 +137,16 @@ namespace Telvovio.Xrg.Interface
         // Topic detection reads the data file here, before any channel use.
         GMs2014Client client = new GMs2014Client(endpointConfigurationName, GMs2014Common.GetOperationType(dataPath), dataPath, GetCertificate(signatureCertificatePath, signatureCertificatePassword), GetCertificate(encryptionCertificatePath, encryptionCertificatePassword), timeout);
 
-        client.Call();
+        try
+        {
+          client.Call();
+          client.Close();
+        }
+        catch
+        {
+          client.Abort();
+          throw;
+        }
       }
       catch (TimeoutException)
       {
