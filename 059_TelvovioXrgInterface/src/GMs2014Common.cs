@@ -199,7 +199,7 @@ namespace Telvovio.Xrg.Interface
         return null;
       }
       using (FileStream oFileStream = new FileStream(filePath, FileMode.Open))
-      using (XmlDictionaryReader oReader = XmlDictionaryReader.CreateTextReader(oFileStream, new XmlDictionaryReaderQuotas()))
+      using (XmlDictionaryReader oReader = XmlDictionaryReader.CreateTextReader(oFileStream, XmlDictionaryReaderQuotas.Max))
       {
         // Int32.MaxValue lifts the header buffer limit so large envelopes are read whole.
         Message message = Message.CreateMessage(oReader, Int32.MaxValue, MessageVersion.Soap11);
