@@ -31,9 +31,18 @@ namespace Telvovio.Xrg.Interface
 				{
 					// The request is passed through unchanged; this client neither checks nor
 					// builds the XML.
-					XmlElement response = ((IGXrgAdaService)channel).SeznamPlanu(requestXml);
+					XmlElement response;
+					try
+					{
+						response = ((IGXrgAdaService)channel).SeznamPlanu(requestXml);
 
-					channel.Close();
+						channel.Close();
+					}
+					catch
+					{
+						channel.Abort();
+						throw;
+					}
 
 					return response;
 				}
