@@ -27,21 +27,29 @@ namespace Telvovio.Xrg.Interface
         // that faulted in an earlier call is never reused.
         using (IClientChannel proxy = this.CreateChannel() as IClientChannel)
         {
-          // The reply is stored before Close runs, so the element returned does not depend on the
-          // channel staying open.
-          XmlElement ret = ((IGXrgDdpService) proxy).ZalozeniPripadu(requestXml);
-          // Closing explicitly, inside the try, lets a failure during close reach the catch block.
-          // In that case the reply already received is dropped and the caller gets the exception
-          // instead. After this Close, the Dispose at the end of the using block finds the channel
-          // already closed and does nothing further.
-          proxy.Close();
-          return ret;
+          try
+          {
+            // The reply is stored before Close runs, so the element returned does not depend on the
+            // channel staying open.
+            XmlElement ret = ((IGXrgDdpService) proxy).ZalozeniPripadu(requestXml);
+            // Closing explicitly, inside the try, lets a failure during close reach the catch block.
+            // In that case the reply already received is dropped and the caller gets the exception
+            // instead. After this Close, the Dispose at the end of the using block finds the channel
+            // already closed and does nothing further.
+            proxy.Close();
+            return ret;
+          }
+          catch
+          {
+            proxy.Abort();
+            throw;
+          }
         }
       }
       catch (Exception ex)
       {
-        // If the service call throws, the explicit Close is skipped and only the using block's
-        // Dispose runs before control arrives here. The caller receives whatever exception
+        // If the service call throws, the explicit Close is skipped, the channel is aborted and the
+        // using block's Dispose then finds it closed before control arrives here. The caller receives whatever exception
         // HandleException returns, so no member ever returns a value after a failure.
         throw this.HandleException(ex);
       }
