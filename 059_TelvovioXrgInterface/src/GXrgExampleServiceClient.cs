@@ -30,11 +30,19 @@ namespace Telvovio.Xrg.Interface
         // shared between calls.
         using (IClientChannel channel = CreateChannel() as IClientChannel)
         {
-          XmlElement value = ((IGXrgExampleService)channel).ExampleMethod(requestXml);
-          // Close is called explicitly before return so the graceful close is attempted while the
-          // reply is in hand; a failure here still goes through HandleException.
-          channel.Close();
-          return value;
+          try
+          {
+            XmlElement value = ((IGXrgExampleService)channel).ExampleMethod(requestXml);
+            // Close is called explicitly before return so the graceful close is attempted while the
+            // reply is in hand; a failure here still goes through HandleException.
+            channel.Close();
+            return value;
+          }
+          catch
+          {
+            channel.Abort();
+            throw;
+          }
         }
       }
       catch (Exception exception)
@@ -111,8 +119,16 @@ namespace Telvovio.Xrg.Interface
         // through HandleException like any other failure.
         using (IClientChannel channel = CreateChannel() as IClientChannel)
         {
-          ((IGXrgExampleService)channel).WakeUp();
-          channel.Close();
+          try
+          {
+            ((IGXrgExampleService)channel).WakeUp();
+            channel.Close();
+          }
+          catch
+          {
+            channel.Abort();
+            throw;
+          }
         }
       }
       catch (Exception exception)
