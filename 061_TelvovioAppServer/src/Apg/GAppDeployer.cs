@@ -68,7 +68,10 @@ namespace Telvovio.App.Server.Apg
                     }
                     var toPath = Path.GetFullPath(Path.Combine(appDir, entry.FullName));
                     if (toPath.StartsWith(rootDir, StringComparison.Ordinal))
+                    {
+                        Directory.CreateDirectory(Path.GetDirectoryName(toPath));
                         entry.ExtractToFile(toPath, true);
+                    }
                 }
 
             }
