@@ -40,7 +40,7 @@ namespace Telvovio.App.Server
         private string GetApgArchivePath()
         {
             var fullPath = EnsureLogFolderDay(ArchivePath);
-            return Path.Combine(ArchivePath, fullPath);
+            return fullPath;
         }
 
         private static string EnsureLogFolderDay(string logFolder)
