@@ -51,7 +51,14 @@ namespace Telvovio.App.Server
                         return;
                     }
                     LOG.Trace("Clearing expired tickets");
-                    GComponentCatalog.Mediate<IGAppServerTicketManager>(false).ClearExpiredTickets();
+                    try
+                    {
+                        GComponentCatalog.Mediate<IGAppServerTicketManager>(false)?.ClearExpiredTickets();
+                    }
+                    catch (Exception ex)
+                    {
+                        LOG.Error(ex, "Clearing expired tickets failed");
+                    }
                 }
             })
             {
