@@ -225,7 +225,12 @@ namespace Telvovio.App.Server
 
     bool IGAppServerHost.StartApplicationByName(string appName)
     {
-      return StartApplication( FindAppHolderByAppName(appName));
+      var ah = FindAppHolderByAppName(appName);
+      if (ah?.ApplicationDomain != null && !DisposeApplicationHolder(ah))
+      {
+        return false;
+      }
+      return StartApplication(ah);
     }
 
     public virtual void Start()
