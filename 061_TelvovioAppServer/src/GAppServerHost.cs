@@ -59,8 +59,7 @@ namespace Telvovio.App.Server
 					appHolder =>
 					{
 						Logger.Info("Application will be redeployed: {Revize}", revize);
-						GAppDeployer.DeployApp(revize, zipStream);
-						return GAppDeployStatus.Success();
+						return GAppDeployer.DeployApp(revize, zipStream);
 					},
 					() =>
 					{
@@ -137,9 +136,9 @@ namespace Telvovio.App.Server
 				File.Delete(fi.FullName);
 				c++;
 			}
-			// Deleting a subfolder is recursive, so nested subfolders listed after their parent
-			// may already be gone when they are reached.
-			foreach (var di in rootDi.EnumerateDirectories("*.*", SearchOption.AllDirectories))
+			// Deleting a subfolder is recursive, so only the top-level subfolders are listed
+			// and deleted.
+			foreach (var di in rootDi.EnumerateDirectories("*.*", SearchOption.TopDirectoryOnly))
 			{
 				Directory.Delete(di.FullName, true);
 				c++;
