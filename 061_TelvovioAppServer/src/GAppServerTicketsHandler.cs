@@ -68,6 +68,7 @@ namespace Telvovio.App.Server
             {
                 Action = action,
                 ApplicationName = adapter.GetRequestQuery("app").Single(),
+                Ticket = adapter.GetRequestQuery("ticket")?.FirstOrDefault(),
                 RequestedProtocol =  Protocols.Http,
             };
         }
