@@ -108,6 +108,7 @@ namespace Telvovio.App.Server
                 Activity.Current?.SetStatus(ActivityStatusCode.Error);
                 Log.Error(ex, $"ESL Request {this.RequestID} ERROR");
                 eslHttpContextAdapter.WriteResponseProblem(ex);
+                return;
             }
 
             // Reached when no broker returned true. The result becomes a 404 GEslException
@@ -320,6 +321,10 @@ namespace Telvovio.App.Server
             {
                 rq.Session = new GEslSessionDto { id_session = Guid.NewGuid().ToString() };
                 PutSession(rq.Session);
+            }
+            else if (rq.Session == null)
+            {
+                rq.Session = new GEslSessionDto();
             }
 
             // vychozi zavislost
