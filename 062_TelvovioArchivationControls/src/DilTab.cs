@@ -79,9 +79,9 @@ namespace Telvovio.Archivation.Controls
 
         protected override void OnSaveClick(EventArgs e)
         {
-            // Save goes straight to the base OK handling, so it skips the KontrolaDat and Valid
-            // check in OnOkClick.
-            base.OnOkClick();
+            // Save goes through OnOkClick, so the KontrolaDat and Valid check applies to it as
+            // well.
+            OnOkClick();
         }
 
 
