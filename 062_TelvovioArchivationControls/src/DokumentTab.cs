@@ -78,8 +78,8 @@ namespace Telvovio.Archivation.Controls
 
         protected override void OnSaveClick(EventArgs e)
         {
-            // Save is routed to the base OK handling and so bypasses the data check in OnOkClick.
-            base.OnOkClick();
+            // Save is routed to the OK handling and so goes through the data check in OnOkClick.
+            OnOkClick();
         }
 
 
