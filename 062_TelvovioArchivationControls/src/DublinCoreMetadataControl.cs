@@ -70,8 +70,10 @@ namespace Telvovio.Archivation.Controls
                 elementType el = new elementType();
                 el.Value = r["value"].ToString();
 
-                // The type cell holds the enum name as a string, so an empty or unknown type in a
-                // row makes Enum.Parse throw.
+                // The type cell holds the enum name as a string; a row with no type is skipped, and
+                // an unknown type in a row makes Enum.Parse throw.
+                if (string.IsNullOrEmpty(r["type"].ToString()))
+                    continue;
                 AttributeName a = (AttributeName)Enum.Parse(typeof(AttributeName), r["type"].ToString());
 
                 lstEType.Add(el);
