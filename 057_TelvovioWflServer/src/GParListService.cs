@@ -376,7 +376,7 @@ namespace Telvovio.Wfl.Server
                 }
 
                 kopdft = kopdft.TrimEnd(',', ' ');
-                filter += "(" + where_archive_form + " OR (UPPER(wflsixb.soubor_pri)IN (" + kopdft + ")))";
+                filter += string.IsNullOrEmpty(kopdft) ? where_archive_form : "(" + where_archive_form + " OR (UPPER(wflsixb.soubor_pri)IN (" + kopdft + ")))";
             }
             else
             {
