@@ -92,7 +92,8 @@ namespace Telvovio.Wfl.Server
                     kopdft += "'PDF', ";
 
                 kopdft = kopdft.TrimEnd(',', ' ');
-                Select.Where("(" + filter + " (UPPER(wflsixb.soubor_pri) NOT IN (" + kopdft + ")))");
+                if (kopdft.Length > 0)
+                    Select.Where("(" + filter + " (UPPER(wflsixb.soubor_pri) NOT IN (" + kopdft + ")))");
             }
             else
             {
