@@ -773,6 +773,10 @@ namespace Telvovio.Wfl.Server
 					catch (Exception)
 					{
 						this.Database.Rollback();
+						if (newConnection)
+						{
+							this.CondDbDisconnect();
+						}
 						throw;
 					}
 				}
