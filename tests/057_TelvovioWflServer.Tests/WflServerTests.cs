@@ -104,6 +104,22 @@ namespace Telvovio.Wfl.Server.Tests
 			}
 		}
 
+		[Fact]
+		public void ADocumentRemovedFromTheOperativeStorageStaysRemovedAfterTheCall()
+		{
+			using (ModuleSession session = new ModuleSession("wfl.sql"))
+			{
+				GString ixp = (GString)"0000DOK00001";
+				session.Sql("INSERT INTO vas.sslsdou (ixp, umisteni, aktivita) VALUES (?, ?, 100)", ixp, (GString)"Regal 1");
+
+				session.Server<IGWflDocUlo>().OdstranDokumentZOperativnihoUloziste(ixp);
+
+				GInt16 aktivita = new GInt16();
+				session.Db.SQL.SelectImmediate("SELECT aktivita FROM vas.sslsdou WHERE ixp = ?", new IGDbType[] { ixp }, new IGDbType[] { aktivita });
+				Assert.Equal(900, (short)aktivita);
+			}
+		}
+
 		private static Stream Xml(string xml)
 		{
 			return new MemoryStream(Encoding.UTF8.GetBytes(xml));
