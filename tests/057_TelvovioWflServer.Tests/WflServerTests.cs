@@ -120,6 +120,25 @@ namespace Telvovio.Wfl.Server.Tests
 			}
 		}
 
+		[Fact]
+		public void APackageThatDeclaresTheSignatureNamespaceButCarriesNoSignatureIsNotAccepted()
+		{
+			string xml = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".xml");
+			File.WriteAllText(xml, "<mets xmlns=\"http://www.loc.gov/METS/\" xmlns:ds=\"http://www.w3.org/2000/09/xmldsig#\"><metsHdr/></mets>");
+			try
+			{
+				using (ModuleSession session = new ModuleSession("wfl.sql"))
+				{
+					GSip sip = (GSip)session.Server<IGSip>();
+					Assert.False(sip.KontrolaPodpisuBalicku(xml, (GString)"0000TR000100", out string chyba, out Telvovio.Security.Service.GVerifyXmlResult res, false));
+				}
+			}
+			finally
+			{
+				File.Delete(xml);
+			}
+		}
+
 		private static Stream Xml(string xml)
 		{
 			return new MemoryStream(Encoding.UTF8.GetBytes(xml));
