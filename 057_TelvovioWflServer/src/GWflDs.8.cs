@@ -42,15 +42,15 @@ namespace Telvovio.Wfl.Server
 
                 GLogEngineExtensions.Debug(base.Log, "DSPridejSouborVODZ-002");
                 ISDSRequestConfiguration uaconfig;
-                // 0 selects name and password, 20 selects the mailbox certificate alone, and any
-                // other value selects the certificate together with name and password.
+                // 0 selects name and password, 10 and 20 select the mailbox certificate alone, and
+                // any other value selects the certificate together with name and password.
                 if (a_typAut == 0)
                 {
                     GLogEngineExtensions.Debug(base.Log, "DSPridejSouborVODZ-003");
                     uaconfig = ISDSRequestConfiguration.CreateFromSecret(_sUrl.Value, _sJmeno.Value, _oHeslo);
                     GLogEngineExtensions.Debug(base.Log, "DSPridejSouborVODZ-004");
                 }
-                else if (a_typAut == 20)
+                else if (a_typAut == 10 || a_typAut == 20)
                 {
                     GLogEngineExtensions.Debug(base.Log, "DSPridejSouborVODZ-005");
                     uaconfig = ISDSRequestConfiguration.CreateFromCertificate(_sUrl.Value, GSecretNameBuilder.Mailbox.Certificate(a_mailbox, certHash));
