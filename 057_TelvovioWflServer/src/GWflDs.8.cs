@@ -254,7 +254,14 @@ namespace Telvovio.Wfl.Server
         {
             byte[] data = new byte[source.Length];
             source.Seek(0, SeekOrigin.Begin);
-            source.Read(data, 0, (int)source.Length);
+            int offset = 0;
+            while (offset < data.Length)
+            {
+                int read = source.Read(data, offset, data.Length - offset);
+                if (read <= 0)
+                    break;
+                offset += read;
+            }
             return data;
         }
 
