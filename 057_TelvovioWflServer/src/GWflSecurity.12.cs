@@ -137,8 +137,6 @@ namespace Telvovio.Wfl.Server
                     // example, rows at 10:00:00, 10:00:02 and 10:00:04 chain into one group even
                     // though the first and last are 4 seconds apart.
                     bool hasPresent = false;
-                    // hasPresent is never reset inside this loop, so once one group matches, every
-                    // later group in the list also receives this row.
                     foreach (List<GWflOverInfoItem> list in lstMainItem)
                     {
                         foreach (GWflOverInfoItem subItem in list)
@@ -152,6 +150,7 @@ namespace Telvovio.Wfl.Server
                         if (hasPresent)
                         {
                             list.Add(walidata);
+                            break;
                         }
                     }
                     if (!hasPresent)
