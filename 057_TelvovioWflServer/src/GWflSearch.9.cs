@@ -298,7 +298,7 @@ namespace Telvovio.Wfl.Server
                         string where2a23 = string.Format("{0} {1}",
                             oper2aq3.Equals(OperatorEnum.Different) ? "!=" : "=", respo23);
 
-                        where.SetTextWhere("(wflspid.ixs_su_akt = " + respo23 + " OR ( EXISTS (SELECT wflhupi.ixs_su_od " +
+                        where.SetTextWhere("(wflspid.ixs_su_akt " + where2a23 + " OR ( EXISTS (SELECT wflhupi.ixs_su_od " +
                                            " FROM vas.wflhupi wflhupi WHERE wflhupi.ixp = wflspid.ixp AND (wflhupi.ixs_su_do " +
                                            where2a23 + " OR wflhupi.ixs_su_od " + where2a23 + " ))))");
                         break;
