@@ -746,6 +746,7 @@ namespace Telvovio.Wfl.Server
             {
                 PathFile = PathFile + "\\";
             }
+            PathFile = PathFile + Guid.NewGuid().ToString("N") + "\\";
             if (!System.IO.Directory.Exists(PathFile))
             {
                 System.IO.Directory.CreateDirectory(PathFile);
