@@ -475,9 +475,9 @@ namespace Telvovio.Wfl.Server
             GPsrEFormProvaider provider = new GPsrEFormProvaider();
             GString pospId = GString.Null;
             GString pospVersion = GString.Null;
-            // The bytes are always decoded as UTF-8. A byte-order mark is kept as a leading
-            // character, and other encodings are misread before parsing.
-            String strXMLData = Encoding.UTF8.GetString(data);
+            // The bytes are always decoded as UTF-8, and a leading byte-order mark is dropped.
+            // Other encodings are misread before parsing.
+            String strXMLData = Encoding.UTF8.GetString(data).TrimStart('\uFEFF');
             Adm.Interface.GWflsfskDto result = null;
             using (System.IO.TextReader reader = new System.IO.StringReader(strXMLData))
             {
