@@ -139,6 +139,22 @@ namespace Telvovio.Wfl.Server.Tests
 			}
 		}
 
+		[Fact]
+		public void AFilesGraphListsOnlyTheUnitsWhoseSubjectIsActive()
+		{
+			using (ModuleSession session = new ModuleSession("controlslogic.sql", "adm.sql"))
+			{
+				session.Sql("INSERT INTO vas.ginspod (ixs_su, aktivita) VALUES (?, 100)", (GString)"0000SU000100");
+				session.Sql("INSERT INTO vas.ginspod (ixs_su, aktivita) VALUES (?, 900)", (GString)"0000SU000200");
+				foreach (string su in new[] { "0000SU000100", "0000SU000200" })
+					session.Sql("INSERT INTO vas.wfldgra (spis_graf, ixs_su, aktivita) VALUES (?, ?, 100)", (GString)"GRAF1", (GString)su);
+
+				GWfldgraDataSet.WfldgraDataTable graf = session.Server<IGWfldgra>().NacistGraf((GString)"GRAF1");
+
+				Assert.Equal(new[] { "0000SU000100" }, graf.Rows.Cast<System.Data.DataRow>().Select(row => row["ixs_su"].ToString().Trim()).ToArray());
+			}
+		}
+
 		private static Stream Xml(string xml)
 		{
 			return new MemoryStream(Encoding.UTF8.GetBytes(xml));
