@@ -155,6 +155,17 @@ namespace Telvovio.Wfl.Server.Tests
 			}
 		}
 
+		[Fact]
+		public void AnEFormWithAByteOrderMarkIsCheckedAgainstItsSchema()
+		{
+			byte[] xsd = Encoding.UTF8.GetBytes("<xs:schema xmlns:xs=\"http://www.w3.org/2001/XMLSchema\" targetNamespace=\"urn:eform\" elementFormDefault=\"qualified\"><xs:element name=\"podanie\" type=\"xs:string\"/></xs:schema>");
+			byte[] form = Encoding.UTF8.GetPreamble().Concat(Encoding.UTF8.GetBytes("<podanie xmlns=\"urn:eform\">ziadost</podanie>")).ToArray();
+			string chyba;
+
+			using (new ModuleSession("wfl.sql"))
+				Assert.True(new GWflUPSR().ValidaceXMLvsXSD(form, xsd, out chyba), chyba);
+		}
+
 		private static Stream Xml(string xml)
 		{
 			return new MemoryStream(Encoding.UTF8.GetBytes(xml));
