@@ -28,5 +28,21 @@ namespace Telvovio.Wfl.Server.Tests
 				Assert.Equal(1, (int)poradi);
 			}
 		}
+
+		[Fact]
+		public void TheFilingDataOfAnArchivedDocumentAreReadFromTheArchive()
+		{
+			using (ModuleSession session = new ModuleSession("controlslogic.sql", "wfl.sql"))
+			{
+				GString ixp = (GString)"0000DOK00001";
+				session.Sql("INSERT INTO vas.wflsixp (ixp, status_pis) VALUES (?, 1)", ixp);
+				session.Sql("INSERT INTO vas.wflspidxx (ixp, akt_znacka, ixs_typ, stav_pis) VALUES (?, ?, ?, 0)", ixp, (GString)"CJ 1/2024", (GString)"0000TYP00001");
+
+				GZasilkaDokSpisDto data = session.Server<IGWfldprj>().GetDataDokSpisZasilky(new GSxs(ixp, (GString)"A001", new GInt32(1)));
+
+				Assert.Equal("CJ 1/2024", ((string)data.akt_znacka).Trim());
+				Assert.Equal(1, (int)data.status_pis);
+			}
+		}
 	}
 }
