@@ -243,19 +243,16 @@ namespace Telvovio.Wfl.Server
         /// <returns>PERMISSION_ALLOW nebo PERMISSION_DENY</returns>
         public static bool LzePridatZadostDoEpk(IGWflspidDto dokument, IGConfiguration configuration, IGSessionInfo sessionInfo)
         {
-            // Unlike the sibling checks, a null PrizVBaliku throws here instead of logging and
-            // returning false. Only a PrizVBaliku that is present but Null reaches the warning
-            // below.
-            if (dokument?.PrizVBaliku == null || configuration == null ||
+            // A document with no PrizVBaliku is logged and denied by the null check below, as is a
+            // present value that is null inside.
+            if (dokument == null || configuration == null ||
                 sessionInfo == null)
                 throw new GArgumentNullException(32150147, 32150001, GThisAssembly.Assembly);
 
             GWflctysEnum dokumentTyp_spis = dokument?.typ_spis;
             GWflcstpEnum dokumentStav_pis = dokument?.stav_pis;
             GInt32 dokumentPrizVBaliku = dokument?.PrizVBaliku;
-            // dokumentPrizVBaliku is already known to be non-null here, so only its Null state is
-            // tested.
-            if (dokumentTyp_spis == null || dokumentTyp_spis.IsNull || dokumentStav_pis == null || dokumentStav_pis.IsNull || dokumentPrizVBaliku.IsNull)
+            if (dokumentTyp_spis == null || dokumentTyp_spis.IsNull || dokumentStav_pis == null || dokumentStav_pis.IsNull || dokumentPrizVBaliku == null || dokumentPrizVBaliku.IsNull)
             {
                 Log.Warn(() => $"{nameof(GWflspidStaticService)}:{nameof(LzePridatZadostDoEpk)} - Cannot resolve permission. (dokumentTyp_spis={{0}},dokumentStav_pis={{1}},dokumentPrizVBaliku={{2}})",
                     () => dokumentTyp_spis, () => dokumentStav_pis, () => dokumentPrizVBaliku);
