@@ -74,6 +74,28 @@ namespace Telvovio.Wfl.Server.Tests
 			}
 		}
 
+		[Fact]
+		public void RelatedDocumentsAreListedWithTheUsersColumns()
+		{
+			using (ModuleSession session = new ModuleSession("gin.sql", "wfl.sql", "pdu.sql", "spi.sql"))
+			{
+				session.Sql("INSERT INTO vas.ginszmp (ixs_zmp, nazev_rf) VALUES (?, ?)", (GString)"0000ZM000100", (GString)"Novak");
+				session.Sql("INSERT INTO vas.ginctag (typ_ag, typ_ag_txt) VALUES (1, ?)", (GString)"Spisova sluzba");
+				foreach (string ixp in new[] { "0000DOK00001", "0000DOK00002" })
+				{
+					session.Sql("INSERT INTO vas.wflspid (ixp, nazev, typ_ag) VALUES (?, ?, 1)", (GString)ixp, (GString)("Dokument " + ixp));
+					session.Sql("INSERT INTO vas.wflsixp (ixp) VALUES (?)", (GString)ixp);
+				}
+				session.Sql("INSERT INTO vas.wflvpis (ixp_1, ixp_2, typ_vpp, aktivita, typ_ag, zmenu_prov) VALUES (?, ?, 1, 100, 1, ?)", (GString)"0000DOK00001", (GString)"0000DOK00002", (GString)"0000ZM000100");
+				GWflvpis links = (GWflvpis)session.Server<IGWflvpis>();
+
+				links.SetFragmentsForSeznamSouvisejicichDokumentu(new[] { "10" });
+				System.Data.DataTable related = links.SeznamSouvisejicichDokumentu((GString)"0000DOK00001");
+
+				Assert.Equal(new[] { "0000DOK00002" }, related.Rows.Cast<System.Data.DataRow>().Select(row => row["ixp_vis"].ToString().Trim()).ToArray());
+			}
+		}
+
 		private static string[] Ixbs(System.Data.DataTable files)
 		{
 			return files.Rows.Cast<System.Data.DataRow>().Select(row => row["ixb"].ToString().Trim()).OrderBy(ixb => ixb).ToArray();
