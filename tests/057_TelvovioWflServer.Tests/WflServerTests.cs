@@ -96,6 +96,24 @@ namespace Telvovio.Wfl.Server.Tests
 			}
 		}
 
+		[Fact]
+		public void ASubjectAddedAgainForAFunctionIsReactivatedUnderItsNumber()
+		{
+			using (ModuleSession session = new ModuleSession("wfl.sql"))
+			{
+				GString fun = (GString)"0000SF000100", vec = (GString)"Stavebni povoleni";
+				session.Sql("INSERT INTO vas.wflsvec (ixs_fun, por_cislo, vec, aktivita) VALUES (?, 3, ?, 900)", fun, vec);
+				IGWflsvec subjects = session.Server<IGWflsvec>();
+
+				GInt16 porCislo = subjects.NovaVec(fun, vec);
+
+				Assert.Equal(3, (short)porCislo);
+				GInt16 aktivita = new GInt16();
+				session.Db.SQL.SelectImmediate("SELECT aktivita FROM vas.wflsvec WHERE por_cislo = 3", new IGDbType[0], new IGDbType[] { aktivita });
+				Assert.Equal(100, (short)aktivita);
+			}
+		}
+
 		private static string[] Ixbs(System.Data.DataTable files)
 		{
 			return files.Rows.Cast<System.Data.DataRow>().Select(row => row["ixb"].ToString().Trim()).OrderBy(ixb => ixb).ToArray();
