@@ -538,23 +538,19 @@ namespace Telvovio.Wfl.Server
       GInt64 l_velikost = (GInt64)new GInt32( 0 );
       GInt32 l_pocet = new GInt32( 0 );
 
-      // Count and size are summed only when an allow-list exists; with an empty list both stay
-      // zero, so the limits below can never trip.
-      if (m_oPovolenePrilohyList.Count != 0)
+      // Count and size are summed whether or not an allow-list exists.
+      foreach (SeznamPrilohPisemnostiRow L_dr in seznamPrilohPisemnostiTable)
       {
-        foreach (SeznamPrilohPisemnostiRow L_dr in seznamPrilohPisemnostiTable)
+        if (L_dr.ixb.IsNullOrEmpty)
+          continue;
+        // An attachment of a disallowed type still adds to the count and total size.
+        if (!ZjistiPovoleni( L_dr ) && !L_dr.ixb.IsNullOrEmpty)
         {
-          if (L_dr.ixb.IsNullOrEmpty)
-            continue;
-          // An attachment of a disallowed type still adds to the count and total size.
-          if (!ZjistiPovoleni( L_dr ) && !L_dr.ixb.IsNullOrEmpty)
-          {
-            l_Message = GResources.GetResourceText( 23100056 ); // Některé z vybraných příloh nejsou povoleny
-          }
-
-          l_velikost += L_dr.velikost;
-          l_pocet = (GInt32)((int)l_pocet + 1);
+          l_Message = GResources.GetResourceText( 23100056 ); // Některé z vybraných příloh nejsou povoleny
         }
+
+        l_velikost += L_dr.velikost;
+        l_pocet = (GInt32)((int)l_pocet + 1);
       }
       KontrolaPocetVelikost( ref l_Message, l_pocet, l_velikost );
 
