@@ -225,9 +225,10 @@ namespace Telvovio.Wfl.Server
 
         wflLog.Log(this, ex.Message + ex.InnerException + ex.StackTrace);
         wflLog.Log(this, "Rollback.");
-        // Rollback runs even when newTransaction is false, so the caller's pending work in the
-        // shared transaction is discarded as well.
-        Database.Rollback();
+        // Rollback runs only when this call owns the transaction, so the caller's pending work
+        // in the shared transaction is kept.
+        if (newTransaction)
+          Database.Rollback();
 
         throw new GException(29500311, 29550093, ex, new object[] { ixp });
       }
@@ -287,16 +288,18 @@ namespace Telvovio.Wfl.Server
       catch (GException ex)
       {
         wflLog.Log("Rollback");
-        Database.Rollback();
+        if (newTransaction)
+          Database.Rollback();
 
         // Database errors are reported with their short message, and other exceptions with their
-        // full message. Both roll back first.
+        // full message. Both roll back first when this call owns the transaction.
         throw new GSipException(29500531, 29550154, ex, new object[] { ixsZup.BaseValueTrimmed, ex.ShortMessage });
       }
       catch (Exception ex)
       {
         wflLog.Log("Rollback");
-        Database.Rollback();
+        if (newTransaction)
+          Database.Rollback();
 
         throw new GSipException(29500532, 29550154, ex, new object[] { ixsZup.BaseValueTrimmed, ex.Message });
       }
