@@ -114,6 +114,26 @@ namespace Telvovio.Wfl.Server.Tests
 			}
 		}
 
+		[Fact]
+		public void AFutureSignaturePlacementUpdatesTheFilesStoredPropertyEvenWhenItIsEmpty()
+		{
+			using (ModuleSession session = new ModuleSession("wfl.sql"))
+			{
+				GString ixsUlo = (GString)"0000ULO00001";
+				session.Sql("INSERT INTO vas.wflvulo (ixs_ulo, vlastnost_ulo, hodnota_ulo) VALUES (?, 2, '')", ixsUlo);
+
+#pragma warning disable 618
+				session.Server<IGWflEle>().SetFutureSignaturePlacement(ixsUlo, new Telvovio.Security.Service.GPdfVisualSignPositionDto { X = 10, Y = 20, Width = 100, Height = 50, PageWidth = 595, PageHeight = 842 });
+#pragma warning restore 618
+
+				GInt32 rows = new GInt32();
+				GString hodnota = new GString();
+				session.Db.SQL.SelectImmediate("SELECT COUNT(*), MAX(hodnota_ulo) FROM vas.wflvulo WHERE ixs_ulo = ? AND vlastnost_ulo = 2", new IGDbType[] { ixsUlo }, new IGDbType[] { rows, hodnota });
+				Assert.Equal(1, (int)rows);
+				Assert.Equal("0#10#20#100#50#595#842", (string)hodnota);
+			}
+		}
+
 		private static string[] Ixbs(System.Data.DataTable files)
 		{
 			return files.Rows.Cast<System.Data.DataRow>().Select(row => row["ixb"].ToString().Trim()).OrderBy(ixb => ixb).ToArray();
