@@ -2,6 +2,7 @@ using System.IO;
 using System.Linq;
 using System.Text;
 using Telvovio.General;
+using Telvovio.General.ApplicationInterface;
 using Telvovio.ModuleTests;
 using Telvovio.Wfl.Interface;
 using Xunit;
@@ -131,6 +132,24 @@ namespace Telvovio.Wfl.Server.Tests
 				session.Db.SQL.SelectImmediate("SELECT COUNT(*), MAX(hodnota_ulo) FROM vas.wflvulo WHERE ixs_ulo = ? AND vlastnost_ulo = 2", new IGDbType[] { ixsUlo }, new IGDbType[] { rows, hodnota });
 				Assert.Equal(1, (int)rows);
 				Assert.Equal("0#10#20#100#50#595#842", (string)hodnota);
+			}
+		}
+
+		[Fact]
+		public void CopiesToDispatchAgainAreListedWhenTheirMailHasNoDataMessage()
+		{
+			using (ModuleSession session = new ModuleSession("gin.sql", "controlslogic.sql", "wfl.sql", "pdu.sql"))
+			{
+				session.Sql("INSERT INTO vas.wflczpd (zpusob_dor, ktg_zp_dor) VALUES (5, 100)");
+				session.Sql("INSERT INTO vas.wfllmai (lic, por_cislo, id_dz) VALUES ('0001', 7, NULL)");
+				session.Sql("INSERT INTO vas.wfllmai (lic, por_cislo, id_dz) VALUES ('0001', 8, 'DZ8')");
+				foreach (int por in new[] { 7, 8 })
+					session.Sql("INSERT INTO vas.wfldprj (ixp, lic, por_cislo, s_dor, zpusob_dor, lic_mail, por_cislo_mail, priz_obal) VALUES ('0000DOK00001', '0001', ?, 20, 5, '0001', ?, 0)", new GInt32(por), new GInt32(por));
+
+				var zasilky = session.Server<IGZasilkaService>().List(new GServiceListRequest<FilterZasilka>(
+					new GFilter<FilterZasilka>(FilterZasilka.FltrSxOd, new GInt16((short)ZasilkyFilter.StejnopisyVypravitJendou)))).Data;
+
+				Assert.Equal(new[] { 7 }, zasilky.Select(it => (int)it.por_cislo).ToArray());
 			}
 		}
 
