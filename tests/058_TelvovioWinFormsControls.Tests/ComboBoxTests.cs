@@ -25,5 +25,25 @@ namespace Telvovio.WinForms.Controls.Tests
                 Assert.Throws<GArgumentException>(() => cb.Items.Add((object)"tři"));
             }
         }
+
+        [Fact]
+        public void LabeledComboKeepsItsSelectionWhenItemsAreInsertedOrRemoved()
+        {
+            using (var cb = new GLabeledComboBox())
+            {
+                cb.Items.Add("leden");
+                cb.Items.Add("únor");
+                cb.Items.Add("březen");
+                cb.SelectedIndex = 1;
+
+                cb.Items.Insert(1, "prosinec");      // at the selected index: the selection moves with its item
+                Assert.Equal("únor", cb.SelectedItem);
+
+                cb.SelectedIndex = 3;
+                cb.Items.RemoveAt(3);                // the selected item itself: nothing stays selected
+                Assert.Equal(-1, cb.SelectedIndex);
+                Assert.Null(cb.SelectedItem);
+            }
+        }
     }
 }
