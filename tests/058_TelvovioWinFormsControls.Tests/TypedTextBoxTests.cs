@@ -66,5 +66,15 @@ namespace Telvovio.WinForms.Controls.Tests
                 Assert.Throws<GWinFormsException>(() => box.Value);
             }
         }
+
+        [Fact]
+        public void SingleLineTextBoxDropsALeadingReturnOfAssignedText()
+        {
+            using (var box = new GTextBox())
+            {
+                box.Text = "\rNovák";
+                Assert.Equal("Novák", box.Text);
+            }
+        }
     }
 }
