@@ -68,11 +68,19 @@ namespace Telvovio.Xrg.Interface
 			{
 				using (IClientChannel channel = CreateChannel() as IClientChannel)
 				{
-					XmlElement response = ((IGXrgAdaService)channel).SeznamPolozekPlanu(requestXml);
+					try
+					{
+						XmlElement response = ((IGXrgAdaService)channel).SeznamPolozekPlanu(requestXml);
 
-					channel.Close();
+						channel.Close();
 
-					return response;
+						return response;
+					}
+					catch
+					{
+						channel.Abort();
+						throw;
+					}
 				}
 			}
 			catch (Exception Ex)
@@ -96,11 +104,19 @@ namespace Telvovio.Xrg.Interface
 			{
 				using (IClientChannel channel = CreateChannel() as IClientChannel)
 				{
-					XmlElement response = ((IGXrgAdaService)channel).DetailPolozkyPlanu(requestXml);
+					try
+					{
+						XmlElement response = ((IGXrgAdaService)channel).DetailPolozkyPlanu(requestXml);
 
-					channel.Close();
+						channel.Close();
 
-					return response;
+						return response;
+					}
+					catch
+					{
+						channel.Abort();
+						throw;
+					}
 				}
 			}
 			catch (Exception Ex)
@@ -122,13 +138,21 @@ namespace Telvovio.Xrg.Interface
 			{
 				using (IClientChannel channel = CreateChannel() as IClientChannel)
 				{
-					// Updates are sent the same way as queries; any check of the result is up to
-					// the caller, based on the returned XML.
-					XmlElement response = ((IGXrgAdaService)channel).AktualizaceInstitucionalnihoPredpokladu(requestXml);
+					try
+					{
+						// Updates are sent the same way as queries; any check of the result is up to
+						// the caller, based on the returned XML.
+						XmlElement response = ((IGXrgAdaService)channel).AktualizaceInstitucionalnihoPredpokladu(requestXml);
 
-					channel.Close();
+						channel.Close();
 
-					return response;
+						return response;
+					}
+					catch
+					{
+						channel.Abort();
+						throw;
+					}
 				}
 			}
 			catch (Exception Ex)
@@ -150,11 +174,19 @@ namespace Telvovio.Xrg.Interface
 			{
 				using (IClientChannel channel = CreateChannel() as IClientChannel)
 				{
-					XmlElement response = ((IGXrgAdaService)channel).AktualizaceVecnehoProfilu(requestXml);
+					try
+					{
+						XmlElement response = ((IGXrgAdaService)channel).AktualizaceVecnehoProfilu(requestXml);
 
-					channel.Close();
+						channel.Close();
 
-					return response;
+						return response;
+					}
+					catch
+					{
+						channel.Abort();
+						throw;
+					}
 				}
 			}
 			catch (Exception Ex)
@@ -176,11 +208,19 @@ namespace Telvovio.Xrg.Interface
 			{
 				using (IClientChannel channel = CreateChannel() as IClientChannel)
 				{
-					XmlElement response = ((IGXrgAdaService)channel).WsInfo(requestXml);
+					try
+					{
+						XmlElement response = ((IGXrgAdaService)channel).WsInfo(requestXml);
 
-					channel.Close();
+						channel.Close();
 
-					return response;
+						return response;
+					}
+					catch
+					{
+						channel.Abort();
+						throw;
+					}
 				}
 			}
 			catch (Exception Ex)
@@ -202,9 +242,17 @@ namespace Telvovio.Xrg.Interface
 				// whatever the service ties to the call, not to this client object.
 				using (IClientChannel channel = CreateChannel() as IClientChannel)
 				{
-					((IGXrgAdaService)channel).EndSession();
+					try
+					{
+						((IGXrgAdaService)channel).EndSession();
 
-					channel.Close();
+						channel.Close();
+					}
+					catch
+					{
+						channel.Abort();
+						throw;
+					}
 				}
 			}
 			catch (Exception ex)
@@ -226,9 +274,17 @@ namespace Telvovio.Xrg.Interface
 				// failed.
 				using (IClientChannel channel = CreateChannel() as IClientChannel)
 				{
-					((IGXrgAdaService)channel).WakeUp();
+					try
+					{
+						((IGXrgAdaService)channel).WakeUp();
 
-					channel.Close();
+						channel.Close();
+					}
+					catch
+					{
+						channel.Abort();
+						throw;
+					}
 				}
 			}
 			catch (Exception ex)
