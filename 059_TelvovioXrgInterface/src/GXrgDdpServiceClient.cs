@@ -61,9 +61,17 @@ namespace Telvovio.Xrg.Interface
       {
         using (IClientChannel proxy = this.CreateChannel() as IClientChannel)
         {
-          XmlElement ret = ((IGXrgDdpService) proxy).VytvoreniVs(requestXml);
-          proxy.Close();
-          return ret;
+          try
+          {
+            XmlElement ret = ((IGXrgDdpService) proxy).VytvoreniVs(requestXml);
+            proxy.Close();
+            return ret;
+          }
+          catch
+          {
+            proxy.Abort();
+            throw;
+          }
         }
       }
       catch (Exception ex)
@@ -78,9 +86,17 @@ namespace Telvovio.Xrg.Interface
       {
         using (IClientChannel proxy = this.CreateChannel() as IClientChannel)
         {
-          XmlElement ret = ((IGXrgDdpService) proxy).EvidencePripadu(requestXml);
-          proxy.Close();
-          return ret;
+          try
+          {
+            XmlElement ret = ((IGXrgDdpService) proxy).EvidencePripadu(requestXml);
+            proxy.Close();
+            return ret;
+          }
+          catch
+          {
+            proxy.Abort();
+            throw;
+          }
         }
       }
       catch (Exception ex)
@@ -95,9 +111,17 @@ namespace Telvovio.Xrg.Interface
       {
         using (IClientChannel proxy = this.CreateChannel() as IClientChannel)
         {
-          XmlElement ret = ((IGXrgDdpService) proxy).EvidencePredpisu(requestXml);
-          proxy.Close();
-          return ret;
+          try
+          {
+            XmlElement ret = ((IGXrgDdpService) proxy).EvidencePredpisu(requestXml);
+            proxy.Close();
+            return ret;
+          }
+          catch
+          {
+            proxy.Abort();
+            throw;
+          }
         }
       }
       catch (Exception ex)
@@ -112,9 +136,17 @@ namespace Telvovio.Xrg.Interface
       {
         using (IClientChannel proxy = this.CreateChannel() as IClientChannel)
         {
-          XmlElement ret = ((IGXrgDdpService) proxy).StornoPredpisu(requestXml);
-          proxy.Close();
-          return ret;
+          try
+          {
+            XmlElement ret = ((IGXrgDdpService) proxy).StornoPredpisu(requestXml);
+            proxy.Close();
+            return ret;
+          }
+          catch
+          {
+            proxy.Abort();
+            throw;
+          }
         }
       }
       catch (Exception ex)
@@ -129,9 +161,17 @@ namespace Telvovio.Xrg.Interface
       {
         using (IClientChannel proxy = this.CreateChannel() as IClientChannel)
         {
-          XmlElement ret = ((IGXrgDdpService) proxy).SeznamPlateb(requestXml);
-          proxy.Close();
-          return ret;
+          try
+          {
+            XmlElement ret = ((IGXrgDdpService) proxy).SeznamPlateb(requestXml);
+            proxy.Close();
+            return ret;
+          }
+          catch
+          {
+            proxy.Abort();
+            throw;
+          }
         }
       }
       catch (Exception ex)
@@ -150,9 +190,17 @@ namespace Telvovio.Xrg.Interface
       {
         using (IClientChannel proxy = this.CreateChannel() as IClientChannel)
         {
-          XmlElement ret = ((IGXrgDdpService) proxy).SeznamPlateb88(requestXml);
-          proxy.Close();
-          return ret;
+          try
+          {
+            XmlElement ret = ((IGXrgDdpService) proxy).SeznamPlateb88(requestXml);
+            proxy.Close();
+            return ret;
+          }
+          catch
+          {
+            proxy.Abort();
+            throw;
+          }
         }
       }
       catch (Exception ex)
@@ -171,9 +219,17 @@ namespace Telvovio.Xrg.Interface
       {
         using (IClientChannel proxy = this.CreateChannel() as IClientChannel)
         {
-          XmlElement ret = ((IGXrgDdpService) proxy).SeznamPlateb2(requestXml);
-          proxy.Close();
-          return ret;
+          try
+          {
+            XmlElement ret = ((IGXrgDdpService) proxy).SeznamPlateb2(requestXml);
+            proxy.Close();
+            return ret;
+          }
+          catch
+          {
+            proxy.Abort();
+            throw;
+          }
         }
       }
       catch (Exception ex)
@@ -193,9 +249,17 @@ namespace Telvovio.Xrg.Interface
       {
         using (IClientChannel proxy = this.CreateChannel() as IClientChannel)
         {
-          XmlElement ret = ((IGXrgDdpService) proxy).SeznamPlateb288(requestXml);
-          proxy.Close();
-          return ret;
+          try
+          {
+            XmlElement ret = ((IGXrgDdpService) proxy).SeznamPlateb288(requestXml);
+            proxy.Close();
+            return ret;
+          }
+          catch
+          {
+            proxy.Abort();
+            throw;
+          }
         }
       }
       catch (Exception ex)
@@ -210,9 +274,17 @@ namespace Telvovio.Xrg.Interface
       {
         using (IClientChannel proxy = this.CreateChannel() as IClientChannel)
         {
-          XmlElement ret = ((IGXrgDdpService) proxy).ZadaniVratky(requestXml);
-          proxy.Close();
-          return ret;
+          try
+          {
+            XmlElement ret = ((IGXrgDdpService) proxy).ZadaniVratky(requestXml);
+            proxy.Close();
+            return ret;
+          }
+          catch
+          {
+            proxy.Abort();
+            throw;
+          }
         }
       }
       catch (Exception ex)
@@ -227,9 +299,17 @@ namespace Telvovio.Xrg.Interface
       {
         using (IClientChannel proxy = this.CreateChannel() as IClientChannel)
         {
-          XmlElement ret = ((IGXrgDdpService) proxy).StornoVratky(requestXml);
-          proxy.Close();
-          return ret;
+          try
+          {
+            XmlElement ret = ((IGXrgDdpService) proxy).StornoVratky(requestXml);
+            proxy.Close();
+            return ret;
+          }
+          catch
+          {
+            proxy.Abort();
+            throw;
+          }
         }
       }
       catch (Exception ex)
@@ -244,9 +324,17 @@ namespace Telvovio.Xrg.Interface
       {
         using (IClientChannel proxy = this.CreateChannel() as IClientChannel)
         {
-          XmlElement ret = ((IGXrgDdpService) proxy).ZapisPoznamky(requestXml);
-          proxy.Close();
-          return ret;
+          try
+          {
+            XmlElement ret = ((IGXrgDdpService) proxy).ZapisPoznamky(requestXml);
+            proxy.Close();
+            return ret;
+          }
+          catch
+          {
+            proxy.Abort();
+            throw;
+          }
         }
       }
       catch (Exception ex)
@@ -261,9 +349,17 @@ namespace Telvovio.Xrg.Interface
       {
         using (IClientChannel proxy = this.CreateChannel() as IClientChannel)
         {
-          XmlElement ret = ((IGXrgDdpService) proxy).SplatkoveSaldo(requestXml);
-          proxy.Close();
-          return ret;
+          try
+          {
+            XmlElement ret = ((IGXrgDdpService) proxy).SplatkoveSaldo(requestXml);
+            proxy.Close();
+            return ret;
+          }
+          catch
+          {
+            proxy.Abort();
+            throw;
+          }
         }
       }
       catch (Exception ex)
@@ -278,9 +374,17 @@ namespace Telvovio.Xrg.Interface
       {
         using (IClientChannel proxy = this.CreateChannel() as IClientChannel)
         {
-          XmlElement ret = ((IGXrgDdpService) proxy).UcetniSaldo(requestXml);
-          proxy.Close();
-          return ret;
+          try
+          {
+            XmlElement ret = ((IGXrgDdpService) proxy).UcetniSaldo(requestXml);
+            proxy.Close();
+            return ret;
+          }
+          catch
+          {
+            proxy.Abort();
+            throw;
+          }
         }
       }
       catch (Exception ex)
@@ -295,9 +399,17 @@ namespace Telvovio.Xrg.Interface
       {
         using (IClientChannel proxy = this.CreateChannel() as IClientChannel)
         {
-          XmlElement ret = ((IGXrgDdpService) proxy).SeznamTypuPohledavek(requestXml);
-          proxy.Close();
-          return ret;
+          try
+          {
+            XmlElement ret = ((IGXrgDdpService) proxy).SeznamTypuPohledavek(requestXml);
+            proxy.Close();
+            return ret;
+          }
+          catch
+          {
+            proxy.Abort();
+            throw;
+          }
         }
       }
       catch (Exception ex)
@@ -312,9 +424,17 @@ namespace Telvovio.Xrg.Interface
       {
         using (IClientChannel proxy = this.CreateChannel() as IClientChannel)
         {
-          XmlElement ret = ((IGXrgDdpService) proxy).SeznamCtvrti(requestXml);
-          proxy.Close();
-          return ret;
+          try
+          {
+            XmlElement ret = ((IGXrgDdpService) proxy).SeznamCtvrti(requestXml);
+            proxy.Close();
+            return ret;
+          }
+          catch
+          {
+            proxy.Abort();
+            throw;
+          }
         }
       }
       catch (Exception ex)
@@ -329,9 +449,17 @@ namespace Telvovio.Xrg.Interface
       {
         using (IClientChannel proxy = this.CreateChannel() as IClientChannel)
         {
-          XmlElement ret = ((IGXrgDdpService) proxy).SeznamRadku(requestXml);
-          proxy.Close();
-          return ret;
+          try
+          {
+            XmlElement ret = ((IGXrgDdpService) proxy).SeznamRadku(requestXml);
+            proxy.Close();
+            return ret;
+          }
+          catch
+          {
+            proxy.Abort();
+            throw;
+          }
         }
       }
       catch (Exception ex)
@@ -346,9 +474,17 @@ namespace Telvovio.Xrg.Interface
       {
         using (IClientChannel proxy = this.CreateChannel() as IClientChannel)
         {
-          XmlElement ret = ((IGXrgDdpService) proxy).SeznamPripadu(requestXml);
-          proxy.Close();
-          return ret;
+          try
+          {
+            XmlElement ret = ((IGXrgDdpService) proxy).SeznamPripadu(requestXml);
+            proxy.Close();
+            return ret;
+          }
+          catch
+          {
+            proxy.Abort();
+            throw;
+          }
         }
       }
       catch (Exception ex)
@@ -363,9 +499,17 @@ namespace Telvovio.Xrg.Interface
       {
         using (IClientChannel proxy = this.CreateChannel() as IClientChannel)
         {
-          XmlElement ret = ((IGXrgDdpService) proxy).SeznamPredpisu(requestXml);
-          proxy.Close();
-          return ret;
+          try
+          {
+            XmlElement ret = ((IGXrgDdpService) proxy).SeznamPredpisu(requestXml);
+            proxy.Close();
+            return ret;
+          }
+          catch
+          {
+            proxy.Abort();
+            throw;
+          }
         }
       }
       catch (Exception ex)
@@ -380,9 +524,17 @@ namespace Telvovio.Xrg.Interface
       {
         using (IClientChannel proxy = this.CreateChannel() as IClientChannel)
         {
-          XmlElement ret = ((IGXrgDdpService) proxy).SaldoEsu(requestXml);
-          proxy.Close();
-          return ret;
+          try
+          {
+            XmlElement ret = ((IGXrgDdpService) proxy).SaldoEsu(requestXml);
+            proxy.Close();
+            return ret;
+          }
+          catch
+          {
+            proxy.Abort();
+            throw;
+          }
         }
       }
       catch (Exception ex)
@@ -397,9 +549,17 @@ namespace Telvovio.Xrg.Interface
       {
         using (IClientChannel proxy = this.CreateChannel() as IClientChannel)
         {
-          XmlElement ret = ((IGXrgDdpService) proxy).SeznamVratek(requestXml);
-          proxy.Close();
-          return ret;
+          try
+          {
+            XmlElement ret = ((IGXrgDdpService) proxy).SeznamVratek(requestXml);
+            proxy.Close();
+            return ret;
+          }
+          catch
+          {
+            proxy.Abort();
+            throw;
+          }
         }
       }
       catch (Exception ex)
@@ -414,9 +574,17 @@ namespace Telvovio.Xrg.Interface
       {
         using (IClientChannel proxy = this.CreateChannel() as IClientChannel)
         {
-          XmlElement ret = ((IGXrgDdpService) proxy).SeznamPolozekPredpisu(requestXml);
-          proxy.Close();
-          return ret;
+          try
+          {
+            XmlElement ret = ((IGXrgDdpService) proxy).SeznamPolozekPredpisu(requestXml);
+            proxy.Close();
+            return ret;
+          }
+          catch
+          {
+            proxy.Abort();
+            throw;
+          }
         }
       }
       catch (Exception ex)
@@ -431,9 +599,17 @@ namespace Telvovio.Xrg.Interface
       {
         using (IClientChannel proxy = this.CreateChannel() as IClientChannel)
         {
-          XmlElement ret = ((IGXrgDdpService) proxy).SeznamPlatebOdData(requestXml);
-          proxy.Close();
-          return ret;
+          try
+          {
+            XmlElement ret = ((IGXrgDdpService) proxy).SeznamPlatebOdData(requestXml);
+            proxy.Close();
+            return ret;
+          }
+          catch
+          {
+            proxy.Abort();
+            throw;
+          }
         }
       }
       catch (Exception ex)
@@ -452,9 +628,17 @@ namespace Telvovio.Xrg.Interface
       {
         using (IClientChannel proxy = this.CreateChannel() as IClientChannel)
         {
-          XmlElement ret = ((IGXrgDdpService) proxy).SeznamPlatebOdData88(requestXml);
-          proxy.Close();
-          return ret;
+          try
+          {
+            XmlElement ret = ((IGXrgDdpService) proxy).SeznamPlatebOdData88(requestXml);
+            proxy.Close();
+            return ret;
+          }
+          catch
+          {
+            proxy.Abort();
+            throw;
+          }
         }
       }
       catch (Exception ex)
@@ -473,9 +657,17 @@ namespace Telvovio.Xrg.Interface
       {
         using (IClientChannel proxy = this.CreateChannel() as IClientChannel)
         {
-          XmlElement ret = ((IGXrgDdpService) proxy).EvidencePripadu2(requestXml);
-          proxy.Close();
-          return ret;
+          try
+          {
+            XmlElement ret = ((IGXrgDdpService) proxy).EvidencePripadu2(requestXml);
+            proxy.Close();
+            return ret;
+          }
+          catch
+          {
+            proxy.Abort();
+            throw;
+          }
         }
       }
       catch (Exception ex)
@@ -490,9 +682,17 @@ namespace Telvovio.Xrg.Interface
       {
         using (IClientChannel proxy = this.CreateChannel() as IClientChannel)
         {
-          XmlElement ret = ((IGXrgDdpService) proxy).ObnoveniPripadu(requestXml);
-          proxy.Close();
-          return ret;
+          try
+          {
+            XmlElement ret = ((IGXrgDdpService) proxy).ObnoveniPripadu(requestXml);
+            proxy.Close();
+            return ret;
+          }
+          catch
+          {
+            proxy.Abort();
+            throw;
+          }
         }
       }
       catch (Exception ex)
@@ -507,9 +707,17 @@ namespace Telvovio.Xrg.Interface
       {
         using (IClientChannel proxy = this.CreateChannel() as IClientChannel)
         {
-          XmlElement ret = ((IGXrgDdpService) proxy).EditaceRadku(requestXml);
-          proxy.Close();
-          return ret;
+          try
+          {
+            XmlElement ret = ((IGXrgDdpService) proxy).EditaceRadku(requestXml);
+            proxy.Close();
+            return ret;
+          }
+          catch
+          {
+            proxy.Abort();
+            throw;
+          }
         }
       }
       catch (Exception ex)
@@ -524,9 +732,17 @@ namespace Telvovio.Xrg.Interface
       {
         using (IClientChannel proxy = this.CreateChannel() as IClientChannel)
         {
-          XmlElement ret = ((IGXrgDdpService) proxy).EditaceCtvrti(requestXml);
-          proxy.Close();
-          return ret;
+          try
+          {
+            XmlElement ret = ((IGXrgDdpService) proxy).EditaceCtvrti(requestXml);
+            proxy.Close();
+            return ret;
+          }
+          catch
+          {
+            proxy.Abort();
+            throw;
+          }
         }
       }
       catch (Exception ex)
@@ -541,9 +757,17 @@ namespace Telvovio.Xrg.Interface
       {
         using (IClientChannel proxy = this.CreateChannel() as IClientChannel)
         {
-          XmlElement ret = ((IGXrgDdpService) proxy).EvidencePredpisuVratky(requestXml);
-          proxy.Close();
-          return ret;
+          try
+          {
+            XmlElement ret = ((IGXrgDdpService) proxy).EvidencePredpisuVratky(requestXml);
+            proxy.Close();
+            return ret;
+          }
+          catch
+          {
+            proxy.Abort();
+            throw;
+          }
         }
       }
       catch (Exception ex)
@@ -558,9 +782,17 @@ namespace Telvovio.Xrg.Interface
       {
         using (IClientChannel proxy = this.CreateChannel() as IClientChannel)
         {
-          XmlElement ret = ((IGXrgDdpService) proxy).PrehledIdEpz(requestXml);
-          proxy.Close();
-          return ret;
+          try
+          {
+            XmlElement ret = ((IGXrgDdpService) proxy).PrehledIdEpz(requestXml);
+            proxy.Close();
+            return ret;
+          }
+          catch
+          {
+            proxy.Abort();
+            throw;
+          }
         }
       }
       catch (Exception ex)
@@ -575,9 +807,17 @@ namespace Telvovio.Xrg.Interface
       {
         using (IClientChannel proxy = this.CreateChannel() as IClientChannel)
         {
-          XmlElement ret = ((IGXrgDdpService) proxy).StornoPredpisuVratky(requestXml);
-          proxy.Close();
-          return ret;
+          try
+          {
+            XmlElement ret = ((IGXrgDdpService) proxy).StornoPredpisuVratky(requestXml);
+            proxy.Close();
+            return ret;
+          }
+          catch
+          {
+            proxy.Abort();
+            throw;
+          }
         }
       }
       catch (Exception ex)
@@ -592,9 +832,17 @@ namespace Telvovio.Xrg.Interface
       {
         using (IClientChannel proxy = this.CreateChannel() as IClientChannel)
         {
-          XmlElement ret = ((IGXrgDdpService) proxy).SeznamSaldKDatu(requestXml);
-          proxy.Close();
-          return ret;
+          try
+          {
+            XmlElement ret = ((IGXrgDdpService) proxy).SeznamSaldKDatu(requestXml);
+            proxy.Close();
+            return ret;
+          }
+          catch
+          {
+            proxy.Abort();
+            throw;
+          }
         }
       }
       catch (Exception ex)
@@ -609,9 +857,17 @@ namespace Telvovio.Xrg.Interface
       {
         using (IClientChannel proxy = this.CreateChannel() as IClientChannel)
         {
-          XmlElement ret = ((IGXrgDdpService) proxy).StornoPredpisuIdEpz(requestXml);
-          proxy.Close();
-          return ret;
+          try
+          {
+            XmlElement ret = ((IGXrgDdpService) proxy).StornoPredpisuIdEpz(requestXml);
+            proxy.Close();
+            return ret;
+          }
+          catch
+          {
+            proxy.Abort();
+            throw;
+          }
         }
       }
       catch (Exception ex)
@@ -626,9 +882,17 @@ namespace Telvovio.Xrg.Interface
       {
         using (IClientChannel proxy = this.CreateChannel() as IClientChannel)
         {
-          XmlElement ret = ((IGXrgDdpService) proxy).EvidenceDobropisu(requestXml);
-          proxy.Close();
-          return ret;
+          try
+          {
+            XmlElement ret = ((IGXrgDdpService) proxy).EvidenceDobropisu(requestXml);
+            proxy.Close();
+            return ret;
+          }
+          catch
+          {
+            proxy.Abort();
+            throw;
+          }
         }
       }
       catch (Exception ex)
@@ -643,9 +907,17 @@ namespace Telvovio.Xrg.Interface
       {
         using (IClientChannel proxy = this.CreateChannel() as IClientChannel)
         {
-          XmlElement ret = ((IGXrgDdpService) proxy).ZapisVsPredpisu(requestXml);
-          proxy.Close();
-          return ret;
+          try
+          {
+            XmlElement ret = ((IGXrgDdpService) proxy).ZapisVsPredpisu(requestXml);
+            proxy.Close();
+            return ret;
+          }
+          catch
+          {
+            proxy.Abort();
+            throw;
+          }
         }
       }
       catch (Exception ex)
@@ -660,9 +932,17 @@ namespace Telvovio.Xrg.Interface
       {
         using (IClientChannel proxy = this.CreateChannel() as IClientChannel)
         {
-          XmlElement ret = ((IGXrgDdpService) proxy).EditaceUdajuPredpisu(requestXml);
-          proxy.Close();
-          return ret;
+          try
+          {
+            XmlElement ret = ((IGXrgDdpService) proxy).EditaceUdajuPredpisu(requestXml);
+            proxy.Close();
+            return ret;
+          }
+          catch
+          {
+            proxy.Abort();
+            throw;
+          }
         }
       }
       catch (Exception ex)
@@ -677,9 +957,17 @@ namespace Telvovio.Xrg.Interface
       {
         using (IClientChannel proxy = this.CreateChannel() as IClientChannel)
         {
-          XmlElement ret = ((IGXrgDdpService) proxy).SaldaZaVs(requestXml);
-          proxy.Close();
-          return ret;
+          try
+          {
+            XmlElement ret = ((IGXrgDdpService) proxy).SaldaZaVs(requestXml);
+            proxy.Close();
+            return ret;
+          }
+          catch
+          {
+            proxy.Abort();
+            throw;
+          }
         }
       }
       catch (Exception ex)
@@ -694,9 +982,17 @@ namespace Telvovio.Xrg.Interface
       {
         using (IClientChannel proxy = this.CreateChannel() as IClientChannel)
         {
-          XmlElement ret = ((IGXrgDdpService) proxy).KategorieUcetnihoPohybu(requestXml);
-          proxy.Close();
-          return ret;
+          try
+          {
+            XmlElement ret = ((IGXrgDdpService) proxy).KategorieUcetnihoPohybu(requestXml);
+            proxy.Close();
+            return ret;
+          }
+          catch
+          {
+            proxy.Abort();
+            throw;
+          }
         }
       }
       catch (Exception ex)
@@ -711,9 +1007,17 @@ namespace Telvovio.Xrg.Interface
       {
         using (IClientChannel proxy = this.CreateChannel() as IClientChannel)
         {
-          XmlElement ret = ((IGXrgDdpService) proxy).ZruseniPripadu(requestXml);
-          proxy.Close();
-          return ret;
+          try
+          {
+            XmlElement ret = ((IGXrgDdpService) proxy).ZruseniPripadu(requestXml);
+            proxy.Close();
+            return ret;
+          }
+          catch
+          {
+            proxy.Abort();
+            throw;
+          }
         }
       }
       catch (Exception ex)
@@ -728,9 +1032,17 @@ namespace Telvovio.Xrg.Interface
       {
         using (IClientChannel proxy = this.CreateChannel() as IClientChannel)
         {
-          XmlElement ret = ((IGXrgDdpService) proxy).UkonceniPripadu(requestXml);
-          proxy.Close();
-          return ret;
+          try
+          {
+            XmlElement ret = ((IGXrgDdpService) proxy).UkonceniPripadu(requestXml);
+            proxy.Close();
+            return ret;
+          }
+          catch
+          {
+            proxy.Abort();
+            throw;
+          }
         }
       }
       catch (Exception ex)
@@ -749,9 +1061,17 @@ namespace Telvovio.Xrg.Interface
       {
         using (IClientChannel proxy = this.CreateChannel() as IClientChannel)
         {
-          XmlElement ret = ((IGXrgDdpService) proxy).VytvoreniVs2(requestXml);
-          proxy.Close();
-          return ret;
+          try
+          {
+            XmlElement ret = ((IGXrgDdpService) proxy).VytvoreniVs2(requestXml);
+            proxy.Close();
+            return ret;
+          }
+          catch
+          {
+            proxy.Abort();
+            throw;
+          }
         }
       }
       catch (Exception ex)
@@ -766,9 +1086,17 @@ namespace Telvovio.Xrg.Interface
       {
         using (IClientChannel proxy = this.CreateChannel() as IClientChannel)
         {
-          XmlElement ret = ((IGXrgDdpService) proxy).StavUhrad(requestXml);
-          proxy.Close();
-          return ret;
+          try
+          {
+            XmlElement ret = ((IGXrgDdpService) proxy).StavUhrad(requestXml);
+            proxy.Close();
+            return ret;
+          }
+          catch
+          {
+            proxy.Abort();
+            throw;
+          }
         }
       }
       catch (Exception ex)
@@ -783,9 +1111,17 @@ namespace Telvovio.Xrg.Interface
       {
         using (IClientChannel proxy = this.CreateChannel() as IClientChannel)
         {
-          XmlElement ret = ((IGXrgDdpService) proxy).StavUhradPodrobnosti(requestXml);
-          proxy.Close();
-          return ret;
+          try
+          {
+            XmlElement ret = ((IGXrgDdpService) proxy).StavUhradPodrobnosti(requestXml);
+            proxy.Close();
+            return ret;
+          }
+          catch
+          {
+            proxy.Abort();
+            throw;
+          }
         }
       }
       catch (Exception ex)
@@ -800,9 +1136,17 @@ namespace Telvovio.Xrg.Interface
       {
         using (IClientChannel proxy = this.CreateChannel() as IClientChannel)
         {
-          XmlElement ret = ((IGXrgDdpService) proxy).NapojenePripady(requestXml);
-          proxy.Close();
-          return ret;
+          try
+          {
+            XmlElement ret = ((IGXrgDdpService) proxy).NapojenePripady(requestXml);
+            proxy.Close();
+            return ret;
+          }
+          catch
+          {
+            proxy.Abort();
+            throw;
+          }
         }
       }
       catch (Exception ex)
@@ -821,9 +1165,17 @@ namespace Telvovio.Xrg.Interface
       {
         using (IClientChannel proxy = this.CreateChannel() as IClientChannel)
         {
-          XmlElement ret = ((IGXrgDdpService) proxy).CtuEvidencePredpisu(requestXml);
-          proxy.Close();
-          return ret;
+          try
+          {
+            XmlElement ret = ((IGXrgDdpService) proxy).CtuEvidencePredpisu(requestXml);
+            proxy.Close();
+            return ret;
+          }
+          catch
+          {
+            proxy.Abort();
+            throw;
+          }
         }
       }
       catch (Exception ex)
@@ -838,9 +1190,17 @@ namespace Telvovio.Xrg.Interface
       {
         using (IClientChannel proxy = this.CreateChannel() as IClientChannel)
         {
-          XmlElement ret = ((IGXrgDdpService) proxy).CtuNovyPlatebniVymerCreate(requestXml);
-          proxy.Close();
-          return ret;
+          try
+          {
+            XmlElement ret = ((IGXrgDdpService) proxy).CtuNovyPlatebniVymerCreate(requestXml);
+            proxy.Close();
+            return ret;
+          }
+          catch
+          {
+            proxy.Abort();
+            throw;
+          }
         }
       }
       catch (Exception ex)
@@ -855,9 +1215,17 @@ namespace Telvovio.Xrg.Interface
       {
         using (IClientChannel proxy = this.CreateChannel() as IClientChannel)
         {
-          XmlElement ret = ((IGXrgDdpService) proxy).CtuPlatebniVymerCancel(requestXml);
-          proxy.Close();
-          return ret;
+          try
+          {
+            XmlElement ret = ((IGXrgDdpService) proxy).CtuPlatebniVymerCancel(requestXml);
+            proxy.Close();
+            return ret;
+          }
+          catch
+          {
+            proxy.Abort();
+            throw;
+          }
         }
       }
       catch (Exception ex)
@@ -872,9 +1240,17 @@ namespace Telvovio.Xrg.Interface
       {
         using (IClientChannel proxy = this.CreateChannel() as IClientChannel)
         {
-          XmlElement ret = ((IGXrgDdpService) proxy).CtuOpravneniSDluhemList(requestXml);
-          proxy.Close();
-          return ret;
+          try
+          {
+            XmlElement ret = ((IGXrgDdpService) proxy).CtuOpravneniSDluhemList(requestXml);
+            proxy.Close();
+            return ret;
+          }
+          catch
+          {
+            proxy.Abort();
+            throw;
+          }
         }
       }
       catch (Exception ex)
@@ -889,9 +1265,17 @@ namespace Telvovio.Xrg.Interface
       {
         using (IClientChannel proxy = this.CreateChannel() as IClientChannel)
         {
-          XmlElement ret = ((IGXrgDdpService) proxy).CtuIsSpravPoplUhrazenCheckList(requestXml);
-          proxy.Close();
-          return ret;
+          try
+          {
+            XmlElement ret = ((IGXrgDdpService) proxy).CtuIsSpravPoplUhrazenCheckList(requestXml);
+            proxy.Close();
+            return ret;
+          }
+          catch
+          {
+            proxy.Abort();
+            throw;
+          }
         }
       }
       catch (Exception ex)
@@ -906,9 +1290,17 @@ namespace Telvovio.Xrg.Interface
       {
         using (IClientChannel proxy = this.CreateChannel() as IClientChannel)
         {
-          XmlElement ret = ((IGXrgDdpService) proxy).CtuIsSubjektDluznikCheck(requestXml);
-          proxy.Close();
-          return ret;
+          try
+          {
+            XmlElement ret = ((IGXrgDdpService) proxy).CtuIsSubjektDluznikCheck(requestXml);
+            proxy.Close();
+            return ret;
+          }
+          catch
+          {
+            proxy.Abort();
+            throw;
+          }
         }
       }
       catch (Exception ex)
@@ -923,9 +1315,17 @@ namespace Telvovio.Xrg.Interface
       {
         using (IClientChannel proxy = this.CreateChannel() as IClientChannel)
         {
-          XmlElement ret = ((IGXrgDdpService) proxy).CtuPrijatePlatby(requestXml);
-          proxy.Close();
-          return ret;
+          try
+          {
+            XmlElement ret = ((IGXrgDdpService) proxy).CtuPrijatePlatby(requestXml);
+            proxy.Close();
+            return ret;
+          }
+          catch
+          {
+            proxy.Abort();
+            throw;
+          }
         }
       }
       catch (Exception ex)
@@ -940,9 +1340,17 @@ namespace Telvovio.Xrg.Interface
       {
         using (IClientChannel proxy = this.CreateChannel() as IClientChannel)
         {
-          XmlElement ret = ((IGXrgDdpService) proxy).SeznamPripaduUhradEsu(requestXml);
-          proxy.Close();
-          return ret;
+          try
+          {
+            XmlElement ret = ((IGXrgDdpService) proxy).SeznamPripaduUhradEsu(requestXml);
+            proxy.Close();
+            return ret;
+          }
+          catch
+          {
+            proxy.Abort();
+            throw;
+          }
         }
       }
       catch (Exception ex)
@@ -957,9 +1365,17 @@ namespace Telvovio.Xrg.Interface
       {
         using (IClientChannel proxy = this.CreateChannel() as IClientChannel)
         {
-          XmlElement ret = ((IGXrgDdpService) proxy).CiselnikDdp(requestXml);
-          proxy.Close();
-          return ret;
+          try
+          {
+            XmlElement ret = ((IGXrgDdpService) proxy).CiselnikDdp(requestXml);
+            proxy.Close();
+            return ret;
+          }
+          catch
+          {
+            proxy.Abort();
+            throw;
+          }
         }
       }
       catch (Exception ex)
@@ -974,9 +1390,17 @@ namespace Telvovio.Xrg.Interface
       {
         using (IClientChannel proxy = this.CreateChannel() as IClientChannel)
         {
-          XmlElement ret = ((IGXrgDdpService) proxy).WsInfo(requestXml);
-          proxy.Close();
-          return ret;
+          try
+          {
+            XmlElement ret = ((IGXrgDdpService) proxy).WsInfo(requestXml);
+            proxy.Close();
+            return ret;
+          }
+          catch
+          {
+            proxy.Abort();
+            throw;
+          }
         }
       }
       catch (Exception ex)
@@ -997,10 +1421,18 @@ namespace Telvovio.Xrg.Interface
         // used by any earlier call from this client.
         using (IClientChannel proxy = this.CreateChannel() as IClientChannel)
         {
-          ((IGXrgDdpService) proxy).EndSession();
-          // As in the members that return a value, a failure while closing is reported through
-          // HandleException even though the call itself went through.
-          proxy.Close();
+          try
+          {
+            ((IGXrgDdpService) proxy).EndSession();
+            // As in the members that return a value, a failure while closing is reported through
+            // HandleException even though the call itself went through.
+            proxy.Close();
+          }
+          catch
+          {
+            proxy.Abort();
+            throw;
+          }
         }
       }
       catch (Exception ex)
@@ -1021,8 +1453,16 @@ namespace Telvovio.Xrg.Interface
         // run before.
         using (IClientChannel proxy = this.CreateChannel() as IClientChannel)
         {
-          ((IGXrgDdpService) proxy).WakeUp();
-          proxy.Close();
+          try
+          {
+            ((IGXrgDdpService) proxy).WakeUp();
+            proxy.Close();
+          }
+          catch
+          {
+            proxy.Abort();
+            throw;
+          }
         }
       }
       catch (Exception ex)
