@@ -68,11 +68,19 @@ namespace Telvovio.Xrg.Interface
       {
         using (IClientChannel channel = CreateChannel() as IClientChannel)
         {
-          // Same open-call-close pattern as ExampleMethod; the request is passed through
-          // unchanged.
-          XmlElement value = ((IGXrgExampleService)channel).WsInfo(requestXml);
-          channel.Close();
-          return value;
+          try
+          {
+            // Same open-call-close pattern as ExampleMethod; the request is passed through
+            // unchanged.
+            XmlElement value = ((IGXrgExampleService)channel).WsInfo(requestXml);
+            channel.Close();
+            return value;
+          }
+          catch
+          {
+            channel.Abort();
+            throw;
+          }
         }
       }
       catch (Exception exception)
@@ -90,10 +98,18 @@ namespace Telvovio.Xrg.Interface
       {
         using (IClientChannel channel = CreateChannel() as IClientChannel)
         {
-          ((IGXrgExampleService)channel).EndSession();
-          // Nothing is returned, so the only observable outcome is success or the exception from
-          // HandleException.
-          channel.Close();
+          try
+          {
+            ((IGXrgExampleService)channel).EndSession();
+            // Nothing is returned, so the only observable outcome is success or the exception from
+            // HandleException.
+            channel.Close();
+          }
+          catch
+          {
+            channel.Abort();
+            throw;
+          }
         }
       }
       catch (Exception exception)
