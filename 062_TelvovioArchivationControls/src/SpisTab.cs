@@ -125,8 +125,8 @@ namespace Telvovio.Archivation.Controls
 
         protected override void OnSaveClick(EventArgs e)
         {
-            // Save calls the base confirm directly, so it never runs the KontrolaDat check.
-            base.OnOkClick();
+            // Save goes through OnOkClick, so it runs the KontrolaDat check as well.
+            this.OnOkClick();
         }
 
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
