@@ -99,5 +99,25 @@ namespace Telvovio.Archivation.Controls.Tests
                 Assert.Equal("nsesss_8", tab.Hodnota.ID);
             }
         }
+
+        [Fact]
+        public void DocumentTab_SaveRefusesDocumentWithoutIdentifier_LikeOk()
+        {
+            EditedMetsContext context = new EditedMetsContext();
+            Dokument bezIdentifikatoru = NovyDokument("nsesss_10");
+            bezIdentifikatoru.EvidencniUdaje.Identifikace = null;
+            using (DokumentTab tab = new DokumentTab(bezIdentifikatoru, false, context))
+            {
+                int zavreno = 0;
+                tab.Closed += (s, e) => zavreno++;
+                ToolStripItem ulozit = tab.ButtonBar.Items["tsbtnSave"];
+                ulozit.PerformClick();
+                Assert.Equal(0, zavreno);
+
+                context.KontrolaDat = false;
+                ulozit.PerformClick();
+                Assert.Equal(1, zavreno);
+            }
+        }
     }
 }
