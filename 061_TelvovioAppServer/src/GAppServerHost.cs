@@ -359,6 +359,8 @@ namespace Telvovio.App.Server
 		bool IGAppServerHost.StartApplicationByName(string appName)
 		{
 			var appHolder = FindAppHolderByAppName(appName);
+			if (appHolder?.Application != null)
+				DisposeApplicationHolder(appHolder);
 			return appHolder != null && StartApplication(appHolder);
 		}
 
