@@ -56,5 +56,32 @@ namespace Telvovio.Archivation.Controls.Tests
                 form.Close();
             }
         }
+
+        [Fact]
+        public void DublinCoreGrid_RowWithValueButNoTypeIsLeftOutOfTheTag()
+        {
+            using (Form form = new Form())
+            {
+                DublinCoreMetadataControl metadata = new DublinCoreMetadataControl { Dock = DockStyle.Fill };
+                form.Controls.Add(metadata);
+                form.Show();
+                metadata.Data = new oai_dcType
+                {
+                    ItemsElementName = new[] { AttributeName.title },
+                    Items = new[] { new elementType { Value = "Kronika obce" } }
+                };
+
+                // the user fills in a value on a new row and picks no type for it
+                var table = (System.Data.DataTable)Find<DataGridView>(metadata, "dgvData").DataSource;
+                System.Data.DataRow row = table.NewRow();
+                row["value"] = "Obec";
+                table.Rows.Add(row);
+
+                oai_dcType tag = metadata.Data;
+                Assert.Equal(new[] { AttributeName.title }, tag.ItemsElementName);
+                Assert.Equal("Kronika obce", tag.Items.Single().Value);
+                form.Close();
+            }
+        }
     }
 }
