@@ -18,10 +18,12 @@ namespace Telvovio.App.Server.Tests
     /// </summary>
     public sealed class GSiteRequestHost : MarshalByRefObject
     {
-        public string[] Process(string page, string query)
+        public string[] Process(string page, string query) => Process(page, query, "GET");
+
+        public string[] Process(string page, string query, string verb)
         {
             var output = new StringWriter();
-            var request = new StatusWorkerRequest(page, query, output);
+            var request = new StatusWorkerRequest(page, query, output) { Verb = verb };
             HttpRuntime.ProcessRequest(request);
             request.Done.WaitOne(TimeSpan.FromSeconds(60));
             return new[] { request.Status.ToString(), output.ToString() };
@@ -32,6 +34,7 @@ namespace Telvovio.App.Server.Tests
         private sealed class StatusWorkerRequest : SimpleWorkerRequest
         {
             public int Status;
+            public string Verb = "GET";
             public readonly System.Threading.ManualResetEvent Done = new System.Threading.ManualResetEvent(false);
 
             private readonly string m_Page;
@@ -54,6 +57,7 @@ namespace Telvovio.App.Server.Tests
             public override string GetUriPath() => "/" + m_Page + m_PathInfo;
             public override string GetFilePath() => "/" + m_Page;
             public override string GetPathInfo() => m_PathInfo;
+            public override string GetHttpVerbName() => Verb;
             public override string GetFilePathTranslated() => Path.Combine(HttpRuntime.AppDomainAppPath, m_Page);
 
             public override void SendStatus(int statusCode, string statusDescription)
@@ -111,6 +115,22 @@ namespace Telvovio.App.Server.Tests
 
             var unknown = JsonConvert.DeserializeObject<TicketResponse>(get("secured/Tickets.ashx", "app=Nope")[1]);
             Assert.Equal(TicketResponse.TicketResponseStates.InvalidTicket, unknown.State);
+        }
+
+        [Fact]
+        public void TicketHandler_DeleteClosesTheTicketNamedInTheQuery()
+        {
+            File.Copy(typeof(GSiteRequestHost).Assembly.Location, Path.Combine(m_Site, "bin", Path.GetFileName(typeof(GSiteRequestHost).Assembly.Location)), true);
+            var host = (GSiteRequestHost)ApplicationHost.CreateApplicationHost(typeof(GSiteRequestHost), "/", m_Site);
+
+            string ticket = JsonConvert.DeserializeObject<TicketResponse>(host.Process("secured/Tickets.ashx", "app=Open")[1]).TicketID;
+            string[] closed = host.Process("secured/Tickets.ashx", "app=Open&ticket=" + ticket, "DELETE");
+            Assert.True(closed[0] == "200", closed[1]);
+            Assert.Equal(TicketResponse.TicketResponseStates.Ok, JsonConvert.DeserializeObject<TicketResponse>(closed[1]).State);
+
+            // the ticket is gone: closing it again finds nothing
+            var again = JsonConvert.DeserializeObject<TicketResponse>(host.Process("secured/Tickets.ashx", "app=Open&ticket=" + ticket, "DELETE")[1]);
+            Assert.Equal(TicketResponse.TicketResponseStates.InvalidTicket, again.State);
         }
 
         [Fact]
