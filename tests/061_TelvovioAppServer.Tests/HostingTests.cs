@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.IO.Compression;
 using System.Net;
 using System.Net.Http;
 using System.Net.Sockets;
@@ -8,6 +9,7 @@ using System.Web;
 using System.Web.Hosting;
 using Newtonsoft.Json;
 using Telvovio.App.Core;
+using Telvovio.App.Interface;
 using Xunit;
 
 namespace Telvovio.App.Server.Tests
@@ -28,6 +30,9 @@ namespace Telvovio.App.Server.Tests
             request.Done.WaitOne(TimeSpan.FromSeconds(60));
             return new[] { request.Status.ToString(), output.ToString() };
         }
+
+        /// <summary>Deploys a package through the site's host, which a request has started.</summary>
+        public string Deploy(string app, byte[] zip) => ((IGAppServerHost)GAppServerHttpApplication.Host).DeployZipApplication(app, new MemoryStream(zip)).ToString();
 
         public override object InitializeLifetimeService() => null;
 
@@ -131,6 +136,21 @@ namespace Telvovio.App.Server.Tests
             // the ticket is gone: closing it again finds nothing
             var again = JsonConvert.DeserializeObject<TicketResponse>(host.Process("secured/Tickets.ashx", "app=Open&ticket=" + ticket, "DELETE")[1]);
             Assert.Equal(TicketResponse.TicketResponseStates.InvalidTicket, again.State);
+        }
+
+        [Fact]
+        public void AppServerHost_RedeployOfAPackageWithoutApgConfigFails()
+        {
+            File.Copy(typeof(GSiteRequestHost).Assembly.Location, Path.Combine(m_Site, "bin", Path.GetFileName(typeof(GSiteRequestHost).Assembly.Location)), true);
+            var host = (GSiteRequestHost)ApplicationHost.CreateApplicationHost(typeof(GSiteRequestHost), "/", m_Site);
+            host.Process("secured/Tickets.ashx", "app=Open");
+
+            var zip = new MemoryStream();
+            using (var archive = new ZipArchive(zip, ZipArchiveMode.Create, true))
+            using (var writer = new StreamWriter(archive.CreateEntry("readme.txt").Open()))
+                writer.Write("no configuration");
+
+            Assert.Equal("FAIL: Invalid ZIP package - [apg.config] not found", host.Deploy("Open", zip.ToArray()));
         }
 
         [Fact]
