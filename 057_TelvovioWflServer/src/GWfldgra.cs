@@ -6,7 +6,7 @@ using Telvovio.General.ApplicationInterface;
 
 namespace Telvovio.Wfl.Server
 {
-    public class GWfldgra : GAppLogic
+    public class GWfldgra : GAppLogic, IGWfldgra
     {
         /// <summary>
         /// Uses the current server context and transaction, with no reinit or disconnect of its
