@@ -587,15 +587,14 @@ namespace Telvovio.Wfl.Server
                                 CreateBigMessageRequest request = new CreateBigMessageRequest();
 
                                 ISDSRequestConfiguration cfg;
-                                // Here any authentication type other than 0 and 20 uses
-                                // certificate plus password, including 10. This differs from the
-                                // normal route, where 10 uses the certificate only. The
+                                // Here 10 and 20 use the certificate only, as on the normal route, and
+                                // any other type other than 0 uses certificate plus password. The
                                 // certificate is looked up in the vault by mailbox id and hash.
                                 if (isdsTypAuth == 0)
                                 {
                                     cfg = ISDSRequestConfiguration.CreateFromSecret(serverUrl, isdsUser, isdsPass);
                                 }
-                                else if (isdsTypAuth == 20)
+                                else if (isdsTypAuth == 10 || isdsTypAuth == 20)
                                 {
                                     cfg = ISDSRequestConfiguration.CreateFromCertificate(serverUrl, GSecretNameBuilder.Mailbox.Certificate(detailOdeslaniEMailuPredpis.id_ds_odes.Value, isdsCert));
                                 }
