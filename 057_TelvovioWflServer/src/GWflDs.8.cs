@@ -252,17 +252,7 @@ namespace Telvovio.Wfl.Server
         /// </summary>
         public static byte[] GetBytes(Stream source)
         {
-            byte[] data = new byte[source.Length];
-            source.Seek(0, SeekOrigin.Begin);
-            int offset = 0;
-            while (offset < data.Length)
-            {
-                int read = source.Read(data, offset, data.Length - offset);
-                if (read <= 0)
-                    break;
-                offset += read;
-            }
-            return data;
+            return GWflHp.GetBytes(source);
         }
 
         /// <summary>
