@@ -96,16 +96,23 @@ namespace Telvovio.Archivation.Controls
             // entitní záležitosti
             entitaGroupControl.Identifikace = hodnota.Identifikace;
             entitaGroupControl.Popis = hodnota.Popis;
-            // A null Souvislosti leaves the control's current value in place instead of clearing
-            // it; Poznamky below behaves the same.
+            // A null Souvislosti clears the control's current value; Poznamky below behaves the same.
             if (hodnota.Souvislosti != null)
             {
                 entitaGroupControl.Souvislosti = hodnota.Souvislosti;
+            }
+            else
+            {
+                entitaGroupControl.Souvislosti = null;
             }
             entitaGroupControl.Pristupnost = hodnota.Pristupnost;
             if (hodnota.Poznamky != null)
             {
                 entitaGroupControl.Poznamky = hodnota.Poznamky;
+            }
+            else
+            {
+                entitaGroupControl.Poznamky = null;
             }
 
             // původ, třídění
