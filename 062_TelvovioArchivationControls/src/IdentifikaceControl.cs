@@ -117,6 +117,8 @@ namespace Telvovio.Archivation.Controls
                     Seznam.Items.Remove(l_oItem);
                     GLog.WriteLine(String.Format("Byla smazána položka tIdentifikator ({0}).", l_oItem.Text));
                 }
+                if (m_oCurrentItem.ListView == null)
+                    m_bNova = true;
                 EnableControls();
             }
         }
