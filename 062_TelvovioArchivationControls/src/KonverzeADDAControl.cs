@@ -94,7 +94,7 @@ namespace Telvovio.Archivation.Controls
 
 			// An empty Items array leaves the controls and radio buttons unchanged. They are reset
 			// only when the value itself is null.
-			if (hodnota.Items.Length > 0)
+			if (hodnota.Items != null && hodnota.Items.Length > 0)
 			{
 				List<tVystup> vystupy = new List<tVystup>(); // konverze na výstup
 				foreach (object o in hodnota.Items)
