@@ -77,10 +77,12 @@ namespace Telvovio.Archivation.Controls
             }
             else
             {
-                // Input mode always adds exactly two entries in this order, text then link array,
-                // even when either is null.
+                // Input mode always adds the text first, even when null, then each link as its
+                // own entry.
                 oliste.Add(txtOduvodneni.Hodnota);
-                oliste.Add(odkazSeznamControl.Hodnota);
+                if (odkazSeznamControl.Hodnota != null)
+                    foreach (tOdkaz todk in odkazSeznamControl.Hodnota)
+                        oliste.Add(todk);
             }
             tkdd.Items = oliste.ToArray();
             return tkdd;
