@@ -78,6 +78,7 @@ namespace Telvovio.Archivation.Controls
                 // Passing null to the nested panel clears its fields through its own null branch.
                 overeniCertifikatuControl.Hodnota = null;
                 subjektInterniOverovatel.Hodnota = null;
+                cmbPlatnostBezpecnostnihoPrvku.SelectedIndex = -1;
                 return;
             }
             datumCasOvereni.Hodnota = hodnota.CasOvereni;
