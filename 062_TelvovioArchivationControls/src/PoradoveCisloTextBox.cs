@@ -72,7 +72,7 @@ namespace Telvovio.Archivation.Controls
 				GMessageBox.Show("Lze přidat pouze celočíselnou hodnotu v rozmezí 1 - 2147483647.");
 			}
 			
-			if (m_nPoradoveCislo > int.MaxValue)
+			else if (m_nPoradoveCislo < 1)
 			{
 				GMessageBox.Show("Lze přidat pouze celočíselnou hodnotu v rozmezí 1 - 2147483647.");
 			}
