@@ -35,11 +35,8 @@ namespace Telvovio.Archivation.Controls
 			}
 			get
 			{
-				// The getter parses Text rather than returning m_nSkartacniLhuta. When Text is not
-				// an integer, TryParse sets konverze to 0, so the result is 0, not 1.
-				int konverze = 1;
-				Int32.TryParse(Text, out konverze);
-				return (ushort) konverze;
+				// The getter returns the last validated value held in m_nSkartacniLhuta.
+				return m_nSkartacniLhuta;
 			}
 		}
 
@@ -82,7 +79,7 @@ namespace Telvovio.Archivation.Controls
 				return;
 			}
 
-			if (pomocna > 999)
+			if (pomocna < 1 || pomocna > 999)
 			{
 				MessageBox.Show("Lze přidat pouze celočíselnou hodnotu v rozmezí 1 - 999.");
 				return;
