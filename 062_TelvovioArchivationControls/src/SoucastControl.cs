@@ -28,10 +28,14 @@ namespace Telvovio.Archivation.Controls
         {
             get
             {
-                // The built value is stored on every read. This lets an ID generated on the first
+                // The built value is stored on every read that returns one. This lets an ID generated on the first
                 // read be reused by later reads instead of changing each time.
-                m_oHodnota = ConstructData();
-                return m_oHodnota;
+                tSoucast oData = ConstructData();
+                if (oData != null)
+                {
+                    m_oHodnota = oData;
+                }
+                return oData;
             }
             set
             {
