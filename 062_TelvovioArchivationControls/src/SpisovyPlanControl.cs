@@ -137,8 +137,12 @@ namespace Telvovio.Archivation.Controls
                 // The built value is stored back, so an ID generated on the first read is reused
                 // on later reads. For example, if the first read generates an ID, the second read
                 // returns that same ID instead of generating another.
-                this.m_oHodnota = this.ConstructData();
-                return this.m_oHodnota;
+                SpisovyPlan oHodnota = this.ConstructData();
+                if (oHodnota != null)
+                {
+                    this.m_oHodnota = oHodnota;
+                }
+                return oHodnota;
             }
             set
             {
