@@ -162,7 +162,7 @@ namespace Telvovio.Archivation.Controls
                             break;
 
                         case ItemsChoiceTypeSubjektExterni.NazevOrganizace:
-                            this.txtNazevOrganizace.Hodnota = hodnota.Items[i].ToString();
+                            this.txtNazevOrganizace.Hodnota = Convert.ToString(hodnota.Items[i]);
                             break;
 
                         case ItemsChoiceTypeSubjektExterni.OrganizacniUtvar:
