@@ -97,14 +97,19 @@ namespace Telvovio.Archivation.Controls
             trideniControl.PlneUrcenySpisovyZnak = hodnota.PlneUrcenySpisovyZnak;
             typDokumentuControl.Hodnota = hodnota.TypDokumentu;
             // The saved subject group is shown through its first identification entry, and loading
-            // it also ticks the parent box. When none is present, the earlier subject group and
-            // check state are left unchanged.
+            // it also ticks the parent box. When none is present, the subject group is cleared and
+            // the box is unticked.
             if (hodnota.MaterskeEntity != null &&
                 hodnota.MaterskeEntity.VecnaSkupina != null)
             {
                 m_oVecnaSkupina = hodnota.MaterskeEntity.VecnaSkupina;
                 this.identifikatorVecnaSkupina.Hodnota = m_oVecnaSkupina.EvidencniUdaje.Identifikace[0];
                 this.btnVecnaSkupina.Enabled = identifikatorVecnaSkupina.Enabled = gbMaterskaEntita.Checked = true;
+            }
+            else
+            {
+                m_oVecnaSkupina = null;
+                this.btnVecnaSkupina.Enabled = identifikatorVecnaSkupina.Enabled = gbMaterskaEntita.Checked = false;
             }
         }
 
