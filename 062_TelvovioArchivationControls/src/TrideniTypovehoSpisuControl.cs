@@ -63,6 +63,7 @@ namespace Telvovio.Archivation.Controls
             if(hodnota == null)
             {
                 m_oVecnaSkupina = null;
+                identifikatorVecnaSkupina.Hodnota = null;
                 trideniControl.Oduvodneni = null;
                 trideniControl.PlneUrcenySpisovyZnak = null;
                 trideniControl.JednoduchySpisovyZnak = null;
@@ -73,6 +74,10 @@ namespace Telvovio.Archivation.Controls
                 if (m_oVecnaSkupina != null)
                 {
                     identifikatorVecnaSkupina.Hodnota = m_oVecnaSkupina.EvidencniUdaje.Identifikace[0];
+                }
+                else
+                {
+                    identifikatorVecnaSkupina.Hodnota = null;
                 }
 
                 trideniControl.Oduvodneni = hodnota.Oduvodneni;
