@@ -26,8 +26,10 @@ namespace Telvovio.Archivation.Controls
         {
             get
             {
-                m_oHodnota = ConstructData();
-                return m_oHodnota;
+                tPlanVecnaSkupina oData = ConstructData();
+                if (oData != null)
+                    m_oHodnota = oData;
+                return oData;
             }
             set { InitControls(value); }
         }
