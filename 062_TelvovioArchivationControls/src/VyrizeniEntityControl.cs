@@ -90,8 +90,8 @@ namespace Telvovio.Archivation.Controls
 
         private void InitControls(tVyrizeniEntity hodnota)
         {
-            // A null value clears the fields but leaves every checkbox group and radio button in
-            // its current state.
+            // A null value clears the fields and unchecks the link and send date groups but leaves
+            // the other checkbox groups and radio buttons in their current state.
             if (hodnota == null)
             {
                 datumControlDatumOdeslani.Hodnota = null;
@@ -105,14 +105,22 @@ namespace Telvovio.Archivation.Controls
                 osobyExterniControlPrijemce.Hodnota = null;
                 odkazControl1.Hodnota = null;
                 odkazControl2.Hodnota = null;
+                gbOdkaz1.Checked = false;
+                gbOdkaz2.Checked = false;
+                gbDatumOdeslani.Checked = false;
                 return;
             }
-            // Checkbox groups are only switched on here, never off, so loading a sparser value
-            // over a fuller one can leave groups checked from before.
+            // Most checkbox groups are only switched on here, never off, so loading a sparser value
+            // over a fuller one can leave groups checked from before. The send date and link groups
+            // are unchecked when the value has none, as an unchecked group reads as no value.
             if (hodnota.DatumOdeslani != null)
             {
                 gbDatumOdeslani.Checked = true;
                 datumControlDatumOdeslani.Hodnota = hodnota.DatumOdeslani;
+            }
+            else
+            {
+                gbDatumOdeslani.Checked = false;
             }
             
             datumControlDatumVyrizeni.Hodnota = hodnota.Datum;
@@ -141,8 +149,10 @@ namespace Telvovio.Archivation.Controls
             }
             osobyExterniControlPrijemce.Hodnota = hodnota.Prijemce;
             // Slot order follows array order: Items[0] fills the first link box and Items[1] the
-            // second. Entries past index 1 are not shown, and a null entry leaves its box as it
-            // was.
+            // second. Entries past index 1 are not shown, and a missing or null entry leaves its box
+            // unchecked.
+            gbOdkaz1.Checked = false;
+            gbOdkaz2.Checked = false;
             if (hodnota.Items != null)
             {
                 if (hodnota.Items.Length > 0 && hodnota.Items[0] != null)
