@@ -50,7 +50,14 @@ namespace Telvovio.Archivation.Controls
             // Reads Nodes[0] only after the Clear and Add above have run, so the root is always
             // the single node just added.
             tNode = Nodes[0];
-            tNode.Text = rootNodeText;
+            if (InvokeRequired)
+            {
+                Invoke(new DelegateSetTreeNodeText(InvokeSetTreeNodeText), tNode, rootNodeText);
+            }
+            else
+            {
+                tNode.Text = rootNodeText;
+            }
             AddNode(node, tNode);
         }
 
