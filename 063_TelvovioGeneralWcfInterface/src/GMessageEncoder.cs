@@ -36,6 +36,7 @@ namespace Telvovio.General.WcfInterface
       private List<GTempFile> m_oTempFiles;
 
       private Dictionary<string, FileStream> m_oStreams;
+      private MemoryStream m_oStartData;
 
       private static XmlNamespaceManager NamespaceManager
       {
@@ -101,7 +102,7 @@ namespace Telvovio.General.WcfInterface
         {
           // The stream is writable-false and seekable. ReadContent rewinds it to 0 after the
           // header has been read.
-          using (var stream = new MemoryStream(buffer.Array, 0, buffer.Array.Length, false, true))
+          using (var stream = new MemoryStream(buffer.Array, buffer.Offset, buffer.Count, false, true))
           {
             return this.Parse(stream, out message);
           }
@@ -203,9 +204,9 @@ namespace Telvovio.General.WcfInterface
             {
               // Here name holds the parameter value and val the parameter name; quotes are
               // stripped only when something lies between them.
-              name = part.Substring(eqindex + 1).Trim();
+              name = val.Substring(eqindex + 1).Trim();
               if (name.Length > 2 && name.StartsWith("\"") && name.EndsWith("\"")) name = name.Substring(1, name.Length - 2);
-              val = part.Substring(0, eqindex).Trim();
+              val = val.Substring(0, eqindex).Trim();
             }
             switch (val.ToLower())
             {
@@ -245,6 +246,7 @@ namespace Telvovio.General.WcfInterface
           StreamingMultipartFormDataParser parser = new StreamingMultipartFormDataParser(stream, this.Boundary, Encoding.UTF8, 4096);
           parser.FileHandler += this.ReadContentPart;
           parser.Run();
+          this.LoadStartXml();
         }
         catch (Exception ex)
         {
@@ -276,12 +278,13 @@ namespace Telvovio.General.WcfInterface
             && additionalProperties.TryGetValue("content-id", out string id) && id.Length > 2 && id.StartsWith("<") && id.EndsWith(">"))
           {
             id = id.Substring(1, id.Length - 2);
+            if (id != this.StartId) this.LoadStartXml();
             if (string.Compare(contentType, "application/xop+xml", true) == 0 && id == this.StartId)
             {
               // Files is built from the start XML, so attachment parts that arrive before it are
               // not matched and are skipped.
-              m_oStartXml = this.ReadStartXml(buffer, bytes);
-              m_oFiles = this.GetFiles(m_oStartXml);
+              if (m_oStartData == null) m_oStartData = new MemoryStream();
+              m_oStartData.Write(buffer, 0, bytes);
             }
             else if (string.Compare(contentType, "application/octet-stream", true) == 0 && this.Files != null && this.Files.TryGetValue(id, out string path))
               this.WriteFile(path, buffer, bytes);
@@ -293,6 +296,13 @@ namespace Telvovio.General.WcfInterface
             ex = new GException(23200093, ThisAssembly, ex);
           throw ex;
         }
+      }
+
+      private void LoadStartXml()
+      {
+        if (m_oStartXml != null || m_oStartData == null) return;
+        m_oStartXml = this.ReadStartXml(m_oStartData.GetBuffer(), (int)m_oStartData.Length);
+        m_oFiles = this.GetFiles(m_oStartXml);
       }
 
       private XmlDocument ReadStartXml(byte[] buffer, int bytes)
@@ -576,8 +586,17 @@ namespace Telvovio.General.WcfInterface
       string rawrequest = this.CreateRawRequestFile(stream);
       if (this.UseMtomFiles)
       {
+        // The header read consumes bytes, so a non-seekable stream is copied to allow a rewind.
+        if (!stream.CanSeek)
+        {
+          var copy = new MemoryStream();
+          stream.CopyTo(copy);
+          copy.Position = 0;
+          stream = copy;
+        }
         var parser = new GMimeMultipartParser(this);
         parser.Parse(stream, out message);
+        if (message == null) stream.Position = 0;
       }
       if (message == null)
         message = m_oBaseEncoder.ReadMessage(stream, maxSizeOfHeaders);
@@ -608,11 +627,20 @@ namespace Telvovio.General.WcfInterface
       string rawrequest = this.CreateRawRequestFile(stream);
       if (this.UseMtomFiles)
       {
+        // The header read consumes bytes, so a non-seekable stream is copied to allow a rewind.
+        if (!stream.CanSeek)
+        {
+          var copy = new MemoryStream();
+          stream.CopyTo(copy);
+          copy.Position = 0;
+          stream = copy;
+        }
         var parser = new GMimeMultipartParser(this);
         parser.Parse(stream, out message);
+        if (message == null) stream.Position = 0;
       }
       if (message == null)
-        message = m_oBaseEncoder.ReadMessage(stream, maxSizeOfHeaders);
+        message = m_oBaseEncoder.ReadMessage(stream, maxSizeOfHeaders, contentType);
       if (!string.IsNullOrWhiteSpace(rawrequest))
         message.Properties.Add(RawRequestFile, rawrequest);
       return message;
@@ -733,11 +761,12 @@ namespace Telvovio.General.WcfInterface
         // fixed buffer.
         int size = ComputeMtomMessageLength(writer.BaseStream.Length + messageOffset, attachements);
         byte[] buffer = bufferManager.TakeBuffer(size);
-        // TakeBuffer can return a larger buffer than asked for. The stream spans all of it, and
-        // TryGetBuffer later reports only the bytes actually written.
+        // TakeBuffer can return a larger buffer than asked for. The stream spans all of it from
+        // messageOffset on; its length is cut to 0, so TryGetBuffer reports only the bytes written.
         size = buffer.Length;
-        using (MemoryStream stream = new MemoryStream(buffer, 0, buffer.Length, true, true))
+        using (MemoryStream stream = new MemoryStream(buffer, messageOffset, buffer.Length - messageOffset, true, true))
         {
+          stream.SetLength(0);
           data.Position = 0;
           GIOSupport.CopyStream(data, stream);
           writer.Close();
