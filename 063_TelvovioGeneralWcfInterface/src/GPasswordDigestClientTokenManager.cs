@@ -42,9 +42,10 @@ namespace Telvovio.General.WcfInterface
 			if (tokenRequirement.TokenType == GPasswordDigestToken.TokenType)
 				return new GPasswordDigestTokenProvider(m_oCredentials.User, m_oCredentials.Password);
 
-			// Initiator X.509 requests get the configured service DefaultCertificate; if none is
-			// configured, a null certificate is passed on.
-			if (tokenRequirement is InitiatorServiceModelSecurityTokenRequirement && tokenRequirement.TokenType == SecurityTokenTypes.X509Certificate)
+			// Initiator X.509 exchange requests get the configured service DefaultCertificate; if none is
+			// configured, the standard client behaviour is used.
+			if (tokenRequirement is InitiatorServiceModelSecurityTokenRequirement && tokenRequirement.TokenType == SecurityTokenTypes.X509Certificate
+				&& tokenRequirement.KeyUsage == SecurityKeyUsage.Exchange && m_oCredentials.ServiceCertificate.DefaultCertificate != null)
 				return new System.IdentityModel.Selectors.X509SecurityTokenProvider(m_oCredentials.ServiceCertificate.DefaultCertificate);
 
 			// All other requirements fall back to the standard client behaviour.
