@@ -142,8 +142,8 @@ namespace Telvovio.General.WcfInterface
 		byte[] m_abyNonce = new byte[16];
 		DateTime m_dtCreated = DateTime.Now;
 		/// <summary>
-		/// ValidTo is computed on its own from DateTime.Now and is not tied to a parsed created
-		/// value, so it is always construction time plus 5 minutes.
+		/// ValidTo is construction time plus 5 minutes, or the parsed created value plus 5 minutes
+		/// when a created value is given to the constructor.
 		/// </summary>
 		DateTime m_dtValidTo = DateTime.Now + new TimeSpan(0, 5, 0);
 		
@@ -190,7 +190,10 @@ namespace Telvovio.General.WcfInterface
 				m_abyNonce = Convert.FromBase64String(nonce);
 
 			if (created != null)
+			{
 				m_dtCreated = GCommon.Parse(created, DateTime.Now);
+				m_dtValidTo = m_dtCreated + new TimeSpan(0, 5, 0);
+			}
 		}
 		#endregion
 
