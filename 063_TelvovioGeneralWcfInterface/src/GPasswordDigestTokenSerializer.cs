@@ -84,6 +84,7 @@ namespace Telvovio.General.WcfInterface
 					string sPassword = reader.ReadElementString(m_csPasswordElementName, m_csTokenNamespace);
 					string sNonce = reader.ReadElementString(m_csNonceElementName, m_csTokenNamespace);
 					string sCreated = reader.ReadElementString(m_csCreatedElementName, m_csWsuNamespace);
+					reader.ReadEndElement();
 
 					// The Password text read here is the sent digest, not the plain password,
 					// which is what ValidatePassword expects.
