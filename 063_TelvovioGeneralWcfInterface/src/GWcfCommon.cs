@@ -109,10 +109,11 @@ namespace Telvovio.General.WcfInterface
     {
       maxMessageSize = GWcfCommon.GetMaxMessageSize(maxMessageSize);
       binding.MaxReceivedMessageSize = maxMessageSize;
+      binding.MaxBufferSize = maxMessageSize;
       if (useMtom)
       {
-        // The buffer sizes are raised only, never lowered, so they are at least the message limit
-        // when MTOM is used.
+        // The buffer size matches the message limit; the pool size is raised only, never lowered,
+        // so it is at least the message limit when MTOM is used.
         binding.MaxBufferPoolSize = Math.Max(binding.MaxBufferPoolSize, maxMessageSize);
         binding.MaxBufferSize = Math.Max(binding.MaxBufferSize, maxMessageSize);
         binding.MessageEncoding = WSMessageEncoding.Mtom;
