@@ -458,7 +458,7 @@ namespace Telvovio.General.WcfInterface
                 {
                     // Strings and any other types are trimmed; only these are checked for
                     // characters invalid in XML.
-                    string val = row[column].ToString().Trim();
+                    string val = Convert.ToString(row[column], CultureInfo.InvariantCulture).Trim();
                     if (filterUnsupportedChars && GCommon.HasUnsupportedXmlChar(val))
                     {
                         value = GCommon.NormalizeXml(val);
