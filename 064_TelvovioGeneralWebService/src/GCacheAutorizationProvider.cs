@@ -280,7 +280,7 @@ namespace Telvovio.General.WebService
         AuthorizationProvider.OpenSession();
         // This is where the cache is filled when locking is on. SetAuthorizeItems also removes the
         // lock entries set during Authorize.
-        if (UseAuthorizeLock && !m_bAuthorizationFromCache)
+        if (UseAuthorizeLock && !m_bAuthorizationFromCache && UserProcess.AlwaysEndSession != true)
           SetAuthorizeItems(new GSessionInfo(UserProcess.SessionInfo));
       }
       finally
@@ -461,11 +461,10 @@ namespace Telvovio.General.WebService
       string csUser = (GCommon.GetAuthenticationType(UserProcess.AuthenticationType) == GCommon.AnonymousAutentication) ?
         GCommon.AnonymousLogin : UserProcess.LoginInfo.User.BaseValueTrimmed;
       string csProfile = UserProcess.LoginInfo.Profile.BaseValueTrimmed;
-      // The key is a plain concatenation with no separator. For example, ticket "T1" + user "ab" +
-      // profile "c" gives "T1abc", the same as ticket "T1a" + user "b" + profile "c".
-      if (ticket != null)
-        return ticket.ToString() + csUser + csProfile;
-      return ClientUrl + csUser + csProfile;
+      // The key is a concatenation in which the ticket or address and the user are each prefixed
+      // by their length, so different parts always give different keys.
+      string csPrefix = (ticket != null) ? ticket.ToString() : ClientUrl;
+      return csPrefix.Length.ToString() + ":" + csPrefix + csUser.Length.ToString() + ":" + csUser + csProfile;
     }
 
     /// <summary>
