@@ -78,13 +78,13 @@ namespace Telvovio.General.WebService
         XmlNamespaceManager nameSpaceManager = new XmlNamespaceManager(new NameTable());
         nameSpaceManager.AddNamespace(GSoapFaultDetail.m_csNamespacePrefix, GSoapFaultDetail.m_csNamespace);
 
-        // The paths start with '/', so they are evaluated from the document root, not from the
-        // detail node; a Chyba element nested under a detail element does not match them.
-        XmlNode typElm = detail.SelectSingleNode(String.Format("/{0}:{1}/{0}:{2}", m_csNamespacePrefix, m_csChyba, m_csTyp), nameSpaceManager);
-        XmlNode kodElm = detail.SelectSingleNode(String.Format("/{0}:{1}/{0}:{2}", m_csNamespacePrefix, m_csChyba, m_csKod), nameSpaceManager);
-        XmlNode rozsirenyKod = detail.SelectSingleNode(String.Format("/{0}:{1}/{0}:{2}", m_csNamespacePrefix, m_csChyba, m_csRozsirenyKod), nameSpaceManager);
-        XmlNode textElm = detail.SelectSingleNode(String.Format("/{0}:{1}/{0}:{2}", m_csNamespacePrefix, m_csChyba, m_csText), nameSpaceManager);
-        XmlNode uzivText = detail.SelectSingleNode(String.Format("/{0}:{1}/{0}:{2}", m_csNamespacePrefix, m_csChyba, m_csUzivatelskyText), nameSpaceManager);
+        // The paths are relative, so they are evaluated from the detail node and match the Chyba
+        // element nested under it.
+        XmlNode typElm = detail.SelectSingleNode(String.Format("{0}:{1}/{0}:{2}", m_csNamespacePrefix, m_csChyba, m_csTyp), nameSpaceManager);
+        XmlNode kodElm = detail.SelectSingleNode(String.Format("{0}:{1}/{0}:{2}", m_csNamespacePrefix, m_csChyba, m_csKod), nameSpaceManager);
+        XmlNode rozsirenyKod = detail.SelectSingleNode(String.Format("{0}:{1}/{0}:{2}", m_csNamespacePrefix, m_csChyba, m_csRozsirenyKod), nameSpaceManager);
+        XmlNode textElm = detail.SelectSingleNode(String.Format("{0}:{1}/{0}:{2}", m_csNamespacePrefix, m_csChyba, m_csText), nameSpaceManager);
+        XmlNode uzivText = detail.SelectSingleNode(String.Format("{0}:{1}/{0}:{2}", m_csNamespacePrefix, m_csChyba, m_csUzivatelskyText), nameSpaceManager);
         // An unknown Typ text makes SetTyp throw, so a bad type fails the whole constructor.
         if (typElm != null)
           SetTyp(typElm.InnerText);
