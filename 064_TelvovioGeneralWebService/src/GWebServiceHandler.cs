@@ -387,8 +387,14 @@ namespace Telvovio.General.WebService
 
 				UserProcess.WriteToLog(serverException, true, false);
 
-				OnReturnException(serverException);
-				OnAfterProcessRequest(serverException);
+				try
+				{
+					OnReturnException(serverException);
+				}
+				finally
+				{
+					OnAfterProcessRequest(serverException);
+				}
 			}
 			finally
 			{
