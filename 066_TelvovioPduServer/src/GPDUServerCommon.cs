@@ -184,7 +184,7 @@ namespace Telvovio.Pdu.Server
 
 					# endregion
 
-					string x_komponenta = string.Format("//{0}:Komponenty//{0}:Komponenta[//{0}:Identifikator='{1}']",
+					string x_komponenta = string.Format("//{0}:Komponenty//{0}:Komponenta[.//{0}:Identifikator='{1}']",
 					                                    GSipCommon.GetNsesssPrefix(document, namespaceManager), fileId);
 					XmlNode obsah = document.SelectSingleNode(x_komponenta, namespaceManager);
 
@@ -321,7 +321,8 @@ namespace Telvovio.Pdu.Server
 					Log.WriteLn(hashFilePath, false);
 				}
 
-				StreamReader srHash = new StreamReader(hashFilePath);
+				using (StreamReader srHash = new StreamReader(hashFilePath))
+				{
 				string r = "";
 				int index = 0;
 
@@ -338,6 +339,7 @@ namespace Telvovio.Pdu.Server
 						if (hashFile.Length != 2)
 						{
 							chyba = chyba + "Nesprávný záznam na řádku " + index + Environment.NewLine;
+							continue;
 						}
 
 						string hashStory = hashFile[0];
@@ -367,6 +369,7 @@ namespace Telvovio.Pdu.Server
 							Log.WriteLn("HASH souboru " + hashFile[1] + " NEODPOVÍDÁ", false);
 						}
 					}
+				}
 				}
 
 				if (!ixbSip.IsNullOrEmpty)
@@ -757,7 +760,7 @@ namespace Telvovio.Pdu.Server
 			{
 				string chyba = "";
 				
-				if (!newTransaction)
+				if (newTransaction)
 				{
 					// reinitializace DB kontextu
 					ReinitServerContext();
