@@ -168,12 +168,13 @@ namespace Telvovio.Pdu.Server
             if (dt == null || dt.Rows.Count == 0)
                 return "";
 
-            // The last row is taken as the highest por_cislo, so this relies on the rows coming
-            // back in ascending por_cislo order.
-            int max_por_cislo = (int)dt.Rows.ToArray()[dt.Rows.Count - 1].por_cislo;
+            // The rows are sorted by ascending por_cislo, so the last row holds the highest
+            // por_cislo.
+            GSpihinbDataSet.SpihinbRow[] rows = dt.Rows.ToArray().OrderBy(r => (int)r.por_cislo).ToArray();
+            int max_por_cislo = (int)rows[rows.Length - 1].por_cislo;
             for (int i = dt.Rows.Count - 1; i >= 0; i--)
             {
-                GSpihinbDataSet.SpihinbRow row = dt.Rows.ToArray()[i];
+                GSpihinbDataSet.SpihinbRow row = rows[i];
                 // Only rejection notes within 7 sequence numbers of the latest one are collected.
                 // For example, with a latest por_cislo of 40, rows 33 to 40 are kept and the loop
                 // stops at the first row below 33.
