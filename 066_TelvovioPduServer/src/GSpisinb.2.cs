@@ -288,9 +288,9 @@ namespace Telvovio.Pdu.Server
             {
                 //při importu jich nelze hodit moc
                 m_oLog.WriteLn(ex);
-                // Unlike the other two handlers, this one rolls back whenever a connection exists,
-                // even inside a caller's transaction.
-                if (Database.Connected)
+                // Like the other two handlers, this one rolls back only when this call owns the
+                // end of the transaction.
+                if (Database.Connected && endTransaction)
                 {
                     m_oLog.WriteLn("Rollback", false);
                     Rollback();
