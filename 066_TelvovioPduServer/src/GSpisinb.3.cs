@@ -728,7 +728,8 @@ namespace Telvovio.Pdu.Server
                     }
                     m_oLog.WriteLn("l_sCorrectFile: " + l_sCorrectFile);
                     // smazu puvodni
-                    File.Delete(l_oFile.FullName);
+                    if (l_oFile.FullName.ToLower() != l_sInFile.ToLower())
+                        File.Delete(l_oFile.FullName);
                     FileInfo l_oFileInFile = new FileInfo(l_sInFile);
                     // The names are compared ignoring case. File.Copy without overwrite throws if
                     // the target already exists, e.g. when a.doc and a.docx both map to a.pdf.
