@@ -228,9 +228,9 @@ namespace Telvovio.Pdu.Server
                             if (childNode.Attributes["TYPE"].InnerText.ToLower().Contains("komponenta"))
                             {
                                 // For a component child, the version is read from the metadata of
-                                // fptrSouboru's component, not from the child. A missing, empty or
+                                // the child's own component. A missing, empty or
                                 // non-integer Verze throws.
-                                XmlNode komponentaNode = GetKomponentaNode(sipBalicek, namespaceManager, fptrSouboru, divSouboru);
+                                XmlNode komponentaNode = GetKomponentaNode(sipBalicek, namespaceManager, childNode.ChildNodes[0], childNode);
                                 if (komponentaNode == null)
                                 {
                                     throw new GNonFatalException(2950168, 29550126);
