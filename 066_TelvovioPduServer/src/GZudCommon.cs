@@ -83,10 +83,10 @@ namespace Telvovio.Pdu.Server
 					if (l_typ_napojeni == 0)
 					{
 						m_Log.WriteLn("Konec");
-						// This return ends the whole run, not just this centre, so centres after
-						// it in the list are not processed. A centre parameter that fails to parse
-						// also yields 0 and stops here.
-						return;
+						// Only this centre is skipped; centres after it in the list are still
+						// processed. A centre parameter that fails to parse also yields 0 and is
+						// skipped here.
+						continue;
 					}
 				
 					//pokud se jedna o NDK SIP nebo IS SPIS SIP, staci stahnout davky
