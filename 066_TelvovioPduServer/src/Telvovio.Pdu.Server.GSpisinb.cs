@@ -556,7 +556,7 @@ namespace Telvovio.Pdu.Server
                             m_oLog.WriteLn("Založení roku deníku.", false);
                             deniky.ZalozitRokDeniku(ixsDenik, novaPisemnostInfo.RokEvidence, false);
 
-                            novaPisemnostInfo.Denik = ixsDenik;
+                            novaPisemnostInfo.Denik = ixpDenik = ixsDenik;
                         }
                     }
                     else
@@ -606,9 +606,8 @@ namespace Telvovio.Pdu.Server
                         }
                     }
 
-                    // Overwrites any journal key set in the "does not exist" branch above, so a
-                    // journal created there is replaced by the initial value of ixpDenik. In the
-                    // other branches this is the key returned by ExistujeEntita.
+                    // In the "does not exist" branch this is the key of the journal created
+                    // there. In the other branches this is the key returned by ExistujeEntita.
                     novaPisemnostInfo.Denik = ixpDenik;
                 }
             }
