@@ -334,22 +334,22 @@ namespace Telvovio.PspEditor.WinClient
                 var l = new XElement(mets + "file", new XAttribute("ID", Path.GetFileNameWithoutExtension(m_oMasterCopyFiles[num - 1])),
                     new XAttribute("MIMETYPE", "image/jp2"),
                     new XElement(mets + "FLocat", new XAttribute("LOCTYPE", "URL"),
-                        new XAttribute(xlink + "MIMETYPE", String.Format("../masterCopy/{0}", Path.GetFileName(m_oMasterCopyFiles[num - 1])))));
+                        new XAttribute(xlink + "href", String.Format("../masterCopy/{0}", Path.GetFileName(m_oMasterCopyFiles[num - 1])))));
 
                 var m = new XElement(mets + "file", new XAttribute("ID", Path.GetFileNameWithoutExtension(m_oUserCopyFiles[num - 1])),
                     new XAttribute("MIMETYPE", "image/jp2"),
                     new XElement(mets + "FLocat", new XAttribute("LOCTYPE", "URL"),
-                        new XAttribute(xlink + "MIMETYPE", String.Format("../userCopy/{0}", Path.GetFileName(m_oUserCopyFiles[num - 1])))));
+                        new XAttribute(xlink + "href", String.Format("../userCopy/{0}", Path.GetFileName(m_oUserCopyFiles[num - 1])))));
 
                 var a = new XElement(mets + "file", new XAttribute("ID", Path.GetFileNameWithoutExtension(m_oAltoFiles[num - 1])),
                     new XAttribute("MIMETYPE", "text/xml"),
                     new XElement(mets + "FLocat", new XAttribute("LOCTYPE", "URL"),
-                        new XAttribute(xlink + "MIMETYPE", String.Format("../ALTO/{0}", Path.GetFileName(m_oAltoFiles[num - 1])))));
+                        new XAttribute(xlink + "href", String.Format("../ALTO/{0}", Path.GetFileName(m_oAltoFiles[num - 1])))));
 
                 var t = new XElement(mets + "file", new XAttribute("ID", Path.GetFileNameWithoutExtension(m_oTxtFiles[num - 1])),
                     new XAttribute("MIMETYPE", "text/plain"),
                     new XElement(mets + "FLocat", new XAttribute("LOCTYPE", "URL"),
-                        new XAttribute(xlink + "MIMETYPE", String.Format("../txt/{0}", Path.GetFileName(m_oTxtFiles[num - 1])))));
+                        new XAttribute(xlink + "href", String.Format("../txt/{0}", Path.GetFileName(m_oTxtFiles[num - 1])))));
                 {
                     var el = new XElement(mets + "mets",
                         new XAttribute(XNamespace.Xmlns + "mets", mets.NamespaceName),
