@@ -44,12 +44,11 @@ internal class AuthorizationCode : OAuthAbstractProtocol, IAuthorizationCode
 
 	TokenResponseDTO IAuthorizationCode.RedeemCode(string code, IPasswordSecret codeVerifier)
 	{
-		// Code and secret travel in the query string, not the form body; only the redirect URI is
-		// encoded.
+		// Code travels in the query string, not the form body; only the redirect URI is
+		// encoded. The secret is sent in the form body.
 		var url = OAuthTools.BuildUri(TokenEnpointUrl,
 			$"code={code}",
-			$"redirect_uri={System.Net.WebUtility.UrlEncode(Profile.RedirectUrl)}",
-			$"client_secret={Profile.ClientSecret.Secret}").AbsoluteUri;
+			$"redirect_uri={System.Net.WebUtility.UrlEncode(Profile.RedirectUrl)}").AbsoluteUri;
 
 		var httpClient = HttpClientFactory.CreateHttpClient(url);
 		var request = new HttpRequestMessage(HttpMethod.Post, url)
@@ -59,7 +58,8 @@ internal class AuthorizationCode : OAuthAbstractProtocol, IAuthorizationCode
 					{"client_id", Profile.ClientId},
 					{"scope", Scope},
 					{"grant_type", "authorization_code"},
-					{"code_verifier", codeVerifier.Secret}
+					{"code_verifier", codeVerifier.Secret},
+					{"client_secret", Profile.ClientSecret.Secret}
 				}
 			)
 		};
@@ -77,7 +77,7 @@ internal class AuthorizationCode : OAuthAbstractProtocol, IAuthorizationCode
 	}
 
 	/// <summary>
-	/// Unlike redemption, the secret is sent in the form body here.
+	/// As in redemption, the secret is sent in the form body here.
 	/// </summary>
 	TokenResponseDTO IAuthorizationCode.RefreshAccessToken(OAuthTokenSecret refreshToken)
 	{
