@@ -38,8 +38,8 @@ internal sealed class ClientCredentials : MicrosoftAzureProtocol, IClientCredent
 			throw new GArgumentException(Err.OAuth_GetTestAccessTokenFailedDueToWrongTenantId, Profile.Id, Profile.Name);
 		}
 
-		// State and redirect URL are inserted without URL encoding.
-		return new Uri($"https://login.microsoftonline.com/{Profile.MS_TenantId}/adminconsent?client_id={Profile.ClientId}&state={state.Secret}&redirect_uri={Profile.RedirectUrl}");
+		// The redirect URL is inserted without URL encoding.
+		return new Uri($"https://login.microsoftonline.com/{Profile.MS_TenantId}/adminconsent?client_id={Profile.ClientId}&state={Uri.EscapeDataString(state.Secret)}&redirect_uri={Profile.RedirectUrl}");
 	}
 
 	TokenResponseDTO IClientCredentials.GetToken()
