@@ -47,7 +47,7 @@ internal sealed class MSI : OAuthAbstractProtocol, IManagedIdentity
 	private string GetResourceUri()
 	{
 		var resourceUri = ScopeBuilder.GetScopes(Profile, Service)
-			.Where(scope => scope.StartsWith("https://"))
+			.Where(scope => Uri.IsWellFormedUriString(scope, UriKind.Absolute))
 			.Where(scope => scope.EndsWith("/.default"))
 			.Select(scope => scope.Replace("/.default", ""))
 			.DefaultIfEmpty(string.Empty)
