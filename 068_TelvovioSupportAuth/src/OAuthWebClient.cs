@@ -1,6 +1,8 @@
 using System;
 using System.Net;
 using System.Net.Http;
+using System.Security.Cryptography;
+using System.Text;
 using Telvovio.General;
 using Telvovio.Support.Auth.Telvovio;
 using Newtonsoft.Json;
@@ -65,9 +67,11 @@ namespace Telvovio.Support.Auth
 				// The state must be saved before redirecting, because the callback compares the
 				// returned URL state against this value.
 				saveSession(OAuth.State, state);
+				var codeVerifier = OAuthTools.GenerateRandomString(32);
+				saveSession(OAuth.CodeVerifier, codeVerifier);
 
 				// make the URL + store
-				var oauth = BuildOAuthRedirectUrl(url: getOAuthServerUrl(profile), profile, scope, state);
+				var oauth = BuildOAuthRedirectUrl(url: getOAuthServerUrl(profile), profile, scope, state, codeVerifier);
 				Logger.Debug(text: "OAuth[{Profile}]-url generated: {OAuthUrl}", args: new object[] { profile.Name, oauth });
 
 				return new AuthorizeResult.Redirect(oauth.AbsoluteUri);
@@ -94,7 +98,7 @@ namespace Telvovio.Support.Auth
 				var clientSecret = getClientSecret(profile);
 
 
-				var code = RedeemCode(url: getOAuthServerUrl(profile), code: tokenResponse, scope: scope, profile, clientSecret);
+				var code = RedeemCode(url: getOAuthServerUrl(profile), code: tokenResponse, scope: scope, profile, clientSecret, loadSession.Invoke(OAuth.CodeVerifier));
 
 				if (code != null)
 				{
@@ -135,14 +139,21 @@ namespace Telvovio.Support.Auth
 		{
 			State,
 			AccessToken,
-			Code
+			Code,
+			CodeVerifier
+		}
+
+		private static string CreateCodeChallenge(string codeVerifier)
+		{
+			using (var sha = SHA256.Create())
+				return OAuthTools.Base64UrlEncodeNoPadding(sha.ComputeHash(Encoding.ASCII.GetBytes(codeVerifier)));
 		}
 
 		/// <summary>
 		/// Blocks on the HTTP call with .Result; it returns the DTO only on a success status with
 		/// parseable JSON, and every other path throws.
 		/// </summary>
-		private static TokenResponseDTO RedeemCode(string url, string code, string scope, IGOAuthProfile profile, IPasswordSecret clientSecret)
+		private static TokenResponseDTO RedeemCode(string url, string code, string scope, IGOAuthProfile profile, IPasswordSecret clientSecret, string codeVerifier)
 		{
 			string authCodeUrl = AuthorizationCode.BuildTokenEndpointUrl(url);
 
@@ -155,7 +166,7 @@ namespace Telvovio.Support.Auth
 					{ "code", code},
 					{ "redirect_uri", profile.RedirectUrl },
 					{ "grant_type", "authorization_code" },
-					{ "code_verifier", "---" },
+					{ "code_verifier", codeVerifier },
 					{ "client_secret", clientSecret.Secret }
 				})
 			});
@@ -180,7 +191,7 @@ namespace Telvovio.Support.Auth
 			throw new GException(24700003, 24700003, profile.Name, authCodeUrl);
 		}
 
-		private static Uri BuildOAuthRedirectUrl(string url, IGOAuthProfile profile, string scope, string state)
+		private static Uri BuildOAuthRedirectUrl(string url, IGOAuthProfile profile, string scope, string state, string codeVerifier)
 		{
 			// Empty parts are dropped by BuildUri; only the state is URL-encoded, so the client
 			// id, redirect URL and scope must already be query-safe.
@@ -192,7 +203,7 @@ namespace Telvovio.Support.Auth
 					"response_mode=query",
 					"scope="+scope,
 					"state="+WebUtility.UrlEncode(state),
-					"code_challenge="+ "---", 
+					"code_challenge="+ CreateCodeChallenge(codeVerifier), 
 					"code_challenge_method=S256"
 				});
 		}
