@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using Telvovio.Security.Service;
 
 namespace Telvovio.Support.Sign
@@ -52,9 +53,10 @@ namespace Telvovio.Support.Sign
     public Boolean IsFromFile()
     {
       // On-disk content is used when the data is not held in memory, or when the in-memory data
-      // has the same length as the file on disk; only lengths are compared, not contents.
+      // has the same length and contents as the file on disk.
       return m_FileToSign.IsFromFile() && (!m_FileToSign.IsInMemory() ||
-                                           m_FileToSign.GetFileData().Length == new FileInfo(m_FileToSign.FilePath).Length);
+                                           (m_FileToSign.GetFileData().Length == new FileInfo(m_FileToSign.FilePath).Length &&
+                                            m_FileToSign.GetFileData().SequenceEqual(File.ReadAllBytes(m_FileToSign.FilePath))));
     }
 
     /// <summary>
