@@ -149,6 +149,12 @@ namespace Telvovio.Support.Sign
         private GCertificateChain m_SigningCertChain;
 
         /// <summary>
+        /// true when m_SigningCertChain was taken over from the source config in the copy constructor.
+        /// </summary>
+        [NonSerialized]
+        private bool m_SigningCertChainShared;
+
+        /// <summary>
         /// Konfigurace pro přidání časové značky k podpisu
         /// </summary>
         public GTimeStampInfo TimestampConfig;
@@ -536,7 +542,9 @@ namespace Telvovio.Support.Sign
                 // GetSetMethod() without an argument returns only public setters, so properties
                 // with non-public setters are copied only through their backing fields in the
                 // second loop.
-                if (prop1.GetSetMethod() != null && source.GetType().GetProperty(prop1.Name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic) != null)
+                // Obsolete properties only forward to FileToSign or SignedFile, which are shared
+                // through their backing fields, so they are not copied here.
+                if (prop1.GetSetMethod() != null && !prop1.IsDefined(typeof(ObsoleteAttribute), true) && source.GetType().GetProperty(prop1.Name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic) != null)
                 {
                     try
                     {
@@ -564,6 +572,8 @@ namespace Telvovio.Support.Sign
                     }
                 }
             }
+            // A chain taken over from source stays owned by source and is not disposed by this copy.
+            m_SigningCertChainShared = m_SigningCertChain != null;
         }
 
         /// <summary>
@@ -667,7 +677,11 @@ namespace Telvovio.Support.Sign
                     m_SigningCertChain = GCertificateChain.LoadByThumbprint(CertificateThumbprint, null, CheckStore());
                 return m_SigningCertChain;
             }
-            set => m_SigningCertChain = value;
+            set
+            {
+                m_SigningCertChain = value;
+                m_SigningCertChainShared = false;
+            }
         }
 
         /// <summary>
@@ -740,13 +754,17 @@ namespace Telvovio.Support.Sign
         /// </summary>
         public void Dispose()
         {
-            // The signing certificate is disposed before the chain, then the reference is cleared
-            // so the getter could reload it.
+            // Unless shared with a source config, the signing certificate is disposed before the chain,
+            // then the reference is cleared so the getter could reload it.
             if (m_SigningCertChain != null)
             {
-                if (m_SigningCertChain.SigningCert != null) m_SigningCertChain.SigningCert.Dispose();
-                m_SigningCertChain.Dispose();
+                if (!m_SigningCertChainShared)
+                {
+                    if (m_SigningCertChain.SigningCert != null) m_SigningCertChain.SigningCert.Dispose();
+                    m_SigningCertChain.Dispose();
+                }
                 m_SigningCertChain = null;
+                m_SigningCertChainShared = false;
             }
             // Assigning null to these properties does not leave them null, because their getters
             // recreate empty objects on the next read.
