@@ -59,10 +59,10 @@ namespace Telvovio.Support.Sign
                 }
             } while (opening >= 0);
 
-            if (parts.Contains(RemoteSignThumbprintPrefix) && parts.Count > 1)
-                return GSgnWebserviceType.ESignro;
-            if (parts.Contains(RemoteSignThumbprintPrefix) && parts.Contains(RemoteSignThumbprintPrefix))
+            if (parts.Contains(RemoteSignThumbprintPrefix) && parts.Contains(RemoteSignTemplatePrefix))
                 return GSgnWebserviceType.Zdigitu;
+            if (parts.Contains(RemoteSignThumbprintPrefix))
+                return GSgnWebserviceType.ESignro;
             // The checks run in this order and the first match wins, so a thumbprint carrying
             // several prefixes takes the earliest type listed.
             if (parts.Contains(MonetRemoteSealPrefix))
