@@ -90,13 +90,9 @@ namespace Telvovio.Archivation.Controls
 
                 entitaGroupControl.Identifikace = hodnota.Identifikace;
                 entitaGroupControl.Popis = hodnota.Popis;
-                // Links and notes replace the shown values only when present, so a null keeps what
-                // the editor already holds.
-                if (hodnota.Souvislosti != null)
-                    entitaGroupControl.Souvislosti = hodnota.Souvislosti;
+                entitaGroupControl.Souvislosti = hodnota.Souvislosti;
                 entitaGroupControl.Pristupnost = hodnota.Pristupnost;
-				if (hodnota.Poznamky != null)
-                	entitaGroupControl.Poznamky = hodnota.Poznamky;
+                entitaGroupControl.Poznamky = hodnota.Poznamky;
 
                 trideniSoucastiControl.Hodnota = hodnota.Trideni;
                 uzavreniControl.Hodnota = hodnota.Uzavreni;
