@@ -78,13 +78,9 @@ namespace Telvovio.Archivation.Controls
             {
                 entitaGroupControl.Identifikace = hodnota.Identifikace;
                 entitaGroupControl.Popis = hodnota.Popis;
-                // Links and notes replace the shown values only when present, so a null here keeps
-                // whatever the editor already holds.
-                if (hodnota.Souvislosti != null)
-                    entitaGroupControl.Souvislosti = hodnota.Souvislosti;
+                entitaGroupControl.Souvislosti = hodnota.Souvislosti;
                 entitaGroupControl.Pristupnost = hodnota.Pristupnost;
-				if (hodnota.Poznamky != null)
-                	entitaGroupControl.Poznamky = hodnota.Poznamky;
+                entitaGroupControl.Poznamky = hodnota.Poznamky;
 
                 evidenceControl.Hodnota = hodnota.Evidence;
                 // A non-null record must carry Puvod, because it is dereferenced here.
