@@ -146,6 +146,8 @@ namespace Telvovio.Archivation.Controls
                     Seznam.Items.Remove(item);
                     GLog.WriteLine(String.Format("Bezpečnostní kategorie ({0}) byla smazána.", item.Text));
                 }
+                if (m_oCurrentItem.ListView == null)
+                    m_bNova = true;
             }
             EnableControls();
         }
