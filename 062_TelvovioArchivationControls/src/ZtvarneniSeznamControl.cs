@@ -99,6 +99,8 @@ namespace Telvovio.Archivation.Controls
                     base.Seznam.Items.Remove(i);
                     GLog.WriteLine(String.Format("Byla smazána položka ztvárnění ({0}).", i.Text));
                 }
+                if (m_oCurrentItem.ListView == null)
+                    m_bNova = true;
 
                 EnableControls();
             }
