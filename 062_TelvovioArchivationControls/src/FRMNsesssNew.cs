@@ -454,6 +454,8 @@ namespace Telvovio.Archivation.Controls
 					Seznam.Items.Remove(item);
 					GLog.WriteLine(string.Format("Byla smazána položka výtah ({0}).", item.Text));
 				}
+				if (m_oCurrentItem.ListView == null)
+					m_bNova = true;
 							
 				EnableControls();
 
