@@ -76,14 +76,19 @@ namespace Telvovio.Archivation.Controls
 
         private void InitControls(tOvereniCertifikatu hodnota)
         {
-            // A null record clears the two dates, the CRL number and the verifier, then returns
-            // early. The combo boxes keep whatever they last showed.
+            // A null record clears the two dates, the CRL number, the verifier and the combo
+            // boxes, then returns early.
             if (hodnota == null)
             {
                 datumCasOvereni.Hodnota = null;
                 identifikatorControl.Hodnota = null;
                 subjektInterniOverovatel.Hodnota = null;
                 datumPosuzovanyOkamzik.Hodnota = null;
+                cmbPlatnostBezpecnostnihoPrvkuCertifikatu.SelectedIndex = -1;
+                cmbPlatnostBezpPrvkuCrl.SelectedIndex = -1;
+                cmbPlatnostCertifikacniCesty.SelectedIndex = -1;
+                cmbPlatnostCertifikatu.SelectedIndex = -1;
+                cmbStavRevokace.SelectedIndex = -1;
                 return;
             }
             datumCasOvereni.Hodnota = hodnota.CasOvereni;
