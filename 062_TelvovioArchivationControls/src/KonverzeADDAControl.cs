@@ -89,6 +89,7 @@ namespace Telvovio.Archivation.Controls
 				txtOduvodneni.Hodnota = null;
 				odkazControl.Hodnota = null;
 				vystupSeznamControl.Hodnota = null;
+				cmbAutorizovanaKonverze.SelectedIndex = -1;
 				return;
 			}
 
