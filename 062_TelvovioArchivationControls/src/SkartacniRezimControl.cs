@@ -93,6 +93,7 @@ namespace Telvovio.Archivation.Controls
                 txtOduvodneni.Hodnota = null;
                 txtSkartacniLhuta.SkartacniLhuta = 1;
                 txtSpousteciUdalost.Hodnota = null;
+                cmbSkartacniZnak.SelectedIndex = -1;
                 return;
             }
             identifikatorControl.Hodnota = hodnota.Identifikator;
