@@ -75,9 +75,9 @@ namespace Telvovio.Archivation.Controls
 
         private void InitControls(global::Telvovio.Wfl.Interface.NsesssV2.tRedakce hodnota)
         {
-            // Null clears all child editors but leaves the radio buttons and panel visibility as
-            // they were.
-            if (hodnota == null)
+            // Null, or a value without items, clears all child editors but leaves the radio
+            // buttons and panel visibility as they were.
+            if (hodnota == null || hodnota.Items == null)
             {
                 vytahSeznamControl.Hodnota = null;
                 odkazControlPuvodniDokument.Hodnota = null;
