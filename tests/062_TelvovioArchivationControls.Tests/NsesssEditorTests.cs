@@ -123,5 +123,18 @@ namespace Telvovio.Archivation.Controls.Tests
                     ItemsElementName = new[] { UrceneCasoveObdobiItemsChoiceType.GYearMonthOd, UrceneCasoveObdobiItemsChoiceType.GYearMonthDo } });
             }
         }
+
+        [Fact]
+        public void DataConversionEditor_InputMode_GivesEachLinkBack_SoTheyReload()
+        {
+            using (KonverzeDDControl editor = new KonverzeDDControl())
+            {
+                tOdkaz prvni = new tOdkaz { Identifikator = new tIdentifikator { Value = "K-1", zdroj = "SSL" } };
+                tOdkaz druhy = new tOdkaz { Identifikator = new tIdentifikator { Value = "K-2", zdroj = "SSL" } };
+                editor.Hodnota = new tKonverzeDD { Items = new object[] { "Převod formátu", prvni, druhy } };
+                editor.Hodnota = editor.Hodnota;
+                Assert.Equal(new object[] { "Převod formátu", prvni, druhy }, editor.Hodnota.Items);
+            }
+        }
     }
 }
