@@ -136,5 +136,20 @@ namespace Telvovio.Archivation.Controls.Tests
                 Assert.Equal(new object[] { "Převod formátu", prvni, druhy }, editor.Hodnota.Items);
             }
         }
+
+        [Fact]
+        public void PartEditor_ReadWhileDisabled_KeepsItsIdentifier()
+        {
+            using (SipEditorControl sip = new SipEditorControl { MetsContext = new EditedMetsContext() })
+            {
+                SoucastControl editor = new SoucastControl();
+                sip.Controls.Add(editor);
+                editor.Hodnota = new tSoucast { ID = "S-7" };
+                editor.Enabled = false;
+                Assert.Null(editor.Hodnota);
+                editor.Enabled = true;
+                Assert.Equal("S-7", editor.Hodnota.ID);
+            }
+        }
     }
 }
