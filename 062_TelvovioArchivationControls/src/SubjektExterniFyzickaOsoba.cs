@@ -73,15 +73,14 @@ namespace Telvovio.Archivation.Controls
                         identifikatorControl.Hodnota = hodnota.Items[i] as global::Telvovio.Wfl.Interface.NsesssV2.tIdentifikator;
                         break;
                     case ItemsChoiceTypeSubjektExterni.NazevFyzickeOsoby:
-                        // ToString throws on a null item; the text fields assume every named item
-                        // is present.
-                        txtNazevFyzickeOsoby.Hodnota = hodnota.Items[i].ToString();
+                        // A null item (a field left empty) loads as empty text.
+                        txtNazevFyzickeOsoby.Hodnota = System.Convert.ToString(hodnota.Items[i]);
                         break;
                     case ItemsChoiceTypeSubjektExterni.PostovniAdresa:
-                        txtPostovniAdresa.Hodnota = hodnota.Items[i].ToString();
+                        txtPostovniAdresa.Hodnota = System.Convert.ToString(hodnota.Items[i]);
                         break;
                     case ItemsChoiceTypeSubjektExterni.ElektronickyKontakt:
-                        txtElektronickyKontakt.Hodnota = hodnota.Items[i].ToString();
+                        txtElektronickyKontakt.Hodnota = System.Convert.ToString(hodnota.Items[i]);
                         break;
                 }
                 i++;
