@@ -101,9 +101,9 @@ namespace Telvovio.Archivation.Controls
 			for(int i = 0; i < subj.Items.Length; i++)
 			{
 				if (subj.ItemsElementName[i] == ItemsChoiceTypeSubjektExterni.NazevOrganizace)
-					return subj.Items[i].ToString();
+					return Convert.ToString(subj.Items[i]);
 				else if (subj.ItemsElementName[i] == ItemsChoiceTypeSubjektExterni.NazevFyzickeOsoby)
-					return subj.Items[i].ToString();
+					return Convert.ToString(subj.Items[i]);
 			}
 			return "";
 		}
