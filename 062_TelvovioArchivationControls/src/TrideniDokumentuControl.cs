@@ -89,6 +89,7 @@ namespace Telvovio.Archivation.Controls
                 trideniControl.PlneUrcenySpisovyZnak = null;
                 typDokumentuControl.Hodnota = null;
                 m_oVecnaSkupina = null;
+                this.identifikatorVecnaSkupina.Hodnota = null;
                 this.btnVecnaSkupina.Enabled = identifikatorVecnaSkupina.Enabled = false;
                 return;
             }
@@ -109,6 +110,7 @@ namespace Telvovio.Archivation.Controls
             else
             {
                 m_oVecnaSkupina = null;
+                this.identifikatorVecnaSkupina.Hodnota = null;
                 this.btnVecnaSkupina.Enabled = identifikatorVecnaSkupina.Enabled = gbMaterskaEntita.Checked = false;
             }
         }
