@@ -138,8 +138,9 @@ namespace Telvovio.Archivation.Controls.Tests
         }
 
         [Fact]
-        public void PartEditor_ReadWhileDisabled_KeepsItsIdentifier()
+        public void PartAndSubjectGroupEditors_ReadWhileDisabled_KeepTheirIdentifiers()
         {
+            // not shown: disabling moves the focus into a text box, which calls user32 (Windows only)
             using (SipEditorControl sip = new SipEditorControl { MetsContext = new EditedMetsContext() })
             {
                 SoucastControl editor = new SoucastControl();
@@ -149,6 +150,14 @@ namespace Telvovio.Archivation.Controls.Tests
                 Assert.Null(editor.Hodnota);
                 editor.Enabled = true;
                 Assert.Equal("S-7", editor.Hodnota.ID);
+
+                VecnaSkupinaControl skupina = new VecnaSkupinaControl();
+                sip.Controls.Add(skupina);
+                skupina.Hodnota = new tPlanVecnaSkupina { ID = "vs_1" };
+                skupina.Enabled = false;
+                Assert.Null(skupina.Hodnota);
+                skupina.Enabled = true;
+                Assert.Equal("vs_1", skupina.Hodnota.ID);
             }
         }
     }
