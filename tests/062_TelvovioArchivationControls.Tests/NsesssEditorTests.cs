@@ -160,5 +160,15 @@ namespace Telvovio.Archivation.Controls.Tests
                 Assert.Equal("vs_1", skupina.Hodnota.ID);
             }
         }
+
+        [Fact]
+        public void OrganisationEditor_TakesBackValueWithNameLeftEmpty()
+        {
+            using (SubjektExterniOrganizaceControl editor = new SubjektExterniOrganizaceControl())
+            {
+                editor.Hodnota = editor.Hodnota;
+                Assert.Null(Find<NazevTextBox>(editor, "txtNazevOrganizace").Hodnota);
+            }
+        }
     }
 }
