@@ -170,5 +170,24 @@ namespace Telvovio.Archivation.Controls.Tests
                 Assert.Null(Find<NazevTextBox>(editor, "txtNazevOrganizace").Hodnota);
             }
         }
+
+        [Fact]
+        public void SettlementEditor_SparserRecord_DropsEarlierSendDateAndSecondLink()
+        {
+            using (VyrizeniEntityControl editor = new VyrizeniEntityControl())
+            {
+                tOdkaz prvni = new tOdkaz { Identifikator = new tIdentifikator { Value = "ID-1", zdroj = "SSL" } };
+                tOdkaz druhy = new tOdkaz { Identifikator = new tIdentifikator { Value = "ID-2", zdroj = "SSL" } };
+                editor.Hodnota = new tVyrizeniEntity { DatumOdeslani = new tDatum { Value = new DateTime(2024, 3, 5) },
+                    Items = new[] { prvni, druhy }, ItemsElementName = new[] { TypOdkazVyriz.vyrizujici, TypOdkazVyriz.vyrizovany } };
+                Assert.Equal(2, editor.Hodnota.Items.Length);
+
+                editor.Hodnota = new tVyrizeniEntity { Items = new[] { prvni }, ItemsElementName = new[] { TypOdkazVyriz.vyrizujici } };
+                tVyrizeniEntity hodnota = editor.Hodnota;
+                Assert.Null(hodnota.DatumOdeslani);
+                Assert.Equal("ID-1", hodnota.Items.Single().Identifikator.Value);
+                Assert.Equal(new[] { TypOdkazVyriz.vyrizujici }, hodnota.ItemsElementName);
+            }
+        }
     }
 }
