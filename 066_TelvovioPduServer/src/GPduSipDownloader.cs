@@ -879,7 +879,7 @@ namespace Telvovio.Pdu.Server
                            @"SELECT ixb_sip 
                            FROM vas.spisinb
                            WHERE id_sip_root_ent = ? 
-                                 AND stav_sip_inb = 30 AND (ixb_aip IS NOT NULL OR ixb_aip <> '0000AWX00007') 
+                                 AND stav_sip_inb = 30 AND (ixb_aip IS NOT NULL AND ixb_aip <> '0000AWX00007') 
                                  AND ixs_isu = (SELECT tre.ixs_isu 
                                                 FROM vas.ginstre tre
                                                 WHERE tre.ixs_tre = ?)", new IGDbType[] { pspName, IxsTre }, new IGDbType[] { theResult });
