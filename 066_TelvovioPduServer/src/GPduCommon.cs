@@ -219,7 +219,7 @@ namespace Telvovio.Pdu.Server
                         continue;
                     }
 
-                    xpath = String.Format(@"//{0}:Komponenty//{0}:Komponenta[//{0}:Identifikator='{1}']",
+                    xpath = String.Format(@"//{0}:Komponenty//{0}:Komponenta[.//{0}:Identifikator='{1}']",
                         GSipCommon.GetNsesssPrefix(metsDoc, namespaceManager), fileId);
 
                     XmlNode komponentaNode = metsDoc.SelectSingleNode(xpath, namespaceManager);
