@@ -758,9 +758,9 @@ namespace Telvovio.Pdu.Server
             try
             {
                 String chybaMetadat = "";
-                // Without its own transaction, the method reattaches to the server context so that
-                // it runs inside the caller's transaction.
-                if (!newTransaction)
+                // With its own transaction, the method reattaches to the server context; without
+                // one it runs inside the caller's transaction.
+                if (newTransaction)
                 {
                     //pripojeni naka a nastaveni uzivatele...
                     ReinitServerContext();
