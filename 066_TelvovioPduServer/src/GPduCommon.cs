@@ -354,7 +354,8 @@ namespace Telvovio.Pdu.Server
                     md5FilePath = Path.Combine(sipDirPath, "MD5_" + sipName + ".md5");
                     Logger.WriteLn(md5FilePath, false);
                 }
-                StreamReader md5FileReader = new StreamReader(md5FilePath);
+                using (StreamReader md5FileReader = new StreamReader(md5FilePath))
+                {
                 String radek = "";
                 int poradi = 0;
                 // The row counter also counts blank lines, so the reported line number matches the
@@ -405,7 +406,7 @@ namespace Telvovio.Pdu.Server
                         }
                     }
                 }
-                md5FileReader.Close();
+                }
 
                 if (!ixbSip.IsNullOrEmpty)
                 {
