@@ -1,0 +1,39 @@
+using System;
+using System.IO;
+using System.ServiceModel.Channels;
+using System.Text;
+using System.Xml;
+using Xunit;
+
+namespace Telvovio.General.WcfInterface.Tests
+{
+    public class MessageEncoderTests
+    {
+        private static GMessageEncoder Encoder() =>
+            new GMessageEncoder(new TextMessageEncodingBindingElement(MessageVersion.Soap11, Encoding.UTF8).CreateMessageEncoderFactory().Encoder,
+                false, false, null, true, Path.GetTempPath());
+
+        [Fact]
+        public void StreamedPlainSoapRequest_IsReadWhenMtomFilesAreOn()
+        {
+            byte[] soap = Encoding.UTF8.GetBytes("<s:Envelope xmlns:s=\"http://schemas.xmlsoap.org/soap/envelope/\"><s:Body><Ws-info xmlns=\"urn:xrg\">a</Ws-info></s:Body></s:Envelope>");
+
+            Message message = Encoder().ReadMessage(new MemoryStream(soap), 65536, "text/xml; charset=utf-8");
+
+            Assert.Equal("<Ws-info xmlns=\"urn:xrg\">a</Ws-info>", message.GetReaderAtBodyContents().ReadOuterXml());
+        }
+
+        [Fact]
+        public void MtomMessage_IsWrittenAfterTheTransportsOffset()
+        {
+            Message message = Message.CreateMessage(MessageVersion.Soap11, "urn:a", new XmlDocument { InnerXml = "<Ws-info xmlns=\"urn:xrg\">a</Ws-info>" }.DocumentElement);
+
+            ArraySegment<byte> data = Encoder().WriteMessage(message, 65536, BufferManager.CreateBufferManager(0, 65536), 8);
+
+            string text = Encoding.UTF8.GetString(data.Array, data.Offset, data.Count);
+            Assert.Equal(8, data.Offset);
+            Assert.StartsWith("MIME-Version: 1.0", text);
+            Assert.EndsWith("--" + Environment.NewLine, text, StringComparison.Ordinal);
+        }
+    }
+}
