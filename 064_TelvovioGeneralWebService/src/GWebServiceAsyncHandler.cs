@@ -127,8 +127,8 @@ namespace Telvovio.General.WebService
         }
 
         /// <summary>
-        /// Clears the buffered response, sets 500 and rethrows, so with this default the fault
-        /// archive and the rest of the catch block in ProcessRequestAsync never run.
+        /// Clears the buffered response, sets 500 and rethrows; ProcessRequestAsync still archives
+        /// the fault.
         /// </summary>
         public virtual void OnReturnException(GException exception)
         {
@@ -309,8 +309,14 @@ namespace Telvovio.General.WebService
 
                 // Logged before OnReturnException, because the default implementation rethrows.
                 UserProcess.WriteToLog(oGException, true, false);
-                OnReturnException(oGException);
-                OnAfterProcessRequest(oGException);
+                try
+                {
+                    OnReturnException(oGException);
+                }
+                finally
+                {
+                    OnAfterProcessRequest(oGException);
+                }
             }
             finally
             {
