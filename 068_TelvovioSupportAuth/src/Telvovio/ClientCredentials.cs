@@ -36,7 +36,7 @@ internal sealed class ClientCredentials : OAuthAbstractProtocol, IClientCredenti
 			throw new ArgumentException("MS_TenantId in profile: " + Profile.Id + " " + Profile.Name + " is invalid");
 		}
 
-		return new Uri($"https://telvovio.example/adminconsent?client_id={Profile.ClientId}&state={state.Secret}&redirect_uri={Profile.RedirectUrl}");
+		return new Uri($"https://telvovio.example/adminconsent?client_id={Profile.ClientId}&state={Uri.EscapeDataString(state.Secret)}&redirect_uri={Profile.RedirectUrl}");
 	}
 
 	TokenResponseDTO IClientCredentials.GetToken()
