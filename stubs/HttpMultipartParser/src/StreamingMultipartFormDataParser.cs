@@ -69,8 +69,14 @@ namespace HttpMultipartParser
                 throw new InvalidDataException("Empty multipart body");
             if (m_Boundary == null)
                 m_Boundary = first.StartsWith("--") ? first.Substring(2) : first;
-            else if (first != "--" + m_Boundary)
-                throw new InvalidDataException("The body does not start with the boundary");
+            else
+            {
+                // Lines in front of the first boundary are a preamble, which is skipped.
+                while (first != null && first != "--" + m_Boundary)
+                    first = reader.ReadLine(m_Encoding);
+                if (first == null)
+                    throw new InvalidDataException("The body holds no boundary");
+            }
 
             byte[] delimiter = m_Encoding.GetBytes("\r\n--" + m_Boundary);
             bool last = false;
