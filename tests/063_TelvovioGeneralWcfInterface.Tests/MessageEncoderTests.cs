@@ -24,6 +24,20 @@ namespace Telvovio.General.WcfInterface.Tests
         }
 
         [Fact]
+        public void MtomRequest_WithSpacedHeaderAndLongStartPart_IsReadFromItsSegment()
+        {
+            string body = "<Ws-info xmlns=\"urn:xrg\">" + new string('a', 5000) + "</Ws-info>";
+            string mime = "MIME-Version: 1.0\r\nContent-Type: multipart/related; type=\"application/xop+xml\"; boundary=\"b1\"; start=\"<root>\"; start-info=\"text/xml\"\r\n\r\n"
+                + "--b1\r\nContent-ID: <root>\r\nContent-Type: application/xop+xml\r\n\r\n"
+                + "<s:Envelope xmlns:s=\"http://schemas.xmlsoap.org/soap/envelope/\"><s:Body>" + body + "</s:Body></s:Envelope>\r\n--b1--\r\n";
+            byte[] data = Encoding.UTF8.GetBytes("####" + mime + "####");
+
+            Message message = Encoder().ReadMessage(new ArraySegment<byte>(data, 4, data.Length - 8), BufferManager.CreateBufferManager(0, 65536), "multipart/related");
+
+            Assert.Equal(body, message.GetReaderAtBodyContents().ReadOuterXml());
+        }
+
+        [Fact]
         public void MtomMessage_IsWrittenAfterTheTransportsOffset()
         {
             Message message = Message.CreateMessage(MessageVersion.Soap11, "urn:a", new XmlDocument { InnerXml = "<Ws-info xmlns=\"urn:xrg\">a</Ws-info>" }.DocumentElement);
