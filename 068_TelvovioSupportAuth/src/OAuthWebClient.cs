@@ -1,8 +1,6 @@
 using System;
 using System.Net;
 using System.Net.Http;
-using System.Security.Cryptography;
-using System.Text;
 using Telvovio.General;
 using Telvovio.Support.Auth.Telvovio;
 using Newtonsoft.Json;
@@ -143,12 +141,6 @@ namespace Telvovio.Support.Auth
 			CodeVerifier
 		}
 
-		private static string CreateCodeChallenge(string codeVerifier)
-		{
-			using (var sha = SHA256.Create())
-				return OAuthTools.Base64UrlEncodeNoPadding(sha.ComputeHash(Encoding.ASCII.GetBytes(codeVerifier)));
-		}
-
 		/// <summary>
 		/// Blocks on the HTTP call with .Result; it returns the DTO only on a success status with
 		/// parseable JSON, and every other path throws.
@@ -203,7 +195,7 @@ namespace Telvovio.Support.Auth
 					"response_mode=query",
 					"scope="+scope,
 					"state="+WebUtility.UrlEncode(state),
-					"code_challenge="+ CreateCodeChallenge(codeVerifier), 
+					"code_challenge="+ OAuthTools.GenerateCodeChallenge(new GSecureString(codeVerifier)), 
 					"code_challenge_method=S256"
 				});
 		}
