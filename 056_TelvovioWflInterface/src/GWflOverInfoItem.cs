@@ -122,7 +122,7 @@ namespace Telvovio.Wfl.Interface
 					Protocols.Add(new GSignVerifyProtocol { Ixb = ixb });
 		}
 		/// <summary>
-		/// One stored verification of a signature inside a container file (a row of vas.wflhsop, 057 GWflEle.16):
+		/// One stored verification of a signature inside a container file (a row of vas.wflhsop, 057 GWflEle.ContainerFile):
 		/// the same fields as a wflhver row; the file is ixs_ulo.
 		/// </summary>
 		public GWflOverInfoItem(GWflhsopDto item)
