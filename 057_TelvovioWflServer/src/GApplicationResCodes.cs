@@ -23,7 +23,7 @@ namespace Telvovio.Wfl.Server
 
 	/// <summary>
 	/// Resource codes GWflEle names by message name; no file gives their numbers: UNDEFINED is 0 (no
-	/// message text), the others are chosen from 21950001 in the order GWflEle.6 names them.
+	/// message text), the others are chosen from 21950001 in the order GWflEle.OpravEDokument names them.
 	/// </summary>
 	internal static class ResourceId
 	{

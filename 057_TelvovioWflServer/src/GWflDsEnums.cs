@@ -3,7 +3,7 @@ namespace Telvovio.Wfl.Server
     /// <summary>
     /// Codes of the data-box (ISDS) calls of GWflDs that no file declares. The login kinds are the
     /// typ_aut values of ginsmbx (0 name and password, 10 certificate, 20 portal/certificate,
-    /// 30 certificate and password; GDsCommon.GetUrlParamName and GWflDs.14 test the same numbers).
+    /// 30 certificate and password; GDsCommon.GetUrlParamName and GWflDs.SaveInfoDorucDZ test the same numbers).
     /// </summary>
     public static class Enums
     {
@@ -45,7 +45,7 @@ namespace Telvovio.Wfl.Server
         Odesilani = 9
     }
 
-    /// <summary>Delivery state stored for a message that no longer exists (3, as GWflDs.2 stores it).</summary>
+    /// <summary>Delivery state stored for a message that no longer exists (3, as GWflDs.DSStahniPodepsanouZpravu stores it).</summary>
     public enum TypDispece
     {
         NecitelnaOrgUnit = 3

@@ -4,7 +4,7 @@ using System.Xml.Serialization;
 namespace Telvovio.Wfl.Server
 {
     /// <summary>
-    /// Answer of the file-format identification web service (GWflEle.14, the POST to gin_ele_idfs… for database
+    /// Answer of the file-format identification web service (GWflEle.GetDleIxb, the POST to gin_ele_idfs… for database
     /// versions before 380.1.1): the identified format's PRONOM id and MIME type.
     /// </summary>
     [Serializable]
