@@ -42,33 +42,28 @@ namespace Telvovio.Wfl.Server
 			TypPozadavkuEpk? typPozadavkuEpk = null;
 			foreach (GFilter<GPodpisovaKnihaFilter> gfilter_ in Rq.Filters)
 			{
-				bool flag2 = gfilter_.FilterId == GPodpisovaKnihaFilter.ODat || gfilter_.FilterId == GPodpisovaKnihaFilter.DoDat || gfilter_.FilterId == GPodpisovaKnihaFilter.OD;
-				if (flag2)
+				if (gfilter_.FilterId == GPodpisovaKnihaFilter.ODat || gfilter_.FilterId == GPodpisovaKnihaFilter.DoDat || gfilter_.FilterId == GPodpisovaKnihaFilter.OD)
 				{
-					bool flag3 = gfilter_.Values != null && gfilter_.Values.Length == 2;
-					if (flag3)
+					if (gfilter_.Values != null && gfilter_.Values.Length == 2)
 					{
 						// The upper bound is the day after the second date, so the range is
 						// half-open and includes the whole last day; for example 1.3. to 5.3.
 						// becomes >= 1.3. and < 6.3.
 						GDateTime gdatetime_ = new GDateTime(new GDate(DateTime.Parse(gfilter_.Values[0].ToString())));
 						GDateTime gdatetime_2 = new GDateTime(new GDate(DateTime.Parse(gfilter_.Values[1].ToString())).AddDays(1.0));
-						bool flag4 = gfilter_.FilterId == GPodpisovaKnihaFilter.OD;
-						if (flag4)
+						if (gfilter_.FilterId == GPodpisovaKnihaFilter.OD)
 						{
 							gepkDateTimeDto_.State = (GBoolean)true;
 							gepkDateTimeDto_.DatumOd = gdatetime_;
 							gepkDateTimeDto_.DatumDo = gdatetime_2;
 						}
-						bool flag5 = gfilter_.FilterId == GPodpisovaKnihaFilter.DoDat;
-						if (flag5)
+						if (gfilter_.FilterId == GPodpisovaKnihaFilter.DoDat)
 						{
 							gepkDateTimeDto_2.State = (GBoolean)true;
 							gepkDateTimeDto_2.DatumOd = gdatetime_;
 							gepkDateTimeDto_2.DatumDo = gdatetime_2;
 						}
-						bool flag6 = gfilter_.FilterId == GPodpisovaKnihaFilter.ODat;
-						if (flag6)
+						if (gfilter_.FilterId == GPodpisovaKnihaFilter.ODat)
 						{
 							gepkDateTimeDto_3.State = (GBoolean)true;
 							gepkDateTimeDto_3.DatumOd = gdatetime_;
@@ -76,56 +71,46 @@ namespace Telvovio.Wfl.Server
 						}
 					}
 				}
-				bool flag7 = gfilter_.FilterId == GPodpisovaKnihaFilter.DatumKdy;
-				if (flag7)
+				if (gfilter_.FilterId == GPodpisovaKnihaFilter.DatumKdy)
 				{
 					gstring_ = gfilter_.Value.ToString();
 				}
-				bool flag8 = gfilter_.FilterId == GPodpisovaKnihaFilter.EpkSeznam;
-				if (flag8)
+				if (gfilter_.FilterId == GPodpisovaKnihaFilter.EpkSeznam)
 				{
 					gstring_2 = gfilter_.Value.ToString();
 				}
-				bool flag9 = gfilter_.FilterId == GPodpisovaKnihaFilter.typ_seznamu;
-				if (flag9)
+				if (gfilter_.FilterId == GPodpisovaKnihaFilter.typ_seznamu)
 				{
 					typSeznamuEpk_ = (TypSeznamuEpk)int.Parse(gfilter_.Value.ToString());
 				}
-				bool flag10 = gfilter_.FilterId == GPodpisovaKnihaFilter.zpus_vyriz;
-				if (flag10)
+				if (gfilter_.FilterId == GPodpisovaKnihaFilter.zpus_vyriz)
 				{
 					gwflczpvEnum = (GWflczpvEnum)int.Parse(gfilter_.Value.ToString());
 				}
-				bool flag11 = gfilter_.FilterId == GPodpisovaKnihaFilter.TypKomu;
-				if (flag11)
+				if (gfilter_.FilterId == GPodpisovaKnihaFilter.TypKomu)
 				{
 					gint = int.Parse(gfilter_.Value.ToString());
 				}
-				bool flag12 = gfilter_.FilterId == GPodpisovaKnihaFilter.zpusob_vyrizeni;
-				if (flag12)
+				if (gfilter_.FilterId == GPodpisovaKnihaFilter.zpusob_vyrizeni)
 				{
 					epkZpusobVyrizeniEnum = (EpkZpusobVyrizeniEnum)int.Parse(gfilter_.Value.ToString());
 				}
-				bool flag13 = gfilter_.FilterId == GPodpisovaKnihaFilter.CisloSo;
-				if (flag13)
+				if (gfilter_.FilterId == GPodpisovaKnihaFilter.CisloSo)
 				{
 					// The CisloSo value is parsed but not kept, so a non-numeric value still
 					// throws a FormatException here.
 					int.Parse(gfilter_.Value.ToString());
 				}
-				bool flag15 = gfilter_.FilterId == GPodpisovaKnihaFilter.typ_pozadavku;
-				if (flag15)
+				if (gfilter_.FilterId == GPodpisovaKnihaFilter.typ_pozadavku)
 				{
 					typPozadavkuEpk = (TypPozadavkuEpk)int.Parse(gfilter_.Value.ToString());
 				}
 			}
-			bool flag16 = typSeznamuEpk_ == (TypSeznamuEpk)99;
-			if (flag16)
+			if (typSeznamuEpk_ == (TypSeznamuEpk)99)
 			{
 				throw new GException(32000124, 32000166, Array.Empty<object>());
 			}
-			bool flag17 = typSeznamuEpk_ == TypSeznamuEpk.VlastniZadosti && gwflczpvEnum == (GWflczpvEnum)99;
-			if (flag17)
+			if (typSeznamuEpk_ == TypSeznamuEpk.VlastniZadosti && gwflczpvEnum == (GWflczpvEnum)99)
 			{
 				throw new GException(32000125, 32000167, Array.Empty<object>());
 			}
@@ -133,14 +118,12 @@ namespace Telvovio.Wfl.Server
 			// An empty list from SetFiltrNaAgendyVZastupu is rejected with a non-fatal error. A
 			// null list is accepted and adds no agenda condition at all.
 			List<GInt16> list = this.SetFiltrNaAgendyVZastupu();
-			bool flag18 = list != null && list.Count == 0;
-			if (flag18)
+			if (list != null && list.Count == 0)
 			{
 				throw new GNonFatalException(32000127, 32000005, Array.Empty<object>());
 			}
 			string text = "";
-			bool flag19 = list != null && list.Count > 0;
-			if (flag19)
+			if (list != null && list.Count > 0)
 			{
 				// One "?" placeholder per agenda code; the codes are bound later through
 				// list.ToArray(), so the placeholder count and the list stay in step.
@@ -153,23 +136,20 @@ namespace Telvovio.Wfl.Server
 			// be changed together.
 			int databaseParameter = this.Configuration.GetDatabaseParameter<int>("ssl_epk_plus", 1);
 			int databaseParameter2 = this.Configuration.GetDatabaseParameter<int>("ssl_epk_plus2", 0);
-			bool flag20 = databaseParameter == -1;
-			if (flag20)
+			if (databaseParameter == -1)
 			{
 				gselectBuilder.Add("count(case when typ_pozad_pod = 10 then 1 else null end) as podepsat", null, null, false, null);
 				gselectBuilder.Add("count(case when typ_pozad_pod = 30 then 1 else null end) as podepsatschvalit", null, null, false, null);
 				// With -1 the "schvalit" column is counted only in the resolved and returned
 				// lists.
-				bool flag21 = typSeznamuEpk_ == TypSeznamuEpk.PosouzenoSchvaleno || typSeznamuEpk_ == TypSeznamuEpk.VracenoKPrepracovani;
-				if (flag21)
+				if (typSeznamuEpk_ == TypSeznamuEpk.PosouzenoSchvaleno || typSeznamuEpk_ == TypSeznamuEpk.VracenoKPrepracovani)
 				{
 					gselectBuilder.Add("count(case when typ_pozad_pod = 20 then 1 else null end) as schvalit", null, null, false, null);
 				}
 			}
 			else
 			{
-				bool flag22 = databaseParameter == 1;
-				if (flag22)
+				if (databaseParameter == 1)
 				{
 					gselectBuilder.Add("count(case when typ_pozad_pod = 10 then 1 else null end) as podepsat", null, null, false, null);
 					gselectBuilder.Add("count(case when typ_pozad_pod = 20 then 1 else null end) as schvalit", null, null, false, null);
@@ -178,8 +158,7 @@ namespace Telvovio.Wfl.Server
 				}
 				else
 				{
-					bool flag23 = databaseParameter == 2;
-					if (flag23)
+					if (databaseParameter == 2)
 					{
 						gselectBuilder.Add("count(case when typ_pozad_pod = 10 then 1 else null end) as podepsat", null, null, false, null);
 						gselectBuilder.Add("count(case when typ_pozad_pod = 20 then 1 else null end) as schvalit", null, null, false, null);
@@ -189,8 +168,7 @@ namespace Telvovio.Wfl.Server
 					}
 					else
 					{
-						bool flag24 = databaseParameter == 3;
-						if (flag24)
+						if (databaseParameter == 3)
 						{
 							gselectBuilder.Add("count(case when typ_pozad_pod = 10 then 1 else null end) as podepsat", null, null, false, null);
 							gselectBuilder.Add("count(case when typ_pozad_pod = 20 then 1 else null end) as schvalit", null, null, false, null);
@@ -211,60 +189,51 @@ namespace Telvovio.Wfl.Server
 			}
 			// ssl_epk_plus2 = 1 adds three extra request types, 1080, 1090 and 1050, to the
 			// counted columns.
-			bool flag25 = databaseParameter2 == 1;
-			if (flag25)
+			if (databaseParameter2 == 1)
 			{
 				gselectBuilder.Add("count(case when typ_pozad_pod = 1080 then 1 else null end) as pridelit", null, null, false, null);
 				gselectBuilder.Add("count(case when typ_pozad_pod = 1090 then 1 else null end) as predat", null, null, false, null);
 				gselectBuilder.Add("count(case when typ_pozad_pod = 1050 then 1 else null end) as schvalitVyrizeniSpisu", null, null, false, null);
 			}
-			bool flag27 = typSeznamuEpk_ == TypSeznamuEpk.KVyrizeni;
-			if (flag27)
+			if (typSeznamuEpk_ == TypSeznamuEpk.KVyrizeni)
 			{
 				// The counts split by signature type are added only for unresolved Podepsat or
 				// PodepsatSchvalit requests, and only when epk_shsigtypfil is "1". Each of the
 				// three template lists adds its column only when it is non-empty, with one bound
 				// parameter per element.
-				bool flag29 = typPozadavkuEpk == TypPozadavkuEpk.Podepsat || typPozadavkuEpk == TypPozadavkuEpk.PodepsatASchvalit;
-				if (flag29)
+				if (typPozadavkuEpk == TypPozadavkuEpk.Podepsat || typPozadavkuEpk == TypPozadavkuEpk.PodepsatASchvalit)
 				{
-					bool flag30 = this.Configuration.GetDatabaseParameter<string>("epk_shsigtypfil", "0") == "1";
-					if (flag30)
+					if (this.Configuration.GetDatabaseParameter<string>("epk_shsigtypfil", "0") == "1")
 					{
 						List<GString> list2 = new List<GString>();
 						List<GString> list3 = new List<GString>();
 						List<GString> list4 = new List<GString>();
 						this.GetSignReasonTemplates(ref list2, ref list3, ref list4);
 						string str = "";
-						bool flag31 = typPozadavkuEpk == TypPozadavkuEpk.Podepsat;
-						if (flag31)
+						if (typPozadavkuEpk == TypPozadavkuEpk.Podepsat)
 						{
 							str += "typ_pozad_pod = 10";
 						}
 						else
 						{
-							bool flag32 = typPozadavkuEpk == TypPozadavkuEpk.PodepsatASchvalit;
-							if (flag32)
+							if (typPozadavkuEpk == TypPozadavkuEpk.PodepsatASchvalit)
 							{
 								str += "typ_pozad_pod = 30";
 							}
 						}
-						bool flag33 = list2 != null && list2.Count > 0;
-						if (flag33)
+						if (list2 != null && list2.Count > 0)
 						{
 							string str2 = string.Join<string>(",", from num in list2
 																   select "?");
 							gselectBuilder.AddQm("count(case when " + str + " and ixs_dpo in (" + str2 + ") then 1 else null end) as indetermined", "", list2.ToArray());
 						}
-						bool flag34 = list3 != null && list3.Count > 0;
-						if (flag34)
+						if (list3 != null && list3.Count > 0)
 						{
 							string str3 = string.Join<string>(",", from num in list3
 																   select "?");
 							gselectBuilder.AddQm("count(case when " + str + " and ixs_dpo in (" + str3 + ") then 1 else null end) as personalCert", "", list3.ToArray());
 						}
-						bool flag35 = list4 != null && list4.Count > 0;
-						if (flag35)
+						if (list4 != null && list4.Count > 0)
 						{
 							string str4 = string.Join<string>(",", from num in list4
 																   select "?");
@@ -273,11 +242,9 @@ namespace Telvovio.Wfl.Server
 					}
 				}
 			}
-			bool flag36 = typSeznamuEpk_ == TypSeznamuEpk.KVyrizeni;
-			if (flag36)
+			if (typSeznamuEpk_ == TypSeznamuEpk.KVyrizeni)
 			{
-				bool flag37 = gepkDateTimeDto_2.State == (GBoolean)true;
-				if (flag37)
+				if (gepkDateTimeDto_2.State == (GBoolean)true)
 				{
 					gselectBuilder.Where("dat_vyriz_plan >= ? and dat_vyriz_plan < ?", new IGDbType[]
 					{
@@ -289,12 +256,10 @@ namespace Telvovio.Wfl.Server
 				// today plus gin_epk_updoter days inclusive, and "3" counts overdue plans (before
 				// today's date). Any other value adds no condition. With a parameter value of 0,
 				// the range in case "2" is empty.
-				bool flag38 = gstring_.HasValue();
-				if (flag38)
+				if (gstring_.HasValue())
 				{
 					GDateTime gdatetime_3 = new GDateTime(new GDate(DateTime.Now));
-					bool flag39 = gstring_ == "1";
-					if (flag39)
+					if (gstring_ == "1")
 					{
 						gselectBuilder.Where("dat_vyriz_plan >= ? ", new IGDbType[]
 						{
@@ -303,8 +268,7 @@ namespace Telvovio.Wfl.Server
 					}
 					else
 					{
-						bool flag40 = gstring_ == "2";
-						if (flag40)
+						if (gstring_ == "2")
 						{
 							int databaseParameter3 = this.Configuration.GetDatabaseParameter<int>("gin_epk_updoter", 0);
 							gselectBuilder.Where("dat_vyriz_plan >= ? and dat_vyriz_plan <= ?", new IGDbType[]
@@ -315,8 +279,7 @@ namespace Telvovio.Wfl.Server
 						}
 						else
 						{
-							bool flag41 = gstring_ == "3";
-							if (flag41)
+							if (gstring_ == "3")
 							{
 								gselectBuilder.Where("dat_vyriz_plan < ? ", new IGDbType[]
 								{
@@ -332,8 +295,7 @@ namespace Telvovio.Wfl.Server
 				// non-empty. The last argument is false only for the resolved list, which is read
 				// from the history table.
 				GString gstring2 = this.GetAllRqCountKomu(gint, ref gstring, true);
-				bool flag42 = gstring2.HasValue();
-				if (flag42)
+				if (gstring2.HasValue())
 				{
 					gselectBuilder.Where(gstring2, new IGDbType[]
 					{
@@ -344,11 +306,9 @@ namespace Telvovio.Wfl.Server
 			}
 			else
 			{
-				bool flag43 = typSeznamuEpk_ == TypSeznamuEpk.VracenoKPrepracovani;
-				if (flag43)
+				if (typSeznamuEpk_ == TypSeznamuEpk.VracenoKPrepracovani)
 				{
-					bool flag44 = gepkDateTimeDto_.State == (GBoolean)true;
-					if (flag44)
+					if (gepkDateTimeDto_.State == (GBoolean)true)
 					{
 						gselectBuilder.Where("dat_vyrizeni >= ? and dat_vyrizeni < ?", new IGDbType[]
 						{
@@ -358,8 +318,7 @@ namespace Telvovio.Wfl.Server
 					}
 					GString gstring3 = new GString();
 					GString gstring4 = this.GetAllRqCountKomu(gint, ref gstring3, true);
-					bool flag45 = gstring4.HasValue();
-					if (flag45)
+					if (gstring4.HasValue())
 					{
 						gselectBuilder.Where(gstring4, new IGDbType[]
 						{
@@ -373,12 +332,10 @@ namespace Telvovio.Wfl.Server
 				}
 				else
 				{
-					bool flag46 = typSeznamuEpk_ == TypSeznamuEpk.PosouzenoSchvaleno;
-					if (flag46)
+					if (typSeznamuEpk_ == TypSeznamuEpk.PosouzenoSchvaleno)
 					{
 						flag = false;
-						bool flag47 = gepkDateTimeDto_.State == (GBoolean)true;
-						if (flag47)
+						if (gepkDateTimeDto_.State == (GBoolean)true)
 						{
 							gselectBuilder.Where("dat_vyrizeni >= ? and dat_vyrizeni < ?", new IGDbType[]
 							{
@@ -388,8 +345,7 @@ namespace Telvovio.Wfl.Server
 						}
 						GString gstring5 = new GString();
 						GString gstring6 = this.GetAllRqCountKomu(gint, ref gstring5, false);
-						bool flag48 = gstring6.HasValue();
-						if (flag48)
+						if (gstring6.HasValue())
 						{
 							gselectBuilder.Where(gstring6, new IGDbType[]
 							{
@@ -398,8 +354,7 @@ namespace Telvovio.Wfl.Server
 						}
 						// Outcome Neurceno (0) counts resolved requests with zpus_vyriz = 1; any
 						// other outcome counts returned ones with zpus_vyriz = 2.
-						bool flag49 = epkZpusobVyrizeniEnum == 0;
-						if (flag49)
+						if (epkZpusobVyrizeniEnum == 0)
 						{
 							gselectBuilder.Where("zpus_vyriz = 1");
 						}
@@ -410,11 +365,9 @@ namespace Telvovio.Wfl.Server
 					}
 					else
 					{
-						bool flag50 = typSeznamuEpk_ == TypSeznamuEpk.VlastniZadosti;
-						if (flag50)
+						if (typSeznamuEpk_ == TypSeznamuEpk.VlastniZadosti)
 						{
-							bool flag51 = gepkDateTimeDto_3.State == (GBoolean)true;
-							if (flag51)
+							if (gepkDateTimeDto_3.State == (GBoolean)true)
 							{
 								gselectBuilder.Where("dat_pozad >= ? and dat_pozad < ?", new IGDbType[]
 								{
@@ -422,8 +375,7 @@ namespace Telvovio.Wfl.Server
 									gepkDateTimeDto_3.DatumDo
 								});
 							}
-							bool flag52 = gepkDateTimeDto_2.State == (GBoolean)true;
-							if (flag52)
+							if (gepkDateTimeDto_2.State == (GBoolean)true)
 							{
 								gselectBuilder.Where("dat_vyriz_plan >= ? and dat_vyriz_plan < ?", new IGDbType[]
 								{
@@ -435,8 +387,7 @@ namespace Telvovio.Wfl.Server
 							// priz_view_epk_od = 0, while Vse stays on the active table and counts
 							// only pending requests. Every sent-list query is limited to the
 							// current user's function, ixs_fun_od.
-							bool flag53 = gwflczpvEnum == GWflczpvEnum.Povoleno;
-							if (flag53)
+							if (gwflczpvEnum == GWflczpvEnum.Povoleno)
 							{
 								flag = false;
 								gselectBuilder.Where("priz_view_epk_od = 0");
@@ -444,8 +395,7 @@ namespace Telvovio.Wfl.Server
 							}
 							else
 							{
-								bool flag54 = gwflczpvEnum == GWflczpvEnum.VracenoKPrepracovani;
-								if (flag54)
+								if (gwflczpvEnum == GWflczpvEnum.VracenoKPrepracovani)
 								{
 									flag = false;
 									gselectBuilder.Where("priz_view_epk_od = 0");
@@ -453,8 +403,7 @@ namespace Telvovio.Wfl.Server
 								}
 								else
 								{
-									bool flag55 = gwflczpvEnum == GWflczpvEnum.Neurceno;
-									if (flag55)
+									if (gwflczpvEnum == GWflczpvEnum.Neurceno)
 									{
 										gselectBuilder.Where("zpus_vyriz = 0");
 									}
@@ -467,8 +416,7 @@ namespace Telvovio.Wfl.Server
 						}
 						else
 						{
-							bool flag56 = typSeznamuEpk_ == TypSeznamuEpk.NevyrizeneSpoluprace;
-							if (flag56)
+							if (typSeznamuEpk_ == TypSeznamuEpk.NevyrizeneSpoluprace)
 							{
 								gselectBuilder.Where("ixs_fun_od = ?", new IGDbType[]
 								{
@@ -481,8 +429,7 @@ namespace Telvovio.Wfl.Server
 			}
 			// In the unresolved list, EpkSeznam "0" also includes activity 300; every other case
 			// counts activity 100 only. EpkSeznam defaults to "1".
-			bool flag57 = typSeznamuEpk_ == TypSeznamuEpk.KVyrizeni && gstring_2.HasValue() && gstring_2 == "0";
-			if (flag57)
+			if (typSeznamuEpk_ == TypSeznamuEpk.KVyrizeni && gstring_2.HasValue() && gstring_2 == "0")
 			{
 				gselectBuilder.Where(string.Format("{0}.aktivita IN (100,300)", flag ? "wflszps" : "wflhzps"));
 			}
@@ -490,19 +437,16 @@ namespace Telvovio.Wfl.Server
 			{
 				gselectBuilder.Where(string.Format("{0}.aktivita = 100", flag ? "wflszps" : "wflhzps"));
 			}
-			bool flag58 = text != null && text != "";
-			if (flag58)
+			if (text != null && text != "")
 			{
 				gselectBuilder.Where(string.Format("{0}.typ_ag_prim in ({1})", flag ? "wflszps" : "wflhzps", text), list.ToArray());
 			}
 			// When NastavitStupenUtajeni returns true, rows with priz_zob_zast = 0 are excluded.
-			bool flag59 = this.NastavitStupenUtajeni();
-			if (flag59)
+			if (this.NastavitStupenUtajeni())
 			{
 				gselectBuilder.Where(string.Format("{0}.priz_zob_zast != 0", flag ? "wflszps" : "wflhzps"));
 			}
-			bool flag60 = flag;
-			if (flag60)
+			if (flag)
 			{
 				gselectBuilder.From("vas.wflszps wflszps", null, null);
 			}
@@ -512,16 +456,14 @@ namespace Telvovio.Wfl.Server
 			}
 			// TypKomu values 2 and 3 add wflspid and ginspod, and 4 adds ginsfun. The conditions
 			// that join these tables are expected to come from GetAllRqCountKomu.
-			bool flag61 = gint == 2 || gint == 3;
-			if (flag61)
+			if (gint == 2 || gint == 3)
 			{
 				gselectBuilder.From("vas.wflspid wflspid", null, null);
 				gselectBuilder.From("vas.ginspod ginspod", null, null);
 			}
 			else
 			{
-				bool flag62 = gint == 4;
-				if (flag62)
+				if (gint == 4)
 				{
 					gselectBuilder.From("vas.ginsfun ginsfun", null, null);
 				}
@@ -559,30 +501,25 @@ namespace Telvovio.Wfl.Server
 			GEpkDateTimeDto gepkDateTimeDto_3 = new GEpkDateTimeDto();
 			foreach (GFilter<GPodpisovaKnihaFilter> gfilter_ in Rq.Filters)
 			{
-				bool flag = gfilter_.FilterId == GPodpisovaKnihaFilter.ODat || gfilter_.FilterId == GPodpisovaKnihaFilter.DoDat || gfilter_.FilterId == GPodpisovaKnihaFilter.OD;
-				if (flag)
+				if (gfilter_.FilterId == GPodpisovaKnihaFilter.ODat || gfilter_.FilterId == GPodpisovaKnihaFilter.DoDat || gfilter_.FilterId == GPodpisovaKnihaFilter.OD)
 				{
-					bool flag2 = gfilter_.Values != null && gfilter_.Values.Length == 2;
-					if (flag2)
+					if (gfilter_.Values != null && gfilter_.Values.Length == 2)
 					{
 						GDateTime gdatetime_ = new GDateTime(new GDate(DateTime.Parse(gfilter_.Values[0].ToString())));
 						GDateTime gdatetime_2 = new GDateTime(new GDate(DateTime.Parse(gfilter_.Values[1].ToString())).AddDays(1.0));
-						bool flag3 = gfilter_.FilterId == GPodpisovaKnihaFilter.OD;
-						if (flag3)
+						if (gfilter_.FilterId == GPodpisovaKnihaFilter.OD)
 						{
 							gepkDateTimeDto_.State = (GBoolean)true;
 							gepkDateTimeDto_.DatumOd = gdatetime_;
 							gepkDateTimeDto_.DatumDo = gdatetime_2;
 						}
-						bool flag4 = gfilter_.FilterId == GPodpisovaKnihaFilter.DoDat;
-						if (flag4)
+						if (gfilter_.FilterId == GPodpisovaKnihaFilter.DoDat)
 						{
 							gepkDateTimeDto_2.State = (GBoolean)true;
 							gepkDateTimeDto_2.DatumOd = gdatetime_;
 							gepkDateTimeDto_2.DatumDo = gdatetime_2;
 						}
-						bool flag5 = gfilter_.FilterId == GPodpisovaKnihaFilter.ODat;
-						if (flag5)
+						if (gfilter_.FilterId == GPodpisovaKnihaFilter.ODat)
 						{
 							gepkDateTimeDto_3.State = (GBoolean)true;
 							gepkDateTimeDto_3.DatumOd = gdatetime_;
@@ -594,14 +531,12 @@ namespace Telvovio.Wfl.Server
 			// Same agenda rule as in the grid count: an empty list throws, and a null list leaves
 			// agendas unfiltered.
 			List<GInt16> list = this.SetFiltrNaAgendyVZastupu();
-			bool flag6 = list != null && list.Count == 0;
-			if (flag6)
+			if (list != null && list.Count == 0)
 			{
 				throw new GNonFatalException(32000158, 32000005, Array.Empty<object>());
 			}
 			string text = "";
-			bool flag7 = list != null && list.Count > 0;
-			if (flag7)
+			if (list != null && list.Count > 0)
 			{
 				text = string.Join<string>(",", from num in list
 											   select "?");
@@ -609,8 +544,7 @@ namespace Telvovio.Wfl.Server
 			int databaseParameter = this.Configuration.GetDatabaseParameter<int>("ssl_epk_plus", 1);
 			int databaseParameter2 = this.Configuration.GetDatabaseParameter<int>("ssl_epk_plus2", 0);
 			GString gstring = new GString("");
-			bool flag8 = databaseParameter2 == 1;
-			if (flag8)
+			if (databaseParameter2 == 1)
 			{
 				// The leading comma lets this text be appended directly after the last code in
 				// each IN list; for example, with ssl_epk_plus = 1 the list becomes (10, 20, 30,
@@ -619,29 +553,25 @@ namespace Telvovio.Wfl.Server
 			}
 			// This request-type mapping must match the counted columns in
 			// Trans_Commit_GetAllRqCountGrid for the same ssl_epk_plus value.
-			bool flag9 = databaseParameter == -1;
-			if (flag9)
+			if (databaseParameter == -1)
 			{
 				gselectBuilder.Where(string.Format("typ_pozad_pod in (10, 30{0})", gstring));
 			}
 			else
 			{
-				bool flag10 = databaseParameter == 1;
-				if (flag10)
+				if (databaseParameter == 1)
 				{
 					gselectBuilder.Where(string.Format("typ_pozad_pod in (10, 20, 30, 40{0})", gstring));
 				}
 				else
 				{
-					bool flag11 = databaseParameter == 2;
-					if (flag11)
+					if (databaseParameter == 2)
 					{
 						gselectBuilder.Where(string.Format("typ_pozad_pod in (10, 20, 30, 40, 50{0})", gstring));
 					}
 					else
 					{
-						bool flag12 = databaseParameter == 3;
-						if (flag12)
+						if (databaseParameter == 3)
 						{
 							gselectBuilder.Where(string.Format("typ_pozad_pod in (10, 20, 30, 40, 50, 60, 100{0})", gstring));
 						}
@@ -652,8 +582,7 @@ namespace Telvovio.Wfl.Server
 					}
 				}
 			}
-			bool flag13 = gepkDateTimeDto_3.State == (GBoolean)true;
-			if (flag13)
+			if (gepkDateTimeDto_3.State == (GBoolean)true)
 			{
 				gselectBuilder.Where("dat_pozad >= ? and dat_pozad < ?", new IGDbType[]
 				{
@@ -661,8 +590,7 @@ namespace Telvovio.Wfl.Server
 					gepkDateTimeDto_3.DatumDo
 				});
 			}
-			bool flag14 = gepkDateTimeDto_2.State == (GBoolean)true;
-			if (flag14)
+			if (gepkDateTimeDto_2.State == (GBoolean)true)
 			{
 				gselectBuilder.Where("dat_vyriz_plan >= ? and dat_vyriz_plan < ?", new IGDbType[]
 				{
@@ -675,13 +603,11 @@ namespace Telvovio.Wfl.Server
 				this.SessionInfo.IxsFun
 			});
 			gselectBuilder.Where(string.Format("{0}.aktivita = 100", IsAktivniTable ? "wflszps" : "wflhzps"));
-			bool flag15 = text != null && text != "";
-			if (flag15)
+			if (text != null && text != "")
 			{
 				gselectBuilder.Where(string.Format("{0}.typ_ag_prim in ({1})", IsAktivniTable ? "wflszps" : "wflhzps", text), list.ToArray());
 			}
-			bool flag16 = this.NastavitStupenUtajeni();
-			if (flag16)
+			if (this.NastavitStupenUtajeni())
 			{
 				gselectBuilder.Where(string.Format("{0}.priz_zob_zast != 0", IsAktivniTable ? "wflszps" : "wflhzps"));
 			}
@@ -689,8 +615,7 @@ namespace Telvovio.Wfl.Server
 			// because Trans_Commit_GetAllRqCountBase joins them with UNION ALL.
 			gselectBuilder.Add("count(*) as pocet", null, null, false, null);
 			gselectBuilder.Add("zpus_vyriz", null, null, false, null);
-			bool flag17 = IsAktivniTable;
-			if (flag17)
+			if (IsAktivniTable)
 			{
 				gselectBuilder.Where("zpus_vyriz = 0");
 			}
@@ -700,8 +625,7 @@ namespace Telvovio.Wfl.Server
 				gselectBuilder.Where("zpus_vyriz in (1,2)");
 			}
 			gselectBuilder.GroupBy("zpus_vyriz");
-			bool flag18 = IsAktivniTable;
-			if (flag18)
+			if (IsAktivniTable)
 			{
 				gselectBuilder.From("vas.wflszps wflszps", null, null);
 			}
@@ -737,22 +661,19 @@ namespace Telvovio.Wfl.Server
 				for (int i = 0; i < list.Count; i++)
 				{
 					GPodpisovaKnihaPocetZadostiZpusVyrizDto gpodpisovaKnihaPocetZadostiZpusVyrizDto_ = list[i];
-					bool flag = gpodpisovaKnihaPocetZadostiZpusVyrizDto_.zpus_vyriz == (GInt32)0;
-					if (flag)
+					if (gpodpisovaKnihaPocetZadostiZpusVyrizDto_.zpus_vyriz == (GInt32)0)
 					{
 						gpodpisovaKnihaPocetZadostiDto.nevyrizeno = gpodpisovaKnihaPocetZadostiZpusVyrizDto_.pocet;
 					}
 					else
 					{
-						bool flag2 = gpodpisovaKnihaPocetZadostiZpusVyrizDto_.zpus_vyriz == (GInt32)1;
-						if (flag2)
+						if (gpodpisovaKnihaPocetZadostiZpusVyrizDto_.zpus_vyriz == (GInt32)1)
 						{
 							gpodpisovaKnihaPocetZadostiDto.vyrizeno = gpodpisovaKnihaPocetZadostiZpusVyrizDto_.pocet;
 						}
 						else
 						{
-							bool flag3 = gpodpisovaKnihaPocetZadostiZpusVyrizDto_.zpus_vyriz == (GInt32)2;
-							if (flag3)
+							if (gpodpisovaKnihaPocetZadostiZpusVyrizDto_.zpus_vyriz == (GInt32)2)
 							{
 								gpodpisovaKnihaPocetZadostiDto.vraceno = gpodpisovaKnihaPocetZadostiZpusVyrizDto_.pocet;
 							}
