@@ -24,21 +24,21 @@ namespace Telvovio.Wfl.Server
 			// Three independent date-range filters, each set only when its filter arrives with
 			// exactly two values: OD bounds dat_vyrizeni, DoDat bounds dat_vyriz_plan, ODat bounds
 			// dat_pozad.
-			GEpkDateTimeDto gepkDateTimeDto_ = new GEpkDateTimeDto();
-			GEpkDateTimeDto gepkDateTimeDto_2 = new GEpkDateTimeDto();
-			GEpkDateTimeDto gepkDateTimeDto_3 = new GEpkDateTimeDto();
-			GString gstring_ = new GString();
-			GString gstring_2 = new GString("1");
+			GEpkDateTimeDto datumVyrizeni = new GEpkDateTimeDto();
+			GEpkDateTimeDto datumVyrizPlan = new GEpkDateTimeDto();
+			GEpkDateTimeDto datumPozad = new GEpkDateTimeDto();
+			GString datumKdy = new GString();
+			GString epkSeznam = new GString("1");
 			// The value 99 marks "not supplied"; the checks after the loop throw when the list
 			// type stays at 99, and for Odeslane when the second value also stays at 99.
 			TypSeznamuEpk typSeznamuEpk_ = (TypSeznamuEpk)99;
 			GWflczpvEnum gwflczpvEnum = (GWflczpvEnum)99;
 			EpkZpusobVyrizeniEnum epkZpusobVyrizeniEnum = EpkZpusobVyrizeniEnum.Neurceno;
-			GInt32 gint = new GInt32(0);
+			GInt32 typKomu = new GInt32(0);
 			// True selects the active table wflszps, false the history table wflhzps; the Vyrizene
 			// branch and the Schvaleno and Vraceno outcomes of Odeslane switch it to false, and
 			// every table-qualified condition built afterwards follows this choice.
-			bool flag = true;
+			bool aktivniTabulka = true;
 			TypPozadavkuEpk? typPozadavkuEpk = null;
 			foreach (GFilter<GPodpisovaKnihaFilter> gfilter_ in Rq.Filters)
 			{
@@ -49,35 +49,35 @@ namespace Telvovio.Wfl.Server
 						// The upper bound is the day after the second date, so the range is
 						// half-open and includes the whole last day; for example 1.3. to 5.3.
 						// becomes >= 1.3. and < 6.3.
-						GDateTime gdatetime_ = new GDateTime(new GDate(DateTime.Parse(gfilter_.Values[0].ToString())));
-						GDateTime gdatetime_2 = new GDateTime(new GDate(DateTime.Parse(gfilter_.Values[1].ToString())).AddDays(1.0));
+						GDateTime datumOd = new GDateTime(new GDate(DateTime.Parse(gfilter_.Values[0].ToString())));
+						GDateTime datumDo = new GDateTime(new GDate(DateTime.Parse(gfilter_.Values[1].ToString())).AddDays(1.0));
 						if (gfilter_.FilterId == GPodpisovaKnihaFilter.OD)
 						{
-							gepkDateTimeDto_.State = (GBoolean)true;
-							gepkDateTimeDto_.DatumOd = gdatetime_;
-							gepkDateTimeDto_.DatumDo = gdatetime_2;
+							datumVyrizeni.State = (GBoolean)true;
+							datumVyrizeni.DatumOd = datumOd;
+							datumVyrizeni.DatumDo = datumDo;
 						}
 						if (gfilter_.FilterId == GPodpisovaKnihaFilter.DoDat)
 						{
-							gepkDateTimeDto_2.State = (GBoolean)true;
-							gepkDateTimeDto_2.DatumOd = gdatetime_;
-							gepkDateTimeDto_2.DatumDo = gdatetime_2;
+							datumVyrizPlan.State = (GBoolean)true;
+							datumVyrizPlan.DatumOd = datumOd;
+							datumVyrizPlan.DatumDo = datumDo;
 						}
 						if (gfilter_.FilterId == GPodpisovaKnihaFilter.ODat)
 						{
-							gepkDateTimeDto_3.State = (GBoolean)true;
-							gepkDateTimeDto_3.DatumOd = gdatetime_;
-							gepkDateTimeDto_3.DatumDo = gdatetime_2;
+							datumPozad.State = (GBoolean)true;
+							datumPozad.DatumOd = datumOd;
+							datumPozad.DatumDo = datumDo;
 						}
 					}
 				}
 				if (gfilter_.FilterId == GPodpisovaKnihaFilter.DatumKdy)
 				{
-					gstring_ = gfilter_.Value.ToString();
+					datumKdy = gfilter_.Value.ToString();
 				}
 				if (gfilter_.FilterId == GPodpisovaKnihaFilter.EpkSeznam)
 				{
-					gstring_2 = gfilter_.Value.ToString();
+					epkSeznam = gfilter_.Value.ToString();
 				}
 				if (gfilter_.FilterId == GPodpisovaKnihaFilter.typ_seznamu)
 				{
@@ -89,7 +89,7 @@ namespace Telvovio.Wfl.Server
 				}
 				if (gfilter_.FilterId == GPodpisovaKnihaFilter.TypKomu)
 				{
-					gint = int.Parse(gfilter_.Value.ToString());
+					typKomu = int.Parse(gfilter_.Value.ToString());
 				}
 				if (gfilter_.FilterId == GPodpisovaKnihaFilter.zpusob_vyrizeni)
 				{
@@ -117,26 +117,26 @@ namespace Telvovio.Wfl.Server
 			GSelectBuilder gselectBuilder = new GSelectBuilder();
 			// An empty list from SetFiltrNaAgendyVZastupu is rejected with a non-fatal error. A
 			// null list is accepted and adds no agenda condition at all.
-			List<GInt16> list = this.SetFiltrNaAgendyVZastupu();
-			if (list != null && list.Count == 0)
+			List<GInt16> agendy = this.SetFiltrNaAgendyVZastupu();
+			if (agendy != null && agendy.Count == 0)
 			{
 				throw new GNonFatalException(32000127, 32000005, Array.Empty<object>());
 			}
 			string text = "";
-			if (list != null && list.Count > 0)
+			if (agendy != null && agendy.Count > 0)
 			{
 				// One "?" placeholder per agenda code; the codes are bound later through
 				// list.ToArray(), so the placeholder count and the list stay in step.
-				text = string.Join<string>(",", from num in list
+				text = string.Join<string>(",", from num in agendy
 											   select "?");
 			}
 			// ssl_epk_plus chooses which request-type columns are counted. -1 gives a reduced set,
 			// 1, 2 and 3 give progressively larger sets, and any other value falls back to 10, 20
 			// and 30. The filter built in GetRqCountBaseSb uses the same mapping, so the two must
 			// be changed together.
-			int databaseParameter = this.Configuration.GetDatabaseParameter<int>("ssl_epk_plus", 1);
-			int databaseParameter2 = this.Configuration.GetDatabaseParameter<int>("ssl_epk_plus2", 0);
-			if (databaseParameter == -1)
+			int sslEpkPlus = this.Configuration.GetDatabaseParameter<int>("ssl_epk_plus", 1);
+			int sslEpkPlus2 = this.Configuration.GetDatabaseParameter<int>("ssl_epk_plus2", 0);
+			if (sslEpkPlus == -1)
 			{
 				gselectBuilder.Add("count(case when typ_pozad_pod = 10 then 1 else null end) as podepsat", null, null, false, null);
 				gselectBuilder.Add("count(case when typ_pozad_pod = 30 then 1 else null end) as podepsatschvalit", null, null, false, null);
@@ -149,7 +149,7 @@ namespace Telvovio.Wfl.Server
 			}
 			else
 			{
-				if (databaseParameter == 1)
+				if (sslEpkPlus == 1)
 				{
 					gselectBuilder.Add("count(case when typ_pozad_pod = 10 then 1 else null end) as podepsat", null, null, false, null);
 					gselectBuilder.Add("count(case when typ_pozad_pod = 20 then 1 else null end) as schvalit", null, null, false, null);
@@ -158,7 +158,7 @@ namespace Telvovio.Wfl.Server
 				}
 				else
 				{
-					if (databaseParameter == 2)
+					if (sslEpkPlus == 2)
 					{
 						gselectBuilder.Add("count(case when typ_pozad_pod = 10 then 1 else null end) as podepsat", null, null, false, null);
 						gselectBuilder.Add("count(case when typ_pozad_pod = 20 then 1 else null end) as schvalit", null, null, false, null);
@@ -168,7 +168,7 @@ namespace Telvovio.Wfl.Server
 					}
 					else
 					{
-						if (databaseParameter == 3)
+						if (sslEpkPlus == 3)
 						{
 							gselectBuilder.Add("count(case when typ_pozad_pod = 10 then 1 else null end) as podepsat", null, null, false, null);
 							gselectBuilder.Add("count(case when typ_pozad_pod = 20 then 1 else null end) as schvalit", null, null, false, null);
@@ -189,7 +189,7 @@ namespace Telvovio.Wfl.Server
 			}
 			// ssl_epk_plus2 = 1 adds three extra request types, 1080, 1090 and 1050, to the
 			// counted columns.
-			if (databaseParameter2 == 1)
+			if (sslEpkPlus2 == 1)
 			{
 				gselectBuilder.Add("count(case when typ_pozad_pod = 1080 then 1 else null end) as pridelit", null, null, false, null);
 				gselectBuilder.Add("count(case when typ_pozad_pod = 1090 then 1 else null end) as predat", null, null, false, null);
@@ -205,101 +205,101 @@ namespace Telvovio.Wfl.Server
 				{
 					if (this.Configuration.GetDatabaseParameter<string>("epk_shsigtypfil", "0") == "1")
 					{
-						List<GString> list2 = new List<GString>();
-						List<GString> list3 = new List<GString>();
-						List<GString> list4 = new List<GString>();
-						this.GetSignReasonTemplates(ref list2, ref list3, ref list4);
-						string str = "";
+						List<GString> indetermined = new List<GString>();
+						List<GString> personalCert = new List<GString>();
+						List<GString> seal = new List<GString>();
+						this.GetSignReasonTemplates(ref indetermined, ref personalCert, ref seal);
+						string podminkaTypPozad = "";
 						if (typPozadavkuEpk == TypPozadavkuEpk.Podepsat)
 						{
-							str += "typ_pozad_pod = 10";
+							podminkaTypPozad += "typ_pozad_pod = 10";
 						}
 						else
 						{
 							if (typPozadavkuEpk == TypPozadavkuEpk.PodepsatASchvalit)
 							{
-								str += "typ_pozad_pod = 30";
+								podminkaTypPozad += "typ_pozad_pod = 30";
 							}
 						}
-						if (list2 != null && list2.Count > 0)
+						if (indetermined != null && indetermined.Count > 0)
 						{
-							string str2 = string.Join<string>(",", from num in list2
+							string str2 = string.Join<string>(",", from num in indetermined
 																   select "?");
-							gselectBuilder.AddQm("count(case when " + str + " and ixs_dpo in (" + str2 + ") then 1 else null end) as indetermined", "", list2.ToArray());
+							gselectBuilder.AddQm("count(case when " + podminkaTypPozad + " and ixs_dpo in (" + str2 + ") then 1 else null end) as indetermined", "", indetermined.ToArray());
 						}
-						if (list3 != null && list3.Count > 0)
+						if (personalCert != null && personalCert.Count > 0)
 						{
-							string str3 = string.Join<string>(",", from num in list3
+							string str3 = string.Join<string>(",", from num in personalCert
 																   select "?");
-							gselectBuilder.AddQm("count(case when " + str + " and ixs_dpo in (" + str3 + ") then 1 else null end) as personalCert", "", list3.ToArray());
+							gselectBuilder.AddQm("count(case when " + podminkaTypPozad + " and ixs_dpo in (" + str3 + ") then 1 else null end) as personalCert", "", personalCert.ToArray());
 						}
-						if (list4 != null && list4.Count > 0)
+						if (seal != null && seal.Count > 0)
 						{
-							string str4 = string.Join<string>(",", from num in list4
+							string str4 = string.Join<string>(",", from num in seal
 																   select "?");
-							gselectBuilder.AddQm("count(case when " + str + " and ixs_dpo in (" + str4 + ") then 1 else null end) as seal", "", list4.ToArray());
+							gselectBuilder.AddQm("count(case when " + podminkaTypPozad + " and ixs_dpo in (" + str4 + ") then 1 else null end) as seal", "", seal.ToArray());
 						}
 					}
 				}
 			}
 			if (typSeznamuEpk_ == TypSeznamuEpk.KVyrizeni)
 			{
-				if (gepkDateTimeDto_2.State == (GBoolean)true)
+				if (datumVyrizPlan.State == (GBoolean)true)
 				{
 					gselectBuilder.Where("dat_vyriz_plan >= ? and dat_vyriz_plan < ?", new IGDbType[]
 					{
-						gepkDateTimeDto_2.DatumOd,
-						gepkDateTimeDto_2.DatumDo
+						datumVyrizPlan.DatumOd,
+						datumVyrizPlan.DatumDo
 					});
 				}
 				// DatumKdy: "1" counts plans from tomorrow onward, "2" counts from tomorrow up to
 				// today plus gin_epk_updoter days inclusive, and "3" counts overdue plans (before
 				// today's date). Any other value adds no condition. With a parameter value of 0,
 				// the range in case "2" is empty.
-				if (gstring_.HasValue())
+				if (datumKdy.HasValue())
 				{
-					GDateTime gdatetime_3 = new GDateTime(new GDate(DateTime.Now));
-					if (gstring_ == "1")
+					GDateTime dnes = new GDateTime(new GDate(DateTime.Now));
+					if (datumKdy == "1")
 					{
 						gselectBuilder.Where("dat_vyriz_plan >= ? ", new IGDbType[]
 						{
-							gdatetime_3.AddDays(1.0)
+							dnes.AddDays(1.0)
 						});
 					}
 					else
 					{
-						if (gstring_ == "2")
+						if (datumKdy == "2")
 						{
-							int databaseParameter3 = this.Configuration.GetDatabaseParameter<int>("gin_epk_updoter", 0);
+							int ginEpkUpdoter = this.Configuration.GetDatabaseParameter<int>("gin_epk_updoter", 0);
 							gselectBuilder.Where("dat_vyriz_plan >= ? and dat_vyriz_plan <= ?", new IGDbType[]
 							{
-								gdatetime_3.AddDays(1.0),
-								gdatetime_3.AddDays((double)databaseParameter3)
+								dnes.AddDays(1.0),
+								dnes.AddDays((double)ginEpkUpdoter)
 							});
 						}
 						else
 						{
-							if (gstring_ == "3")
+							if (datumKdy == "3")
 							{
 								gselectBuilder.Where("dat_vyriz_plan < ? ", new IGDbType[]
 								{
-									gdatetime_3
+									dnes
 								});
 							}
 						}
 					}
 				}
-				GString gstring = new GString();
+				GString ixsKomu = new GString();
 				// GetAllRqCountKomu builds a recipient condition from the TypKomu value together
 				// with its single bound parameter. It is applied only when the returned text is
 				// non-empty. The last argument is false only for the resolved list, which is read
 				// from the history table.
-				GString gstring2 = this.GetAllRqCountKomu(gint, ref gstring, true);
-				if (gstring2.HasValue())
+				GString podminkaKomu = this.GetAllRqCountKomu(typKomu, ref ixsKomu, true);
+				if (podminkaKomu.HasValue())
 				{
-					gselectBuilder.Where(gstring2, new IGDbType[]
+					gselectBuilder.Where(podminkaKomu, new IGDbType[]
 					{
-						gstring
+						ixsKomu
 					});
 				}
 				gselectBuilder.Where("zpus_vyriz = 0");
@@ -308,21 +308,21 @@ namespace Telvovio.Wfl.Server
 			{
 				if (typSeznamuEpk_ == TypSeznamuEpk.VracenoKPrepracovani)
 				{
-					if (gepkDateTimeDto_.State == (GBoolean)true)
+					if (datumVyrizeni.State == (GBoolean)true)
 					{
 						gselectBuilder.Where("dat_vyrizeni >= ? and dat_vyrizeni < ?", new IGDbType[]
 						{
-							gepkDateTimeDto_.DatumOd,
-							gepkDateTimeDto_.DatumDo
+							datumVyrizeni.DatumOd,
+							datumVyrizeni.DatumDo
 						});
 					}
-					GString gstring3 = new GString();
-					GString gstring4 = this.GetAllRqCountKomu(gint, ref gstring3, true);
-					if (gstring4.HasValue())
+					GString ixsKomu3 = new GString();
+					GString podminkaKomu3 = this.GetAllRqCountKomu(typKomu, ref ixsKomu3, true);
+					if (podminkaKomu3.HasValue())
 					{
-						gselectBuilder.Where(gstring4, new IGDbType[]
+						gselectBuilder.Where(podminkaKomu3, new IGDbType[]
 						{
-							gstring3
+							ixsKomu3
 						});
 					}
 					// Returned requests are read from the active table, limited to priz_view_epk 0
@@ -334,22 +334,22 @@ namespace Telvovio.Wfl.Server
 				{
 					if (typSeznamuEpk_ == TypSeznamuEpk.PosouzenoSchvaleno)
 					{
-						flag = false;
-						if (gepkDateTimeDto_.State == (GBoolean)true)
+						aktivniTabulka = false;
+						if (datumVyrizeni.State == (GBoolean)true)
 						{
 							gselectBuilder.Where("dat_vyrizeni >= ? and dat_vyrizeni < ?", new IGDbType[]
 							{
-								gepkDateTimeDto_.DatumOd,
-								gepkDateTimeDto_.DatumDo
+								datumVyrizeni.DatumOd,
+								datumVyrizeni.DatumDo
 							});
 						}
-						GString gstring5 = new GString();
-						GString gstring6 = this.GetAllRqCountKomu(gint, ref gstring5, false);
-						if (gstring6.HasValue())
+						GString ixsKomu5 = new GString();
+						GString podminkaKomu5 = this.GetAllRqCountKomu(typKomu, ref ixsKomu5, false);
+						if (podminkaKomu5.HasValue())
 						{
-							gselectBuilder.Where(gstring6, new IGDbType[]
+							gselectBuilder.Where(podminkaKomu5, new IGDbType[]
 							{
-								gstring5
+								ixsKomu5
 							});
 						}
 						// Outcome Neurceno (0) counts resolved requests with zpus_vyriz = 1; any
@@ -367,20 +367,20 @@ namespace Telvovio.Wfl.Server
 					{
 						if (typSeznamuEpk_ == TypSeznamuEpk.VlastniZadosti)
 						{
-							if (gepkDateTimeDto_3.State == (GBoolean)true)
+							if (datumPozad.State == (GBoolean)true)
 							{
 								gselectBuilder.Where("dat_pozad >= ? and dat_pozad < ?", new IGDbType[]
 								{
-									gepkDateTimeDto_3.DatumOd,
-									gepkDateTimeDto_3.DatumDo
+									datumPozad.DatumOd,
+									datumPozad.DatumDo
 								});
 							}
-							if (gepkDateTimeDto_2.State == (GBoolean)true)
+							if (datumVyrizPlan.State == (GBoolean)true)
 							{
 								gselectBuilder.Where("dat_vyriz_plan >= ? and dat_vyriz_plan < ?", new IGDbType[]
 								{
-									gepkDateTimeDto_2.DatumOd,
-									gepkDateTimeDto_2.DatumDo
+									datumVyrizPlan.DatumOd,
+									datumVyrizPlan.DatumDo
 								});
 							}
 							// In the sent list, Schvaleno and Vraceno read the history table with
@@ -389,7 +389,7 @@ namespace Telvovio.Wfl.Server
 							// current user's function, ixs_fun_od.
 							if (gwflczpvEnum == GWflczpvEnum.Povoleno)
 							{
-								flag = false;
+								aktivniTabulka = false;
 								gselectBuilder.Where("priz_view_epk_od = 0");
 								gselectBuilder.Where("zpus_vyriz = 1");
 							}
@@ -397,7 +397,7 @@ namespace Telvovio.Wfl.Server
 							{
 								if (gwflczpvEnum == GWflczpvEnum.VracenoKPrepracovani)
 								{
-									flag = false;
+									aktivniTabulka = false;
 									gselectBuilder.Where("priz_view_epk_od = 0");
 									gselectBuilder.Where("zpus_vyriz = 2");
 								}
@@ -429,24 +429,24 @@ namespace Telvovio.Wfl.Server
 			}
 			// In the unresolved list, EpkSeznam "0" also includes activity 300; every other case
 			// counts activity 100 only. EpkSeznam defaults to "1".
-			if (typSeznamuEpk_ == TypSeznamuEpk.KVyrizeni && gstring_2.HasValue() && gstring_2 == "0")
+			if (typSeznamuEpk_ == TypSeznamuEpk.KVyrizeni && epkSeznam.HasValue() && epkSeznam == "0")
 			{
-				gselectBuilder.Where(string.Format("{0}.aktivita IN (100,300)", flag ? "wflszps" : "wflhzps"));
+				gselectBuilder.Where(string.Format("{0}.aktivita IN (100,300)", aktivniTabulka ? "wflszps" : "wflhzps"));
 			}
 			else
 			{
-				gselectBuilder.Where(string.Format("{0}.aktivita = 100", flag ? "wflszps" : "wflhzps"));
+				gselectBuilder.Where(string.Format("{0}.aktivita = 100", aktivniTabulka ? "wflszps" : "wflhzps"));
 			}
 			if (text != null && text != "")
 			{
-				gselectBuilder.Where(string.Format("{0}.typ_ag_prim in ({1})", flag ? "wflszps" : "wflhzps", text), list.ToArray());
+				gselectBuilder.Where(string.Format("{0}.typ_ag_prim in ({1})", aktivniTabulka ? "wflszps" : "wflhzps", text), agendy.ToArray());
 			}
 			// When NastavitStupenUtajeni returns true, rows with priz_zob_zast = 0 are excluded.
 			if (this.NastavitStupenUtajeni())
 			{
-				gselectBuilder.Where(string.Format("{0}.priz_zob_zast != 0", flag ? "wflszps" : "wflhzps"));
+				gselectBuilder.Where(string.Format("{0}.priz_zob_zast != 0", aktivniTabulka ? "wflszps" : "wflhzps"));
 			}
-			if (flag)
+			if (aktivniTabulka)
 			{
 				gselectBuilder.From("vas.wflszps wflszps", null, null);
 			}
@@ -456,14 +456,14 @@ namespace Telvovio.Wfl.Server
 			}
 			// TypKomu values 2 and 3 add wflspid and ginspod, and 4 adds ginsfun. The conditions
 			// that join these tables are expected to come from GetAllRqCountKomu.
-			if (gint == 2 || gint == 3)
+			if (typKomu == 2 || typKomu == 3)
 			{
 				gselectBuilder.From("vas.wflspid wflspid", null, null);
 				gselectBuilder.From("vas.ginspod ginspod", null, null);
 			}
 			else
 			{
-				if (gint == 4)
+				if (typKomu == 4)
 				{
 					gselectBuilder.From("vas.ginsfun ginsfun", null, null);
 				}
@@ -496,106 +496,106 @@ namespace Telvovio.Wfl.Server
 		private GSelectBuilder GetRqCountBaseSb(GServiceListRequest<GPodpisovaKnihaFilter> Rq, bool IsAktivniTable)
 		{
 			GSelectBuilder gselectBuilder = new GSelectBuilder();
-			GEpkDateTimeDto gepkDateTimeDto_ = new GEpkDateTimeDto();
-			GEpkDateTimeDto gepkDateTimeDto_2 = new GEpkDateTimeDto();
-			GEpkDateTimeDto gepkDateTimeDto_3 = new GEpkDateTimeDto();
+			GEpkDateTimeDto datumVyrizeni = new GEpkDateTimeDto();
+			GEpkDateTimeDto datumVyrizPlan = new GEpkDateTimeDto();
+			GEpkDateTimeDto datumPozad = new GEpkDateTimeDto();
 			foreach (GFilter<GPodpisovaKnihaFilter> gfilter_ in Rq.Filters)
 			{
 				if (gfilter_.FilterId == GPodpisovaKnihaFilter.ODat || gfilter_.FilterId == GPodpisovaKnihaFilter.DoDat || gfilter_.FilterId == GPodpisovaKnihaFilter.OD)
 				{
 					if (gfilter_.Values != null && gfilter_.Values.Length == 2)
 					{
-						GDateTime gdatetime_ = new GDateTime(new GDate(DateTime.Parse(gfilter_.Values[0].ToString())));
-						GDateTime gdatetime_2 = new GDateTime(new GDate(DateTime.Parse(gfilter_.Values[1].ToString())).AddDays(1.0));
+						GDateTime datumOd = new GDateTime(new GDate(DateTime.Parse(gfilter_.Values[0].ToString())));
+						GDateTime datumDo = new GDateTime(new GDate(DateTime.Parse(gfilter_.Values[1].ToString())).AddDays(1.0));
 						if (gfilter_.FilterId == GPodpisovaKnihaFilter.OD)
 						{
-							gepkDateTimeDto_.State = (GBoolean)true;
-							gepkDateTimeDto_.DatumOd = gdatetime_;
-							gepkDateTimeDto_.DatumDo = gdatetime_2;
+							datumVyrizeni.State = (GBoolean)true;
+							datumVyrizeni.DatumOd = datumOd;
+							datumVyrizeni.DatumDo = datumDo;
 						}
 						if (gfilter_.FilterId == GPodpisovaKnihaFilter.DoDat)
 						{
-							gepkDateTimeDto_2.State = (GBoolean)true;
-							gepkDateTimeDto_2.DatumOd = gdatetime_;
-							gepkDateTimeDto_2.DatumDo = gdatetime_2;
+							datumVyrizPlan.State = (GBoolean)true;
+							datumVyrizPlan.DatumOd = datumOd;
+							datumVyrizPlan.DatumDo = datumDo;
 						}
 						if (gfilter_.FilterId == GPodpisovaKnihaFilter.ODat)
 						{
-							gepkDateTimeDto_3.State = (GBoolean)true;
-							gepkDateTimeDto_3.DatumOd = gdatetime_;
-							gepkDateTimeDto_3.DatumDo = gdatetime_2;
+							datumPozad.State = (GBoolean)true;
+							datumPozad.DatumOd = datumOd;
+							datumPozad.DatumDo = datumDo;
 						}
 					}
 				}
 			}
 			// Same agenda rule as in the grid count: an empty list throws, and a null list leaves
 			// agendas unfiltered.
-			List<GInt16> list = this.SetFiltrNaAgendyVZastupu();
-			if (list != null && list.Count == 0)
+			List<GInt16> agendy = this.SetFiltrNaAgendyVZastupu();
+			if (agendy != null && agendy.Count == 0)
 			{
 				throw new GNonFatalException(32000158, 32000005, Array.Empty<object>());
 			}
 			string text = "";
-			if (list != null && list.Count > 0)
+			if (agendy != null && agendy.Count > 0)
 			{
-				text = string.Join<string>(",", from num in list
+				text = string.Join<string>(",", from num in agendy
 											   select "?");
 			}
-			int databaseParameter = this.Configuration.GetDatabaseParameter<int>("ssl_epk_plus", 1);
-			int databaseParameter2 = this.Configuration.GetDatabaseParameter<int>("ssl_epk_plus2", 0);
-			GString gstring = new GString("");
-			if (databaseParameter2 == 1)
+			int sslEpkPlus = this.Configuration.GetDatabaseParameter<int>("ssl_epk_plus", 1);
+			int sslEpkPlus2 = this.Configuration.GetDatabaseParameter<int>("ssl_epk_plus2", 0);
+			GString dalsiTypyPozad = new GString("");
+			if (sslEpkPlus2 == 1)
 			{
 				// The leading comma lets this text be appended directly after the last code in
 				// each IN list; for example, with ssl_epk_plus = 1 the list becomes (10, 20, 30,
 				// 40,1080, 1090, 1050).
-				gstring = ",1080, 1090, 1050";
+				dalsiTypyPozad = ",1080, 1090, 1050";
 			}
 			// This request-type mapping must match the counted columns in
 			// Trans_Commit_GetAllRqCountGrid for the same ssl_epk_plus value.
-			if (databaseParameter == -1)
+			if (sslEpkPlus == -1)
 			{
-				gselectBuilder.Where(string.Format("typ_pozad_pod in (10, 30{0})", gstring));
+				gselectBuilder.Where(string.Format("typ_pozad_pod in (10, 30{0})", dalsiTypyPozad));
 			}
 			else
 			{
-				if (databaseParameter == 1)
+				if (sslEpkPlus == 1)
 				{
-					gselectBuilder.Where(string.Format("typ_pozad_pod in (10, 20, 30, 40{0})", gstring));
+					gselectBuilder.Where(string.Format("typ_pozad_pod in (10, 20, 30, 40{0})", dalsiTypyPozad));
 				}
 				else
 				{
-					if (databaseParameter == 2)
+					if (sslEpkPlus == 2)
 					{
-						gselectBuilder.Where(string.Format("typ_pozad_pod in (10, 20, 30, 40, 50{0})", gstring));
+						gselectBuilder.Where(string.Format("typ_pozad_pod in (10, 20, 30, 40, 50{0})", dalsiTypyPozad));
 					}
 					else
 					{
-						if (databaseParameter == 3)
+						if (sslEpkPlus == 3)
 						{
-							gselectBuilder.Where(string.Format("typ_pozad_pod in (10, 20, 30, 40, 50, 60, 100{0})", gstring));
+							gselectBuilder.Where(string.Format("typ_pozad_pod in (10, 20, 30, 40, 50, 60, 100{0})", dalsiTypyPozad));
 						}
 						else
 						{
-							gselectBuilder.Where(string.Format("typ_pozad_pod in (10, 20, 30{0})", gstring));
+							gselectBuilder.Where(string.Format("typ_pozad_pod in (10, 20, 30{0})", dalsiTypyPozad));
 						}
 					}
 				}
 			}
-			if (gepkDateTimeDto_3.State == (GBoolean)true)
+			if (datumPozad.State == (GBoolean)true)
 			{
 				gselectBuilder.Where("dat_pozad >= ? and dat_pozad < ?", new IGDbType[]
 				{
-					gepkDateTimeDto_3.DatumOd,
-					gepkDateTimeDto_3.DatumDo
+					datumPozad.DatumOd,
+					datumPozad.DatumDo
 				});
 			}
-			if (gepkDateTimeDto_2.State == (GBoolean)true)
+			if (datumVyrizPlan.State == (GBoolean)true)
 			{
 				gselectBuilder.Where("dat_vyriz_plan >= ? and dat_vyriz_plan < ?", new IGDbType[]
 				{
-					gepkDateTimeDto_2.DatumOd,
-					gepkDateTimeDto_2.DatumDo
+					datumVyrizPlan.DatumOd,
+					datumVyrizPlan.DatumDo
 				});
 			}
 			gselectBuilder.Where("ixs_fun_od = ?", new IGDbType[]
@@ -605,7 +605,7 @@ namespace Telvovio.Wfl.Server
 			gselectBuilder.Where(string.Format("{0}.aktivita = 100", IsAktivniTable ? "wflszps" : "wflhzps"));
 			if (text != null && text != "")
 			{
-				gselectBuilder.Where(string.Format("{0}.typ_ag_prim in ({1})", IsAktivniTable ? "wflszps" : "wflhzps", text), list.ToArray());
+				gselectBuilder.Where(string.Format("{0}.typ_ag_prim in ({1})", IsAktivniTable ? "wflszps" : "wflhzps", text), agendy.ToArray());
 			}
 			if (this.NastavitStupenUtajeni())
 			{
