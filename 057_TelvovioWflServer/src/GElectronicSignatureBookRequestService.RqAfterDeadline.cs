@@ -28,62 +28,62 @@ namespace Telvovio.Wfl.Server
         {
             // Active requests are read from wflszps and finished ones from wflhzps; the alias
             // returned in the SQL must match the alias the caller uses in From.
-            string text = (IsActiveTable ? "wflszps" : "wflhzps");
-            int databaseParameter = Configuration.GetDatabaseParameter("ssl_epk_plus", 1);
-            int databaseParameter2 = Configuration.GetDatabaseParameter("ssl_epk_plus2", 0);
+            string tabulka = (IsActiveTable ? "wflszps" : "wflhzps");
+            int sslEpkPlus = Configuration.GetDatabaseParameter("ssl_epk_plus", 1);
+            int sslEpkPlus2 = Configuration.GetDatabaseParameter("ssl_epk_plus2", 0);
             // The returned fragment and the TypPozadPod list must stay in step: one "?" per code,
             // in the same order. The closing parenthesis is appended only at the end, so that the
             // optional extra codes can still join the list.
-            GString gString = new GString("");
+            GString podminka = new GString("");
             // With ssl_epk_plus = -1 the caller chooses between codes 10,20 and 10,20,30. Any
             // value other than -1, 1, 2 or 3 falls back to 10,20,30.
-            if (databaseParameter == -1)
+            if (sslEpkPlus == -1)
             {
                 if (SpecialCaseForSslEpkPlusEqualMinusOne)
                 {
-                    gString = (GString)string.Format("{0}.typ_pozad_pod in (?,?,?", text);
+                    podminka = (GString)string.Format("{0}.typ_pozad_pod in (?,?,?", tabulka);
                     TypPozadPod = new List<GInt32>() { 10, 20, 30 };
                 }
                 else
                 {
-                    gString = (GString)string.Format("{0}.typ_pozad_pod in (?,?", text);
+                    podminka = (GString)string.Format("{0}.typ_pozad_pod in (?,?", tabulka);
                     TypPozadPod = new List<GInt32>() { 10, 20 };
                 }
             }
-            else if (databaseParameter == 1)
+            else if (sslEpkPlus == 1)
             {
-                gString = (GString)string.Format("{0}.typ_pozad_pod in (?,?,?,?", text);
+                podminka = (GString)string.Format("{0}.typ_pozad_pod in (?,?,?,?", tabulka);
                 TypPozadPod = new List<GInt32>() { 10, 20, 30, 40 };
             }
-            else if (databaseParameter == 2)
+            else if (sslEpkPlus == 2)
             {
-                gString = (GString)string.Format("{0}.typ_pozad_pod in (?,?,?,?,?", text);
+                podminka = (GString)string.Format("{0}.typ_pozad_pod in (?,?,?,?,?", tabulka);
                 TypPozadPod = new List<GInt32>() { 10, 20, 30, 40, 50 };
             }
-            else if (databaseParameter == 3)
+            else if (sslEpkPlus == 3)
             {
-                gString = (GString)string.Format("{0}.typ_pozad_pod in (?,?,?,?,?,?,?", text);
+                podminka = (GString)string.Format("{0}.typ_pozad_pod in (?,?,?,?,?,?,?", tabulka);
                 TypPozadPod = new List<GInt32>() { 10, 20, 30, 40, 50, 60, 100 };
             }
             else
             {
-                gString = (GString)string.Format("{0}.typ_pozad_pod in (?,?,?", text);
+                podminka = (GString)string.Format("{0}.typ_pozad_pod in (?,?,?", tabulka);
                 TypPozadPod = new List<GInt32>() { 10, 20, 30 };
             }
 
             // ssl_epk_plus2 = 1 adds three codes on top of whatever set ssl_epk_plus chose. For
             // example, setting 1 plus this flag gives 10,20,30,40,1050,1080,1090 and seven
             // placeholders.
-            if (databaseParameter2 == 1)
+            if (sslEpkPlus2 == 1)
             {
                 TypPozadPod.Add(1050);
                 TypPozadPod.Add(1080);
                 TypPozadPod.Add(1090);
-                gString += ",?,?,?";
+                podminka += ",?,?,?";
             }
 
-            gString += ")";
-            return gString;
+            podminka += ")";
+            return podminka;
         }
 
         /// <summary>
@@ -95,7 +95,7 @@ namespace Telvovio.Wfl.Server
         /// </summary>
         private GString GetAllRqCountKomu(GInt32 Supervisor, ref GString IxsParam, bool IsActiveTable = true)
         {
-            string text = (IsActiveTable ? "wflszps" : "wflhzps");
+            string tabulka = (IsActiveTable ? "wflszps" : "wflhzps");
             GString result = new GString("");
             if (Supervisor == 1)
             {
@@ -104,22 +104,22 @@ namespace Telvovio.Wfl.Server
             }
             else if (Supervisor == 2)
             {
-                result = new GString(string.Format("{0}.ixp = wflspid.ixp and wflspid.ixs_su_akt = ginspod.ixs_su and ginspod.ixs_su = ?", text));
+                result = new GString(string.Format("{0}.ixp = wflspid.ixp and wflspid.ixs_su_akt = ginspod.ixs_su and ginspod.ixs_su = ?", tabulka));
                 IxsParam = SessionInfo.IxsSu;
             }
             else if (Supervisor == 3)
             {
-                result = new GString(string.Format("{0}.ixp = wflspid.ixp and wflspid.ixs_su_akt = ginspod.ixs_su and ginspod.ixs_nad = ?", text));
+                result = new GString(string.Format("{0}.ixp = wflspid.ixp and wflspid.ixs_su_akt = ginspod.ixs_su and ginspod.ixs_nad = ?", tabulka));
                 IxsParam = SessionInfo.IxsSu;
             }
             else if (Supervisor == 4)
             {
-                result = new GString(string.Format("ginsfun.ixs_fun = {0}.ixs_fun_komu and ginsfun.ixs_ref = ?", text));
+                result = new GString(string.Format("ginsfun.ixs_fun = {0}.ixs_fun_komu and ginsfun.ixs_ref = ?", tabulka));
                 IxsParam = SessionInfo.IxsRef;
             }
             else
             {
-                result = new GString(string.Format("{0}.ixs_fun_komu = ?", text));
+                result = new GString(string.Format("{0}.ixs_fun_komu = ?", tabulka));
                 IxsParam = SessionInfo.IxsFun;
             }
 
@@ -129,11 +129,11 @@ namespace Telvovio.Wfl.Server
         public GInt32 Trans_Commit_GetRqAfterDeadline(GInt32 Supervisor = null)
         {
             GServiceReadRequest<GEpkSouhrnCountsDto> gServiceReadRequest = new GServiceReadRequest<GEpkSouhrnCountsDto>();
-            List<GInt16> list = SetFiltrNaAgendyVZastupu();
+            List<GInt16> agendy = SetFiltrNaAgendyVZastupu();
             // An empty list (as opposed to null) means the delegated agendas leave nothing
             // visible, so the request is rejected instead of counting everything. A null list
             // means no agenda filter is applied.
-            if (list != null && list.Count == 0)
+            if (agendy != null && agendy.Count == 0)
             {
                 throw new GNonFatalException(32000122, 32000005);
             }
@@ -142,11 +142,11 @@ namespace Telvovio.Wfl.Server
             gSelectBuilder.Add("count(*)", "EpkPoTerminu");
             GString IxsParam = new GString("");
 
-            string text = (string)GetAllRqCountKomu(Supervisor, ref IxsParam);
+            string podminkaKomu = (string)GetAllRqCountKomu(Supervisor, ref IxsParam);
             // An empty fragment has no "?", so IxsParam must not be bound either.
-            if (text != "")
+            if (podminkaKomu != "")
             {
-                gSelectBuilder.Where(text, IxsParam);
+                gSelectBuilder.Where(podminkaKomu, IxsParam);
             }
 
             // Converting through GDate keeps only the date part, so "overdue" means the planned
@@ -160,11 +160,11 @@ namespace Telvovio.Wfl.Server
             IGDbType[] parameters = TypPozadPod.ToArray();
             gSelectBuilder.Where(sql, parameters);
 
-            if (list != null && list.Count > 0)
+            if (agendy != null && agendy.Count > 0)
             {
-                string updatePlaceholder = string.Join(",", list.Select((GInt16 num) => "?"));
+                string updatePlaceholder = string.Join(",", agendy.Select((GInt16 num) => "?"));
                 string sql2 = $"wflszps.typ_ag_prim in ({updatePlaceholder})";
-                parameters = list.ToArray();
+                parameters = agendy.ToArray();
                 gSelectBuilder.Where(sql2, parameters);
             }
 
@@ -197,16 +197,16 @@ namespace Telvovio.Wfl.Server
             int Nastaveni = 5;
 
             GServiceReadRequest<GEpkSouhrnZastupyCountsDto> gServiceReadRequest = new GServiceReadRequest<GEpkSouhrnZastupyCountsDto>();
-            List<GInt16> list = SetFiltrNaAgendyVZastupu();
-            if (list != null && list.Count == 0)
+            List<GInt16> agendy = SetFiltrNaAgendyVZastupu();
+            if (agendy != null && agendy.Count == 0)
             {
                 throw new GNonFatalException(32000121, 32000005);
             }
 
             string updatePlaceHolder = "";
-            if (list != null && list.Count > 0)
+            if (agendy != null && agendy.Count > 0)
             {
-                updatePlaceHolder = string.Join(",", list.Select((GInt16 num) => "?"));
+                updatePlaceHolder = string.Join(",", agendy.Select((GInt16 num) => "?"));
             }
 
             GSelectBuilder gSelectBuilder = new GSelectBuilder();
@@ -216,7 +216,7 @@ namespace Telvovio.Wfl.Server
             // The second set is used only for the returned count. With ssl_epk_plus = -1 it also
             // includes code 30.
             string sql2 = (string)GetAllRqCountTypPozadPod(ref TypPozadPod2, IsActiveTable: true, SpecialCaseForSslEpkPlusEqualMinusOne: true);
-            List<IGDbType> list2 = new List<IGDbType>();
+            List<IGDbType> datumy = new List<IGDbType>();
             IGDbType[] parameters = new IGDbType[0];
             parameters = TypPozadPod.ToArray();
 
@@ -234,19 +234,19 @@ namespace Telvovio.Wfl.Server
             // gin_epk_updoter is the "due soon" window in days. For example, 3 checks tomorrow
             // through today+3. With the default of 0 the upper bound is today, before the lower
             // bound, so the count is always zero.
-            int databaseParameter = Configuration.GetDatabaseParameter("gin_epk_updoter", 0);
-            list2.Add(gDateTime);
+            int ginEpkUpdoter = Configuration.GetDatabaseParameter("gin_epk_updoter", 0);
+            datumy.Add(gDateTime);
             // Each count expression binds its own parameters in the order its placeholders appear,
             // so the date goes first, followed by the request type codes filling the IN list.
-            parameters = list2.Concat(TypPozadPod).ToArray();
+            parameters = datumy.Concat(TypPozadPod).ToArray();
             // Both counts compare against today's midnight. A request planned for today or later
             // is therefore "before term", while one planned before today is counted in EpkPoTerminu.
             gSelectBuilder.AddQm(string.Format("count(case when wflszps.dat_vyriz_plan >= ? and wflszps.zpus_vyriz = 0 and {0} then 1 else null end) as EpkNevyrizenoPred", sql), "", parameters);
             gSelectBuilder.AddQm(string.Format("count(case when wflszps.dat_vyriz_plan < ? and wflszps.zpus_vyriz = 0 and {0} then 1 else null end) as EpkPoTerminu", sql), "", parameters);
             // Two dates are bound here because this expression has two placeholders ahead of the
             // type list.
-            list2 = new List<IGDbType>() { gDateTime.AddDays(1), gDateTime.AddDays(databaseParameter) };
-            parameters = list2.Concat(TypPozadPod).ToArray();
+            datumy = new List<IGDbType>() { gDateTime.AddDays(1), gDateTime.AddDays(ginEpkUpdoter) };
+            parameters = datumy.Concat(TypPozadPod).ToArray();
             gSelectBuilder.AddQm(string.Format("count(case when (wflszps.dat_vyriz_plan >= ? and wflszps.dat_vyriz_plan <= ?) and wflszps.zpus_vyriz = 0 and {0} then 1 else null end) as EpkNevyrizenoTesnePred", sql), "", parameters);
             parameters = TypPozadPod.ToArray();
             gSelectBuilder.AddQm(string.Format("count(case when wflszps.zpus_vyriz = 0 and {0} then 1 else null end) as EpkPosouzeniSchvaleni", sql), "", parameters);
@@ -258,12 +258,12 @@ namespace Telvovio.Wfl.Server
             }
 
             gSelectBuilder.Where("wflszps.aktivita = 100");
-            // updatePlaceHolder is non-empty only when list holds items, so list is never null
+            // updatePlaceHolder is non-empty only when agendy holds items, so agendy is never null
             // here.
             if (updatePlaceHolder != null && updatePlaceHolder != "")
             {
                 string sql3 = $"wflszps.typ_ag_prim in ({updatePlaceHolder})";
-                parameters = list.ToArray();
+                parameters = agendy.ToArray();
                 gSelectBuilder.Where(sql3, parameters);
             }
 
@@ -291,7 +291,7 @@ namespace Telvovio.Wfl.Server
             if (updatePlaceHolder != null && updatePlaceHolder != "")
             {
                 string sql6 = $"wflhzps.typ_ag_prim in ({updatePlaceHolder})";
-                parameters = list.ToArray();
+                parameters = agendy.ToArray();
                 gSelectBuilder2.Where(sql6, parameters);
             }
 
