@@ -55,7 +55,7 @@ namespace Telvovio.Wfl.Server
         GString File_Type = GString.Null;
         GString souborNew = GString.Null;
         GInt16 nOwnerType = GInt16.Null;
-        bool flag = false;
+        bool overeno = false;
         GWflOverInfoItem overInfoItem = (GWflOverInfoItem) null;
         // The original document is read fully into memory for verification, and the stream is
         // closed before anything is written.
@@ -72,12 +72,12 @@ namespace Telvovio.Wfl.Server
           // Only the first verification result is used. An empty Signatures list throws here and
           // ends in the generic catch.
           overInfoItem = ((IGWflOverInfo) new GWflSecurity().VerifySignaturesOfFile(ref config)).Signatures[0];
-          flag = overInfoItem.StavOvereni == StavVerif.OK;
+          overeno = overInfoItem.StavOvereni == StavVerif.OK;
         }
         // An unverified signature is still accepted when the database parameter gin_elesgn_ulo is
         // true (true is also the default if the parameter is missing). Otherwise a non-fatal error
         // carrying the verifier status is raised.
-        if (!flag && !Configuration.GetDatabaseParameter("gin_elesgn_ulo", true))
+        if (!overeno && !Configuration.GetDatabaseParameter("gin_elesgn_ulo", true))
         {
           string message = "Podpis neověřen:";
           if (overInfoItem != null)
@@ -221,13 +221,13 @@ namespace Telvovio.Wfl.Server
         GString hashAlgSha384;
         GString hashSent384 = this.ComputeHash(elDokument, HashAlgEnum.SHA384, out hashAlgSha384);
         this.wflLog.Log((object) this, string.Format("{0} ({1}, {2}) {3} {4}", (object) "UlozPodpisAVazbu", (object) "ixb", (object) "ixsCer", (object) ixb, (object) ixsCer));
-        GInt16 num1 = new GInt16(2);
+        GInt16 typElp = new GInt16(2);
         if (typDokumentu == ElpCasRazitkoEnum.CasoveRazitko)
-          num1 = new GInt16(3);
+          typElp = new GInt16(3);
         GDateTime kDatum1 = new GDateTime(this.GetServerDateTime());
         // The link stores the verification flags and states passed in by the caller, not the ones
         // the verifier just computed.
-        this.UlozPodpisNeboRazitkoAVazbu(ixb, ixsCer, ixsEDokCasVl, hashSent, hashAlg256, hashSent384, hashAlgSha384, num1, prizVerif, stavVerif, prizVerifc, stavVerifc, huSajn, prizSystem, ixsCerC, kDatum1, prizSgnGin, (GDateTime) signature.SignDate, GVerifiedToTimeType.VerificationTime, false);
+        this.UlozPodpisNeboRazitkoAVazbu(ixb, ixsCer, ixsEDokCasVl, hashSent, hashAlg256, hashSent384, hashAlgSha384, typElp, prizVerif, stavVerif, prizVerifc, stavVerifc, huSajn, prizSystem, ixsCerC, kDatum1, prizSgnGin, (GDateTime) signature.SignDate, GVerifiedToTimeType.VerificationTime, false);
         this.wflLog.Log((object) this, "UlozPodpisAVazbu - konec");
         if (newTransaction)
           this.Database.Commit();
@@ -265,7 +265,7 @@ namespace Telvovio.Wfl.Server
       this.SetRedactFileSource(redactDto);
       // The redaction fields are converted from their DTO form before the source is loaded, so a
       // bad field fails before anything is stored.
-      GPdfRedactingField[] array = redactDto.fieldsToRedact.Select<GPdfRedactingFieldDto, GPdfRedactingField>((Func<GPdfRedactingFieldDto, GPdfRedactingField>) (f => GRedactingUtils.FromDtoToPdfRedactingField(f))).ToArray<GPdfRedactingField>();
+      GPdfRedactingField[] redactingFields = redactDto.fieldsToRedact.Select<GPdfRedactingFieldDto, GPdfRedactingField>((Func<GPdfRedactingFieldDto, GPdfRedactingField>) (f => GRedactingUtils.FromDtoToPdfRedactingField(f))).ToArray<GPdfRedactingField>();
       GWflFilePreviewSource? source = ((GWflFileFetchAsyncDataDto) redactDto).source;
       if (source.HasValue)
       {
@@ -276,10 +276,10 @@ namespace Telvovio.Wfl.Server
             // When the request carries no ixb, the key of the loaded electronic document is used.
             GString ixb = ((GDbType) ((GWflFileFetchAsyncDataDto) redactDto).ixb)?.IsNull ?? true ? tuple1.Item1.ixb : ((GWflFileFetchAsyncDataDto) redactDto).ixb;
             // When no version is given, the latest version of the document is redacted.
-            return this.RedactAndSaveFile(((GWflFileFetchAsyncDataDto) redactDto).ixp, ixb, ((GDbType) ((GWflFileFetchAsyncDataDto) redactDto).verze)?.IsNull ?? true ? new GWflEle().GetPosledniVerzeEDokumentu(ixb, true, false) : ((GWflFileFetchAsyncDataDto) redactDto).verze, TypElpEpxEnum.Obraz, array, (string) ((GWflFileFetchAsyncDataDto) redactDto).guid, (GString) null);
+            return this.RedactAndSaveFile(((GWflFileFetchAsyncDataDto) redactDto).ixp, ixb, ((GDbType) ((GWflFileFetchAsyncDataDto) redactDto).verze)?.IsNull ?? true ? new GWflEle().GetPosledniVerzeEDokumentu(ixb, true, false) : ((GWflFileFetchAsyncDataDto) redactDto).verze, TypElpEpxEnum.Obraz, redactingFields, (string) ((GWflFileFetchAsyncDataDto) redactDto).guid, (GString) null);
           case GWflFilePreviewSource.Attachment:
             Tuple<GPrilohaDto, GWflPristupInfo> tuple2 = GWflFilePreviewHelpers.LoadAttachment(((GWflFileFetchAsyncDataDto) redactDto).ixp, ((GWflFileFetchAsyncDataDto) redactDto).porCislo, ((GWflFileFetchAsyncDataDto) redactDto).ixb, ((GWflFileFetchAsyncDataDto) redactDto).verze, null, null);
-            return this.RedactAndSaveFile(((GWflFileFetchAsyncDataDto) redactDto).ixp, tuple2.Item1.ixb, ((GWflFileFetchAsyncDataDto) redactDto).verze ?? GInt32.Null, TypElpEpxEnum.Priloha, array, (string) ((GWflFileFetchAsyncDataDto) redactDto).guid);
+            return this.RedactAndSaveFile(((GWflFileFetchAsyncDataDto) redactDto).ixp, tuple2.Item1.ixb, ((GWflFileFetchAsyncDataDto) redactDto).verze ?? GInt32.Null, TypElpEpxEnum.Priloha, redactingFields, (string) ((GWflFileFetchAsyncDataDto) redactDto).guid);
         }
       }
       return (GString) null;
@@ -371,12 +371,12 @@ namespace Telvovio.Wfl.Server
       if ((redactDto.templates?.Count ?? 0) == 0)
         return new List<GPdfPageDto>();
       GWflEle gwflEle = this.CreateServer<GWflEle>((IDictionary<string, string>) null);
-      string str1 = (string) null;
+      string souborNahledu = (string) null;
       if (((GWflFileFetchAsyncDataDto) redactDto).guid != (GString) null)
       {
         string tempDirectory = GTempFiles.GetTempDirectory();
         if (Directory.Exists(tempDirectory))
-          str1 = ((IEnumerable<string>) Directory.GetFiles(tempDirectory, (string) (((GWflFileFetchAsyncDataDto) redactDto).guid + (GString) "*"), SearchOption.TopDirectoryOnly)).FirstOrDefault<string>();
+          souborNahledu = ((IEnumerable<string>) Directory.GetFiles(tempDirectory, (string) (((GWflFileFetchAsyncDataDto) redactDto).guid + (GString) "*"), SearchOption.TopDirectoryOnly)).FirstOrDefault<string>();
       }
       GWflFilePreviewSource? source = ((GWflFileFetchAsyncDataDto) redactDto).source;
       if (source.HasValue)
@@ -388,16 +388,16 @@ namespace Telvovio.Wfl.Server
             GInt32 posledniVerze = gwflEle.GetPosledniVerzeEDokumentu(tuple1.Item1.ixb, true, false);
             // A preview file found by guid takes precedence. Only a file exported here is deleted
             // afterwards, so the preview file stays for a later save.
-            string path1 = str1 ?? gwflEle.OtevriEDokumentDoSouboru(tuple1.Item1.ixb, posledniVerze);
+            string path1 = souborNahledu ?? gwflEle.OtevriEDokumentDoSouboru(tuple1.Item1.ixb, posledniVerze);
             List<GPdfPageDto> gpdfPageDtoList1 = GRedactingUtils.GetResultForTemplates(path1, redactDto.templates);
-            if (str1 == null)
+            if (souborNahledu == null)
               GSupportCommon.TryDeleteFile(path1, (GDocConvLog) null);
             return gpdfPageDtoList1;
           case GWflFilePreviewSource.Attachment:
             Tuple<GPrilohaDto, GWflPristupInfo> tuple2 = GWflFilePreviewHelpers.LoadAttachment(((GWflFileFetchAsyncDataDto) redactDto).ixp, ((GWflFileFetchAsyncDataDto) redactDto).porCislo, ((GWflFileFetchAsyncDataDto) redactDto).ixb, ((GWflFileFetchAsyncDataDto) redactDto).verze, null, null);
-            string path2 = str1 ?? gwflEle.OtevriEDokumentDoSouboru(tuple2.Item1.ixb, ((GWflFileFetchAsyncDataDto) redactDto).verze ?? GInt32.Null);
+            string path2 = souborNahledu ?? gwflEle.OtevriEDokumentDoSouboru(tuple2.Item1.ixb, ((GWflFileFetchAsyncDataDto) redactDto).verze ?? GInt32.Null);
             List<GPdfPageDto> gpdfPageDtoList2 = GRedactingUtils.GetResultForTemplates(path2, redactDto.templates);
-            if (str1 == null)
+            if (souborNahledu == null)
               GSupportCommon.TryDeleteFile(path2, (GDocConvLog) null);
             return gpdfPageDtoList2;
         }
@@ -420,7 +420,7 @@ namespace Telvovio.Wfl.Server
       {
         if (newTransaction)
           this.ReinitServerContext();
-        bool flag = this.ZamkniEDokumentDleIxb(ixb, false);
+        bool zamceno = this.ZamkniEDokumentDleIxb(ixb, false);
         GString ixpDleIxb = this.GetIxpDleIxb(ixb, false);
         if (!ixpDleIxb.IsNullOrEmpty)
         {
@@ -429,7 +429,7 @@ namespace Telvovio.Wfl.Server
         }
         if (newTransaction)
           this.Database.Commit();
-        return flag;
+        return zamceno;
       }
       catch (Exception ex)
       {
@@ -456,10 +456,10 @@ namespace Telvovio.Wfl.Server
       {
         if (newTransaction)
           this.ReinitServerContext();
-        int num = this.Database.SQL.Execute("UPDATE vas.wflsixb SET    priz_check = 1,   ixs_fun_check = ?,   dat_check_out = " + this.Database.DBConst.Sysdate + ",   dat_check_in = NULL WHERE    ixb = ?    AND priz_check = 0", (IGDbType) this.SessionInfo.IxsFun, (IGDbType) ixb);
+        int pocet = this.Database.SQL.Execute("UPDATE vas.wflsixb SET    priz_check = 1,   ixs_fun_check = ?,   dat_check_out = " + this.Database.DBConst.Sysdate + ",   dat_check_in = NULL WHERE    ixb = ?    AND priz_check = 0", (IGDbType) this.SessionInfo.IxsFun, (IGDbType) ixb);
         if (newTransaction)
           this.Database.Commit();
-        return num > 0;
+        return pocet > 0;
       }
       catch (GNonFatalException ex)
       {
@@ -492,10 +492,10 @@ namespace Telvovio.Wfl.Server
           this.ReinitServerContext();
         // Matches on ixs_ulo, so every row sharing that storage key is locked, including copies of
         // the document.
-        int num = this.Database.SQL.Execute("UPDATE vas.wflsixb SET    priz_check = 1,   ixs_fun_check = ?,   dat_check_out = " + this.Database.DBConst.Sysdate + ",   dat_check_in = NULL WHERE    ixs_ulo = ?    AND priz_check = 0", (IGDbType) this.SessionInfo.IxsFun, (IGDbType) ixsUlo);
+        int pocet = this.Database.SQL.Execute("UPDATE vas.wflsixb SET    priz_check = 1,   ixs_fun_check = ?,   dat_check_out = " + this.Database.DBConst.Sysdate + ",   dat_check_in = NULL WHERE    ixs_ulo = ?    AND priz_check = 0", (IGDbType) this.SessionInfo.IxsFun, (IGDbType) ixsUlo);
         if (newTransaction)
           this.Database.Commit();
-        return num > 0;
+        return pocet > 0;
       }
       catch (GNonFatalException ex)
       {
