@@ -67,37 +67,37 @@ namespace Telvovio.Wfl.Server {
 		public bool DSVyprav(string ixp, string lic, int porCislo, bool jeGex, out string returnCode, out string hlaska) {
 			hlaska = string.Empty;
 			returnCode = string.Empty;
-			bool flag = false;
+			bool vypraveno = false;
 			returnCode = this.DSVyprav(ixp, lic, porCislo, jeGex);
 			if (returnCode == "OK") {
-				flag = true;
+				vypraveno = true;
 			} else {
-				flag = false;
+				vypraveno = false;
 				if (returnCode.Contains("[STAV_OM=5]")) {
 					hlaska = returnCode.Replace("[STAV_OM=5]", "");
 				} else {
 					hlaska = GDsCommon.GetTextChybyDSVypraveni(returnCode);
 				}
 			}
-			return flag;
+			return vypraveno;
 		}
 
 		public bool ESATVyprav(string ixp, string lic, int porCislo, out string returnCode, out string hlaska) {
 			hlaska = string.Empty;
 			returnCode = string.Empty;
-			bool flag = false;
+			bool vypraveno = false;
 			returnCode = this.ESATVyprav(ixp, lic, porCislo);
 			if (returnCode == "OK") {
-				flag = true;
+				vypraveno = true;
 			} else {
-				flag = false;
+				vypraveno = false;
 				if (returnCode.Contains("[STAV_OM=5]")) {
 					hlaska = returnCode.Replace("[STAV_OM=5]", "");
 				} else {
 					hlaska = GDsCommon.GetTextChybyDSVypraveni(returnCode);
 				}
 			}
-			return flag;
+			return vypraveno;
 		}
 
 		internal GString DSNovaPrilohaZeStreamu(GString ixp, MemoryStream l_oStreamZprava, string titulek, GString popis, string soubor) {

@@ -249,12 +249,12 @@ public partial class GWflDs : GWflServerBase, ELDENIAServerGenerator482, IGWflDs
 	}
 	private bool DSGetParamSimulator()
 	{
-		bool flag = Configuration.GetDatabaseParameter("gin_isds_simula", "0") != "0";
-		if (flag)
+		bool simulator = Configuration.GetDatabaseParameter("gin_isds_simula", "0") != "0";
+		if (simulator)
 		{
 			base.Log.Debug((GLogString)"Wfl.S.GWflDs:DSGetParamSimulator Simulator zapnut !!!!!!!!!!!!!!!!!!!!!!! ");
 		}
-		return flag;
+		return simulator;
 	}
 	public DataTable DSStahniObalky(string aJmeno, string aHeslo, string certHash, string dmStatusFilter, bool jeGex, int typAut, DateTime a_dt_max)
 	{
@@ -273,10 +273,10 @@ public partial class GWflDs : GWflServerBase, ELDENIAServerGenerator482, IGWflDs
 		try
 		{
 			tRecordsArray pdmRecordsArray = null;
-			int num = Convert.ToInt32(0);
-			int databaseParameter = Configuration.GetDatabaseParameter("pod_isds_limit", 1000);
+			int offset = Convert.ToInt32(0);
+			int isdsLimit = Configuration.GetDatabaseParameter("pod_isds_limit", 1000);
 			DateTime lastdate = a_dt_max;
-			string text = null;
+			string orgUnit = null;
 			IsdsDmInfoWs isdsDmInfoWs = new IsdsDmInfoWs();
 			string cookiesContainer = new GGintcoo().NactiCookieIsds(1, MailboxCookie);
 			ProxyWs proxyWs = null;
@@ -315,20 +315,20 @@ public partial class GWflDs : GWflServerBase, ELDENIAServerGenerator482, IGWflDs
 				switch (typAut)
 				{
 				case 0:
-					proxyWs.GetListOfReceivedMessages(aJmeno, aHeslo, null, urlWs, a_dt_min, lastdate, text, dmStatusFilter, num, databaseParameter, GetIsdsVersion(jeGex), out pdmRecordsArray);
+					proxyWs.GetListOfReceivedMessages(aJmeno, aHeslo, null, urlWs, a_dt_min, lastdate, orgUnit, dmStatusFilter, offset, isdsLimit, GetIsdsVersion(jeGex), out pdmRecordsArray);
 					break;
 				case 10:
 				case 20:
-					proxyWs.GetListOfReceivedMessages(null, null, certHash, urlWs, a_dt_min, lastdate, text, dmStatusFilter, num, databaseParameter, GetIsdsVersion(jeGex), out pdmRecordsArray);
+					proxyWs.GetListOfReceivedMessages(null, null, certHash, urlWs, a_dt_min, lastdate, orgUnit, dmStatusFilter, offset, isdsLimit, GetIsdsVersion(jeGex), out pdmRecordsArray);
 					break;
 				case 30:
-					proxyWs.GetListOfReceivedMessages(aJmeno, aHeslo, certHash, urlWs, a_dt_min, lastdate, text, dmStatusFilter, num, databaseParameter, GetIsdsVersion(jeGex), out pdmRecordsArray);
+					proxyWs.GetListOfReceivedMessages(aJmeno, aHeslo, certHash, urlWs, a_dt_min, lastdate, orgUnit, dmStatusFilter, offset, isdsLimit, GetIsdsVersion(jeGex), out pdmRecordsArray);
 					break;
 				}
 			}
 			else
 			{
-				isdsDmInfoWs.GetListOfReceivedMessages(a_dt_min, lastdate, text, dmStatusFilter, num, databaseParameter, out pdmRecordsArray);
+				isdsDmInfoWs.GetListOfReceivedMessages(a_dt_min, lastdate, orgUnit, dmStatusFilter, offset, isdsLimit, out pdmRecordsArray);
 			}
 			base.Log.Debug((GLogString)"[DSStahniObalky] Ok");
 			if (pdmRecordsArray != null && pdmRecordsArray.dmRecord != null)
@@ -359,7 +359,7 @@ public partial class GWflDs : GWflServerBase, ELDENIAServerGenerator482, IGWflDs
 	public bool DSOznacKeStazeni(string aJmeno, string aHeslo, string certHash, string aiddz, bool jeGex, int typAut)
 	{
 		base.Log.Debug((GLogString)"[DSOznacKeStazeni] Start");
-		bool flag = false;
+		bool oznaceno = false;
 		try
 		{
 			IsdsDmInfoWs isdsDmInfoWs = new IsdsDmInfoWs();
@@ -411,14 +411,14 @@ public partial class GWflDs : GWflServerBase, ELDENIAServerGenerator482, IGWflDs
 				isdsDmInfoWs.ConfirmDelivery(aiddz);
 			}
 			base.Log.Debug((GLogString)"[DSOznacKeStazeni] Ok");
-			flag = true;
+			oznaceno = true;
 		}
 		catch (Exception innerException)
 		{
 			throw new GWflServerException(23100002, 23100004, innerException);
 		}
 		base.Log.Debug((GLogString)"[DSOznacKeStazeni] End");
-		return flag;
+		return oznaceno;
 	}
 	public IsdsAuthenticatonType GetIsdsVersion(bool jeGex)
 	{
@@ -440,17 +440,17 @@ public partial class GWflDs : GWflServerBase, ELDENIAServerGenerator482, IGWflDs
 		dataSet.EnforceConstraints = false;
 		SeznamDataTable seznam = dataSet.Seznam;
 		GWflDs gWflDs = new GWflDs();
-		bool flag = false;
-		bool flag2 = false;
+		bool jeMain = false;
+		bool jeGex = false;
 		try
 		{
-			string text = "";
+			string jmeno = "";
 			string heslo = "";
 			string hashCert = "";
 			Telvovio.Wfl.Interface.GGinsmbx gGinsmbx = new Telvovio.Wfl.Interface.GGinsmbx();
 			ArrayList arrayList = new ArrayList();
-			arrayList = LoadTabGinsmbx((TypMailboxu)3040, prizDebug, aIxsSu, iPodrizene: true, ref flag);
-			if (!flag)
+			arrayList = LoadTabGinsmbx((TypMailboxu)3040, prizDebug, aIxsSu, iPodrizene: true, ref jeMain);
+			if (!jeMain)
 			{
 				throw new GNonFatalException(23402244, 23421380);
 			}
@@ -461,14 +461,14 @@ public partial class GWflDs : GWflServerBase, ELDENIAServerGenerator482, IGWflDs
 				gWflDs.MailboxCookie = gGinsmbx.mailbox;
 				Telvovio.Gin.Server.GGinsmbx ginGinsmbx = new Telvovio.Gin.Server.GGinsmbx();
 				int typAut;
-				GInt16 gInt = ginGinsmbx.GetTypDbx(gString);
-				ginGinsmbx.NactiAutorizacniUdajeNekryptovane(gString, gInt, out text, out heslo, out hashCert, out typAut);
-				flag2 = gInt.Value == 40;
+				GInt16 typDbx = ginGinsmbx.GetTypDbx(gString);
+				ginGinsmbx.NactiAutorizacniUdajeNekryptovane(gString, typDbx, out jmeno, out heslo, out hashCert, out typAut);
+				jeGex = typDbx.Value == 40;
 				result?.Reset();
 				base.Log.Debug((GLogString)"filtr:-1, dat_od: {0}, dat_do: {1}", datOd, datDo);
-				result = gWflDs.DSStahniObalkyOdeslanychZprav(text, heslo, hashCert, "-1", datOd, datDo, flag2, typAut);
+				result = gWflDs.DSStahniObalkyOdeslanychZprav(jmeno, heslo, hashCert, "-1", datOd, datDo, jeGex, typAut);
 				base.Log.Debug((GLogString)"Pocet zásilek je: {0}", result.Rows.Count);
-				string typMbxText = IGWflCommon.GetTypMbxText(gInt);
+				string typMbxText = IGWflCommon.GetTypMbxText(typDbx);
 				if (result.Rows.Count > 0)
 				{
 					GInt16 stavOM = new GInt16();
@@ -477,7 +477,7 @@ public partial class GWflDs : GWflServerBase, ELDENIAServerGenerator482, IGWflDs
 					foreach (GDorucenkyDatovychZpravDataSet.SeznamRow row in result.Rows)
 					{
 						row.mailbox = gString.Trimmed;
-						row.typMbx = gInt;
+						row.typMbx = typDbx;
 						row.typMbx_txt = (GString)typMbxText;
 						row.odeslanoSystemem = (GBoolean)IsDatovaZpravaOdeslanaSystemem(new GString(row["idds"].ToString()), out stavOM, out stavDZ, out sDor);
 						row.stavOM = stavOM;
