@@ -123,7 +123,7 @@ namespace Telvovio.Wfl.Server
                 if (l_sIsZFOonly)
                 {
                     GWin32 l_oTmr = new GWin32();
-                    foreach (GString gstring in a_Ginsmbx)
+                    foreach (GString mailbox in a_Ginsmbx)
                     {
                         
                         Log.Debug("[ISDSStahniDorucenky] ISDSStahniDorucenky() - fáze 1 - start", new object[0]);
@@ -176,10 +176,10 @@ namespace Telvovio.Wfl.Server
                             // The increment happens before loading, so a mailbox that fails to
                             // load is still counted.
                             l_dSpolecny++;
-                            Log.Debug("LoadTabGinsmbx - mailbox -{0}",  gstring == (GString)null ? "" : ((object)(gstring)).ToString());
+                            Log.Debug("LoadTabGinsmbx - mailbox -{0}",  mailbox == (GString)null ? "" : ((object)(mailbox)).ToString());
                             // MailboxCookie is set to the current mailbox before any step that
                             // works with it.
-                            DcDbx = LoadTabGinsmbx(prizDebug, gstring);
+                            DcDbx = LoadTabGinsmbx(prizDebug, mailbox);
                             MailboxCookie = DcDbx.mailbox;
                         }
                         catch (Exception ex)
@@ -205,7 +205,7 @@ namespace Telvovio.Wfl.Server
                                 // count as "1". Only a trimmed value of exactly "1" allows
                                 // receipts to be downloaded.
                                 Database.SQL.SelectImmediate("select config from vas.ginspar where aktivita =100 and uroven_cfg = 5000 and subj_cfg=? AND param = ?", 
-                                    new Telvovio.General.IGDbType[] {gstring,  new GString("mbx_ds_stah_dor") }, metadata);
+                                    new Telvovio.General.IGDbType[] {mailbox,  new GString("mbx_ds_stah_dor") }, metadata);
                                 if ((metadata[0] == (GString)null || metadata[0].IsNullOrEmpty))
                                 {
                                     myValueMBX = "1";
@@ -229,7 +229,7 @@ namespace Telvovio.Wfl.Server
                             {
                                 l_dSpolecny--;
                                 Log.Debug("LoadTabGinsmbx - schránka není určena pro stahování doručenek - {0}",
-                                      gstring == (GString)null ? "" : ((object)(gstring)).ToString());
+                                      mailbox == (GString)null ? "" : ((object)(mailbox)).ToString());
                                 Ok = false;                            
                             }
                         }
@@ -242,7 +242,7 @@ namespace Telvovio.Wfl.Server
                             {
                                 l_dSpolecny--;
                                 Log.Debug("LoadTabGinsmbx - schránka je určena pouze pro vypravování - {0}",
-                                       gstring == (GString)null ? "" : ((object)(gstring)).ToString());
+                                       mailbox == (GString)null ? "" : ((object)(mailbox)).ToString());
 
                                 Ok = false;
                             }
@@ -256,7 +256,7 @@ namespace Telvovio.Wfl.Server
                             {
                                 l_dSpolecny--;
                                 Log.Debug("LoadTabGinsmbx - schránka je ve stavu klidu nelze s ní pracovat [mailbox/stav/vzkaz] - {0}/{1}/{2}",
-                                       gstring == (GString)null ? "" : ((object)(gstring)).ToString(), DcDbx.stav_klidu == (GInt16)null ? "" : ((object)DcDbx.stav_klidu).ToString(),
+                                       mailbox == (GString)null ? "" : ((object)(mailbox)).ToString(), DcDbx.stav_klidu == (GInt16)null ? "" : ((object)DcDbx.stav_klidu).ToString(),
                                        DcDbx.vzkaz_klidu == (GString)null ? "" : ((object)DcDbx.vzkaz_klidu).ToString());
                                 Ok = false;
                             }
@@ -269,8 +269,8 @@ namespace Telvovio.Wfl.Server
                                 //máme všechny vhodné schránky 
                                 Telvovio.Gin.Server.GGinsmbx gginsmbx = new Telvovio.Gin.Server.GGinsmbx();
                                 
-                                l_dTypMailboxu = gginsmbx.GetTypDbx(gstring);
-                                gginsmbx.NactiAutorizacniUdajeNekryptovane(gstring, l_dTypMailboxu, out l_sAN, out l_sAK, out l_sCER_PATH, out l_dRetAutorDSType);
+                                l_dTypMailboxu = gginsmbx.GetTypDbx(mailbox);
+                                gginsmbx.NactiAutorizacniUdajeNekryptovane(mailbox, l_dTypMailboxu, out l_sAN, out l_sAK, out l_sCER_PATH, out l_dRetAutorDSType);
                                 // Only the length of the password is logged, never the password
                                 // itself.
                                 Log.Debug("NactiAutorizacniUdajeNekryptovane - aut/jm/pass/cer - {0}/{1}/{2}/{3}",
@@ -522,7 +522,7 @@ namespace Telvovio.Wfl.Server
                                                         // envelope row, so that rows merged from several
                                                         // mailboxes can still be told apart in the combined
                                                         // result.
-                                                        lo_SeznamRow.mailbox = (GString)((object)(gstring)).ToString().Trim();
+                                                        lo_SeznamRow.mailbox = (GString)((object)(mailbox)).ToString().Trim();
                                                         lo_SeznamRow.typMbx = l_dTypMailboxu;
                                                         string l_sIdZpravy = ((object)lo_SeznamRow.idds).ToString();
                                                         GInt16 l_sStatus = null;
@@ -620,14 +620,14 @@ namespace Telvovio.Wfl.Server
                                                         {
                                                             try
                                                             {
-                                                                Log.Debug("StahniAUlozInfoDoruc-start: IdDZ/Mailbox: {0}/{1}", l_sIdZpravy == null ? "" : l_sIdZpravy.ToString(), gstring.IsNullOrEmpty ? "" : ((object)gstring).ToString());
+                                                                Log.Debug("StahniAUlozInfoDoruc-start: IdDZ/Mailbox: {0}/{1}", l_sIdZpravy == null ? "" : l_sIdZpravy.ToString(), mailbox.IsNullOrEmpty ? "" : ((object)mailbox).ToString());
 
-                                                                StahniAUlozInfoDoruc(prizDebug, new GString(l_sIdZpravy), gstring, jeGex, l_sStatus,
+                                                                StahniAUlozInfoDoruc(prizDebug, new GString(l_sIdZpravy), mailbox, jeGex, l_sStatus,
                                                                         l_dZpravaDoruceni, l_dZpravaDoruceniTmp, l_dZpravaOdeslani, out l_sIxp, out l_sLic, out l_dPorCislo,
                                                                         out l_sSDor, out iSelectedMbx, ref l_dPocetDoruc, ref l_dPocetDorucOK, ref l_dCelkemZpracovano,
                                                                         ref l_dPocetOdesStat4, ref l_dPocetOdesStat4OK, ref l_dPocetOdeslane, ref l_dPocetOdeslaneOK,
                                                                         ref s_s_Ch_y_b_a_mbx, ref l_sZprava, ref l_sVzted);
-                                                                Log.Debug("StahniAUlozInfoDoruc-stop: IdDZ/Mailbox: {0}/{1}", l_sIdZpravy == null ? "" : l_sIdZpravy.ToString(), gstring.IsNullOrEmpty ? "" : ((object)gstring).ToString());
+                                                                Log.Debug("StahniAUlozInfoDoruc-stop: IdDZ/Mailbox: {0}/{1}", l_sIdZpravy == null ? "" : l_sIdZpravy.ToString(), mailbox.IsNullOrEmpty ? "" : ((object)mailbox).ToString());
 
 
                                                                 // Each step reports problems through the per-mailbox
@@ -810,7 +810,7 @@ namespace Telvovio.Wfl.Server
                                             try
                                             {
                                                 // SaveInfoDeleteDZ - zaznamenat změny stavu
-                                                SaveInfoDeleteDZ(prizDebug, gstring, jeGex, l_dRetAutorDSType, l_sAN,
+                                                SaveInfoDeleteDZ(prizDebug, mailbox, jeGex, l_dRetAutorDSType, l_sAN,
                                                     l_sAK, l_sCER_PATH, l_dtMinVyprav, ref l_dPocetZmenaStavu, ref l_dPocetZmenaStavuISDS, ref l_dPocetZmenaStavuOK, ref s_s_Ch_y_b_a_mbx, ref l_sZprava);
 
                                                 if (s_s_Ch_y_b_a_mbx == "1") s_s_Ch_y_b_a = s_s_Ch_y_b_a_mbx;
@@ -865,7 +865,7 @@ namespace Telvovio.Wfl.Server
                                             try
                                             {
                                                 // SaveDZOdes - dotáhnout chybějící odeslané DZ pro vyřizovatele
-                                                SaveDZOdes(prizDebug, gstring, jeGex, ref l_dPocetOdeslane, ref l_dPocetOdeslaneOK, ref s_s_Ch_y_b_a_mbx, ref l_sZprava, ref l_sVzted);
+                                                SaveDZOdes(prizDebug, mailbox, jeGex, ref l_dPocetOdeslane, ref l_dPocetOdeslaneOK, ref s_s_Ch_y_b_a_mbx, ref l_sZprava, ref l_sVzted);
 
 
                                                 if (s_s_Ch_y_b_a_mbx == "1") s_s_Ch_y_b_a = s_s_Ch_y_b_a_mbx;
@@ -914,7 +914,7 @@ namespace Telvovio.Wfl.Server
                                             try
                                             {
                                                 // SaveDZDoruc - dotáhnout chybějící doručené DZ pro vyřizovatele
-                                                SaveDZDoruc(prizDebug, gstring, jeGex, ref l_dPocetDoruceneCh, ref l_dPocetDoruceneChOK, ref s_s_Ch_y_b_a_mbx, ref l_sZprava, ref l_sVzted);
+                                                SaveDZDoruc(prizDebug, mailbox, jeGex, ref l_dPocetDoruceneCh, ref l_dPocetDoruceneChOK, ref s_s_Ch_y_b_a_mbx, ref l_sZprava, ref l_sVzted);
 
                                                 if (s_s_Ch_y_b_a_mbx == "1") s_s_Ch_y_b_a = s_s_Ch_y_b_a_mbx;
                                                 Log.Debug("SaveDZDoruc-stop: l_s_Ch_y_b_a_mbx: {0}", s_s_Ch_y_b_a_mbx == null ? "" : s_s_Ch_y_b_a_mbx);
@@ -956,7 +956,7 @@ namespace Telvovio.Wfl.Server
                                         try
                                         {
                                             // SaveZFODoruc - dotáhnout chybějící ZFO doručenky DZ pro vyřizovatele
-                                            SaveZFODoruc(gstring, jeGex, ref l_dPocetZFO, ref l_dPocetZFOOK, ref s_s_Ch_y_b_a_mbx, ref l_sZprava, ref l_sVzted);
+                                            SaveZFODoruc(mailbox, jeGex, ref l_dPocetZFO, ref l_dPocetZFOOK, ref s_s_Ch_y_b_a_mbx, ref l_sZprava, ref l_sVzted);
 
                                             if (s_s_Ch_y_b_a_mbx == "1") s_s_Ch_y_b_a = s_s_Ch_y_b_a_mbx;
 
@@ -1005,7 +1005,7 @@ namespace Telvovio.Wfl.Server
                                             try
                                             {
                                                 // SaveDZEvent - opětovný dotaz na události dosud nedoručených
-                                                SaveDZEvent(prizDebug, gstring, jeGex, ref l_dPocetDZBezEvent, ref l_dPocetDZBezEventOK, ref s_s_Ch_y_b_a_mbx, ref l_sZprava, ref l_sVzted);
+                                                SaveDZEvent(prizDebug, mailbox, jeGex, ref l_dPocetDZBezEvent, ref l_dPocetDZBezEventOK, ref s_s_Ch_y_b_a_mbx, ref l_sZprava, ref l_sVzted);
 
                                                 if (s_s_Ch_y_b_a_mbx == "1") s_s_Ch_y_b_a = s_s_Ch_y_b_a_mbx;
                                                 Log.Debug("SaveDZEvent-stop: l_s_Ch_y_b_a_mbx: {0}", s_s_Ch_y_b_a_mbx == null ? "" : s_s_Ch_y_b_a_mbx);
@@ -1043,7 +1043,7 @@ namespace Telvovio.Wfl.Server
                                         try
                                         {
                                             // SaveInfoNedorucDZ - označit DZ, které nebudou doručitelné
-                                            SaveInfoNedorucDZ(prizDebug, gstring, jeGex, l_dRetAutorDSType, l_sAN, l_sAK,
+                                            SaveInfoNedorucDZ(prizDebug, mailbox, jeGex, l_dRetAutorDSType, l_sAN, l_sAK,
                                                 l_sCER_PATH, ref l_dPocetNedorucenych, ref l_dPocetNedorucenychOK, ref s_s_Ch_y_b_a_mbx, ref l_sZprava);
 
                                             if (s_s_Ch_y_b_a_mbx == "1") s_s_Ch_y_b_a = s_s_Ch_y_b_a_mbx;
@@ -1084,7 +1084,7 @@ namespace Telvovio.Wfl.Server
                                         try
                                         {
                                             // SaveDZVyprav - doplnit info k DZ, které neprošly fází 2
-                                            SaveDZVyprav(prizDebug, gstring, jeGex, ref l_dPocetVypravSouboru, ref l_dPocetVypravSouboruOK, ref s_s_Ch_y_b_a_mbx, ref l_sZprava);
+                                            SaveDZVyprav(prizDebug, mailbox, jeGex, ref l_dPocetVypravSouboru, ref l_dPocetVypravSouboruOK, ref s_s_Ch_y_b_a_mbx, ref l_sZprava);
 
                                             if (s_s_Ch_y_b_a_mbx == "1") s_s_Ch_y_b_a = s_s_Ch_y_b_a_mbx;
                                             Log.Debug("SaveDZVyprav-stop: l_s_Ch_y_b_a_mbx: {0}", s_s_Ch_y_b_a_mbx == null ? "" : s_s_Ch_y_b_a_mbx);

@@ -455,14 +455,14 @@ public partial class GWflDs : GWflServerBase, ELDENIAServerGenerator482, IGWflDs
 				throw new GNonFatalException(23402244, 23421380);
 			}
 			new GWin32();
-			foreach (GString gString in arrayList)
+			foreach (GString mailbox in arrayList)
 			{
-				gGinsmbx = gWflDs.LoadTabGinsmbx(prizDebug, gString);
+				gGinsmbx = gWflDs.LoadTabGinsmbx(prizDebug, mailbox);
 				gWflDs.MailboxCookie = gGinsmbx.mailbox;
 				Telvovio.Gin.Server.GGinsmbx ginGinsmbx = new Telvovio.Gin.Server.GGinsmbx();
 				int typAut;
-				GInt16 typDbx = ginGinsmbx.GetTypDbx(gString);
-				ginGinsmbx.NactiAutorizacniUdajeNekryptovane(gString, typDbx, out jmeno, out heslo, out hashCert, out typAut);
+				GInt16 typDbx = ginGinsmbx.GetTypDbx(mailbox);
+				ginGinsmbx.NactiAutorizacniUdajeNekryptovane(mailbox, typDbx, out jmeno, out heslo, out hashCert, out typAut);
 				jeGex = typDbx.Value == 40;
 				result?.Reset();
 				base.Log.Debug((GLogString)"filtr:-1, dat_od: {0}, dat_do: {1}", datOd, datDo);
@@ -476,7 +476,7 @@ public partial class GWflDs : GWflServerBase, ELDENIAServerGenerator482, IGWflDs
 					GInt16 sDor = new GInt16();
 					foreach (GDorucenkyDatovychZpravDataSet.SeznamRow row in result.Rows)
 					{
-						row.mailbox = gString.Trimmed;
+						row.mailbox = mailbox.Trimmed;
 						row.typMbx = typDbx;
 						row.typMbx_txt = (GString)typMbxText;
 						row.odeslanoSystemem = (GBoolean)IsDatovaZpravaOdeslanaSystemem(new GString(row["idds"].ToString()), out stavOM, out stavDZ, out sDor);
