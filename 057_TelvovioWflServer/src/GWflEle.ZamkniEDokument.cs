@@ -272,14 +272,14 @@ namespace Telvovio.Wfl.Server
         switch (source.GetValueOrDefault())
         {
           case GWflFilePreviewSource.ElDoc:
-            Tuple<GPrilohaDto, GWflPristupInfo> tuple1 = GWflFilePreviewHelpers.LoadElDoc(((GWflFileFetchAsyncDataDto) redactDto).ixp, null, null, null);
+            Tuple<GPrilohaDto, GWflPristupInfo> elDoc = GWflFilePreviewHelpers.LoadElDoc(((GWflFileFetchAsyncDataDto) redactDto).ixp, null, null, null);
             // When the request carries no ixb, the key of the loaded electronic document is used.
-            GString ixb = ((GDbType) ((GWflFileFetchAsyncDataDto) redactDto).ixb)?.IsNull ?? true ? tuple1.Item1.ixb : ((GWflFileFetchAsyncDataDto) redactDto).ixb;
+            GString ixb = ((GDbType) ((GWflFileFetchAsyncDataDto) redactDto).ixb)?.IsNull ?? true ? elDoc.Item1.ixb : ((GWflFileFetchAsyncDataDto) redactDto).ixb;
             // When no version is given, the latest version of the document is redacted.
             return this.RedactAndSaveFile(((GWflFileFetchAsyncDataDto) redactDto).ixp, ixb, ((GDbType) ((GWflFileFetchAsyncDataDto) redactDto).verze)?.IsNull ?? true ? new GWflEle().GetPosledniVerzeEDokumentu(ixb, true, false) : ((GWflFileFetchAsyncDataDto) redactDto).verze, TypElpEpxEnum.Obraz, redactingFields, (string) ((GWflFileFetchAsyncDataDto) redactDto).guid, (GString) null);
           case GWflFilePreviewSource.Attachment:
-            Tuple<GPrilohaDto, GWflPristupInfo> tuple2 = GWflFilePreviewHelpers.LoadAttachment(((GWflFileFetchAsyncDataDto) redactDto).ixp, ((GWflFileFetchAsyncDataDto) redactDto).porCislo, ((GWflFileFetchAsyncDataDto) redactDto).ixb, ((GWflFileFetchAsyncDataDto) redactDto).verze, null, null);
-            return this.RedactAndSaveFile(((GWflFileFetchAsyncDataDto) redactDto).ixp, tuple2.Item1.ixb, ((GWflFileFetchAsyncDataDto) redactDto).verze ?? GInt32.Null, TypElpEpxEnum.Priloha, redactingFields, (string) ((GWflFileFetchAsyncDataDto) redactDto).guid);
+            Tuple<GPrilohaDto, GWflPristupInfo> priloha = GWflFilePreviewHelpers.LoadAttachment(((GWflFileFetchAsyncDataDto) redactDto).ixp, ((GWflFileFetchAsyncDataDto) redactDto).porCislo, ((GWflFileFetchAsyncDataDto) redactDto).ixb, ((GWflFileFetchAsyncDataDto) redactDto).verze, null, null);
+            return this.RedactAndSaveFile(((GWflFileFetchAsyncDataDto) redactDto).ixp, priloha.Item1.ixb, ((GWflFileFetchAsyncDataDto) redactDto).verze ?? GInt32.Null, TypElpEpxEnum.Priloha, redactingFields, (string) ((GWflFileFetchAsyncDataDto) redactDto).guid);
         }
       }
       return (GString) null;
@@ -384,22 +384,22 @@ namespace Telvovio.Wfl.Server
         switch (source.GetValueOrDefault())
         {
           case GWflFilePreviewSource.ElDoc:
-            Tuple<GPrilohaDto, GWflPristupInfo> tuple1 = GWflFilePreviewHelpers.LoadElDoc(((GWflFileFetchAsyncDataDto) redactDto).ixp, null, null, null);
-            GInt32 posledniVerze = gwflEle.GetPosledniVerzeEDokumentu(tuple1.Item1.ixb, true, false);
+            Tuple<GPrilohaDto, GWflPristupInfo> elDoc = GWflFilePreviewHelpers.LoadElDoc(((GWflFileFetchAsyncDataDto) redactDto).ixp, null, null, null);
+            GInt32 posledniVerze = gwflEle.GetPosledniVerzeEDokumentu(elDoc.Item1.ixb, true, false);
             // A preview file found by guid takes precedence. Only a file exported here is deleted
             // afterwards, so the preview file stays for a later save.
-            string path1 = souborNahledu ?? gwflEle.OtevriEDokumentDoSouboru(tuple1.Item1.ixb, posledniVerze);
-            List<GPdfPageDto> gpdfPageDtoList1 = GRedactingUtils.GetResultForTemplates(path1, redactDto.templates);
+            string souborElDoc = souborNahledu ?? gwflEle.OtevriEDokumentDoSouboru(elDoc.Item1.ixb, posledniVerze);
+            List<GPdfPageDto> strankyElDoc = GRedactingUtils.GetResultForTemplates(souborElDoc, redactDto.templates);
             if (souborNahledu == null)
-              GSupportCommon.TryDeleteFile(path1, (GDocConvLog) null);
-            return gpdfPageDtoList1;
+              GSupportCommon.TryDeleteFile(souborElDoc, (GDocConvLog) null);
+            return strankyElDoc;
           case GWflFilePreviewSource.Attachment:
-            Tuple<GPrilohaDto, GWflPristupInfo> tuple2 = GWflFilePreviewHelpers.LoadAttachment(((GWflFileFetchAsyncDataDto) redactDto).ixp, ((GWflFileFetchAsyncDataDto) redactDto).porCislo, ((GWflFileFetchAsyncDataDto) redactDto).ixb, ((GWflFileFetchAsyncDataDto) redactDto).verze, null, null);
-            string path2 = souborNahledu ?? gwflEle.OtevriEDokumentDoSouboru(tuple2.Item1.ixb, ((GWflFileFetchAsyncDataDto) redactDto).verze ?? GInt32.Null);
-            List<GPdfPageDto> gpdfPageDtoList2 = GRedactingUtils.GetResultForTemplates(path2, redactDto.templates);
+            Tuple<GPrilohaDto, GWflPristupInfo> priloha = GWflFilePreviewHelpers.LoadAttachment(((GWflFileFetchAsyncDataDto) redactDto).ixp, ((GWflFileFetchAsyncDataDto) redactDto).porCislo, ((GWflFileFetchAsyncDataDto) redactDto).ixb, ((GWflFileFetchAsyncDataDto) redactDto).verze, null, null);
+            string souborPrilohy = souborNahledu ?? gwflEle.OtevriEDokumentDoSouboru(priloha.Item1.ixb, ((GWflFileFetchAsyncDataDto) redactDto).verze ?? GInt32.Null);
+            List<GPdfPageDto> strankyPrilohy = GRedactingUtils.GetResultForTemplates(souborPrilohy, redactDto.templates);
             if (souborNahledu == null)
-              GSupportCommon.TryDeleteFile(path2, (GDocConvLog) null);
-            return gpdfPageDtoList2;
+              GSupportCommon.TryDeleteFile(souborPrilohy, (GDocConvLog) null);
+            return strankyPrilohy;
         }
       }
       return new List<GPdfPageDto>();
