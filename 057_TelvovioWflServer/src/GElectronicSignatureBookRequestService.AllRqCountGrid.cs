@@ -40,30 +40,30 @@ namespace Telvovio.Wfl.Server
 			// every table-qualified condition built afterwards follows this choice.
 			bool aktivniTabulka = true;
 			TypPozadavkuEpk? typPozadavkuEpk = null;
-			foreach (GFilter<GPodpisovaKnihaFilter> gfilter_ in Rq.Filters)
+			foreach (GFilter<GPodpisovaKnihaFilter> filtr in Rq.Filters)
 			{
-				if (gfilter_.FilterId == GPodpisovaKnihaFilter.ODat || gfilter_.FilterId == GPodpisovaKnihaFilter.DoDat || gfilter_.FilterId == GPodpisovaKnihaFilter.OD)
+				if (filtr.FilterId == GPodpisovaKnihaFilter.ODat || filtr.FilterId == GPodpisovaKnihaFilter.DoDat || filtr.FilterId == GPodpisovaKnihaFilter.OD)
 				{
-					if (gfilter_.Values != null && gfilter_.Values.Length == 2)
+					if (filtr.Values != null && filtr.Values.Length == 2)
 					{
 						// The upper bound is the day after the second date, so the range is
 						// half-open and includes the whole last day; for example 1.3. to 5.3.
 						// becomes >= 1.3. and < 6.3.
-						GDateTime datumOd = new GDateTime(new GDate(DateTime.Parse(gfilter_.Values[0].ToString())));
-						GDateTime datumDo = new GDateTime(new GDate(DateTime.Parse(gfilter_.Values[1].ToString())).AddDays(1.0));
-						if (gfilter_.FilterId == GPodpisovaKnihaFilter.OD)
+						GDateTime datumOd = new GDateTime(new GDate(DateTime.Parse(filtr.Values[0].ToString())));
+						GDateTime datumDo = new GDateTime(new GDate(DateTime.Parse(filtr.Values[1].ToString())).AddDays(1.0));
+						if (filtr.FilterId == GPodpisovaKnihaFilter.OD)
 						{
 							datumVyrizeni.State = (GBoolean)true;
 							datumVyrizeni.DatumOd = datumOd;
 							datumVyrizeni.DatumDo = datumDo;
 						}
-						if (gfilter_.FilterId == GPodpisovaKnihaFilter.DoDat)
+						if (filtr.FilterId == GPodpisovaKnihaFilter.DoDat)
 						{
 							datumVyrizPlan.State = (GBoolean)true;
 							datumVyrizPlan.DatumOd = datumOd;
 							datumVyrizPlan.DatumDo = datumDo;
 						}
-						if (gfilter_.FilterId == GPodpisovaKnihaFilter.ODat)
+						if (filtr.FilterId == GPodpisovaKnihaFilter.ODat)
 						{
 							datumPozad.State = (GBoolean)true;
 							datumPozad.DatumOd = datumOd;
@@ -71,39 +71,39 @@ namespace Telvovio.Wfl.Server
 						}
 					}
 				}
-				if (gfilter_.FilterId == GPodpisovaKnihaFilter.DatumKdy)
+				if (filtr.FilterId == GPodpisovaKnihaFilter.DatumKdy)
 				{
-					datumKdy = gfilter_.Value.ToString();
+					datumKdy = filtr.Value.ToString();
 				}
-				if (gfilter_.FilterId == GPodpisovaKnihaFilter.EpkSeznam)
+				if (filtr.FilterId == GPodpisovaKnihaFilter.EpkSeznam)
 				{
-					epkSeznam = gfilter_.Value.ToString();
+					epkSeznam = filtr.Value.ToString();
 				}
-				if (gfilter_.FilterId == GPodpisovaKnihaFilter.typ_seznamu)
+				if (filtr.FilterId == GPodpisovaKnihaFilter.typ_seznamu)
 				{
-					typSeznamuEpk_ = (TypSeznamuEpk)int.Parse(gfilter_.Value.ToString());
+					typSeznamuEpk_ = (TypSeznamuEpk)int.Parse(filtr.Value.ToString());
 				}
-				if (gfilter_.FilterId == GPodpisovaKnihaFilter.zpus_vyriz)
+				if (filtr.FilterId == GPodpisovaKnihaFilter.zpus_vyriz)
 				{
-					gwflczpvEnum = (GWflczpvEnum)int.Parse(gfilter_.Value.ToString());
+					gwflczpvEnum = (GWflczpvEnum)int.Parse(filtr.Value.ToString());
 				}
-				if (gfilter_.FilterId == GPodpisovaKnihaFilter.TypKomu)
+				if (filtr.FilterId == GPodpisovaKnihaFilter.TypKomu)
 				{
-					typKomu = int.Parse(gfilter_.Value.ToString());
+					typKomu = int.Parse(filtr.Value.ToString());
 				}
-				if (gfilter_.FilterId == GPodpisovaKnihaFilter.zpusob_vyrizeni)
+				if (filtr.FilterId == GPodpisovaKnihaFilter.zpusob_vyrizeni)
 				{
-					epkZpusobVyrizeniEnum = (EpkZpusobVyrizeniEnum)int.Parse(gfilter_.Value.ToString());
+					epkZpusobVyrizeniEnum = (EpkZpusobVyrizeniEnum)int.Parse(filtr.Value.ToString());
 				}
-				if (gfilter_.FilterId == GPodpisovaKnihaFilter.CisloSo)
+				if (filtr.FilterId == GPodpisovaKnihaFilter.CisloSo)
 				{
 					// The CisloSo value is parsed but not kept, so a non-numeric value still
 					// throws a FormatException here.
-					int.Parse(gfilter_.Value.ToString());
+					int.Parse(filtr.Value.ToString());
 				}
-				if (gfilter_.FilterId == GPodpisovaKnihaFilter.typ_pozadavku)
+				if (filtr.FilterId == GPodpisovaKnihaFilter.typ_pozadavku)
 				{
-					typPozadavkuEpk = (TypPozadavkuEpk)int.Parse(gfilter_.Value.ToString());
+					typPozadavkuEpk = (TypPozadavkuEpk)int.Parse(filtr.Value.ToString());
 				}
 			}
 			if (typSeznamuEpk_ == (TypSeznamuEpk)99)
@@ -499,27 +499,27 @@ namespace Telvovio.Wfl.Server
 			GEpkDateTimeDto datumVyrizeni = new GEpkDateTimeDto();
 			GEpkDateTimeDto datumVyrizPlan = new GEpkDateTimeDto();
 			GEpkDateTimeDto datumPozad = new GEpkDateTimeDto();
-			foreach (GFilter<GPodpisovaKnihaFilter> gfilter_ in Rq.Filters)
+			foreach (GFilter<GPodpisovaKnihaFilter> filtr in Rq.Filters)
 			{
-				if (gfilter_.FilterId == GPodpisovaKnihaFilter.ODat || gfilter_.FilterId == GPodpisovaKnihaFilter.DoDat || gfilter_.FilterId == GPodpisovaKnihaFilter.OD)
+				if (filtr.FilterId == GPodpisovaKnihaFilter.ODat || filtr.FilterId == GPodpisovaKnihaFilter.DoDat || filtr.FilterId == GPodpisovaKnihaFilter.OD)
 				{
-					if (gfilter_.Values != null && gfilter_.Values.Length == 2)
+					if (filtr.Values != null && filtr.Values.Length == 2)
 					{
-						GDateTime datumOd = new GDateTime(new GDate(DateTime.Parse(gfilter_.Values[0].ToString())));
-						GDateTime datumDo = new GDateTime(new GDate(DateTime.Parse(gfilter_.Values[1].ToString())).AddDays(1.0));
-						if (gfilter_.FilterId == GPodpisovaKnihaFilter.OD)
+						GDateTime datumOd = new GDateTime(new GDate(DateTime.Parse(filtr.Values[0].ToString())));
+						GDateTime datumDo = new GDateTime(new GDate(DateTime.Parse(filtr.Values[1].ToString())).AddDays(1.0));
+						if (filtr.FilterId == GPodpisovaKnihaFilter.OD)
 						{
 							datumVyrizeni.State = (GBoolean)true;
 							datumVyrizeni.DatumOd = datumOd;
 							datumVyrizeni.DatumDo = datumDo;
 						}
-						if (gfilter_.FilterId == GPodpisovaKnihaFilter.DoDat)
+						if (filtr.FilterId == GPodpisovaKnihaFilter.DoDat)
 						{
 							datumVyrizPlan.State = (GBoolean)true;
 							datumVyrizPlan.DatumOd = datumOd;
 							datumVyrizPlan.DatumDo = datumDo;
 						}
-						if (gfilter_.FilterId == GPodpisovaKnihaFilter.ODat)
+						if (filtr.FilterId == GPodpisovaKnihaFilter.ODat)
 						{
 							datumPozad.State = (GBoolean)true;
 							datumPozad.DatumOd = datumOd;
@@ -657,25 +657,25 @@ namespace Telvovio.Wfl.Server
 				// ignored.
 				GSelectBuilder gselectBuilder = this.GetRqCountBaseSb(Rq, false);
 				GSelectBuilder gselectBuilder2 = this.GetRqCountBaseSb(Rq, true);
-				List<GPodpisovaKnihaPocetZadostiZpusVyrizDto> list = gselectBuilder.UnionAll(gselectBuilder2).ExecuteRequest<GPodpisovaKnihaPocetZadostiZpusVyrizDto>(this, Rq).Data.ToList<GPodpisovaKnihaPocetZadostiZpusVyrizDto>();
-				for (int i = 0; i < list.Count; i++)
+				List<GPodpisovaKnihaPocetZadostiZpusVyrizDto> pocty = gselectBuilder.UnionAll(gselectBuilder2).ExecuteRequest<GPodpisovaKnihaPocetZadostiZpusVyrizDto>(this, Rq).Data.ToList<GPodpisovaKnihaPocetZadostiZpusVyrizDto>();
+				for (int i = 0; i < pocty.Count; i++)
 				{
-					GPodpisovaKnihaPocetZadostiZpusVyrizDto gpodpisovaKnihaPocetZadostiZpusVyrizDto_ = list[i];
-					if (gpodpisovaKnihaPocetZadostiZpusVyrizDto_.zpus_vyriz == (GInt32)0)
+					GPodpisovaKnihaPocetZadostiZpusVyrizDto radek = pocty[i];
+					if (radek.zpus_vyriz == (GInt32)0)
 					{
-						gpodpisovaKnihaPocetZadostiDto.nevyrizeno = gpodpisovaKnihaPocetZadostiZpusVyrizDto_.pocet;
+						gpodpisovaKnihaPocetZadostiDto.nevyrizeno = radek.pocet;
 					}
 					else
 					{
-						if (gpodpisovaKnihaPocetZadostiZpusVyrizDto_.zpus_vyriz == (GInt32)1)
+						if (radek.zpus_vyriz == (GInt32)1)
 						{
-							gpodpisovaKnihaPocetZadostiDto.vyrizeno = gpodpisovaKnihaPocetZadostiZpusVyrizDto_.pocet;
+							gpodpisovaKnihaPocetZadostiDto.vyrizeno = radek.pocet;
 						}
 						else
 						{
-							if (gpodpisovaKnihaPocetZadostiZpusVyrizDto_.zpus_vyriz == (GInt32)2)
+							if (radek.zpus_vyriz == (GInt32)2)
 							{
-								gpodpisovaKnihaPocetZadostiDto.vraceno = gpodpisovaKnihaPocetZadostiZpusVyrizDto_.pocet;
+								gpodpisovaKnihaPocetZadostiDto.vraceno = radek.pocet;
 							}
 						}
 					}

@@ -199,11 +199,11 @@ namespace Telvovio.Wfl.Server
       if (filtry.Statistics == (byte) 0)
       {
         // A missing parameter reads as "0", which turns the sign-type breakdown off.
-        string str = this.Configuration.GetDatabaseParameter("epk_shsigtypfil", "0");
+        string epkShsigtypfil = this.Configuration.GetDatabaseParameter("epk_shsigtypfil", "0");
         // The breakdown runs only for the own-and-follow-up list read from the active table with
         // the parameter set to 1. If the received-to-file block ran, the table is then "wflhzps"
         // and this branch is skipped.
-        if (filtry.TypSeznamu == Telvovio.Wfl.Interface.TypSeznamuEpk.VlastniVNavazujici && wflTabulka == "wflszps" && str == "1")
+        if (filtry.TypSeznamu == Telvovio.Wfl.Interface.TypSeznamuEpk.VlastniVNavazujici && wflTabulka == "wflszps" && epkShsigtypfil == "1")
         {
           // Each sign type gets its own copy of the base where builder, so the template conditions
           // of one type do not leak into the others.
