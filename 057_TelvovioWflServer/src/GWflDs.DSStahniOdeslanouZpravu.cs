@@ -87,12 +87,12 @@ namespace Telvovio.Wfl.Server
                 Telvovio.Ids2.Interface.v3xsd_vodz.tStatus stat = new Telvovio.Ids2.Interface.v3xsd_vodz.tStatus();
                 stat.dmStatusCode = aibResponse.Output.dmStatus.dmStatusCode;
                 stat.dmStatusMessage = aibResponse.Output.dmStatus.dmStatusMessage;
-                string str = "";
+                string vypravStatus = "";
 
                // A non-OK upload status is logged and handed to the failure handler, but execution
                // goes on, so the attachment id check below still decides whether the method
                // throws.
-               if (!IsVODZVypravOK(ref str, stat))
+               if (!IsVODZVypravOK(ref vypravStatus, stat))
                {
                     // Logování chybové odpovědi isds-vodz
                     GLogEngineExtensions.Debug(base.Log, "VODZ tStatus: {0}  {1}", stat.dmStatusCode, stat.dmStatusMessage);

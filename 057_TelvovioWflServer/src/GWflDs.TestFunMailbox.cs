@@ -477,24 +477,24 @@ namespace Telvovio.Wfl.Server
       #endregion
       Log.Debug("[SaveHistMailbox] GWflDs - method: SaveHistMailbox: [006]");
 
-      gspg_hist_mbx_01 obj = null;
-      obj = new gspg_hist_mbx_01(Database);
+      gspg_hist_mbx_01 histMbx = null;
+      histMbx = new gspg_hist_mbx_01(Database);
       Log.Debug("[SaveHistMailbox] GWflDs - method: SaveHistMailbox: [007]");
       // spuštění procedury
       try
       {
         // nastavení vstupních parametrů
-        obj.SetInParams(SessionInfo.LogPorCislo, new GInt16(0), aMailbox, aPorCislo, aTypAkceMbx, aVyslAkceMbx, aGorErr, aDbErr, oTxtErr, aRezim);
+        histMbx.SetInParams(SessionInfo.LogPorCislo, new GInt16(0), aMailbox, aPorCislo, aTypAkceMbx, aVyslAkceMbx, aGorErr, aDbErr, oTxtErr, aRezim);
         Log.Debug("[SaveHistMailbox] GWflDs - method: SaveHistMailbox: [008]");
         // spuštění procedury
-        obj.Execute();
+        histMbx.Execute();
         Log.Debug("[SaveHistMailbox] GWflDs - method: SaveHistMailbox: [009]");
         // The return value is 1 only after the procedure runs without throwing. Every failure path
         // throws instead of returning 0.
         lRetVal = 1;
         // This is the history row number that the procedure returned. The caller passes it back as
         // aPorCislo in a later mode 1 write.
-        oPorCislo = obj.out_por_cislo;
+        oPorCislo = histMbx.out_por_cislo;
 
         // vlastního id transakce
         if (newTransaction)
@@ -510,7 +510,7 @@ namespace Telvovio.Wfl.Server
 
         // The procedure's own error fields are logged before the exception is wrapped, because the
         // wrapped GException does not carry them.
-        Log.Debug("Chyba - SaveHistMailbox: {0} - SQL - {1}|{2}|{3}|{4}|{5}|", GetErrorMessage(ex), obj.GinErrCode, obj.GinSqlErr, obj.GinIsamErr, obj.GinTxtErr, obj.GinLokErr);
+        Log.Debug("Chyba - SaveHistMailbox: {0} - SQL - {1}|{2}|{3}|{4}|{5}|", GetErrorMessage(ex), histMbx.GinErrCode, histMbx.GinSqlErr, histMbx.GinIsamErr, histMbx.GinTxtErr, histMbx.GinLokErr);
         throw new GException(23100012, 23100007, ex);
       }
       finally
@@ -688,16 +688,16 @@ namespace Telvovio.Wfl.Server
       if (newTransaction)
         ReinitServerContext();
 
-      gspg_fun_schr_01 obj = new gspg_fun_schr_01(Database);
+      gspg_fun_schr_01 funSchr = new gspg_fun_schr_01(Database);
 
       // spuštění procedury
       try
       {
         // nastavení vstupních parametrů
-        obj.SetInParams(SessionInfo.LogPorCislo, new GInt16(0), rezim);
+        funSchr.SetInParams(SessionInfo.LogPorCislo, new GInt16(0), rezim);
 
         // spuštění procedury
-        obj.Execute();
+        funSchr.Execute();
 
         // vlastního id transakce
         if (newTransaction)
@@ -705,7 +705,7 @@ namespace Telvovio.Wfl.Server
 
         // The row count is read after the commit. The listing rows under LogPorCislo are then read
         // on the same connection.
-        lRetVal = obj.o_pocet_r_vypisu;
+        lRetVal = funSchr.o_pocet_r_vypisu;
 
         // zjišťování obsahu vypisu
         if (lRetVal > 0)
@@ -739,7 +739,7 @@ namespace Telvovio.Wfl.Server
 
         // o_lok_err is used as the message of the inner exception, so the procedure's local error
         // text survives the wrapping.
-        throw new GWflServerException(23100014, 23100008, new Exception(obj.o_lok_err.Trimmed, _e));
+        throw new GWflServerException(23100014, 23100008, new Exception(funSchr.o_lok_err.Trimmed, _e));
       }
       catch (GNonFatalSplException _e)
       {
@@ -747,7 +747,7 @@ namespace Telvovio.Wfl.Server
 
         // A non-fatal procedure error stays non-fatal, and the user error text is passed through
         // unchanged.
-        throw new GNonFatalException(23100013, 23400000, new Exception(obj.o_lok_err.Trimmed, _e), _e.UserErrorText);
+        throw new GNonFatalException(23100013, 23400000, new Exception(funSchr.o_lok_err.Trimmed, _e), _e.UserErrorText);
       }
       catch (Exception ex)
       {
