@@ -62,7 +62,7 @@ namespace Telvovio.Wfl.Server
             {
                 // Builds one "?" placeholder per agenda, e.g. three agendas give "?,?,?", to match
                 // the AgendyJehoZastupu values bound in the IN clause.
-                InListAgenForZast = string.Join(",", AgendyJehoZastupu.Select(num => "?"));
+                InListAgenForZast = string.Join(",", AgendyJehoZastupu.Select(agenda => "?"));
             }
 
 

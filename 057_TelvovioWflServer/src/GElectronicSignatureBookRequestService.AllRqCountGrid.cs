@@ -122,12 +122,12 @@ namespace Telvovio.Wfl.Server
 			{
 				throw new GNonFatalException(32000127, 32000005, Array.Empty<object>());
 			}
-			string text = "";
+			string agendyQm = "";
 			if (agendy != null && agendy.Count > 0)
 			{
 				// One "?" placeholder per agenda code; the codes are bound later through
 				// list.ToArray(), so the placeholder count and the list stay in step.
-				text = string.Join<string>(",", from num in agendy
+				agendyQm = string.Join<string>(",", from agenda in agendy
 											   select "?");
 			}
 			// ssl_epk_plus chooses which request-type columns are counted. -1 gives a reduced set,
@@ -223,21 +223,21 @@ namespace Telvovio.Wfl.Server
 						}
 						if (indetermined != null && indetermined.Count > 0)
 						{
-							string str2 = string.Join<string>(",", from num in indetermined
+							string indeterminedQm = string.Join<string>(",", from ixsDpo in indetermined
 																   select "?");
-							gselectBuilder.AddQm("count(case when " + podminkaTypPozad + " and ixs_dpo in (" + str2 + ") then 1 else null end) as indetermined", "", indetermined.ToArray());
+							gselectBuilder.AddQm("count(case when " + podminkaTypPozad + " and ixs_dpo in (" + indeterminedQm + ") then 1 else null end) as indetermined", "", indetermined.ToArray());
 						}
 						if (personalCert != null && personalCert.Count > 0)
 						{
-							string str3 = string.Join<string>(",", from num in personalCert
+							string personalCertQm = string.Join<string>(",", from ixsDpo in personalCert
 																   select "?");
-							gselectBuilder.AddQm("count(case when " + podminkaTypPozad + " and ixs_dpo in (" + str3 + ") then 1 else null end) as personalCert", "", personalCert.ToArray());
+							gselectBuilder.AddQm("count(case when " + podminkaTypPozad + " and ixs_dpo in (" + personalCertQm + ") then 1 else null end) as personalCert", "", personalCert.ToArray());
 						}
 						if (seal != null && seal.Count > 0)
 						{
-							string str4 = string.Join<string>(",", from num in seal
+							string sealQm = string.Join<string>(",", from ixsDpo in seal
 																   select "?");
-							gselectBuilder.AddQm("count(case when " + podminkaTypPozad + " and ixs_dpo in (" + str4 + ") then 1 else null end) as seal", "", seal.ToArray());
+							gselectBuilder.AddQm("count(case when " + podminkaTypPozad + " and ixs_dpo in (" + sealQm + ") then 1 else null end) as seal", "", seal.ToArray());
 						}
 					}
 				}
@@ -437,9 +437,9 @@ namespace Telvovio.Wfl.Server
 			{
 				gselectBuilder.Where(string.Format("{0}.aktivita = 100", aktivniTabulka ? "wflszps" : "wflhzps"));
 			}
-			if (text != null && text != "")
+			if (agendyQm != null && agendyQm != "")
 			{
-				gselectBuilder.Where(string.Format("{0}.typ_ag_prim in ({1})", aktivniTabulka ? "wflszps" : "wflhzps", text), agendy.ToArray());
+				gselectBuilder.Where(string.Format("{0}.typ_ag_prim in ({1})", aktivniTabulka ? "wflszps" : "wflhzps", agendyQm), agendy.ToArray());
 			}
 			// When NastavitStupenUtajeni returns true, rows with priz_zob_zast = 0 are excluded.
 			if (this.NastavitStupenUtajeni())
@@ -535,10 +535,10 @@ namespace Telvovio.Wfl.Server
 			{
 				throw new GNonFatalException(32000158, 32000005, Array.Empty<object>());
 			}
-			string text = "";
+			string agendyQm = "";
 			if (agendy != null && agendy.Count > 0)
 			{
-				text = string.Join<string>(",", from num in agendy
+				agendyQm = string.Join<string>(",", from agenda in agendy
 											   select "?");
 			}
 			int sslEpkPlus = this.Configuration.GetDatabaseParameter<int>("ssl_epk_plus", 1);
@@ -603,9 +603,9 @@ namespace Telvovio.Wfl.Server
 				this.SessionInfo.IxsFun
 			});
 			gselectBuilder.Where(string.Format("{0}.aktivita = 100", IsAktivniTable ? "wflszps" : "wflhzps"));
-			if (text != null && text != "")
+			if (agendyQm != null && agendyQm != "")
 			{
-				gselectBuilder.Where(string.Format("{0}.typ_ag_prim in ({1})", IsAktivniTable ? "wflszps" : "wflhzps", text), agendy.ToArray());
+				gselectBuilder.Where(string.Format("{0}.typ_ag_prim in ({1})", IsAktivniTable ? "wflszps" : "wflhzps", agendyQm), agendy.ToArray());
 			}
 			if (this.NastavitStupenUtajeni())
 			{

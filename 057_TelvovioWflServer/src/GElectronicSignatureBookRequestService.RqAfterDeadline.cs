@@ -151,8 +151,8 @@ namespace Telvovio.Wfl.Server
 
             // Converting through GDate keeps only the date part, so "overdue" means the planned
             // date is before today's midnight.
-            GDateTime gDateTime = new GDateTime((DateTime)new GDate(DateTime.Now));
-            gSelectBuilder.Where("wflszps.dat_vyriz_plan < ?", gDateTime);
+            GDateTime dnes = new GDateTime((DateTime)new GDate(DateTime.Now));
+            gSelectBuilder.Where("wflszps.dat_vyriz_plan < ?", dnes);
             gSelectBuilder.Where("wflszps.zpus_vyriz = 0");
             gSelectBuilder.Where("wflszps.aktivita = 100");
             List<GInt32> TypPozadPod = new List<GInt32>();
@@ -162,7 +162,7 @@ namespace Telvovio.Wfl.Server
 
             if (agendy != null && agendy.Count > 0)
             {
-                string updatePlaceholder = string.Join(",", agendy.Select((GInt16 num) => "?"));
+                string updatePlaceholder = string.Join(",", agendy.Select((GInt16 agenda) => "?"));
                 string sql2 = $"wflszps.typ_ag_prim in ({updatePlaceholder})";
                 parameters = agendy.ToArray();
                 gSelectBuilder.Where(sql2, parameters);
@@ -206,7 +206,7 @@ namespace Telvovio.Wfl.Server
             string updatePlaceHolder = "";
             if (agendy != null && agendy.Count > 0)
             {
-                updatePlaceHolder = string.Join(",", agendy.Select((GInt16 num) => "?"));
+                updatePlaceHolder = string.Join(",", agendy.Select((GInt16 agenda) => "?"));
             }
 
             GSelectBuilder gSelectBuilder = new GSelectBuilder();
@@ -230,12 +230,12 @@ namespace Telvovio.Wfl.Server
                 gSelectBuilder.AddQm(string.Format("count(case when wflszps.uzo = '5' and wflszps.zpus_vyriz = 0 and {0} then 1 else null end) as Purple", sql), "", parameters);
             }
 
-            GDateTime gDateTime = new GDateTime((DateTime)new GDate(DateTime.Now));
+            GDateTime dnes = new GDateTime((DateTime)new GDate(DateTime.Now));
             // gin_epk_updoter is the "due soon" window in days. For example, 3 checks tomorrow
             // through today+3. With the default of 0 the upper bound is today, before the lower
             // bound, so the count is always zero.
             int ginEpkUpdoter = Configuration.GetDatabaseParameter("gin_epk_updoter", 0);
-            datumy.Add(gDateTime);
+            datumy.Add(dnes);
             // Each count expression binds its own parameters in the order its placeholders appear,
             // so the date goes first, followed by the request type codes filling the IN list.
             parameters = datumy.Concat(TypPozadPod).ToArray();
@@ -245,7 +245,7 @@ namespace Telvovio.Wfl.Server
             gSelectBuilder.AddQm(string.Format("count(case when wflszps.dat_vyriz_plan < ? and wflszps.zpus_vyriz = 0 and {0} then 1 else null end) as EpkPoTerminu", sql), "", parameters);
             // Two dates are bound here because this expression has two placeholders ahead of the
             // type list.
-            datumy = new List<IGDbType>() { gDateTime.AddDays(1), gDateTime.AddDays(ginEpkUpdoter) };
+            datumy = new List<IGDbType>() { dnes.AddDays(1), dnes.AddDays(ginEpkUpdoter) };
             parameters = datumy.Concat(TypPozadPod).ToArray();
             gSelectBuilder.AddQm(string.Format("count(case when (wflszps.dat_vyriz_plan >= ? and wflszps.dat_vyriz_plan <= ?) and wflszps.zpus_vyriz = 0 and {0} then 1 else null end) as EpkNevyrizenoTesnePred", sql), "", parameters);
             parameters = TypPozadPod.ToArray();
