@@ -116,9 +116,9 @@ namespace Telvovio.Wfl.Server{
             wflLog.Log(this,"Apropriate CRL found");
             GString ixs_dokum = "";
             try {
-              using(Stream str = new GWflEle().OtevriEDokument(connection, ixb, GInt32.Null, out ixs_dokum,
+              using(Stream crl = new GWflEle().OtevriEDokument(connection, ixb, GInt32.Null, out ixs_dokum,
                 out _,out _,out _)) {
-                return GIOSupport.StreamToBytes(str);
+                return GIOSupport.StreamToBytes(crl);
               }
             }
             catch(Exception ex) {
