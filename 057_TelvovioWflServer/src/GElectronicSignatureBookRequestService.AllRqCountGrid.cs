@@ -472,9 +472,9 @@ namespace Telvovio.Wfl.Server
 			// An empty result returns a DTO with no counts set. Otherwise the first row is used,
 			// and its total "vse" is the sum of its columns; for example 3 podepsat + 2 schvalit
 			// gives vse = 5.
-			bool flag63 = data.Count == 0;
+			bool prazdny = data.Count == 0;
 			GServiceReadResponse<GPodpisovaKnihaPocetZadostiDto> result;
-			if (flag63)
+			if (prazdny)
 			{
 				result = new GPodpisovaKnihaPocetZadostiDto();
 			}
