@@ -3,7 +3,7 @@ using Telvovio.General.ApplicationServer;
 namespace Telvovio.Wfl.Server;
 
 /// <summary>
-/// The tables the lists of GWflLists.13 (and .4) name in their SELECTs: the table with its schema, for the GDPR columns
+/// The tables the lists of GWflLists.PrehledyDoslaPosta (and .NevyrizenePisemnosti) name in their SELECTs: the table with its schema, for the GDPR columns
 /// (gdpr_ginsesu, gdpr_gindesu) the table with the alias the SELECT reads it under.
 /// </summary>
 public partial class GWflLists
@@ -24,7 +24,7 @@ public partial class GWflLists
 	private string wflspid => schemaNameSql + "wflspid";
 	private string wflspio => schemaNameSql + "wflspio";
 	private string wflvkop => schemaNameSql + "wflvkop";
-	// The aliases GWflLists.4's SELECTs give the tables (FROM vas.wflspid wflspid, vas.wflvpid wflvpid, vas.ssltirp ssltirp).
+	// The aliases GWflLists.NevyrizenePisemnosti's SELECTs give the tables (FROM vas.wflspid wflspid, vas.wflvpid wflvpid, vas.ssltirp ssltirp).
 	private const string c_VirtTableWflspid = "wflspid";
 	private const string c_VirtTableWflvpid = "wflvpid";
 	private const string c_VirtTableSsltirp = "ssltirp";
