@@ -701,7 +701,7 @@ CREATE TABLE vas.wflctdo (typ_vyh_dor SMALLINT, typ_vyh_dor_txt VARCHAR(50), typ
 CREATE TABLE vas.wflctdu (duvod_prist SMALLINT, duvod_prist_txt VARCHAR(50), duvod_prist_rsx INTEGER);
 -- 010 GWflctko
 CREATE TABLE vas.wflctko (typ_konverze SMALLINT, typ_konverze_txt VARCHAR(50), k_v SMALLINT);
--- 010 GWflctob; 057 gwfldprj.5
+-- 010 GWflctob; 057 GWfldprj.HromadneOdeslani
 CREATE TABLE vas.wflctob (typ_obs_ob SMALLINT, typ_obs_ob_txt VARCHAR(50), k_v SMALLINT, typ_obs_ob_rsx INTEGER);
 -- 010 GControlsLogica; 057 GWflvpif
 CREATE TABLE vas.wflctpr (typ_prist SMALLINT, typ_prist_txt VARCHAR(254), k_v SMALLINT);

@@ -378,7 +378,7 @@ CREATE TABLE vas.sslvfrm (ixs_typ VARCHAR(12), ixs_frm_gform VARCHAR(12), priz_u
     s_vychozi SMALLINT);
 -- 057 GDetWflspid
 CREATE TABLE vas.sslvfrp (ixp VARCHAR(12), ixs_frm_gform VARCHAR(12), ixb VARCHAR(12));
--- 057 GWfldprj, gwfldprj.5
+-- 057 GWfldprj, GWfldprj.HromadneOdeslani
 CREATE TABLE vas.szrsoso (cas_odpovedi DATETIME, ico_ch VARCHAR(254));
 -- 057 GDotceneSubjektyService, GWfldprj, GWflvspe
 CREATE TABLE vas.szrsrob (cas_odpovedi DATETIME, aifo VARCHAR(24));
@@ -416,7 +416,7 @@ CREATE TABLE vas.wflcdrz (druh_zas_txt VARCHAR(50), druh_zas SMALLINT, k_v SMALL
     aktivita SMALLINT, k_xml VARCHAR(254), druh_zas_zkr VARCHAR(5), priz_zahr SMALLINT, priz_doruc SMALLINT,
     filtr_format VARCHAR(50), povol_sl VARCHAR(100), dat_zmena DATETIME, zmenu_prov VARCHAR(12), ixs_lpc VARCHAR(12),
     druh_zas_rsx INTEGER);
--- 057 GDetWflspid, gwfldprj.5; 010 GWflcdzz
+-- 057 GDetWflspid, GWfldprj.HromadneOdeslani; 010 GWflcdzz
 CREATE TABLE vas.wflcdzz (druh_zas_zach SMALLINT, druh_zas_zach_txt VARCHAR(50), k_v SMALLINT, aktivita SMALLINT,
     druh_zas_zach_rsx SMALLINT);
 -- 057 GKontrolaMetadat482
@@ -579,10 +579,10 @@ CREATE TABLE vas.wflhpob (ixs_su_do VARCHAR(12), ixs_su_od VARCHAR(12), dat_zmen
     lic VARCHAR(4), por_cislo INTEGER);
 -- 057 GPrilohaService, GWflspri
 CREATE TABLE vas.wflhpri (duvod VARCHAR(254), ixp VARCHAR(12), por_cislo INTEGER, ser_cislo INTEGER);
--- 057 GWfldprj, gwfldprj.5
+-- 057 GWfldprj, GWfldprj.HromadneOdeslani
 CREATE TABLE vas.wflhprj (zmenu_prov VARCHAR(12), zmena_txt VARCHAR(160), dat_zmena DATETIME, ixp VARCHAR(12),
     lic VARCHAR(4), por_cislo INTEGER);
--- 057 gwfldprj.5 (the archive of wflhprj: its columns)
+-- 057 GWfldprj.HromadneOdeslani (the archive of wflhprj: its columns)
 CREATE TABLE vas.wflhprjxx (zmenu_prov VARCHAR(12), zmena_txt VARCHAR(160), dat_zmena DATETIME, ixp VARCHAR(12),
     lic VARCHAR(4), por_cislo INTEGER);
 -- 057 GWflEle
