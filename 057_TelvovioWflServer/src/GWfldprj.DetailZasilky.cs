@@ -516,8 +516,8 @@ namespace Telvovio.Wfl.Server
 			}
 
             // Kontrola jestli existuje pisemnost.
-            GWflsixp obj = new GWflsixp();
-            GInt16 statusPis = obj.GetStatusPisemnosti(ixp);
+            GWflsixp wflsixp = new GWflsixp();
+            GInt16 statusPis = wflsixp.GetStatusPisemnosti(ixp);
             if (statusPis.IsNull)
             {
                 throw new GWflServerException(23400371, 23400007);

@@ -202,16 +202,16 @@ public partial class GWfldprj : GWflCommon, ELDENIAServerGenerator482, IGWfldprj
             throw new GArgumentNullException(23400301, nameof(ixp));
         }
 
-        string text;
+        string whereZasilka;
         IGDbType[] parameters;
         if ((object)lic == null || lic.IsNullOrEmpty || (object)porCislo == null || porCislo.IsNull)
         {
-            text = "";
+            whereZasilka = "";
             parameters = new IGDbType[] { ixp };
         }
         else
         {
-            text = "wfldprj.lic = ? and wfldprj.por_cislo = ? and ";
+            whereZasilka = "wfldprj.lic = ? and wfldprj.por_cislo = ? and ";
             parameters = new IGDbType[] { ixp, lic, porCislo };
         }
 
@@ -222,53 +222,53 @@ public partial class GWfldprj : GWflCommon, ELDENIAServerGenerator482, IGWfldprj
                 ReinitServerContext();
             }
 
-            string text3 = "wfldprj";
-            string obj = "SELECT wfldprj.ixp,wfldprj.lic,wfldprj.por_cislo,wfldprj.dat_odes, wfldprj.pod_cislo, wfldprj.zpusob_dor, " + GetSelectFieldZpusobDorTxt(text3) + GetSelectFieldDruhZasTxt(text3) + GetSelectFieldDruhZasZachTxt(text3) + GetSelectFieldSDorTxt(text3) + GetSelectFieldTypObsObTxt(text3) + "wfldprj.druh_zas, wfldprj.druh_zas_zach, wfldprj.obalka,wfldprj.id_dorucenky,wfldprj.ixs_esu,ginsesu.typ_esu,wfldprj.lic_zast,wfldprj.por_zast,ginsesu.esu_txt," + "(SELECT gdpr_gindesu.zast_txt FROM vas.gindesu gdpr_gindesu WHERE gdpr_gindesu.ixs_esu = wfldprj.ixs_esu AND gdpr_gindesu.lic = wfldprj.lic_zast AND gdpr_gindesu.por_zast = wfldprj.por_zast ) as zast_txt, (TRIM(ginsfun.nazev_rf) || ', ' || TRIM(ginsfun.nazev_su)) AS nazev_akt_start,TRIM(ginsfunb.nazev_su) AS nazev_SU, TRIM(ginsfunb.nazev_ref) AS nazev_ref, wfldprj.s_dor,wfldprj.dat_potvrz,wfldprj.sxs_obal,wfldprj.priz_obal,wfldprj.s_orig,wfldprj.st0, wfldprj.st1, wfldprj.st2, wfldprj.st3, wfldprj.st4, wfldprj.st5, wfldprj.st6, wfldprj.st7, wfldprj.dat_zmena,wfldprj.typ_obs_ob, wfldprj.poznamka, wfldprj.poznamka_dor, wfldprj.dat_pod, wfldprj.lic_mail, wfldprj.por_cislo_mail, wfldprj.komb_sluzeb as komb_sluzeb,  wfldprj.komb_sluzeb_txt as komb_sluzeb_txt,  wfldprj.priz_doruc as priz_doruc, wfldprj.cj, 0 as pri_print, ginsesu.stupen_ver, (SELECT  wflsssl.soubor_obr_m  FROM vas.wflsssl wflsssl WHERE wflsssl.druh_zas = wfldprj.druh_zas AND wflsssl.sablona_sluzeb = wfldprj.komb_sluzeb) as soubor_obr_m ";
-            obj += ", wfldprj.priz_dor ";
+            string alias = "wfldprj";
+            string sql = "SELECT wfldprj.ixp,wfldprj.lic,wfldprj.por_cislo,wfldprj.dat_odes, wfldprj.pod_cislo, wfldprj.zpusob_dor, " + GetSelectFieldZpusobDorTxt(alias) + GetSelectFieldDruhZasTxt(alias) + GetSelectFieldDruhZasZachTxt(alias) + GetSelectFieldSDorTxt(alias) + GetSelectFieldTypObsObTxt(alias) + "wfldprj.druh_zas, wfldprj.druh_zas_zach, wfldprj.obalka,wfldprj.id_dorucenky,wfldprj.ixs_esu,ginsesu.typ_esu,wfldprj.lic_zast,wfldprj.por_zast,ginsesu.esu_txt," + "(SELECT gdpr_gindesu.zast_txt FROM vas.gindesu gdpr_gindesu WHERE gdpr_gindesu.ixs_esu = wfldprj.ixs_esu AND gdpr_gindesu.lic = wfldprj.lic_zast AND gdpr_gindesu.por_zast = wfldprj.por_zast ) as zast_txt, (TRIM(ginsfun.nazev_rf) || ', ' || TRIM(ginsfun.nazev_su)) AS nazev_akt_start,TRIM(ginsfunb.nazev_su) AS nazev_SU, TRIM(ginsfunb.nazev_ref) AS nazev_ref, wfldprj.s_dor,wfldprj.dat_potvrz,wfldprj.sxs_obal,wfldprj.priz_obal,wfldprj.s_orig,wfldprj.st0, wfldprj.st1, wfldprj.st2, wfldprj.st3, wfldprj.st4, wfldprj.st5, wfldprj.st6, wfldprj.st7, wfldprj.dat_zmena,wfldprj.typ_obs_ob, wfldprj.poznamka, wfldprj.poznamka_dor, wfldprj.dat_pod, wfldprj.lic_mail, wfldprj.por_cislo_mail, wfldprj.komb_sluzeb as komb_sluzeb,  wfldprj.komb_sluzeb_txt as komb_sluzeb_txt,  wfldprj.priz_doruc as priz_doruc, wfldprj.cj, 0 as pri_print, ginsesu.stupen_ver, (SELECT  wflsssl.soubor_obr_m  FROM vas.wflsssl wflsssl WHERE wflsssl.druh_zas = wfldprj.druh_zas AND wflsssl.sablona_sluzeb = wfldprj.komb_sluzeb) as soubor_obr_m ";
+            sql += ", wfldprj.priz_dor ";
             if (Configuration.GetDatabaseParameter("gin_iszr_povole", 0) != 0 && Configuration.GetDatabaseParameter("gin_iszr_rozin", 0) != 0)
             {
-                obj += ", (select max( s.cas_odpovedi ) from vas.szrvrob v, vas.szrsrob s where s.aifo = v.aifo AND v.ixs_esu = wfldprj.ixs_esu) as dat_akt_rob , (select max( oso.cas_odpovedi ) from vas.szrsoso oso, vas.ginsesu esu3 where oso.ico_ch = esu3.ico AND esu3.ixs_esu = wfldprj.ixs_esu) as dat_akt_ros ";
+                sql += ", (select max( s.cas_odpovedi ) from vas.szrvrob v, vas.szrsrob s where s.aifo = v.aifo AND v.ixs_esu = wfldprj.ixs_esu) as dat_akt_rob , (select max( oso.cas_odpovedi ) from vas.szrsoso oso, vas.ginsesu esu3 where oso.ico_ch = esu3.ico AND esu3.ixs_esu = wfldprj.ixs_esu) as dat_akt_ros ";
             }
 
-            obj += ",(SELECT wflczpd.ktg_zp_dor FROM vas.wflczpd wflczpd WHERE wflczpd.zpusob_dor = wfldprj.zpusob_dor) AS ktg_zp_dor";
+            sql += ",(SELECT wflczpd.ktg_zp_dor FROM vas.wflczpd wflczpd WHERE wflczpd.zpusob_dor = wfldprj.zpusob_dor) AS ktg_zp_dor";
             if (Configuration.GetDatabaseParameter("gin_ssl_datschr", 0) == 1)
             {
-                obj += ", (SELECT mai1.id_vnitr_adr FROM vas.wfllmai mai1 WHERE mai1.lic = wfldprj.lic AND mai1.por_cislo = wfldprj.por_cislo) as id_vnitr_adr ";
+                sql += ", (SELECT mai1.id_vnitr_adr FROM vas.wfllmai mai1 WHERE mai1.lic = wfldprj.lic AND mai1.por_cislo = wfldprj.por_cislo) as id_vnitr_adr ";
             }
 
-            obj += ", ginsesu.id_ds";
-            obj += ", ginsesu.id_gex";
-            obj += ", ginsesu.priz_int as priz_isu";
-            obj += ", ginsesu.ico";
-            obj += ", ginsesu.dat_nar";
-            obj += ", ginsesu.ixs_prev as ixs_esu_prev";
-            obj += ", wfldprj.priz_fyz";
-            obj += ", wfldprj.priz_ele";
+            sql += ", ginsesu.id_ds";
+            sql += ", ginsesu.id_gex";
+            sql += ", ginsesu.priz_int as priz_isu";
+            sql += ", ginsesu.ico";
+            sql += ", ginsesu.dat_nar";
+            sql += ", ginsesu.ixs_prev as ixs_esu_prev";
+            sql += ", wfldprj.priz_fyz";
+            sql += ", wfldprj.priz_ele";
             if (Configuration.GetDatabaseParameter("ssl_pouulolisd", 0) == 1)
             {
-                obj += ", (SELECT c.odeslano_listu FROM vas.wfldprp c WHERE c.ixp = wfldprj.ixp AND c.lic = wfldprj.lic AND c.por_cislo = wfldprj.por_cislo) as odeslano_listu ";
-                obj += ", (SELECT c.odeslano_nl_priloh FROM vas.wfldprp c WHERE c.ixp = wfldprj.ixp AND c.lic = wfldprj.lic AND c.por_cislo = wfldprj.por_cislo) as odeslano_nl_priloh ";
+                sql += ", (SELECT c.odeslano_listu FROM vas.wfldprp c WHERE c.ixp = wfldprj.ixp AND c.lic = wfldprj.lic AND c.por_cislo = wfldprj.por_cislo) as odeslano_listu ";
+                sql += ", (SELECT c.odeslano_nl_priloh FROM vas.wfldprp c WHERE c.ixp = wfldprj.ixp AND c.lic = wfldprj.lic AND c.por_cislo = wfldprj.por_cislo) as odeslano_nl_priloh ";
             }
 
             if (Configuration.GetDatabaseParameter("gin_odeshkp_dat", 0) == 1)
             {
-                obj += ", (SELECT c.dat_odes FROM vas.wfldprj c WHERE c.sxs_obal_nad = (wfldprj.ixp || wfldprj.lic || vas.fn_int_to_string(wfldprj.por_cislo))) as dat_odes_nad ";
+                sql += ", (SELECT c.dat_odes FROM vas.wfldprj c WHERE c.sxs_obal_nad = (wfldprj.ixp || wfldprj.lic || vas.fn_int_to_string(wfldprj.por_cislo))) as dat_odes_nad ";
             }
 
-            string text4 = "";
-            text4 = " (wfldprj.sxs_obal_nad is null or wfldprj.sxs_obal_nad = '') and ";
-            obj = obj + " FROM vas.wfldprj wfldprj, vas.ginsfun ginsfun, vas.ginsfun ginsfunb, vas.ginsesu ginsesu  WHERE wfldprj.ixp = ? and " + text + text4 + "wfldprj.akt_ixs_fun = ginsfun.ixs_fun and " + "wfldprj.start_ixs_fun = ginsfunb.ixs_fun AND ginsesu.ixs_esu = wfldprj.ixs_esu";
+            string whereObal = "";
+            whereObal = " (wfldprj.sxs_obal_nad is null or wfldprj.sxs_obal_nad = '') and ";
+            sql = sql + " FROM vas.wfldprj wfldprj, vas.ginsfun ginsfun, vas.ginsfun ginsfunb, vas.ginsesu ginsesu  WHERE wfldprj.ixp = ? and " + whereZasilka + whereObal + "wfldprj.akt_ixs_fun = ginsfun.ixs_fun and " + "wfldprj.start_ixs_fun = ginsfunb.ixs_fun AND ginsesu.ixs_esu = wfldprj.ixs_esu";
             if (Database.Setup.ActiveDatabase == GDBCommon.DatabaseType.Informix)
             {
-                obj = obj.Replace("||", "+");
+                sql = sql.Replace("||", "+");
             }
 
             if (Database.Setup.ActiveDatabase != GDBCommon.DatabaseType.Postgres)
             {
-                obj = obj.Replace("TRIM", "");
+                sql = sql.Replace("TRIM", "");
             }
             SeznamOdeslaniDataSet seznamOdeslaniDataSet = new SeznamOdeslaniDataSet();
-            Database.SQL.FillDataTable(seznamOdeslaniDataSet.SeznamOdeslani, string.Concat(obj, " ORDER BY wfldprj.por_cislo ASC"), parameters);
+            Database.SQL.FillDataTable(seznamOdeslaniDataSet.SeznamOdeslani, string.Concat(sql, " ORDER BY wfldprj.por_cislo ASC"), parameters);
             foreach (SeznamOdeslaniDataSet.SeznamOdeslaniRow item in seznamOdeslaniDataSet.SeznamOdeslani.Rows)
             {
                 SetAdresatJmeno(item);
@@ -423,10 +423,10 @@ public partial class GWfldprj : GWflCommon, ELDENIAServerGenerator482, IGWfldprj
             SeznamOdeslaniDataSet.SeznamOdeslaniDataTable seznamOdeslani = seznamOdeslaniDataSet.SeznamOdeslani;
             PridejDotceneSubjektyDokumentu(seznamOdeslaniDataSet, ixp);
             Log.Debug("GWfldprj.DotceneSubjektyDokumentu:DotceneSubjektyDokumentu 1 count: {0}", seznamOdeslaniDataSet.SeznamOdeslani.Rows.Count);
-            GString gString = new GWflsdcj().NactiIxpDokumentuVazanehoPrezCj(ixp, newTransaction: false);
-            if (!gString.IsNullOrEmpty)
+            GString ixpVazany = new GWflsdcj().NactiIxpDokumentuVazanehoPrezCj(ixp, newTransaction: false);
+            if (!ixpVazany.IsNullOrEmpty)
             {
-                PridejDotceneSubjektyDokumentu(seznamOdeslaniDataSet, gString);
+                PridejDotceneSubjektyDokumentu(seznamOdeslaniDataSet, ixpVazany);
             }
 
             OdstranDuplicitniDotceneSubjekty(seznamOdeslani);
@@ -438,16 +438,16 @@ public partial class GWfldprj : GWflCommon, ELDENIAServerGenerator482, IGWfldprj
             if (Configuration.GetDatabaseParameter("gin_odes_doresu", 0) == 1)
             {
                 GDetGinsesu gDetGinsesu = new GDetGinsesu();
-                foreach (SeznamOdeslaniDataSet.SeznamOdeslaniRow item2 in seznamOdeslani)
+                foreach (SeznamOdeslaniDataSet.SeznamOdeslaniRow radekOdeslani in seznamOdeslani)
                 {
-                    if (item2.id_ds.IsNullOrEmpty && item2.id_gex.IsNullOrEmpty)
+                    if (radekOdeslani.id_ds.IsNullOrEmpty && radekOdeslani.id_gex.IsNullOrEmpty)
                     {
                         GInt32 pozicePriZmene = new GInt32();
-                        GString gString2 = gDetGinsesu.NajdiDorucAdresuEsu(item2.ixs_esu, out pozicePriZmene, ends_sysalix: false);
-                        if (!gString2.Trimmed.IsNullOrEmpty)
+                        GString ixsEsuDoruc = gDetGinsesu.NajdiDorucAdresuEsu(radekOdeslani.ixs_esu, out pozicePriZmene, ends_sysalix: false);
+                        if (!ixsEsuDoruc.Trimmed.IsNullOrEmpty)
                         {
-                            item2.ixs_esu = gString2;
-                            GetDefaultRow(gString2, GString.Null, GInt16.Null, item2, newTransaction: false);
+                            radekOdeslani.ixs_esu = ixsEsuDoruc;
+                            GetDefaultRow(ixsEsuDoruc, GString.Null, GInt16.Null, radekOdeslani, newTransaction: false);
                         }
                     }
                 }
@@ -475,11 +475,11 @@ public partial class GWfldprj : GWflCommon, ELDENIAServerGenerator482, IGWfldprj
 
     private void PridejDotceneSubjektyDokumentu(SeznamOdeslaniDataSet resultDataSet, GString ixp)
     {
-        bool flag = new GWflsixp().GetStatusPisemnosti(ixp, newTransaction: false) == 1;
-        NactiInformaceOSpisuDokumentu(ixp, flag, out var ixp_spis, out var prizSpis);
-        NactiDotceneSubjekty(resultDataSet, ixp, prizSpis, ixp_spis, flag);
-        NactiOdesilateleDokumentu(resultDataSet, ixp, flag);
-        NactiOdesilateleIniciacnihoDokumentuSpisu(resultDataSet, ixp, prizSpis, ixp_spis, flag);
+        bool odlityDokument = new GWflsixp().GetStatusPisemnosti(ixp, newTransaction: false) == 1;
+        NactiInformaceOSpisuDokumentu(ixp, odlityDokument, out var ixp_spis, out var prizSpis);
+        NactiDotceneSubjekty(resultDataSet, ixp, prizSpis, ixp_spis, odlityDokument);
+        NactiOdesilateleDokumentu(resultDataSet, ixp, odlityDokument);
+        NactiOdesilateleIniciacnihoDokumentuSpisu(resultDataSet, ixp, prizSpis, ixp_spis, odlityDokument);
     }
 
     private void NactiDotceneSubjekty(SeznamOdeslaniDataSet dataSet, GString ixp, GInt16 prizSpis, GString ixpSpis, bool odlityDokument)
@@ -513,16 +513,16 @@ public partial class GWfldprj : GWflCommon, ELDENIAServerGenerator482, IGWfldprj
             GString ixsEsu = new GString(12, true);
             GInt16 porZast = new GInt16();
             GString licZast = new GString(4, true);
-            string text = "SELECT wflspio.ixs_esu,wflspio.por_zast,wflspio.lic_zast " +
+            string sql = "SELECT wflspio.ixs_esu,wflspio.por_zast,wflspio.lic_zast " +
                           " FROM vas.wflspio wflspio " +
                           " WHERE wflspio.ixp = ? " +
                           "AND wflspio.ixs_esu <> '0000SE00000M' ";
             if (odlityDokument)
             {
-                text = text.Replace("wflspio", "wflspioxx");
+                sql = sql.Replace("wflspio", "wflspioxx");
             }
 
-            Database.SQL.SelectImmediate(text, new IGDbType[]
+            Database.SQL.SelectImmediate(sql, new IGDbType[]
             {
                 ixp
             }, new IGDbType[]
