@@ -296,12 +296,12 @@ namespace Telvovio.Wfl.Server
 					{
 						throw new GException(31958037, 31956028);
 					}
-					GWflUPSR obj = new GWflUPSR();
+					GWflUPSR upsr = new GWflUPSR();
 
 					GetFormRowRequestDto ipr = new GetFormRowRequestDto();
 					ipr.ixs_fsk = ixs_fsk;
 
-					GWflsfskDto wofOdesForm = obj.GetForm(ipr);
+					GWflsfskDto wofOdesForm = upsr.GetForm(ipr);
 
 					GString messageTypeEform_id = wofOdesForm.eform_id;
 					GString messageTypeEform_version = wofOdesForm.eformversion;
@@ -332,23 +332,23 @@ namespace Telvovio.Wfl.Server
                                 || odpoved.Data.vysledek == GVysledekOvereniEDeskSchrankyEnum.UZIVATEL_OVM_NED_NEMA_EDESK_SCHRANKU
                                 || odpoved.Data.vysledek == GVysledekOvereniEDeskSchrankyEnum.OSTATNI_CHYBY_VALIDACE_PRIPADU_OSTATNI) 
                             {
-                                string text = GResources.GetResourceText(31956107, odpoved.Data.vysledek.ToString());
+                                string textChyby = GResources.GetResourceText(31956107, odpoved.Data.vysledek.ToString());
                                 
-                                text = text.Length > 50 ? text.Substring(0, 50): text;
+                                textChyby = textChyby.Length > 50 ? textChyby.Substring(0, 50): textChyby;
 
                                 GInt16 s_dor = new GInt16(201);
-                                base.Log.Debug($"Chyba - Overeni schranek SK:  text: {text} ");
+                                base.Log.Debug($"Chyba - Overeni schranek SK:  text: {textChyby} ");
 
                                 // In automatic mode the check result is also written as delivery
                                 // state 201 on the shipment.
                                 if ((bool)upravyProAutomat)
                                 {
                                     DetailZasilkyDataSet.DetailZasilkyRow l_rZasilka = l_oServerWfldprj.NactiDetailZasilky(l_oVazSxs);
-                                    l_oServerWfldprj.ZapisDoruceniZasilky(ixp, lic, porCislo, s_dor, new GDateTime(), new GDateTime(), text, l_rZasilka.priz_obal, l_rZasilka.dat_zmena, true);
-                                    base.Log.Debug($"Chyba - ZapisDoruceniZasilky s_dor:{s_dor} | text: {text} ");
+                                    l_oServerWfldprj.ZapisDoruceniZasilky(ixp, lic, porCislo, s_dor, new GDateTime(), new GDateTime(), textChyby, l_rZasilka.priz_obal, l_rZasilka.dat_zmena, true);
+                                    base.Log.Debug($"Chyba - ZapisDoruceniZasilky s_dor:{s_dor} | text: {textChyby} ");
                                 }
 
-                                returnDto.vysledek = text;
+                                returnDto.vysledek = textChyby;
                                 return returnDto;
                             }
                         }
