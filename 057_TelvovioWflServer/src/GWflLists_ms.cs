@@ -45,7 +45,7 @@ public partial class GWflLists
 
             misto = new GWflSearch().GetSelectMistoVznikuAOdesilatel(true);
 
-            var text =
+            var sql =
                 "SELECT wflspid.ixp,wflspid.dat_zmena,wflspid.nazev,wflspid.akt_znacka," + misto +
                 "wflstop.ucel_dist,wflspid.stav_dist,wflspid.priz_spis,wflspid.typ_spis,wflspid.s_odes,wflspid.stav_pis,wflspid.typ_ag,wflstop.ixs_fun_akt,wflstop.ixs_fun_cil," +
                 "(SELECT " + SqlTrim("ginsfun.nazev_ref ") + SqlConcat + " ', ' " +
@@ -71,7 +71,7 @@ public partial class GWflLists
             PridejFiltrNaIco(whereBuilder);
             PridejFiltrNaSkupinuFunkci(whereBuilder);
             PridejFiltrNaSkupinuUzlu(whereBuilder);
-            FillDataTable(data, text, whereBuilder);
+            FillDataTable(data, sql, whereBuilder);
 
             // The ginsfun lookup is built before the icon pass, which runs after the table is
             // filled.
@@ -205,7 +205,7 @@ public partial class GWflLists
 
             var misto = GetSelectMistoVznikuAOdesilatelProSpisyPriOuterJoinu("wflspio_sslsdcj");
 
-            var text =
+            var sql =
                 "SELECT wflspid.ixp,wflspid.dat_zmena,wflspid.nazev,wflspid.akt_znacka," + misto +
                 "wflspid.stav_pis,wflspid.typ_ag,wflspid.ixs_fun_akt,wflspid.ixs_su_akt," +
                 "(SELECT " + SqlTrim("ginsfun.nazev_ref ") + SqlConcat + " ', ' " +
@@ -282,7 +282,7 @@ public partial class GWflLists
 
             PridejFiltrNaIco(where);
 
-            FillDataTable(data, text, where);
+            FillDataTable(data, sql, where);
 
             // The result is reassigned, so the typed table returned from AddColumnsTypEntityOrder2
             // replaces the one that was filled.
@@ -465,7 +465,7 @@ public partial class GWflLists
                     ",(SELECT wflster.dat_termin FROM vas.wflster wflster WHERE wflster.ixp = wflspid.ixp) AS dat_dtermin";
             }
 
-            var text =
+            var sql =
                 "SELECT wflspid.ixp,wflspid.dat_zmena,wflspid.nazev,wflspid.akt_znacka,wflspid.stav_pis,wflspid.priz_spis,wflspid.typ_ag,wflspid.ixs_fun_akt,wflspid.ixs_su_akt," +
                 "(SELECT " + SqlTrim("ginsfun.nazev_ref ") + SqlConcat + " ', ' " +
                 SqlConcat + SqlTrim("ginsfun.nazev") +
@@ -517,7 +517,7 @@ public partial class GWflLists
                 PridejFiltrNaPristup(where, "wflspid");
             }
 
-            FillDataTable(data, text, where);
+            FillDataTable(data, sql, where);
 
             foreach (SeznamNevyrizeneSpisyDataSet.SeznamNevyrizeneSpisyRow row in data.Rows)
             {
