@@ -461,22 +461,22 @@ namespace Telvovio.Wfl.Server
         // before any value is split.
         if (!(operatorValue.Value as GString != (GString)null) || (operatorValue.Value as GString).IsNullOrEmpty || (operatorValue.Value as GString).Value.Length <= 5)
           throw new GWflServerException(21900400, 23420038);
-        string str = (operatorValue.Value as GString).BaseValue;
-        string[] strArray = str.Split(new string[] {"#"}, StringSplitOptions.None);
+        string l_sHodnota = (operatorValue.Value as GString).BaseValue;
+        string[] strArray = l_sHodnota.Split(new string[] {"#"}, StringSplitOptions.None);
         string l_sSpis_Pl = "";
         string l_sSpis_Zn = "";
         // With a "#" the text is split into plan and mark, so "A1#123" gives plan "A1" and mark
         // "123". Without one, the first five characters are the plan: "AB12 0042" gives plan
         // "AB12" and mark "0042".
-        if (str.IndexOf("#") > -1)
+        if (l_sHodnota.IndexOf("#") > -1)
         {
           l_sSpis_Pl = strArray[0].Trim();
           l_sSpis_Zn = strArray[1].Trim();
         }
         else
         {
-          l_sSpis_Pl = str.Substring(0, 5).Trim();
-          l_sSpis_Zn = str.Substring(5).Trim();
+          l_sSpis_Pl = l_sHodnota.Substring(0, 5).Trim();
+          l_sSpis_Zn = l_sHodnota.Substring(5).Trim();
         }
         (operatorValue.Value as GString).Value = l_sSpis_Zn;
         l_oPlanFilter.AddFilterValue(new GWhereOperatorValue(OperatorEnum.Equals, new GString(l_sSpis_Pl)));
