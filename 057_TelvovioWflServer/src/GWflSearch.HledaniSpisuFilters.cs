@@ -258,7 +258,7 @@ namespace Telvovio.Wfl.Server
                         break;
                     case ColHledaniSpisu.Agenda:
                         where.Column = "ginsesu_ae.ixs_prev";
-                        where.SetTextWhereWithQM((string)"EXISTS ( SELECT wfldprj.ixp FROM vas.wfldprj wfldprj WHERE wfldprj.ixp = wflspid.ixp AND wfldprj.ixs_esu IN (SELECT ginsesu_ae.ixs_esu FROM  vas.ginsesu ginsesu_ae WHERE " + where.WhereQM + "))", where.WhereValues);
+                        where.SetTextWhereWithQM("EXISTS ( SELECT wfldprj.ixp FROM vas.wfldprj wfldprj WHERE wfldprj.ixp = wflspid.ixp AND wfldprj.ixs_esu IN (SELECT ginsesu_ae.ixs_esu FROM  vas.ginsesu ginsesu_ae WHERE " + where.WhereQM + "))", where.WhereValues);
                         break;
                     case ColHledaniSpisu.UrovenVlastnik:
                         where.Column = "wflspid.ixs_su_akt";
