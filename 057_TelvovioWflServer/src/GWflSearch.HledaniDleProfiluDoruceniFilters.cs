@@ -119,8 +119,8 @@ namespace Telvovio.Wfl.Server
             // A missing value or zero gives the "not these delivery methods" branch; any other
             // number picks the listed subset. The two lists differ, so 100 and 200 are excluded in
             // one branch and not matched in the other.
-            int? value26 = (w.OperatorValueList[0].Value as GInt16)?.Value;
-            if (value26 == null || value26 == 0)
+            int? hodnotaPrijatoKeDoruceni = (w.OperatorValueList[0].Value as GInt16)?.Value;
+            if (hodnotaPrijatoKeDoruceni == null || hodnotaPrijatoKeDoruceni == 0)
             {
               w.SetTextWhere("( wflspio.zpusob_dor not in (100, 200, 1010, 1020, 1030, 1060, 500, 1070, 1080 ))");
             }
@@ -132,10 +132,10 @@ namespace Telvovio.Wfl.Server
             break;
           #region  portalove filtry
           case ColHledaniDleProfiluDoruceni.ELECTRONICALLY_DELIVERED:
-            int? value7 = (w.OperatorValueList[0].Value as GInt16)?.Value;
+            int? hodnotaElectronicallyDelivered = (w.OperatorValueList[0].Value as GInt16)?.Value;
             // Only an explicit zero selects the negative condition; a missing or non-GInt16 value
             // falls through to the positive one.
-            if (value7 != null && value7 == 0)
+            if (hodnotaElectronicallyDelivered != null && hodnotaElectronicallyDelivered == 0)
             {
               w.SetTextWhere("( wflspid.s_ele = 0 )");
             }
@@ -145,8 +145,8 @@ namespace Telvovio.Wfl.Server
             }
             break;
           case ColHledaniDleProfiluDoruceni.ECONFIRMED:
-            int? value8 = (w.OperatorValueList[0].Value as GInt16)?.Value;
-            if (value8 != null && value8 == 0)
+            int? hodnotaEconfirmed = (w.OperatorValueList[0].Value as GInt16)?.Value;
+            if (hodnotaEconfirmed != null && hodnotaEconfirmed == 0)
             {
               w.SetTextWhere("( wflspid.s_sgn = 0 )");
             }
@@ -156,8 +156,8 @@ namespace Telvovio.Wfl.Server
             }
             break;
           case ColHledaniDleProfiluDoruceni.ECONFIRMED_ALLDELIVERY:
-            int? value45 = (w.OperatorValueList[0].Value as GInt16)?.Value;
-            if (value45 != null && value45 == 0)
+            int? hodnotaEconfirmedAllDelivery = (w.OperatorValueList[0].Value as GInt16)?.Value;
+            if (hodnotaEconfirmedAllDelivery != null && hodnotaEconfirmedAllDelivery == 0)
             {
               w.SetTextWhere("( wflspid.s_sgn = 0 )");
             }
@@ -172,8 +172,8 @@ namespace Telvovio.Wfl.Server
             }
             break;
           case ColHledaniDleProfiluDoruceni.PAPER_DELIVERED:
-            int? value9 = (w.OperatorValueList[0].Value as GInt16)?.Value;
-            if (value9 != null && value9 == 0)
+            int? hodnotaPaperDelivered = (w.OperatorValueList[0].Value as GInt16)?.Value;
+            if (hodnotaPaperDelivered != null && hodnotaPaperDelivered == 0)
             {
               w.SetTextWhere("( wflspid.s_sgn <> 2 )");
             }
@@ -183,8 +183,8 @@ namespace Telvovio.Wfl.Server
             }
             break;
           case ColHledaniDleProfiluDoruceni.Overeno:
-            int? value40 = (w.OperatorValueList[0].Value as GInt16)?.Value;
-            if (value40 != null && value40 == 0)
+            int? hodnotaOvereno = (w.OperatorValueList[0].Value as GInt16)?.Value;
+            if (hodnotaOvereno != null && hodnotaOvereno == 0)
             {
               // v profilu neexistuje priloha podepsana el. podpisem
               w.SetTextWhere("NOT EXISTS (SELECT * FROM vas.wfliixp wfliixp WHERE wfliixp.ixp = wflspid.ixp)");
@@ -279,8 +279,8 @@ namespace Telvovio.Wfl.Server
             // The node id is read from the session's unit and is inserted inside quotes in both
             // branches below.
             GString iSuRozpracovano = filtr_MY_SU.NactiIxsTre(SessionInfo.IxsSu);
-            int? value18 = (w.OperatorValueList[0].Value as GInt16)?.Value;
-            if (value18 != null && value18 == 0) // pokud má být možné filtrovat mimo - default = false
+            int? hodnotaMySu = (w.OperatorValueList[0].Value as GInt16)?.Value;
+            if (hodnotaMySu != null && hodnotaMySu == 0) // pokud má být možné filtrovat mimo - default = false
             {
               w.SetTextWhere("( NOT EXISTS ( SELECT * FROM vas.ginspod pod WHERE wflspid.ixs_su_akt = pod.ixs_su "
                              + "AND pod.ixs_tre = '" + iSuRozpracovano + "' ) )");
