@@ -182,18 +182,18 @@ namespace Telvovio.Wfl.Server
         if (newTransaction)
           ReinitServerContext();
 
-        DateTime dateTime = GetServerDateTime();
+        DateTime signTime = GetServerDateTime();
 
         WflLog.Log(this, "Podepisuji");
         IGWflSecurityOperationStatus status;
         // Without a supplied chain, the chain is built from the thumbprint.
         if (certChain == null)
         {
-          probehlo = CreateSignature(bytePozadZpr, out elPodpis, otiskCert, hashAlg, dateTime, out status);
+          probehlo = CreateSignature(bytePozadZpr, out elPodpis, otiskCert, hashAlg, signTime, out status);
         }
         else
         {
-          probehlo = CreateSignature(bytePozadZpr, out elPodpis, certChain, hashAlg, dateTime, out status);
+          probehlo = CreateSignature(bytePozadZpr, out elPodpis, certChain, hashAlg, signTime, out status);
         }
 
         if (!probehlo)
