@@ -234,7 +234,7 @@ namespace Telvovio.Wfl.Interface
         DefinovaneSpisoveZnaky,
         // filtry, které 057 GWflspidService zpracovává zvlášť
         RedistribuceSubTask, RedistribuceTxtPol, RedistribuceEnumTyp, RedistribuceCisloJednaci, RedistribuceCisloJednaciPuvodni, RedistribuceIxpIxs,
-        // filtry starší generace, které jmenuje 057 GWflspidStaticService (.4, .5, .24) a GWflspidService.Hledani
+        // filtry starší generace, které jmenuje 057 GWflspidStaticService (.ApplyWhereInternal, .FulltextAGdpr, .NaplnEleDleFunAPomocne) a GWflspidService.Hledani
         CsFulltext,
         DatOhledDo,
         DatOhledOd,

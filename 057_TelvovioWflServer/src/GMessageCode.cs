@@ -4,8 +4,8 @@ namespace Telvovio.Wfl.Server
 {
     /// <summary>
     /// Kódy textů hlášení (resource code výjimek) serveru Wfl. <c>Gin</c> a <c>Wfl</c> jsou základy skupin:
-    /// <c>Wfl + 1</c> je text "argument je null" (32150001, jako v GWflspidStaticService.15/.21), <c>Gin + 150144</c>
-    /// je 26230144 (literál mezi voláními <c>Gin + 1500xx</c> v GWflspidStaticService.12). Ostatní čísla žádný soubor
+    /// <c>Wfl + 1</c> je text "argument je null" (32150001, jako v GWflspidStaticService.SchvalitAZadostOPodpis/.SpousteciUdalostATypovySpis), <c>Gin + 150144</c>
+    /// je 26230144 (literál mezi voláními <c>Gin + 1500xx</c> v GWflspidStaticService.ElEditaceAZverejneni). Ostatní čísla žádný soubor
     /// neuvádí: zvolena za nejvyšším použitým kódem skupiny 321504xx.
     /// </summary>
     public static class GMessageCode

@@ -1,6 +1,0 @@
-namespace Telvovio.Wfl.Server
-{
-    public static partial class GWflspidStaticService
-    {
-    }
-}
