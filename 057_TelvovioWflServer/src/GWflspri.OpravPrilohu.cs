@@ -4,7 +4,7 @@ using Telvovio.General.ApplicationServer;
 
 namespace Telvovio.Wfl.Server
 {
-    // Úplná podoba OpravPrilohu, na kterou se kratší přetížení (GWflspri.4) a IGWflspri odkazují a kterou
+    // Úplná podoba OpravPrilohu, na kterou se kratší přetížení (GWflspri.NovaPriloha) a IGWflspri odkazují a kterou
     // první commit nemá: přepíše zadané (nenulové) údaje přílohy ve vas.wflspri, stejně ořezané a za
     // stejných podmínek verze jako NovaPriloha, a přepočítá počet příloh dokumentu.
     public partial class GWflspri
