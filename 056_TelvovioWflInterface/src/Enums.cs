@@ -846,7 +846,7 @@ namespace Telvovio.Wfl.Interface
         stav_zadosti,    // 5 PrizStavZadostiInspekceZivotnihopodinky
         // filtry, které 057 GZverejneniSmluv.VytvorWhere převádí na sloupce
         ZszpOrig, ZszpZve, ZszpZveZs, ZszpZveZpv,
-        // plán zveřejnění (wflvstz.plan_zve) dokumentu a způsobu zveřejnění žádosti (057 GZverejneniSmluv.8)
+        // plán zveřejnění (wflvstz.plan_zve) dokumentu a způsobu zveřejnění žádosti (057 GZverejneniSmluv.ZrusitZverejneni)
         planZverejneni,
     }
 

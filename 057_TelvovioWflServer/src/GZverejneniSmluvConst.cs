@@ -6,7 +6,7 @@ namespace Telvovio.Wfl.Server
         private const string GTYP_AP = "1100";
     }
 
-    /// <summary>Konstanty zveřejnění smluv, které GZverejneniSmluv.6 jmenuje.</summary>
+    /// <summary>Konstanty zveřejnění smluv, které GZverejneniSmluv.Kontroly jmenuje.</summary>
     internal static class GORIG_COMMON
     {
         /// <summary>Typ dokumentu žádosti o zveřejnění (ixs_typ), jak jej ostatní volání PodaniDokumentuZs předávají.</summary>
