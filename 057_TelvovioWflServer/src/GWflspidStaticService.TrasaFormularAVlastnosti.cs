@@ -31,37 +31,37 @@ namespace Telvovio.Wfl.Server
 		{
 			if (dokument == null || pristup == null || configuration == null || sessionInfo == null)
 				throw new GArgumentNullException(32150197, 32150001, GThisAssembly.Assembly, Array.Empty<object>());
-			bool flag = false;
+			bool povoleno = false;
 			// A document with secrecy level 0 reads its takeover rule from "usu_rp_prevziv", and
 			// any other level reads it from "usu_rp_prevzit". Both default to "1", so a missing
 			// parameter allows the takeover. Values are trimmed, so padded database values still
 			// compare equal.
-			string str = configuration.GetDatabaseParameter("usu_rp_prevzit", "1").Trim();
+			string pravidloPrevzeti = configuration.GetDatabaseParameter("usu_rp_prevzit", "1").Trim();
 			if (dokument.st_utaj_id.Value == 0)
-				str = configuration.GetDatabaseParameter("usu_rp_prevziv", "1").Trim();
-			if (str == "1")
-				flag = true;
+				pravidloPrevzeti = configuration.GetDatabaseParameter("usu_rp_prevziv", "1").Trim();
+			if (pravidloPrevzeti == "1")
+				povoleno = true;
 			// Mode "2" only allows the takeover when the document is past the new distribution
 			// state and its redistribution target ixs_su_do is the current session's IxsSu. Any
 			// value other than "1" or "2" leaves the flag false.
-			if (str == "2" && dokument.stav_dist.Value != GWflcstaEnum.Enum.WflcstaNova && dokument.Redistribuce.ixs_su_do.Value == sessionInfo.IxsSu.Value)
-				flag = true;
+			if (pravidloPrevzeti == "2" && dokument.stav_dist.Value != GWflcstaEnum.Enum.WflcstaNova && dokument.Redistribuce.ixs_su_do.Value == sessionInfo.IxsSu.Value)
+				povoleno = true;
 			// When ssl_prev_supri is "1", this block replaces the result of the rule above instead
 			// of adding to it. The flag is reset, and only a match on ixs_su_cil can grant the
 			// takeover.
 			if (configuration.GetDatabaseParameter("ssl_prev_supri", "0").Trim() == "1")
 			{
-				flag = false;
+				povoleno = false;
 				if (dokument.stav_dist.Value != GWflcstaEnum.Enum.WflcstaNova && dokument.Redistribuce.ixs_su_cil.Value == sessionInfo.IxsSu.Value)
-					flag = true;
+					povoleno = true;
 			}
 			// This check runs last, so it overrides every rule above, including the ssl_prev_supri
 			// reset. For an original level of StuVyhrazen, a KartaOpravneni of 70 or more always
 			// grants the takeover; for example, 70 grants and 69 falls through to the earlier
 			// result.
 			if (dokument.st_utaj_id_orig.Value == GGincstuEnum.Enum.vyhrazene && pristup.KartaOpravneni >= 70)
-				flag = true;
-			return flag;
+				povoleno = true;
+			return povoleno;
 		}
 		/// <summary>
 		/// Determines whether the specified workflow document can be taken over from its current state, based on
@@ -119,11 +119,11 @@ namespace Telvovio.Wfl.Server
 				// whatever "wfl_trasyods" holds.
 				if (databaseParameter == 1 || databaseParameter == 2)
 				{
-					bool flag = GISLUtilsWfl.VlastniDokumentUzlu(dokument, configuration, sessionInfo);
+					bool vlastniDokumentUzlu = GISLUtilsWfl.VlastniDokumentUzlu(dokument, configuration, sessionInfo);
 					// & binds tighter than ||, so this reads as (wfl_trasyods == 1 and the user
 					// owns the node) or wfl_trasyods == 2. Value 1 needs ownership, 2 allows
 					// anyone, and 0 (the default) or any other value denies.
-					return configuration.GetDatabaseParameter<int>("wfl_trasyods", 0) == 1 & flag || configuration.GetDatabaseParameter<int>("wfl_trasyods", 0) == 2;
+					return configuration.GetDatabaseParameter<int>("wfl_trasyods", 0) == 1 & vlastniDokumentUzlu || configuration.GetDatabaseParameter<int>("wfl_trasyods", 0) == 2;
 				}
 			}
 			return false;
@@ -150,10 +150,10 @@ namespace Telvovio.Wfl.Server
 				// Route editing uses the same wfl_trasy gate as removal; only 1 and 2 pass.
 				if (databaseParameter == 1 || databaseParameter == 2)
 				{
-					bool flag = GISLUtilsWfl.VlastniDokumentUzlu(dokument, configuration, sessionInfo);
+					bool vlastniDokumentUzlu = GISLUtilsWfl.VlastniDokumentUzlu(dokument, configuration, sessionInfo);
 					// Same precedence as for removal: "wfl_trasyedi" 1 requires ownership of the
 					// node, 2 allows anyone, and other values deny.
-					return configuration.GetDatabaseParameter<int>("wfl_trasyedi", 0) == 1 & flag || configuration.GetDatabaseParameter<int>("wfl_trasyedi", 0) == 2;
+					return configuration.GetDatabaseParameter<int>("wfl_trasyedi", 0) == 1 & vlastniDokumentUzlu || configuration.GetDatabaseParameter<int>("wfl_trasyedi", 0) == 2;
 				}
 			}
 			return false;
@@ -281,30 +281,30 @@ namespace Telvovio.Wfl.Server
 		    }
 		    int databaseParameter = configuration.GetDatabaseParameter("ssl_vla_cizi", 0);
 			string databaseParameter1 = configuration.GetDatabaseParameter("gin_zakedivla");
-			bool flag = true;
-			string s1 = databaseParameter1.Trim();
+			bool agendaNevyloucena = true;
+			string vylouceneAgendy = databaseParameter1.Trim();
 			// "gin_zakedivla" lists excluded agenda types separated by commas. A trailing comma is
 			// appended to both the list and the value, and spaces are stripped before the lookup.
 			// For example, " 3, 7" becomes "3,7,", and agenda type 7 is searched as "7,", is
 			// found, and is excluded.
-			if (!(s1 == ""))
+			if (!(vylouceneAgendy == ""))
 			{
-				string str1 = s1 + ",";
-				str1 = str1.Replace(" ", "");
-				string str2 = dokumentTyp_ag.Value.ToString();
-				string s2 = str2 + ",";
-				if (str1.IndexOf(s2) != -1)
-					flag = false;
+				string vylouceneAgendyCarka = vylouceneAgendy + ",";
+				vylouceneAgendyCarka = vylouceneAgendyCarka.Replace(" ", "");
+				string typAg = dokumentTyp_ag.Value.ToString();
+				string typAgCarka = typAg + ",";
+				if (vylouceneAgendyCarka.IndexOf(typAgCarka) != -1)
+					agendaNevyloucena = false;
 			}
 			// && binds tighter than ||: an approval state of 0 is always editable, 1 only when the
 			// agenda type is not excluded, and any other value denies.
-			bool flag1 = dokumentS_schval.Value == 0 || dokumentS_schval.Value == 1 && flag;
+			bool povoleno = dokumentS_schval.Value == 0 || dokumentS_schval.Value == 1 && agendaNevyloucena;
 			// & does not short-circuit, so the ownership check runs even when the result is
 			// already false.
-			flag1 = flag1 & LzeKartuCist(pristup) & (databaseParameter == 1 || GISLUtilsWfl.VlastniDokumentUzlu(dokument, configuration, sessionInfo));
+			povoleno = povoleno & LzeKartuCist(pristup) & (databaseParameter == 1 || GISLUtilsWfl.VlastniDokumentUzlu(dokument, configuration, sessionInfo));
 			// Active work must also be enabled by parameter, or everything above is overridden
 			// with false.
-			return GISLUtilsWfl.JePovolenaAktivniPraceParametrem(configuration) & flag1;
+			return GISLUtilsWfl.JePovolenaAktivniPraceParametrem(configuration) & povoleno;
 		}
 		/// <summary>
 		/// Determines whether the specified document's metadata can be edited, using the permissions read from the
@@ -391,11 +391,11 @@ namespace Telvovio.Wfl.Server
 
 		    // Unlike the other checks, this one accepts a null document. Its status fields are
 		    // validated only when a document is present.
-		    bool flag1 = dokument != null;
+		    bool jeDokument = dokument != null;
 			GWflcstpEnum dokumentStav_pis = dokument?.stav_pis;
 		    GInt16 dokumentTyp_ag = dokument?.typ_ag;
 
-            if (flag1)
+            if (jeDokument)
 		    {
 		        if (dokumentStav_pis == null || dokumentStav_pis.IsNull || dokumentTyp_ag == null || dokumentTyp_ag.IsNull)
 		        {
@@ -406,19 +406,19 @@ namespace Telvovio.Wfl.Server
 		    }
 
 			GLzeEditacniRezimEnum.Enum index = LzeEditovat(dokument, configuration, sessionInfo, pristup, applicationInfo).Value;
-			bool flag = configuration.GetDatabaseParameter("ssl_typd_neurpo", 1) == 1;
+			bool neurcenyTypUzavren = configuration.GetDatabaseParameter("ssl_typd_neurpo", 1) == 1;
 			// Without a document the edit mode is not consulted; with one, it must be None or
 			// LeVse. The agenda type must pass PratelskaAgendaWflTest in both cases.
-			bool flag2 = IGWflCommon.PratelskaAgendaWflTest(dokumentTyp_ag.Value) && (!flag1 || flag1 && (index == GLzeEditacniRezimEnum.Enum.None || index == GLzeEditacniRezimEnum.Enum.LeVse));
-			bool flag3 = dokumentStav_pis.Value == GWflcstpEnum.Enum.WflcstpNova || dokumentStav_pis.Value == GWflcstpEnum.Enum.WflcstpSchvalovana || dokumentStav_pis.Value == GWflcstpEnum.Enum.WflcstpVyrizovana;
+			bool pratelskaAgendaARezim = IGWflCommon.PratelskaAgendaWflTest(dokumentTyp_ag.Value) && (!jeDokument || jeDokument && (index == GLzeEditacniRezimEnum.Enum.None || index == GLzeEditacniRezimEnum.Enum.LeVse));
+			bool aktivniStav = dokumentStav_pis.Value == GWflcstpEnum.Enum.WflcstpNova || dokumentStav_pis.Value == GWflcstpEnum.Enum.WflcstpSchvalovana || dokumentStav_pis.Value == GWflcstpEnum.Enum.WflcstpVyrizovana;
 			// && binds tighter than ||: a finished document needs closed-metadata editing enabled,
 			// while an active document that is not in draft qualifies on its own.
-			bool flag4 = dokumentStav_pis.Value == GWflcstpEnum.Enum.WflcstpHotova && JePovolenaEditaceMetadatUzavrenych(dokument, configuration, sessionInfo) || JeAktivniVeSpiANeniVNavrhu(dokument, configuration, sessionInfo, applicationInfo);
+			bool uzavrenyNeboAktivniVeSpi = dokumentStav_pis.Value == GWflcstpEnum.Enum.WflcstpHotova && JePovolenaEditaceMetadatUzavrenych(dokument, configuration, sessionInfo) || JeAktivniVeSpiANeniVNavrhu(dokument, configuration, sessionInfo, applicationInfo);
 			// With a document, the type is editable either in the Nova, Schvalovana or Vyrizovana
 			// states, or on the path above when the type is still TypPisNeurceno and
 			// ssl_typd_neurpo is not 1. The default of 1 closes that second path.
-			bool flag5 = !flag1 || flag1 && (flag3 || flag4 && dokument.ixs_typ != null && !dokument.ixs_typ.IsNull && dokument.ixs_typ == IGWflCommon.TypPisNeurceno && !flag);
-			return GISLUtilsWfl.JePovolenaAktivniPraceParametrem(configuration) & flag2 & flag5;
+			bool stavPovoleny = !jeDokument || jeDokument && (aktivniStav || uzavrenyNeboAktivniVeSpi && dokument.ixs_typ != null && !dokument.ixs_typ.IsNull && dokument.ixs_typ == IGWflCommon.TypPisNeurceno && !neurcenyTypUzavren);
+			return GISLUtilsWfl.JePovolenaAktivniPraceParametrem(configuration) & pratelskaAgendaARezim & stavPovoleny;
 		}
 	
         /// <summary>
@@ -458,11 +458,11 @@ namespace Telvovio.Wfl.Server
 		    int databaseParameter = configuration.GetDatabaseParameter("gin_pod_zmedatp", 1);
 		    // Not taken over is enough on its own. A taken-over document must be in an active
 		    // state with StavPisSpis equal to 10.
-		    bool flag1 = dokumentPriz_spis.Value == GWflcpriEnum.Enum.WflcpriNeprevzat;
-		    bool flag2 = dokumentPriz_spis.Value == GWflcpriEnum.Enum.WflcpriPrevzat && (dokumentStav_pis.Value == GWflcstpEnum.Enum.WflcstpNova || dokumentStav_pis.Value == GWflcstpEnum.Enum.WflcstpSchvalovana || dokumentStav_pis.Value == GWflcstpEnum.Enum.WflcstpVyrizovana) && dokumentStavPisSpis.Value == 10;
+		    bool neprevzat = dokumentPriz_spis.Value == GWflcpriEnum.Enum.WflcpriNeprevzat;
+		    bool prevzatVAktivnimStavu = dokumentPriz_spis.Value == GWflcpriEnum.Enum.WflcpriPrevzat && (dokumentStav_pis.Value == GWflcstpEnum.Enum.WflcstpNova || dokumentStav_pis.Value == GWflcstpEnum.Enum.WflcstpSchvalovana || dokumentStav_pis.Value == GWflcstpEnum.Enum.WflcstpVyrizovana) && dokumentStavPisSpis.Value == 10;
 			// Only gin_pod_zmedatp == 2 with edit mode None allows the edit, so the default value
 			// of 1 denies.
-			return databaseParameter == 2 && index == GLzeEditacniRezimEnum.Enum.None && (flag1 | flag2);
+			return databaseParameter == 2 && index == GLzeEditacniRezimEnum.Enum.None && (neprevzat | prevzatVAktivnimStavu);
 		}
 
 		/// <summary>
@@ -519,15 +519,15 @@ namespace Telvovio.Wfl.Server
             }
 		    GLzeEditacniRezimEnum.Enum index = LzeEditovat(dokument, configuration, sessionInfo, pristup, applicationInfo).Value;
 			int databaseParameter = configuration.GetDatabaseParameter("ssl_editspzndvs", 0);
-			bool flag1 = dokumentStav_pis.Value == GWflcstpEnum.Enum.WflcstpNova || dokumentStav_pis.Value == GWflcstpEnum.Enum.WflcstpSchvalovana || dokumentStav_pis.Value == GWflcstpEnum.Enum.WflcstpVyrizovana;
-			bool flag2;
+			bool aktivniStav = dokumentStav_pis.Value == GWflcstpEnum.Enum.WflcstpNova || dokumentStav_pis.Value == GWflcstpEnum.Enum.WflcstpSchvalovana || dokumentStav_pis.Value == GWflcstpEnum.Enum.WflcstpVyrizovana;
+			bool povoleno;
 			// & binds tighter than ||: edit mode None requires an active state, while LeVse passes
 			// regardless of state.
-			if (index == GLzeEditacniRezimEnum.Enum.None & flag1 || index == GLzeEditacniRezimEnum.Enum.LeVse)
-				flag2 = databaseParameter != 0 || dokumentPriz_spis.Value != GWflcpriEnum.Enum.WflcpriNeprevzat;
+			if (index == GLzeEditacniRezimEnum.Enum.None & aktivniStav || index == GLzeEditacniRezimEnum.Enum.LeVse)
+				povoleno = databaseParameter != 0 || dokumentPriz_spis.Value != GWflcpriEnum.Enum.WflcpriNeprevzat;
 			else
-				flag2 = false;
-			return flag2;
+				povoleno = false;
+			return povoleno;
 		}
 		/// <summary>
 		/// Determines whether the planned SPIS and planned SPIS sign fields can be edited for the
