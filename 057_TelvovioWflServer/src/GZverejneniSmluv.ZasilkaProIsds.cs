@@ -34,9 +34,9 @@ namespace Telvovio.Wfl.Server {
             GWfldprj oWfldprj = this.CreateServer<GWfldprj>(null);
             GWfllmai objGWfllmai = new GWfllmai();
             GWflDs gWfldsServerNaUlozeni = new GWflDs();
-            bool flag;
-            bool flag2;
-            string str = "OK";
+            bool odeslano;
+            bool novaZasilka;
+            string vysledek = "OK";
             if (!Database.Connected) {
 		        this.ReinitServerContext();
             }
@@ -61,68 +61,68 @@ namespace Telvovio.Wfl.Server {
 		    if (gExterniSsl.CiziSslRow(false) != null && Configuration.GetDatabaseParameter("gin_zve_odes_or", 0) == 0) {
                 value = (GInt16)0;
             }
-            DataTable table22 = new DataTable();
+            DataTable mailboxTable = new DataTable();
             // The mailbox comes from the publication method row first. If ixs_zpv is empty, the
             // query compares against an empty string and is expected to find nothing, which sends
             // the lookup to the fallback.
             sql = "select mailbox from vas.wflszpv where ixs_zpv = '" + (rowZZ.ixs_zpv.IsNullOrEmpty ? "" : rowZZ.ixs_zpv.ToString().Replace("'", "''")) + "'";
-            this.FillDataTable(table22, sql);
-            if (table22.Rows.Count == 0) {
+            this.FillDataTable(mailboxTable, sql);
+            if (mailboxTable.Rows.Count == 0) {
                 // The fallback is the active main mailbox of type 30. Column 0 of row 0 from
                 // whichever query succeeded is used as the sending mailbox everywhere below.
                 sql = "select mailbox from vas.ginsmbx where typ_mbx = 30 AND aktivita = 100 AND priz_main = 1";
-                this.FillDataTable(table22, sql);
-                if (table22.Rows.Count == 0) {
+                this.FillDataTable(mailboxTable, sql);
+                if (mailboxTable.Rows.Count == 0) {
                     throw new GException(26600003, 26600010);
                 }
             }
             GString xs_mbx;
             GInt32 id_doc;
             GInt16 ixp_stav;
-            GString string2;
+            GString licMail;
             GInt32 idZap;
-            GDateTime time;
-            GDateTime time2;
+            GDateTime datZmena;
+            GDateTime datZmenaOb;
             // True when a consignment already exists for this publication. The out values then
-            // describe it, including the earlier send record (string2, idZap) that later refresh
+            // describe it, including the earlier send record (licMail, idZap) that later refresh
             // calls reuse.
-            if (this.GetZasilkuZve(ixs_zve, ixp_zve, out xs_mbx, out id_doc, out ixp_stav, out string2, out idZap, out time, out time2, true)) {
-                flag2 = false;
-                // flag means the earlier send record reached state 10. Without a linked send
-                // record, flag stays false and the code treats the consignment as not yet sent.
-                if (!(string2.IsNullOrEmpty || ((GDbType)idZap).IsNull)) {
-                    DetailOdeslaniEMailuDataSet.DetailOdeslaniEMailuRow row3 = objGWfllmai.NactiDetailOdeslaniEMailu(string2, idZap);
+            if (this.GetZasilkuZve(ixs_zve, ixp_zve, out xs_mbx, out id_doc, out ixp_stav, out licMail, out idZap, out datZmena, out datZmenaOb, true)) {
+                novaZasilka = false;
+                // odeslano means the earlier send record reached state 10. Without a linked send
+                // record, odeslano stays false and the code treats the consignment as not yet sent.
+                if (!(licMail.IsNullOrEmpty || ((GDbType)idZap).IsNull)) {
+                    DetailOdeslaniEMailuDataSet.DetailOdeslaniEMailuRow row3 = objGWfllmai.NactiDetailOdeslaniEMailu(licMail, idZap);
                     if (row3.stav_om.BaseValue == 10) {
-                        flag = true;
+                        odeslano = true;
                     } else {
                         // State 5 younger than one hour means another send is still running. The
                         // user is told who started it and when, so two dispatches do not overlap.
                         // After an hour the send is treated as stale and may be repeated.
                         if (row3.stav_om.BaseValue == 5 && row3.dat_zmena.AddHours((double)1) > this.GetServerDateTime()) {
-                            string str2;
+                            string odesilatel;
                             if (!row3.zmenu_prov.IsNullOrEmpty) {
-                                str2 = (string)new GGinszmp().NactiDetailGinszmp(row3.zmenu_prov).nazev_rf;
+                                odesilatel = (string)new GGinszmp().NactiDetailGinszmp(row3.zmenu_prov).nazev_rf;
                             } else {
-                                str2 = "Neznámý";
+                                odesilatel = "Neznámý";
                             }
-                            throw new GNonFatalException("Zásilku již odesílá - " + str2 + " - začal v čase - " + row3.dat_zmena.ToString());
+                            throw new GNonFatalException("Zásilku již odesílá - " + odesilatel + " - začal v čase - " + row3.dat_zmena.ToString());
                         }
-                        flag = false;
+                        odeslano = false;
                     }
                 } else {
-                    flag = false;
+                    odeslano = false;
                 }
                 // State 0 with a completed send: only the delivery info is refreshed and the
                 // method returns. The consignment is never sent a second time.
                 if (ixp_stav.BaseValue == 0) {
-                    if (flag) {
+                    if (odeslano) {
                         // Delivery method 100 skips re-saving the consignment and only pulls the
                         // delivery state from the data-box system.
                         if (rowZZ.zpusob_dor == 100) {
 			                this.Log.Debug("[ZasilkaProIsds] method: ZasilkaProIsds-START-dotažení doručení k odeslané zprávě [1]");
-                            DetailOdeslaniEMailuDataSet.DetailOdeslaniEMailuRow row4 = objGWfllmai.NactiDetailOdeslaniEMailu(string2, idZap);
+                            DetailOdeslaniEMailuDataSet.DetailOdeslaniEMailuRow row4 = objGWfllmai.NactiDetailOdeslaniEMailu(licMail, idZap);
             
-                            gWfldsServerNaUlozeni.DSVratStavDatoveZpravy(row4.id_dz, table22.Rows[0][0].ToString(), out var pInfo);
+                            gWfldsServerNaUlozeni.DSVratStavDatoveZpravy(row4.id_dz, mailboxTable.Rows[0][0].ToString(), out var pInfo);
                             GDateTime minValue = new GDateTime();
                             GDateTime time4 = new GDateTime();
 
@@ -139,20 +139,20 @@ namespace Telvovio.Wfl.Server {
                                 DateTime time8 = pInfo.dmAcceptanceTime.Value;
                                 time4 = dmAcceptanceTime.AddMilliseconds((double)-time8.Millisecond);
                             }
-			                gWfldsServerNaUlozeni.StahniAUlozInfoDoruc(1, row4.id_dz, table22.Rows[0][0].ToString(), GInt16.Parse(pInfo.dmMessageStatus), new GDateTime(), time4, minValue);
+			                gWfldsServerNaUlozeni.StahniAUlozInfoDoruc(1, row4.id_dz, mailboxTable.Rows[0][0].ToString(), GInt16.Parse(pInfo.dmMessageStatus), new GDateTime(), time4, minValue);
 			                this.Log.Debug("[ZasilkaProIsds] method: ZasilkaProIsds-STOP-dotažení doručení k odeslané zprávě [1]");
 
-                            str = "OK";
-                            return str;
+                            vysledek = "OK";
+                            return vysledek;
                         }
 			            this.Log.Debug("[ZasilkaProIsds] ZasilkaProIsds-UlozitOpravitOdeslatZasilku");
                         GString esu_txt = GString.Parse(queryForGinsesu.Rows[0]["esu_txt"].ToString());
                         GString priloha = new GString(Telvovio.General.GResources.GetResourceText(23100032));
                         GInt16 carovy_kod = new GInt16(0);
-                        GString ixs_fun12 = SessionInfo.IxsFun;
-                        GString ixs_su = SessionInfo.IxsSu;
-                        GString ixs_fun121 = SessionInfo.IxsFun;
-                        GString ixs_su1 = SessionInfo.IxsSu;
+                        GString startIxsFun = SessionInfo.IxsFun;
+                        GString startIxsSu = SessionInfo.IxsSu;
+                        GString aktIxsFun = SessionInfo.IxsFun;
+                        GString aktIxsSu = SessionInfo.IxsSu;
                         bool FoRe_isEsu = false;
                         bool FoRe_estFinal = false;
                         bool tryInternalOnly = true;
@@ -161,12 +161,12 @@ namespace Telvovio.Wfl.Server {
                         // The last argument is true and tryInternalOnly is true. For other
                         // delivery methods, this re-saves the existing consignment before the
                         // status refresh, without opening it.
-                        oWfldprj.UlozitOpravitOdeslatZasilku(ixp_zve, xs_mbx, id_doc, value, rowZZ.zpusob_dor, new GInt16(0), new GString(" "), new GString(30), rowZZ.ixs_esu, GString.Null, GInt16.Null, GString.Parse(queryForGinsesu.Rows[0]["st0"].ToString()), GString.Parse(queryForGinsesu.Rows[0]["st1"].ToString()), GString.Parse(queryForGinsesu.Rows[0]["st2"].ToString()), GString.Parse(queryForGinsesu.Rows[0]["st3"].ToString()), GString.Parse(queryForGinsesu.Rows[0]["st4"].ToString()), GString.Parse(queryForGinsesu.Rows[0]["st5"].ToString()), GString.Parse(queryForGinsesu.Rows[0]["st6"].ToString()), GString.Parse(queryForGinsesu.Rows[0]["st7"].ToString()), esu_txt, GString.Null, GDateTime.Null, GDateTime.Null, GDateTime.Null, priloha, carovy_kod, ixs_fun12, ixs_su, ixs_fun121, ixs_su1, time2, time, FoRe_isEsu, FoRe_estFinal, tryInternalOnly, pisZprava, tryOpen, out id_doc, out xs_mbx, out ixp_stav, true);
+                        oWfldprj.UlozitOpravitOdeslatZasilku(ixp_zve, xs_mbx, id_doc, value, rowZZ.zpusob_dor, new GInt16(0), new GString(" "), new GString(30), rowZZ.ixs_esu, GString.Null, GInt16.Null, GString.Parse(queryForGinsesu.Rows[0]["st0"].ToString()), GString.Parse(queryForGinsesu.Rows[0]["st1"].ToString()), GString.Parse(queryForGinsesu.Rows[0]["st2"].ToString()), GString.Parse(queryForGinsesu.Rows[0]["st3"].ToString()), GString.Parse(queryForGinsesu.Rows[0]["st4"].ToString()), GString.Parse(queryForGinsesu.Rows[0]["st5"].ToString()), GString.Parse(queryForGinsesu.Rows[0]["st6"].ToString()), GString.Parse(queryForGinsesu.Rows[0]["st7"].ToString()), esu_txt, GString.Null, GDateTime.Null, GDateTime.Null, GDateTime.Null, priloha, carovy_kod, startIxsFun, startIxsSu, aktIxsFun, aktIxsSu, datZmenaOb, datZmena, FoRe_isEsu, FoRe_estFinal, tryInternalOnly, pisZprava, tryOpen, out id_doc, out xs_mbx, out ixp_stav, true);
 		    
                         this.Log.Debug("[ZasilkaProIsds] method: ZasilkaProIsds-START-dotažení doručení k odeslané zprávě [2]");
-                        DetailOdeslaniEMailuDataSet.DetailOdeslaniEMailuRow row = objGWfllmai.NactiDetailOdeslaniEMailu(string2, idZap);
+                        DetailOdeslaniEMailuDataSet.DetailOdeslaniEMailuRow row = objGWfllmai.NactiDetailOdeslaniEMailu(licMail, idZap);
         
-                        gWfldsServerNaUlozeni.DSVratStavDatoveZpravy(row.id_dz, table22.Rows[0][0].ToString(), out var tInfo);
+                        gWfldsServerNaUlozeni.DSVratStavDatoveZpravy(row.id_dz, mailboxTable.Rows[0][0].ToString(), out var tInfo);
                         
                         GDateTime dateTime3 = new GDateTime();
                         GDateTime dateTime4 = new GDateTime();
@@ -181,22 +181,22 @@ namespace Telvovio.Wfl.Server {
                             dateTime4 = dmAcceptanceTime.AddMilliseconds((double)-time8.Millisecond);
                         }
 		
-                        gWfldsServerNaUlozeni.StahniAUlozInfoDoruc(1, row.id_dz, table22.Rows[0][0].ToString(), GInt16.Parse(tInfo.dmMessageStatus), new GDateTime(), dateTime4, dateTime3);
+                        gWfldsServerNaUlozeni.StahniAUlozInfoDoruc(1, row.id_dz, mailboxTable.Rows[0][0].ToString(), GInt16.Parse(tInfo.dmMessageStatus), new GDateTime(), dateTime4, dateTime3);
 
                         this.Log.Debug("[ZasilkaProIsds] method: ZasilkaProIsds-STOP-dotažení doručení k odeslané zprávě [2]");
-                        str = "OK";
-                        return str;
+                        vysledek = "OK";
+                        return vysledek;
                     }
                 } else {
                     // States 10 and 20 behave the same. With a completed send, only the status is
                     // refreshed. Otherwise, method 100 resets the consignment state to 0 and
                     // continues to a new send, and any other method returns without sending.
                     if (ixp_stav.BaseValue == 10) {
-                        if (flag) {
+                        if (odeslano) {
 			                this.Log.Debug("[ZasilkaProIsds] method: ZasilkaProIsds-START-dotažení doručení k odeslané zprávě [3]");
-                            DetailOdeslaniEMailuDataSet.DetailOdeslaniEMailuRow row5 = objGWfllmai.NactiDetailOdeslaniEMailu(string2, idZap);
+                            DetailOdeslaniEMailuDataSet.DetailOdeslaniEMailuRow row5 = objGWfllmai.NactiDetailOdeslaniEMailu(licMail, idZap);
             
-                            gWfldsServerNaUlozeni.DSVratStavDatoveZpravy(row5.id_dz, table22.Rows[0][0].ToString(), out var info3);
+                            gWfldsServerNaUlozeni.DSVratStavDatoveZpravy(row5.id_dz, mailboxTable.Rows[0][0].ToString(), out var info3);
                             GDateTime time7 = new GDateTime();
                             GDateTime time10 = new GDateTime();
 
@@ -210,23 +210,23 @@ namespace Telvovio.Wfl.Server {
                                 DateTime time14 = info3.dmAcceptanceTime.Value;
                                 time10 = time13.AddMilliseconds((double)-time14.Millisecond);
                             }
-			                gWfldsServerNaUlozeni.StahniAUlozInfoDoruc(1, row5.id_dz, table22.Rows[0][0].ToString(), GInt16.Parse(info3.dmMessageStatus), new GDateTime(), time10, time7);
+			                gWfldsServerNaUlozeni.StahniAUlozInfoDoruc(1, row5.id_dz, mailboxTable.Rows[0][0].ToString(), GInt16.Parse(info3.dmMessageStatus), new GDateTime(), time10, time7);
 			                this.Log.Debug("[ZasilkaProIsds] method: ZasilkaProIsds-STOP-dotažení doručení k odeslané zprávě [3]");
-                            str = "OK";
-                            return str;
+                            vysledek = "OK";
+                            return vysledek;
                         }
                         if (rowZZ.zpusob_dor == 100) {
                             oWfldprj.SetStavZasilky(ixp_zve, xs_mbx, id_doc, GInt16.Parse(0), true, false);
                         } else {
-                            str = "OK";
-                            return str;
+                            vysledek = "OK";
+                            return vysledek;
                         }
                     } else if (ixp_stav.BaseValue == 20) {
-                        if (flag) {
+                        if (odeslano) {
 			                this.Log.Debug("[ZasilkaProIsds] method: ZasilkaProIsds-START-dotažení doručení k odeslané zprávě [3]");
-                            DetailOdeslaniEMailuDataSet.DetailOdeslaniEMailuRow row6 = objGWfllmai.NactiDetailOdeslaniEMailu(string2, idZap);
+                            DetailOdeslaniEMailuDataSet.DetailOdeslaniEMailuRow row6 = objGWfllmai.NactiDetailOdeslaniEMailu(licMail, idZap);
             
-                            gWfldsServerNaUlozeni.DSVratStavDatoveZpravy(row6.id_dz, table22.Rows[0][0].ToString(), out var info4);
+                            gWfldsServerNaUlozeni.DSVratStavDatoveZpravy(row6.id_dz, mailboxTable.Rows[0][0].ToString(), out var info4);
                             GDateTime time15 = new GDateTime();
                             GDateTime time16 = new GDateTime();
 
@@ -240,25 +240,25 @@ namespace Telvovio.Wfl.Server {
                                 DateTime time20 = info4.dmAcceptanceTime.Value;
                                 time16 = time19.AddMilliseconds((double)-time20.Millisecond);
                             }
-			                gWfldsServerNaUlozeni.StahniAUlozInfoDoruc(1, row6.id_dz, table22.Rows[0][0].ToString(), GInt16.Parse(info4.dmMessageStatus), new GDateTime(), time16, time15);
+			                gWfldsServerNaUlozeni.StahniAUlozInfoDoruc(1, row6.id_dz, mailboxTable.Rows[0][0].ToString(), GInt16.Parse(info4.dmMessageStatus), new GDateTime(), time16, time15);
 			                this.Log.Debug("[ZasilkaProIsds] method: ZasilkaProIsds-STOP-dotažení doručení k odeslané zprávě [3]");
-                            str = "OK";
-                            return str;
+                            vysledek = "OK";
+                            return vysledek;
                         }
                         if (rowZZ.zpusob_dor == 100) {
                             oWfldprj.SetStavZasilky(ixp_zve, xs_mbx, id_doc, GInt16.Parse(0), true, false);
                         } else {
-                            str = "OK";
-                            return str;
+                            vysledek = "OK";
+                            return vysledek;
                         }
                     } else {
                         // In any other state, an unfinished send always resets the consignment
                         // state to 0, whatever the delivery method, and continues to a new send.
-                        if (flag) {
+                        if (odeslano) {
 			                this.Log.Debug("[ZasilkaProIsds] method: ZasilkaProIsds-START-dotažení doručení k odeslané zprávě [4]");
-                            DetailOdeslaniEMailuDataSet.DetailOdeslaniEMailuRow row7 = objGWfllmai.NactiDetailOdeslaniEMailu(string2, idZap);
+                            DetailOdeslaniEMailuDataSet.DetailOdeslaniEMailuRow row7 = objGWfllmai.NactiDetailOdeslaniEMailu(licMail, idZap);
             
-                            gWfldsServerNaUlozeni.DSVratStavDatoveZpravy(row7.id_dz, table22.Rows[0][0].ToString(), out var info5);
+                            gWfldsServerNaUlozeni.DSVratStavDatoveZpravy(row7.id_dz, mailboxTable.Rows[0][0].ToString(), out var info5);
                             GDateTime time21 = new GDateTime();
 
                             if (info5.dmDeliveryTime.HasValue) {
@@ -272,10 +272,10 @@ namespace Telvovio.Wfl.Server {
                                 DateTime time26 = info5.dmAcceptanceTime.Value;
                                 dateTime24 = time25.AddMilliseconds((double)-time26.Millisecond);
                             }
-			                gWfldsServerNaUlozeni.StahniAUlozInfoDoruc(1, row7.id_dz, table22.Rows[0][0].ToString(), GInt16.Parse(info5.dmMessageStatus), new GDateTime(), dateTime24, time21);
+			                gWfldsServerNaUlozeni.StahniAUlozInfoDoruc(1, row7.id_dz, mailboxTable.Rows[0][0].ToString(), GInt16.Parse(info5.dmMessageStatus), new GDateTime(), dateTime24, time21);
 			                this.Log.Debug("[ZasilkaProIsds] method: ZasilkaProIsds-STOP-dotažení doručení k odeslané zprávě [4]");
-                            str = "OK";
-                            return str;
+                            vysledek = "OK";
+                            return vysledek;
                         }
                         if (rowZZ.zpusob_dor == 100) {
                             oWfldprj.SetStavZasilky(ixp_zve, xs_mbx, id_doc, GInt16.Parse(0), true, false);
@@ -287,11 +287,11 @@ namespace Telvovio.Wfl.Server {
             } else {
                 // No consignment exists yet. Clearing the identifiers makes the save below create
                 // a new one, and FoRe_isEsu is true only on this path.
-                flag2 = true;
+                novaZasilka = true;
                 xs_mbx = GString.Null;
                 id_doc = GInt32.Null;
-                time = GDateTime.Null;
-                time2 = GDateTime.Null;
+                datZmena = GDateTime.Null;
+                datZmenaOb = GDateTime.Null;
             }
             // The status refresh above can leave the connection closed, so the server context is
             // reopened before the transactional part.
@@ -302,11 +302,11 @@ namespace Telvovio.Wfl.Server {
                 GInt16 carovy_kod = new GInt16(0);
                 GString esu_txt = GString.Parse(queryForGinsesu.Rows[0]["esu_txt"].ToString());
                 GString priloha = new GString(Telvovio.General.GResources.GetResourceText(23100032));
-                GString ixs_fun12 = SessionInfo.IxsFun;
-                GString ixs_su = SessionInfo.IxsSu;
-                GString ixs_fun121 = SessionInfo.IxsFun;
-                GString ixs_su1 = SessionInfo.IxsSu;
-                bool FoRe_isEsu = flag2;
+                GString startIxsFun = SessionInfo.IxsFun;
+                GString startIxsSu = SessionInfo.IxsSu;
+                GString aktIxsFun = SessionInfo.IxsFun;
+                GString aktIxsSu = SessionInfo.IxsSu;
+                bool FoRe_isEsu = novaZasilka;
                 bool FoRe_estFinal = false;
                 bool tryInternalOnly = false;
                 GString pisZprava = new GString(Telvovio.General.GResources.GetResourceText(23100033));
@@ -314,8 +314,8 @@ namespace Telvovio.Wfl.Server {
 		        this.Log.Debug("[ZasilkaProIsds] ZasilkaProIsds-UlozitOpravitOdeslatZasilku");
                 // This save opens the consignment (tryOpen). Its returned time becomes both time
                 // values used by the later saves.
-                time = oWfldprj.UlozitOpravitOdeslatZasilku(ixp_zve, xs_mbx, id_doc, value, rowZZ.zpusob_dor, new GInt16(0), new GString(" "), new GString(30), rowZZ.ixs_esu, GString.Null, GInt16.Null, GString.Parse(queryForGinsesu.Rows[0]["st0"].ToString()), GString.Parse(queryForGinsesu.Rows[0]["st1"].ToString()), GString.Parse(queryForGinsesu.Rows[0]["st2"].ToString()), GString.Parse(queryForGinsesu.Rows[0]["st3"].ToString()), GString.Parse(queryForGinsesu.Rows[0]["st4"].ToString()), GString.Parse(queryForGinsesu.Rows[0]["st5"].ToString()), GString.Parse(queryForGinsesu.Rows[0]["st6"].ToString()), GString.Parse(queryForGinsesu.Rows[0]["st7"].ToString()), esu_txt, GString.Null, GDateTime.Null, GDateTime.Null, GDateTime.Null, priloha, carovy_kod, ixs_fun12, ixs_su, ixs_fun121, ixs_su1, time2, time, FoRe_isEsu, FoRe_estFinal, tryInternalOnly, pisZprava, tryOpen, out id_doc, out xs_mbx, out ixp_stav, false);
-                time2 = time;
+                datZmena = oWfldprj.UlozitOpravitOdeslatZasilku(ixp_zve, xs_mbx, id_doc, value, rowZZ.zpusob_dor, new GInt16(0), new GString(" "), new GString(30), rowZZ.ixs_esu, GString.Null, GInt16.Null, GString.Parse(queryForGinsesu.Rows[0]["st0"].ToString()), GString.Parse(queryForGinsesu.Rows[0]["st1"].ToString()), GString.Parse(queryForGinsesu.Rows[0]["st2"].ToString()), GString.Parse(queryForGinsesu.Rows[0]["st3"].ToString()), GString.Parse(queryForGinsesu.Rows[0]["st4"].ToString()), GString.Parse(queryForGinsesu.Rows[0]["st5"].ToString()), GString.Parse(queryForGinsesu.Rows[0]["st6"].ToString()), GString.Parse(queryForGinsesu.Rows[0]["st7"].ToString()), esu_txt, GString.Null, GDateTime.Null, GDateTime.Null, GDateTime.Null, priloha, carovy_kod, startIxsFun, startIxsSu, aktIxsFun, aktIxsSu, datZmenaOb, datZmena, FoRe_isEsu, FoRe_estFinal, tryInternalOnly, pisZprava, tryOpen, out id_doc, out xs_mbx, out ixp_stav, false);
+                datZmenaOb = datZmena;
 		        this.Log.Debug("[ZasilkaProIsds] ZasilkaProIsds-UlozInfoZasilkyNaZve");
 		        this.UlozInfoZasilkyNaZve(ixs_zve, ixp_zve, xs_mbx, id_doc);
 
@@ -379,10 +379,10 @@ namespace Telvovio.Wfl.Server {
                 }
                 GString pZprava = new GString(Telvovio.General.GResources.GetResourceText(23100034));
 		        this.Log.Debug("[ZasilkaProIsds] ZasilkaProIsds-NoveOdeslaniMailuNeboDZ-START");
-                // Records the outgoing data message with its attachments. string2 and idZap are
+                // Records the outgoing data message with its attachments. licMail and idZap are
                 // passed by ref and receive the new send record, which the error handling at the
                 // end relies on.
-                objGWfllmai.NoveOdeslaniMailuNeboDZ(ref string2, ref idZap, ixp_zve, new GString(xs_mbx.Trim()), new GInt32((int)id_doc), new GString(table22.Rows[0][0].ToString()), new GString(queryForGinsesu.Rows[0]["id_ds"].ToString()), new GString(""), new GString(""), pZprava.EncodeEOL(), pZprava.EncodeEOL(), new GInt16(20), new GInt16(0), new GString(""), new GString(DE_WorkStation), sign_ver, new GString(""), new GInt16(0), new GInt16(0), new GInt16(0), carovy_kod, otevrit_fo, mail_prijemce, new GInt16(1), new GString(""), new GString(""), new GString(""), new GString(""), new GInt16(0), new GString(""), new GString(""), new GString(""), new GString(""), new GString(""), new GString(""), new GInt16(), new GInt16(), new GString(""), new GString(string.Empty), new GString(string.Empty), new GString(table22.Rows[0][0].ToString()), new GInt16(0), new GInt16(0), new GString(string.Empty), mail_od_adresa, mail_od_jmeno, mail_attrs, mail_podpis, new GInt16(1), new GInt16(0), false, datovkaPril);
+                objGWfllmai.NoveOdeslaniMailuNeboDZ(ref licMail, ref idZap, ixp_zve, new GString(xs_mbx.Trim()), new GInt32((int)id_doc), new GString(mailboxTable.Rows[0][0].ToString()), new GString(queryForGinsesu.Rows[0]["id_ds"].ToString()), new GString(""), new GString(""), pZprava.EncodeEOL(), pZprava.EncodeEOL(), new GInt16(20), new GInt16(0), new GString(""), new GString(DE_WorkStation), sign_ver, new GString(""), new GInt16(0), new GInt16(0), new GInt16(0), carovy_kod, otevrit_fo, mail_prijemce, new GInt16(1), new GString(""), new GString(""), new GString(""), new GString(""), new GInt16(0), new GString(""), new GString(""), new GString(""), new GString(""), new GString(""), new GString(""), new GInt16(), new GInt16(), new GString(""), new GString(string.Empty), new GString(string.Empty), new GString(mailboxTable.Rows[0][0].ToString()), new GInt16(0), new GInt16(0), new GString(string.Empty), mail_od_adresa, mail_od_jmeno, mail_attrs, mail_podpis, new GInt16(1), new GInt16(0), false, datovkaPril);
 
                 this.Log.Debug("[ZasilkaProIsds] ZasilkaProIsds-NoveOdeslaniMailuNeboDZ-STOP");
                 // The recorded consignment and message are committed before dispatch, so they
@@ -400,13 +400,13 @@ namespace Telvovio.Wfl.Server {
                 throw ex;
             }
             string s_dz = "";
-            bool flag3 = true;
+            bool vypraveno = true;
             if (rowZZ.zpusob_dor == 100) {
 		        this.Log.Debug("[ZasilkaProIsds] ZasilkaProIsds-UlozitOpravitOdeslatZasilku-test");
                 // Delivery method 100 runs a save with delivery method 0 and then rolls it back.
                 // Whatever that save did is not kept when the connection stays open; only the
                 // dispatch that follows counts.
-                oWfldprj.UlozitOpravitOdeslatZasilku(ixp_zve, xs_mbx, id_doc, value, GInt16.Parse(0), new GInt16(0), new GString(" "), new GString(30), rowZZ.ixs_esu, GString.Null, GInt16.Null, GString.Parse(queryForGinsesu.Rows[0]["st0"].ToString()), GString.Parse(queryForGinsesu.Rows[0]["st1"].ToString()), GString.Parse(queryForGinsesu.Rows[0]["st2"].ToString()), GString.Parse(queryForGinsesu.Rows[0]["st3"].ToString()), GString.Parse(queryForGinsesu.Rows[0]["st4"].ToString()), GString.Parse(queryForGinsesu.Rows[0]["st5"].ToString()), GString.Parse(queryForGinsesu.Rows[0]["st6"].ToString()), GString.Parse(queryForGinsesu.Rows[0]["st7"].ToString()), GString.Parse(queryForGinsesu.Rows[0]["esu_txt"].ToString()), GString.Null, GDateTime.Null, GDateTime.Null, GDateTime.Null, new GString(Telvovio.General.GResources.GetResourceText(23100032)), new GInt16(0), SessionInfo.IxsFun, SessionInfo.IxsSu, SessionInfo.IxsFun, SessionInfo.IxsSu, time2, time, false, false, true, new GString(Telvovio.General.GResources.GetResourceText(23100033)), false, out id_doc, out xs_mbx, out ixp_stav, false);
+                oWfldprj.UlozitOpravitOdeslatZasilku(ixp_zve, xs_mbx, id_doc, value, GInt16.Parse(0), new GInt16(0), new GString(" "), new GString(30), rowZZ.ixs_esu, GString.Null, GInt16.Null, GString.Parse(queryForGinsesu.Rows[0]["st0"].ToString()), GString.Parse(queryForGinsesu.Rows[0]["st1"].ToString()), GString.Parse(queryForGinsesu.Rows[0]["st2"].ToString()), GString.Parse(queryForGinsesu.Rows[0]["st3"].ToString()), GString.Parse(queryForGinsesu.Rows[0]["st4"].ToString()), GString.Parse(queryForGinsesu.Rows[0]["st5"].ToString()), GString.Parse(queryForGinsesu.Rows[0]["st6"].ToString()), GString.Parse(queryForGinsesu.Rows[0]["st7"].ToString()), GString.Parse(queryForGinsesu.Rows[0]["esu_txt"].ToString()), GString.Null, GDateTime.Null, GDateTime.Null, GDateTime.Null, new GString(Telvovio.General.GResources.GetResourceText(23100032)), new GInt16(0), SessionInfo.IxsFun, SessionInfo.IxsSu, SessionInfo.IxsFun, SessionInfo.IxsSu, datZmenaOb, datZmena, false, false, true, new GString(Telvovio.General.GResources.GetResourceText(23100033)), false, out id_doc, out xs_mbx, out ixp_stav, false);
 
                 if (Database.Connected) {
                     Database.Rollback();
@@ -414,7 +414,7 @@ namespace Telvovio.Wfl.Server {
 		        this.Log.Debug("[ZasilkaProIsds] ZasilkaProIsds-DSVyprav");
                 // Dispatches the data message. On a false result, s_dz holds the error text
                 // returned to the caller.
-                flag3 = gWfldsServerNaUlozeni.DSVyprav(ixp_zve.ToString(), xs_mbx.ToString(), id_doc.Value, false, out str, out s_dz);
+                vypraveno = gWfldsServerNaUlozeni.DSVyprav(ixp_zve.ToString(), xs_mbx.ToString(), id_doc.Value, false, out vysledek, out s_dz);
             }
             // The dispatch can leave the connection closed, so the context is reopened before the
             // final save.
@@ -423,18 +423,18 @@ namespace Telvovio.Wfl.Server {
             }
             // After a successful dispatch, the consignment is saved again with the final flag
             // true. If that save fails, the delivery status is refreshed instead.
-            if (flag3) {
+            if (vypraveno) {
                 try {
 		            this.Log.Debug("[ZasilkaProIsds] ZasilkaProIsds-UlozitOpravitOdeslatZasilku");
-                    oWfldprj.UlozitOpravitOdeslatZasilku(ixp_zve, xs_mbx, id_doc, value, rowZZ.zpusob_dor, new GInt16(0), new GString(" "), new GString(30), rowZZ.ixs_esu, GString.Null, GInt16.Null, GString.Parse(queryForGinsesu.Rows[0]["st0"].ToString()), GString.Parse(queryForGinsesu.Rows[0]["st1"].ToString()), GString.Parse(queryForGinsesu.Rows[0]["st2"].ToString()), GString.Parse(queryForGinsesu.Rows[0]["st3"].ToString()), GString.Parse(queryForGinsesu.Rows[0]["st4"].ToString()), GString.Parse(queryForGinsesu.Rows[0]["st5"].ToString()), GString.Parse(queryForGinsesu.Rows[0]["st6"].ToString()), GString.Parse(queryForGinsesu.Rows[0]["st7"].ToString()), GString.Parse(queryForGinsesu.Rows[0]["esu_txt"].ToString()), GString.Null, GDateTime.Null, GDateTime.Null, GDateTime.Null, new GString(Telvovio.General.GResources.GetResourceText(23100032)), new GInt16(0), SessionInfo.IxsFun, SessionInfo.IxsSu, SessionInfo.IxsFun, SessionInfo.IxsSu, time2, time, false, false, true, new GString(Telvovio.General.GResources.GetResourceText(23100033)), false, out id_doc, out xs_mbx, out ixp_stav, true);
+                    oWfldprj.UlozitOpravitOdeslatZasilku(ixp_zve, xs_mbx, id_doc, value, rowZZ.zpusob_dor, new GInt16(0), new GString(" "), new GString(30), rowZZ.ixs_esu, GString.Null, GInt16.Null, GString.Parse(queryForGinsesu.Rows[0]["st0"].ToString()), GString.Parse(queryForGinsesu.Rows[0]["st1"].ToString()), GString.Parse(queryForGinsesu.Rows[0]["st2"].ToString()), GString.Parse(queryForGinsesu.Rows[0]["st3"].ToString()), GString.Parse(queryForGinsesu.Rows[0]["st4"].ToString()), GString.Parse(queryForGinsesu.Rows[0]["st5"].ToString()), GString.Parse(queryForGinsesu.Rows[0]["st6"].ToString()), GString.Parse(queryForGinsesu.Rows[0]["st7"].ToString()), GString.Parse(queryForGinsesu.Rows[0]["esu_txt"].ToString()), GString.Null, GDateTime.Null, GDateTime.Null, GDateTime.Null, new GString(Telvovio.General.GResources.GetResourceText(23100032)), new GInt16(0), SessionInfo.IxsFun, SessionInfo.IxsSu, SessionInfo.IxsFun, SessionInfo.IxsSu, datZmenaOb, datZmena, false, false, true, new GString(Telvovio.General.GResources.GetResourceText(23100033)), false, out id_doc, out xs_mbx, out ixp_stav, true);
                 } catch (GException ex2) {
-                    GInt16 value2 = new GInt16();
+                    GInt16 stavOdeslani = new GInt16();
                     try {
 			            this.Log.Debug("[ZasilkaProIsds] method: ZasilkaProIsds-START-dotažení doručení k odeslané zprávě");
                         Telvovio.Support.DataMessage.tDelivery message2 = new Telvovio.Support.DataMessage.tDelivery();
-                        DetailOdeslaniEMailuDataSet.DetailOdeslaniEMailuRow row2 = objGWfllmai.NactiDetailOdeslaniEMailu(string2, idZap);
-                        value2 = row2.stav_om;
-                        gWfldsServerNaUlozeni.DSVratStavDatoveZpravy(row2.id_dz, table22.Rows[0][0].ToString(), out message2);
+                        DetailOdeslaniEMailuDataSet.DetailOdeslaniEMailuRow row2 = objGWfllmai.NactiDetailOdeslaniEMailu(licMail, idZap);
+                        stavOdeslani = row2.stav_om;
+                        gWfldsServerNaUlozeni.DSVratStavDatoveZpravy(row2.id_dz, mailboxTable.Rows[0][0].ToString(), out message2);
                         GDateTime dateTime = new GDateTime();
                         GDateTime dateTime2 = new GDateTime();
                         if (message2.dmDeliveryTime.HasValue) {
@@ -447,28 +447,28 @@ namespace Telvovio.Wfl.Server {
                             DateTime time8 = message2.dmAcceptanceTime.Value;
                             dateTime2 = dmAcceptanceTime.AddMilliseconds((double)-time8.Millisecond);
                         }
-			            gWfldsServerNaUlozeni.StahniAUlozInfoDoruc(1, row2.id_dz, table22.Rows[0][0].ToString(), GInt16.Parse(message2.dmMessageStatus), new GDateTime(), dateTime2, dateTime);
+			            gWfldsServerNaUlozeni.StahniAUlozInfoDoruc(1, row2.id_dz, mailboxTable.Rows[0][0].ToString(), GInt16.Parse(message2.dmMessageStatus), new GDateTime(), dateTime2, dateTime);
 			            this.Log.Debug("[ZasilkaProIsds] method: ZasilkaProIsds-STOP-dotažení doručení k odeslané zprávě");
-                        str = "OK";
+                        vysledek = "OK";
                     } catch {
                         // If the status refresh also fails, the original save error wins. The only
                         // exception is a linked send record already in state 10, which counts as
                         // sent, so "OK" is returned.
-                        if (string2.IsNullOrEmpty || ((GDbType)idZap).IsNull) {
+                        if (licMail.IsNullOrEmpty || ((GDbType)idZap).IsNull) {
                             throw ex2;
                         }
-                        if (!((GDbType)value2).IsNull && value2.BaseValue == 10) {
-                            str = "OK";
+                        if (!((GDbType)stavOdeslani).IsNull && stavOdeslani.BaseValue == 10) {
+                            vysledek = "OK";
                         } else {
                             throw ex2;
                         }
                     }
                 }
             } else {
-                str = "CHYBA - " + s_dz.Trim();
+                vysledek = "CHYBA - " + s_dz.Trim();
             }
-		    this.Log.Debug("ZasilkaProIsds-STOP - {0}", str.IsNullOrEmpty() ? "" : str);
-            return str;
+		    this.Log.Debug("ZasilkaProIsds-STOP - {0}", vysledek.IsNullOrEmpty() ? "" : vysledek);
+            return vysledek;
         }
     }
 }
