@@ -410,7 +410,7 @@ namespace Telvovio.Wfl.Server
 
           if (sIxpInitPodrizene != null && !sIxpInitPodrizene.IsNullOrEmpty)
           {
-            GWflspidDto obj = appLogic.CreateServer<GWflspidService>(null).Read(
+            GWflspidDto iniciacniDokument = appLogic.CreateServer<GWflspidService>(null).Read(
             new GServiceReadRequest<GDokumentWflReadRequestDto>
             {
               Data = new GDokumentWflReadRequestDto { Ixp = sIxpInitPodrizene },
@@ -420,7 +420,7 @@ namespace Telvovio.Wfl.Server
             // Recursive call for the initiating document of the file. The "i_" prefix is appended
             // to the current one, so its fields land under separate keys. Passing podrizene =
             // false stops the recursion after one level.
-            NaplnEle(appLogic, obj, prefix + (GString)"i_", ref ds, current, false, duvodUcel);
+            NaplnEle(appLogic, iniciacniDokument, prefix + (GString)"i_", ref ds, current, false, duvodUcel);
           }
         }
 
