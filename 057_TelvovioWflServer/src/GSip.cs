@@ -2763,9 +2763,9 @@ namespace Telvovio.Wfl.Server
     {
       // Gives <tempSipDir>\<sipId>\komponenty, which matches the layout built in
       // ZaznamenatElektronickySoubor.
-      string str = tempSipDir + "\\" + sipId + "\\" + m_KomponentyAdrName;
-      if (!Directory.Exists(str))
-        Directory.CreateDirectory(str);
+      string komponentyDir = tempSipDir + "\\" + sipId + "\\" + m_KomponentyAdrName;
+      if (!Directory.Exists(komponentyDir))
+        Directory.CreateDirectory(komponentyDir);
     }
 
     /// <summary>
@@ -3622,13 +3622,13 @@ namespace Telvovio.Wfl.Server
         {
           FindDocuments(ixp, false);
 
-          foreach (MetsDS.dtSsldspiRow row2 in m_oMetsDataSet.dtSsldspi.Rows)
+          foreach (MetsDS.dtSsldspiRow dokumentRow in m_oMetsDataSet.dtSsldspi.Rows)
           {
             // The attachments of each document in the file are merged into a single data set.
-            if (row2.IXP.BaseValueTrimmed != ixp.BaseValueTrimmed)
+            if (dokumentRow.IXP.BaseValueTrimmed != ixp.BaseValueTrimmed)
               m_oSeznamPrilohPisemnostiDataSet.Merge(
                 obecne.SeznamPrilohPisemnosti(
-                  row2.IXP, false, false, false, false,
+                  dokumentRow.IXP, false, false, false, false,
                   new GFilter<ColWflspri>(ColWflspri.aktivita, OperatorEnum.Equals, new GInt16(100))));
           }
         }
