@@ -129,16 +129,16 @@ namespace Telvovio.Wfl.Server
 			List<GString> list = new List<GString>();
 			foreach (GString item in OldVisualId)
 			{
-				bool flag = false;
+				bool found = false;
 				foreach (GSignaturePositionDto item2 in NewPositionDto)
 				{
 					if (item2.ixs_umi == item)
 					{
-						flag = true;
+						found = true;
 						break;
 					}
 				}
-				if (!flag)
+				if (!found)
 				{
 					list.Add(item);
 				}
@@ -150,32 +150,32 @@ namespace Telvovio.Wfl.Server
 		{
 			for (int i = 0; i < IxsUmiList.Count; i++)
 			{
-				GString gString = IxsUmiList[i];
-				RemoveVisualId(Ixs, gString);
+				GString ixsUmi = IxsUmiList[i];
+				RemoveVisualId(Ixs, ixsUmi);
 			}
 		}
 
 		private void RemoveVisualId(GString ixs, GString ixs_umi)
 		{
 			GServiceSaveRequest<GSignaturePositionDto> gServiceSaveRequest = new GServiceSaveRequest<GSignaturePositionDto>();
-			GInt16 gInt = new GInt16(900);
+			GInt16 aktivita = new GInt16(900);
 			gServiceSaveRequest.Data.ixs_umi = ixs_umi;
-			gServiceSaveRequest.Data.aktivita = gInt;
+			gServiceSaveRequest.Data.aktivita = aktivita;
 			Wflsumi.Upsert(gServiceSaveRequest);
-			Upsert(CreateReqDto(gServiceSaveRequest, ixs, gInt));
+			Upsert(CreateReqDto(gServiceSaveRequest, ixs, aktivita));
 		}
 
 		public GString Trans_Commit_SetFutureSignaturePlacement(GSignaturePositionDto position, GEpkFutureSignaturePlacementDto Dto, bool CreateNewVisualSign = false)
 		{
 			GServiceSaveRequest<GSignaturePositionDto> gServiceSaveRequest = new GServiceSaveRequest<GSignaturePositionDto>();
-			bool flag = false;
+			bool keyExists = false;
 			if (position != null && position.ixs_umi.HasValue())
 			{
-				flag = new GFutureSignaturePositionBindingService().CheckKeyExist(position.ixs_umi);
+				keyExists = new GFutureSignaturePositionBindingService().CheckKeyExist(position.ixs_umi);
 			}
-			if (flag || CreateNewVisualSign || !position.ixs_umi.HasValue())
+			if (keyExists || CreateNewVisualSign || !position.ixs_umi.HasValue())
 			{
-				if (flag)
+				if (keyExists)
 				{
 					gServiceSaveRequest.Data.ixs_umi = position.ixs_umi;
 					gServiceSaveRequest.Data.aktivita = (GInt16)900;
@@ -232,10 +232,10 @@ namespace Telvovio.Wfl.Server
 				}
 			}
 			GSelectBuilder gSelectBuilder = new GSelectBuilder();
-			List<string> list2 = new List<string>();
+			List<string> skippedFields = new List<string>();
 			foreach (GDtoAccessor.Field item in (IEnumerable<GDtoAccessor.Field>)GDtoAccessor.Get<GWflvumiDto>())
 			{
-				if (!list2.Contains(item.Name))
+				if (!skippedFields.Contains(item.Name))
 				{
 					gSelectBuilder.Add("wflvumi." + item.Name, item.Name, new string[] { "seznam", "" });
 				}
