@@ -342,11 +342,11 @@ namespace Telvovio.Wfl.Server {
             Boolean ret = false;
             GString login = SessionInfo.IxsZmp;
             GGinszmp gIns = new GGinszmp();
-            var row2 = gIns.NactiDetailGinszmp(row.zmenu_prov);
-            if (row2.ixs_fun.Equals(SessionInfo.IxsFun))
+            var zmenuProvedl = gIns.NactiDetailGinszmp(row.zmenu_prov);
+            if (zmenuProvedl.ixs_fun.Equals(SessionInfo.IxsFun))
                 ret = true;
             else
-                ErrMessage += String.Format(GResources.GetResourceText(26235007), row.kl_slovo, row2.nazev_rf.Trim(), row2.nazev_su.Trim()) + " ";
+                ErrMessage += String.Format(GResources.GetResourceText(26235007), row.kl_slovo, zmenuProvedl.nazev_rf.Trim(), zmenuProvedl.nazev_su.Trim()) + " ";
 
             return ret;
         }
