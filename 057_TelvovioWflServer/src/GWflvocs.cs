@@ -27,9 +27,9 @@ namespace Telvovio.Wfl.Server
             }
 
             DataTable dtUrls = new DataTable();
-            string str = "";
+            string sql = "";
 
-            str = @"SELECT url_ocsp " +
+            sql = @"SELECT url_ocsp " +
                 @" FROM vas.wflvocs wflvocs WHERE ";
 
             GWhereBuilder builderWhere = new GWhereBuilder();
@@ -45,7 +45,7 @@ namespace Telvovio.Wfl.Server
                 }
                 // The statement is built from the where-builder; it is assumed to bind ixsCau as a
                 // parameter instead of inlining it.
-                Database.SQL.FillDataTable(dtUrls, str + builderWhere.Where);
+                Database.SQL.FillDataTable(dtUrls, sql + builderWhere.Where);
             }
             catch (Exception ex)
             {
@@ -87,11 +87,11 @@ namespace Telvovio.Wfl.Server
             }
 
             DataTable dtUrls = new DataTable();
-            string str = "";
+            string sql = "";
 
             // When several active authorities share the same thumbprint, only the one with the
             // highest ixs_cau is used, so at most one authority's URLs are returned.
-            str = @"SELECT url_ocsp " +
+            sql = @"SELECT url_ocsp " +
                 @" FROM vas.wflvocs wflvocs WHERE aktivita = 100 AND ixs_cau = (SELECT MAX(ixs_cau) FROM vas.wflscau WHERE otisk = ? AND aktivita = 100)";
 
             try
@@ -102,7 +102,7 @@ namespace Telvovio.Wfl.Server
                 }
                 // The thumbprint is bound as a parameter; a null serialNumber is wrapped as-is and
                 // simply matches no row.
-                Database.SQL.FillDataTable(dtUrls, str, new GString(serialNumber));
+                Database.SQL.FillDataTable(dtUrls, sql, new GString(serialNumber));
             }
             catch (Exception ex)
             {
