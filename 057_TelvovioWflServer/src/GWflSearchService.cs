@@ -120,13 +120,13 @@ namespace Telvovio.Wfl.Server {
 					locEvalFilter = new List<GObecneHledaniFilter>(){filtrDto.Filter};
 					Telvovio.Wfl.Interface.GWflSearchDataSet.WflDokumentyDataTable evalOrTable2 = EvalData(locEvalFilter, InputDto);
 
-					Telvovio.Wfl.Interface.GWflSearchDataSet.WflDokumentyDataTable table3 = new Telvovio.Wfl.Interface.GWflSearchDataSet.WflDokumentyDataTable();
+					Telvovio.Wfl.Interface.GWflSearchDataSet.WflDokumentyDataTable pouzeNove = new Telvovio.Wfl.Interface.GWflSearchDataSet.WflDokumentyDataTable();
 					foreach (DataRow row in evalOrTable2.Rows) {
 						if (retTable.Select("ixp = '" + row["ixp"] + "'").Length == 0) {
-							table3.ImportRow(row);
+							pouzeNove.ImportRow(row);
 						}
 					}
-					retTable.Merge(table3);
+					retTable.Merge(pouzeNove);
 					locEvalFilter = new List<GObecneHledaniFilter>();
 
 				} else if (filtrDto.Operator == GWflSearchOperatorEnum.XOR) {
@@ -135,7 +135,7 @@ namespace Telvovio.Wfl.Server {
 					// 2) nastavit nove locEval (k hledani)
 					// 3) provest hledani locEval (puvodni tabulka)
 					// 4) provest merge tables
-					Telvovio.Wfl.Interface.GWflSearchDataSet.WflDokumentyDataTable table4 = new Telvovio.Wfl.Interface.GWflSearchDataSet.WflDokumentyDataTable();
+					Telvovio.Wfl.Interface.GWflSearchDataSet.WflDokumentyDataTable symetrickyRozdil = new Telvovio.Wfl.Interface.GWflSearchDataSet.WflDokumentyDataTable();
 					Telvovio.Wfl.Interface.GWflSearchDataSet.WflDokumentyDataTable origin = retTable;
 					if (locEvalFilter.Count > 0) {
 						origin.Merge(EvalData(locEvalFilter, InputDto));
@@ -144,15 +144,15 @@ namespace Telvovio.Wfl.Server {
 					Telvovio.Wfl.Interface.GWflSearchDataSet.WflDokumentyDataTable newer = EvalData(locEvalFilter, InputDto);
 					foreach (DataRow row in origin.Rows) {
 						if (newer.Select("ixp = '" + row["ixp"] + "'").Length == 0) {
-							table4.ImportRow(row);
+							symetrickyRozdil.ImportRow(row);
 						}
 					}
 					foreach (DataRow row in newer.Rows) {
 						if (origin.Select("ixp = '" + row["ixp"] + "'").Length == 0) {
-							table4.ImportRow(row);
+							symetrickyRozdil.ImportRow(row);
 						}
 					}
-					retTable = table4;
+					retTable = symetrickyRozdil;
 					locEvalFilter = new List<GObecneHledaniFilter>();
 				} else {
 					locEvalFilter.Add(filtrDto.Filter);
