@@ -133,9 +133,9 @@ namespace Telvovio.Wfl.Server
 
                 try
                 {
-                    using (Stream str = Gin.OtevriEDokument(row.ixb, row.ser_cislo, out origSoubor))
+                    using (Stream stream = Gin.OtevriEDokument(row.ixb, row.ser_cislo, out origSoubor))
                     {
-                        bytes = GIOSupport.StreamToBytes(str);
+                        bytes = GIOSupport.StreamToBytes(stream);
                         GHash ghash = new GHash(null);
                        
                         hash1 = new GString(ghash.ComputeToHexa(bytes, GHashAlgEnum.SHA1));
@@ -308,9 +308,9 @@ namespace Telvovio.Wfl.Server
             {
                 try
                 {
-                    using (Stream str = Gin.OtevriEDokument(row.ixb, row.ser_cislo, out origSoubor))
+                    using (Stream stream = Gin.OtevriEDokument(row.ixb, row.ser_cislo, out origSoubor))
                     {
-                        bytes = GIOSupport.StreamToBytes(str);
+                        bytes = GIOSupport.StreamToBytes(stream);
                         GHash ghash = new GHash(null);
 
                         if (((row.hash1_hixb.IsNullOrEmpty || row.hash1_sulo.IsNullOrEmpty)) & doplnSha1)
@@ -394,9 +394,9 @@ namespace Telvovio.Wfl.Server
             {
                 try
                 {
-                    using (Stream str = Gin.OtevriEDokument(row.ixb, row.ser_cislo, out origSoubor))
+                    using (Stream stream = Gin.OtevriEDokument(row.ixb, row.ser_cislo, out origSoubor))
                     {
-                        bytes = GIOSupport.StreamToBytes(str);
+                        bytes = GIOSupport.StreamToBytes(stream);
                         GHash ghash = new GHash(null);
 
                         if (doplnSha1)
