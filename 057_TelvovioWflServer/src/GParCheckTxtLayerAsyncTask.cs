@@ -42,7 +42,7 @@ namespace Telvovio.Wfl.Server
             {
                 logger.Debug("Spouštím kontrolu textové vrstvy.");
                 var isPredchozi = Input.PouzeProtiPredchozi;
-                var list2 = Input.List;
+                var polozky = Input.List;
                 var listdoplneno = string.Empty;
 
                 // One GParCommon instance serves every file in the loop.
@@ -53,10 +53,10 @@ namespace Telvovio.Wfl.Server
                 //step done error count
                 var nDoneErr = 0;
                 //LOOP TROUGH ITEMS
-                for (var i = 0; i < list2.Count; i++)
+                for (var i = 0; i < polozky.Count; i++)
                 {
                     Input.Index = i;
-                    var item = list2[i];
+                    var item = polozky[i];
                     // Each item starts with code -1 and empty text, so an item left by the break
                     // below keeps -1 and is told apart from checked ones.
                     item.stat_code = -1;
