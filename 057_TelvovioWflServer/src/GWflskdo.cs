@@ -16,10 +16,10 @@ namespace Telvovio.Wfl.Server
       DataTable Output = new DataTable();
       string sql = "SELECT popis FROM vas.wflskdo WHERE typ_ak = ? ORDER BY por_cislo ASC ";
       this.FillDataTable(Output, sql, (IGDbType) typAk);
-      string str = "";
+      string dolozka = "";
       foreach (DataRow row in (InternalDataCollectionBase) Output.Rows)
-        str += row[0].ToString();
-      return str;
+        dolozka += row[0].ToString();
+      return dolozka;
     }
 
     [GeneratedCode("ELDENIAServerGenerator482", "482.9.0.0")]
