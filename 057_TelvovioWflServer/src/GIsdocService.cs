@@ -86,11 +86,11 @@ namespace Telvovio.Wfl.Server
             return null;
         }
 
-        private static IsdocVersion GetIsdocVersion(Stream str)
+        private static IsdocVersion GetIsdocVersion(Stream stream)
         {
             // Loads the whole document just to read the root's version attribute, which leaves the
             // stream at its end; the caller must rewind before deserializing.
-            XDocument doc = XDocument.Load(str);
+            XDocument doc = XDocument.Load(stream);
             XAttribute versionAttribute = doc.Root.Attribute("version");
 
             // Only an exact "5.3" maps to 5.3, while any value containing "5.2" maps to 5.2; a
