@@ -114,12 +114,12 @@ namespace Telvovio.Wfl.Server
 			List<GString> list = new List<GString>();
 			foreach (GSignaturePositionDto item in positions)
 			{
-				GString item2 = SetFutureSignaturePlacement(item, Dto, CreateNewVisualSign || !item.ixs_umi.HasValue());
-				list.Add(item2);
+				GString ixsUmi = SetFutureSignaturePlacement(item, Dto, CreateNewVisualSign || !item.ixs_umi.HasValue());
+				list.Add(ixsUmi);
 			}
-			foreach (GString item3 in GetVisualIdToRemove(positions, Dto.VisualSignID))
+			foreach (GString visualId in GetVisualIdToRemove(positions, Dto.VisualSignID))
 			{
-				RemoveVisualId(Dto.Ixs, item3);
+				RemoveVisualId(Dto.Ixs, visualId);
 			}
 			return list;
 		}
