@@ -1397,13 +1397,13 @@ namespace Telvovio.Wfl.Server
 					ss += "LongMessage: " + ((GException)ex).LongMessage + Environment.NewLine;
 				else
 				{
-					Exception ex2 = ex;
-					int i2 = 0;
-					while (ex2 != null)
+					Exception vnorena = ex;
+					int poradiZpravy = 0;
+					while (vnorena != null)
 					{
-						i2++;
-						ss += "Message č. " + i2.ToString() + ": " + ex2.Message + Environment.NewLine;
-						ex2 = ex2.InnerException;
+						poradiZpravy++;
+						ss += "Message č. " + poradiZpravy.ToString() + ": " + vnorena.Message + Environment.NewLine;
+						vnorena = vnorena.InnerException;
 					}
 				}
 				base.Log.Debug("ObecneHledani:Sumář chyb: {0}{1}", Environment.NewLine, ss);
