@@ -1030,11 +1030,11 @@ namespace Telvovio.Wfl.Server
 
 							           IGWflCommon.TryDeleteFile(vystupniSoubor);
 							           Log.Debug("[KonverzeDoPDF] Volání přeskládání PDF GPdfValidator.ResaveToPdfFromImagesAndText - START");
-							           var result2 = GPdfValidator.ResaveToPdfFromImagesAndText(resaveGinPdfFile,vystupniSoubor, pdftype, log);
+							           var vysledekPreskladani = GPdfValidator.ResaveToPdfFromImagesAndText(resaveGinPdfFile,vystupniSoubor, pdftype, log);
 							           Log.Debug("[KonverzeDoPDF] Volání přeskládání PDF GPdfValidator.ResaveToPdfFromImagesAndText - END");
 							           
-							           Log.Debug("Výsledek přeskládání: {0}", result2.Result);
-							           Log.Debug("Výsledek přeskládání - text: {0}", result2.StringResult);
+							           Log.Debug("Výsledek přeskládání: {0}", vysledekPreskladani.Result);
+							           Log.Debug("Výsledek přeskládání - text: {0}", vysledekPreskladani.StringResult);
 
 							           if (this.ServerContext.DebugMode)
 							           {
@@ -1043,7 +1043,7 @@ namespace Telvovio.Wfl.Server
 							               File.Copy(vystupniSoubor, resaveDebug, true);
 							           }
 
-							           if (result2.Result)
+							           if (vysledekPreskladani.Result)
 							           {
 							               Log.Debug("[KonverzeDoPDF] Přeskládání se podařilo.");
 
