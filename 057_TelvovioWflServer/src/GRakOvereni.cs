@@ -1418,8 +1418,8 @@ namespace Telvovio.Wfl.Server
 					}
 
 					detailAutKonverze.CasElPodpisuVstupu = (GDateTime)l_oOverInfo.SignDate;
-					string result2 = (l_oOverInfo.Certificate.Subject + (l_oOverInfo.Certificate.Organization != "" ? ", " + l_oOverInfo.Certificate.Organization : ""));
-					detailAutKonverze.JmenoPrijmeniElPodpisuVstupu = new GString(result2);
+					string jmenoPodpisu = (l_oOverInfo.Certificate.Subject + (l_oOverInfo.Certificate.Organization != "" ? ", " + l_oOverInfo.Certificate.Organization : ""));
+					detailAutKonverze.JmenoPrijmeniElPodpisuVstupu = new GString(jmenoPodpisu);
 
 					l_sTextOvereniMail = string.Format(l_sTextOvereniMail,
 														casOvereni.ToString(),
