@@ -27,14 +27,14 @@ namespace Telvovio.Pap.Server
 		/// </summary>
 		private GMzatsdoDto InsUpdMzatsdo(GMzatsdoDto l_dod, bool zpracovatData, GString ixs_sml)
 		{
-			string text = "";
-			bool flag = true;
+			string tabulka = "";
+			bool insert = true;
 			GInsertUpdateBuilder gInsertUpdateBuilder = new GInsertUpdateBuilder();
-			IGDbType[] array = new IGDbType[2];
-			string text2 = "";
+			IGDbType[] whereValues = new IGDbType[2];
+			string ixs_sdo = "";
 			if (zpracovatData)
 			{
-				text = "mzassdo";
+				tabulka = "mzassdo";
 				List<GMzatsdoDto> list = base.FillDto<GMzatsdoDto>("select * from vas.mzassdo where id_sdo_ci = ? and ixs_sdo in (select ixs_sdo from vas.mzavssd where ixs_sml = ?)", new IGDbType[]
 				{
 					l_dod.id_sdo_ci,
@@ -42,29 +42,29 @@ namespace Telvovio.Pap.Server
 				});
 				if (list.Count == 0)
 				{
-					text2 = (string)this.GenerateIxx("mzarsdo");
-					gInsertUpdateBuilder.AddKey("ixs_sdo", GString.Parse(text2));
+					ixs_sdo = (string)this.GenerateIxx("mzarsdo");
+					gInsertUpdateBuilder.AddKey("ixs_sdo", GString.Parse(ixs_sdo));
 					// A new permanent record takes its generated ixs_sdo as id_sdo_go as well, so
 					// the incoming id_sdo_go is ignored on this path.
-					gInsertUpdateBuilder.Add("id_sdo_go", GString.Parse(text2));
+					gInsertUpdateBuilder.Add("id_sdo_go", GString.Parse(ixs_sdo));
 				}
 				else
 				{
-					text2 = (string)list[0].ixs_sdo;
+					ixs_sdo = (string)list[0].ixs_sdo;
 					gInsertUpdateBuilder.AddKey("ixs_sdo", list[0].ixs_sdo);
 					// On update the stored id_sdo_go is kept, so a reimport never changes it.
 					gInsertUpdateBuilder.Add("id_sdo_go", list[0].id_sdo_go);
-					flag = false;
+					insert = false;
 				}
 				gInsertUpdateBuilder.AddDZ(null);
 			}
 			else
 			{
-				text = "mzatsdo";
+				tabulka = "mzatsdo";
 				gInsertUpdateBuilder.AddKey("log_por_cislo", this.SessionInfo.LogPorCislo);
 				GIkc gIkc = new GIkc();
-				array[0] = this.SessionInfo.LogPorCislo;
-				array[1] = gIkc;
+				whereValues[0] = this.SessionInfo.LogPorCislo;
+				whereValues[1] = gIkc;
 				gInsertUpdateBuilder.AddKey("ikc", gIkc);
 				gInsertUpdateBuilder.Add("dat_zmena", l_dod.dat_zmena);
 				gInsertUpdateBuilder.Add("id_sdo_go", l_dod.id_sdo_go);
@@ -74,26 +74,26 @@ namespace Telvovio.Pap.Server
 			gInsertUpdateBuilder.Add("zmenene_udj", l_dod.zmenene_udj);
 			gInsertUpdateBuilder.Add("odkaz_sdo", l_dod.odkaz_sdo);
 			gInsertUpdateBuilder.Add("priz_uve", l_dod.priz_uve);
-			if (flag)
+			if (insert)
 			{
-				gInsertUpdateBuilder.RunInsert(base.ServerContext.Database, "vas." + text, true);
+				gInsertUpdateBuilder.RunInsert(base.ServerContext.Database, "vas." + tabulka, true);
 			}
 			else
 			{
-				gInsertUpdateBuilder.RunUpdate(base.ServerContext.Database, "vas." + text, true, false);
+				gInsertUpdateBuilder.RunUpdate(base.ServerContext.Database, "vas." + tabulka, true, false);
 			}
 			if (zpracovatData)
 			{
 				// The permanent path returns the input DTO with only ixs_sdo set, not a reread of
 				// the stored row.
-				l_dod.ixs_sdo = text2;
+				l_dod.ixs_sdo = ixs_sdo;
 				return l_dod;
 			}
 			// The temporary row is read back by the same session number and GIkc used as its key,
 			// so the array must hold exactly those two values; the returned DTO then carries
 			// columns filled by the database, such as por_cis.
-			List<GMzatsdoDto> list2 = base.FillDto<GMzatsdoDto>("select * from vas.mzatsdo where log_por_cislo = ? and ikc = ?", array);
-			return list2[0];
+			List<GMzatsdoDto> l_ulozeny = base.FillDto<GMzatsdoDto>("select * from vas.mzatsdo where log_por_cislo = ? and ikc = ?", whereValues);
+			return l_ulozeny[0];
 		}
 
 		/// <summary>
@@ -126,14 +126,14 @@ namespace Telvovio.Pap.Server
 		/// </summary>
 		private GMzatsplDto InsUpdMzatspl(GMzatsplDto l_pln, bool zpracovatData, GString ixs_sml)
 		{
-			string text = "";
-			bool flag = true;
+			string tabulka = "";
+			bool insert = true;
 			GInsertUpdateBuilder gInsertUpdateBuilder = new GInsertUpdateBuilder();
-			IGDbType[] array = new IGDbType[2];
-			string text2 = "";
+			IGDbType[] whereValues = new IGDbType[2];
+			string ixs_spl = "";
 			if (zpracovatData)
 			{
-				text = "mzasspl";
+				tabulka = "mzasspl";
 				List<GMzatsplDto> list = base.FillDto<GMzatsplDto>("select * from vas.mzasspl where id_dod_ci = ? and ixs_spl in (select ixs_spl from vas.mzavsmp where ixs_sml = ?)", new IGDbType[]
 				{
 					l_pln.id_dod_ci,
@@ -141,24 +141,24 @@ namespace Telvovio.Pap.Server
 				});
 				if (list.Count == 0)
 				{
-					text2 = (string)this.GenerateIxx("mzarspl");
-					gInsertUpdateBuilder.AddKey("ixs_spl", GString.Parse(text2));
+					ixs_spl = (string)this.GenerateIxx("mzarspl");
+					gInsertUpdateBuilder.AddKey("ixs_spl", GString.Parse(ixs_spl));
 				}
 				else
 				{
-					text2 = (string)list[0].ixs_spl;
+					ixs_spl = (string)list[0].ixs_spl;
 					gInsertUpdateBuilder.AddKey("ixs_spl", list[0].ixs_spl);
-					flag = false;
+					insert = false;
 				}
 				gInsertUpdateBuilder.AddDZ(null);
 			}
 			else
 			{
-				text = "mzatspl";
+				tabulka = "mzatspl";
 				gInsertUpdateBuilder.AddKey("log_por_cislo", this.SessionInfo.LogPorCislo);
 				GIkc gIkc = new GIkc();
-				array[0] = this.SessionInfo.LogPorCislo;
-				array[1] = gIkc;
+				whereValues[0] = this.SessionInfo.LogPorCislo;
+				whereValues[1] = gIkc;
 				gInsertUpdateBuilder.AddKey("ikc", gIkc);
 				gInsertUpdateBuilder.Add("dat_zmena", l_pln.dat_zmena);
 			}
@@ -169,21 +169,21 @@ namespace Telvovio.Pap.Server
 			gInsertUpdateBuilder.Add("rok_sml", l_pln.rok_sml);
 			gInsertUpdateBuilder.Add("c_rok_sml_bez", l_pln.c_rok_sml_bez);
 			gInsertUpdateBuilder.Add("c_rok_sml_s", l_pln.c_rok_sml_s);
-			if (flag)
+			if (insert)
 			{
-				gInsertUpdateBuilder.RunInsert(base.ServerContext.Database, "vas." + text, true);
+				gInsertUpdateBuilder.RunInsert(base.ServerContext.Database, "vas." + tabulka, true);
 			}
 			else
 			{
-				gInsertUpdateBuilder.RunUpdate(base.ServerContext.Database, "vas." + text, true, false);
+				gInsertUpdateBuilder.RunUpdate(base.ServerContext.Database, "vas." + tabulka, true, false);
 			}
 			if (zpracovatData)
 			{
-				l_pln.ixs_spl = text2;
+				l_pln.ixs_spl = ixs_spl;
 				return l_pln;
 			}
-			List<GMzatsplDto> list2 = base.FillDto<GMzatsplDto>("select * from vas.mzatspl where log_por_cislo = ? and ikc = ?", array);
-			return list2[0];
+			List<GMzatsplDto> l_ulozeny = base.FillDto<GMzatsplDto>("select * from vas.mzatspl where log_por_cislo = ? and ikc = ?", whereValues);
+			return l_ulozeny[0];
 		}
 
 		/// <summary>
@@ -259,15 +259,15 @@ namespace Telvovio.Pap.Server
 
 		private GMzatdonDto InsUpdMzatdon(GMzatdonDto l_dok, GZpInp parInp, string tabulkaV, string pole, GString hodnota)
 		{
-			string text = "";
-			bool flag = true;
+			string tabulka = "";
+			bool insert = true;
 			GInsertUpdateBuilder gInsertUpdateBuilder = new GInsertUpdateBuilder();
-			IGDbType[] array = new IGDbType[2];
-			string text2 = "";
+			IGDbType[] whereValues = new IGDbType[2];
+			string ixs_don = "";
 			List<GMzatdonDto> list;
 			if (parInp.zpracovatData == 1)
 			{
-				text = "mzasdon";
+				tabulka = "mzasdon";
 				if (!Regex.IsMatch(tabulkaV ?? "", "^[A-Za-z_][A-Za-z0-9_]*$") || !Regex.IsMatch(pole ?? "", "^[A-Za-z_][A-Za-z0-9_]*$"))
 				{
 					throw new ArgumentException("Invalid table or column name.");
@@ -282,26 +282,26 @@ namespace Telvovio.Pap.Server
 				});
 				if (list.Count == 0)
 				{
-					text2 = (string)this.GenerateIxx("mzardon");
-					gInsertUpdateBuilder.AddKey("ixs_don", GString.Parse(text2));
-					gInsertUpdateBuilder.Add("id_don_go", GString.Parse(text2));
+					ixs_don = (string)this.GenerateIxx("mzardon");
+					gInsertUpdateBuilder.AddKey("ixs_don", GString.Parse(ixs_don));
+					gInsertUpdateBuilder.Add("id_don_go", GString.Parse(ixs_don));
 				}
 				else
 				{
-					text2 = (string)list[0].ixs_don;
+					ixs_don = (string)list[0].ixs_don;
 					gInsertUpdateBuilder.AddKey("ixs_don", list[0].ixs_don);
 					gInsertUpdateBuilder.Add("id_don_go", list[0].id_don_go);
-					flag = false;
+					insert = false;
 				}
 				gInsertUpdateBuilder.AddDZ(null);
 			}
 			else
 			{
-				text = "mzatdon";
+				tabulka = "mzatdon";
 				gInsertUpdateBuilder.AddKey("log_por_cislo", this.SessionInfo.LogPorCislo);
 				GIkc gIkc = new GIkc();
-				array[0] = this.SessionInfo.LogPorCislo;
-				array[1] = gIkc;
+				whereValues[0] = this.SessionInfo.LogPorCislo;
+				whereValues[1] = gIkc;
 				gInsertUpdateBuilder.AddKey("ikc", gIkc);
 				gInsertUpdateBuilder.Add("dat_zmena", l_dok.dat_zmena);
 				gInsertUpdateBuilder.Add("id_don_go", l_dok.id_don_go);
@@ -320,26 +320,26 @@ namespace Telvovio.Pap.Server
 			gInsertUpdateBuilder.Add("cislo_verze", l_dok.cislo_verze);
 			gInsertUpdateBuilder.Add("datovy_otisk", l_dok.datovy_otisk);
 			gInsertUpdateBuilder.Add("smazat", l_dok.smazat);
-			if (flag)
+			if (insert)
 			{
-				gInsertUpdateBuilder.RunInsert(base.ServerContext.Database, "vas." + text, true);
+				gInsertUpdateBuilder.RunInsert(base.ServerContext.Database, "vas." + tabulka, true);
 			}
 			else
 			{
-				gInsertUpdateBuilder.RunUpdate(base.ServerContext.Database, "vas." + text, true, false);
+				gInsertUpdateBuilder.RunUpdate(base.ServerContext.Database, "vas." + tabulka, true, false);
 			}
 			if (parInp.zpracovatData == 1)
 			{
-				l_dok.ixs_don = text2;
+				l_dok.ixs_don = ixs_don;
 				// A document that arrived without file content is fetched afterwards by its
 				// ixs_don; the download is requested only after the row exists.
 				if (l_dok.file_don.Value.Length == 0)
 				{
-					this.StahniDokumentParam(l_dok.id_don_ci, GInt32.Parse(0), text2);
+					this.StahniDokumentParam(l_dok.id_don_ci, GInt32.Parse(0), ixs_don);
 				}
 				return l_dok;
 			}
-			list = base.FillDto<GMzatdonDto>("select * from vas.mzatdon where log_por_cislo = ? and ikc = ?", array);
+			list = base.FillDto<GMzatdonDto>("select * from vas.mzatdon where log_por_cislo = ? and ikc = ?", whereValues);
 			GMzatdonDto gMzatdonDto = list[0];
 			if (parInp.stahnoutData == 1)
 			{
@@ -428,37 +428,37 @@ namespace Telvovio.Pap.Server
 		/// </summary>
 		private GMzatpppDto InsUpdMzatppp(GMzatpppDto l_ppp, bool zpracovatData)
 		{
-			string text = "";
+			string tabulka = "";
 			GInsertUpdateBuilder gInsertUpdateBuilder = new GInsertUpdateBuilder();
-			IGDbType[] array = new IGDbType[2];
-			string text2 = "";
+			IGDbType[] whereValues = new IGDbType[2];
+			string ixs_ppp = "";
 			if (zpracovatData)
 			{
-				text = "mzasppp";
-				text2 = (string)this.GenerateIxx("mzarppp");
-				gInsertUpdateBuilder.AddKey("ixs_ppp", GString.Parse(text2));
+				tabulka = "mzasppp";
+				ixs_ppp = (string)this.GenerateIxx("mzarppp");
+				gInsertUpdateBuilder.AddKey("ixs_ppp", GString.Parse(ixs_ppp));
 				gInsertUpdateBuilder.AddDZ(null);
 			}
 			else
 			{
-				text = "mzatppp";
+				tabulka = "mzatppp";
 				gInsertUpdateBuilder.AddKey("log_por_cislo", this.SessionInfo.LogPorCislo);
 				GIkc gIkc = new GIkc();
-				array[0] = this.SessionInfo.LogPorCislo;
-				array[1] = gIkc;
+				whereValues[0] = this.SessionInfo.LogPorCislo;
+				whereValues[1] = gIkc;
 				gInsertUpdateBuilder.AddKey("ikc", gIkc);
 				gInsertUpdateBuilder.Add("dat_zmena", l_ppp.dat_zmena);
 			}
 			gInsertUpdateBuilder.Add("nazev_param_prz", l_ppp.nazev_param_prz);
 			gInsertUpdateBuilder.Add("hodnota_param_prz", l_ppp.hodnota_param_prz);
 			gInsertUpdateBuilder.Add("operat_param_prz", l_ppp.operat_param_prz);
-			gInsertUpdateBuilder.RunInsert(base.ServerContext.Database, "vas." + text, true);
+			gInsertUpdateBuilder.RunInsert(base.ServerContext.Database, "vas." + tabulka, true);
 			if (zpracovatData)
 			{
-				l_ppp.ixs_ppp = text2;
+				l_ppp.ixs_ppp = ixs_ppp;
 				return l_ppp;
 			}
-			List<GMzatpppDto> list = base.FillDto<GMzatpppDto>("select * from vas.mzatppp where log_por_cislo = ? and ikc = ?", array);
+			List<GMzatpppDto> list = base.FillDto<GMzatpppDto>("select * from vas.mzatppp where log_por_cislo = ? and ikc = ?", whereValues);
 			return list[0];
 		}
 
@@ -468,24 +468,24 @@ namespace Telvovio.Pap.Server
 		/// </summary>
 		private GMzatprzDto InsUpdMzatprz(GMzatprzDto l_pre, bool zpracovatData)
 		{
-			string text = "";
+			string tabulka = "";
 			GInsertUpdateBuilder gInsertUpdateBuilder = new GInsertUpdateBuilder();
-			IGDbType[] array = new IGDbType[2];
-			string text2 = "";
+			IGDbType[] whereValues = new IGDbType[2];
+			string ixs_prz = "";
 			if (zpracovatData)
 			{
-				text = "mzasprz";
-				text2 = (string)this.GenerateIxx("mzarprz");
-				gInsertUpdateBuilder.AddKey("ixs_prz", GString.Parse(text2));
+				tabulka = "mzasprz";
+				ixs_prz = (string)this.GenerateIxx("mzarprz");
+				gInsertUpdateBuilder.AddKey("ixs_prz", GString.Parse(ixs_prz));
 				gInsertUpdateBuilder.AddDZ(null);
 			}
 			else
 			{
-				text = "mzatprz";
+				tabulka = "mzatprz";
 				gInsertUpdateBuilder.AddKey("log_por_cislo", this.SessionInfo.LogPorCislo);
 				GIkc gIkc = new GIkc();
-				array[0] = this.SessionInfo.LogPorCislo;
-				array[1] = gIkc;
+				whereValues[0] = this.SessionInfo.LogPorCislo;
+				whereValues[1] = gIkc;
 				gInsertUpdateBuilder.AddKey("ikc", gIkc);
 				gInsertUpdateBuilder.Add("dat_zmena", l_pre.dat_zmena);
 			}
@@ -497,13 +497,13 @@ namespace Telvovio.Pap.Server
 			gInsertUpdateBuilder.Add("jednot_prz", l_pre.jednot_prz);
 			gInsertUpdateBuilder.Add("nuts_mist_pln", l_pre.nuts_mist_pln);
 			gInsertUpdateBuilder.Add("mist_pln", l_pre.mist_pln);
-			gInsertUpdateBuilder.RunInsert(base.ServerContext.Database, "vas." + text, true);
+			gInsertUpdateBuilder.RunInsert(base.ServerContext.Database, "vas." + tabulka, true);
 			if (zpracovatData)
 			{
-				l_pre.ixs_prz = text2;
+				l_pre.ixs_prz = ixs_prz;
 				return l_pre;
 			}
-			List<GMzatprzDto> list = base.FillDto<GMzatprzDto>("select * from vas.mzatprz where log_por_cislo = ? and ikc = ?", array);
+			List<GMzatprzDto> list = base.FillDto<GMzatprzDto>("select * from vas.mzatprz where log_por_cislo = ? and ikc = ?", whereValues);
 			return list[0];
 		}
 
