@@ -124,9 +124,9 @@ namespace Telvovio.Pap.Server
         /// </summary>
         private GSelectBuilder Select(IGAppLogicDataRequest rq)
         {
-            string str = PapCommon.VratAgendu();
-            string str2 = str == "rza" ? "ixs_zak" : "ixs_pri";
-            GSelectBuilder<GXxxspolDto> db = new GSelectBuilder<GXxxspolDto>().Add("spol." + str2, "ixs_pri", null, false, null)
+            string agenda = PapCommon.VratAgendu();
+            string sloupecKlice = agenda == "rza" ? "ixs_zak" : "ixs_pri";
+            GSelectBuilder<GXxxspolDto> db = new GSelectBuilder<GXxxspolDto>().Add("spol." + sloupecKlice, "ixs_pri", null, false, null)
 
             .Add("spol.por_cis", null, null, false, null)
 
@@ -230,7 +230,7 @@ namespace Telvovio.Pap.Server
 
             .AddSubselect("ginsesu.esu_txt", " vas.ginsesu ginsesu", "spol.ixs_esu = ginsesu.ixs_esu and ginsesu.ixs_esu <> '0000SE00000M'", "ixs_esu_txt", null, false)
 
-            .From("vas." + str + "spol spol", null, null).OrderBy("por_cis");
+            .From("vas." + agenda + "spol spol", null, null).OrderBy("por_cis");
             return db;
         }
 
