@@ -43,11 +43,11 @@ namespace Telvovio.Pap.Server
         /// <returns>výsledek kontroly + hláška</returns>
         public GCommonReturnDto ZkontrolujPredSchvalenimHO(GPapStruDto row, GString akce)
         {
-            var array = new List<GPapStruDto>();
-            array.Add(row);
+            var radky = new List<GPapStruDto>();
+            radky.Add(row);
             var dto = new GPapCommonArrayDto()
             {
-                seznam = array,
+                seznam = radky,
                 HO = true,
                 KontrolaHO = true,
                 akce = akce
@@ -63,11 +63,11 @@ namespace Telvovio.Pap.Server
         /// <returns>výsledek + hláška pokud nelze schválit</returns>
         public GCommonReturnDto ProvedSchvaleniHO(GPapStruDto row, GString akce)
         {
-            var array = new List<GPapStruDto>();
-            array.Add(row);
+            var radky = new List<GPapStruDto>();
+            radky.Add(row);
             var dto = new GPapCommonArrayDto()
             {
-                seznam = array,
+                seznam = radky,
                 HO = true,
                 KontrolaHO = false,
                 akce = akce
