@@ -479,54 +479,54 @@ namespace Telvovio.Security.Service
             if (signingcert == null)
                 throw new GArgumentNullException(29500042, 29550100);
 
-            string text1 = GResources.GetResourceText(23420002);
-            string text3 = GResources.GetResourceText(23420006);
-            string text4 = GSecServiceCommon.DateToLocalWithOffset(signingcert.ValidTo, false, false);
+            string elSignatureCaption = GResources.GetResourceText(23420002);
+            string notAfter = GResources.GetResourceText(23420006);
+            string notAfterStr = GSecServiceCommon.DateToLocalWithOffset(signingcert.ValidTo, false, false);
             // For these seal and remote-signing certificates the validity caption and date are
             // blanked, so ToString omits the validity line entirely via WritePair.
             if (signingcert.IsRemsigSeal == true || signingcert.IsCesypSeal == true || signingcert.IcaRemoteSeal == true || signingcert.IcaRestEsel == true || signingcert.EtsiQctEseal == true)
             {
                 // special text for QUALIFIED PRIV KEY DEVICE certificates
                 if (signingcert.HasQualifiedDeviceFlag)
-                    text1 = GResources.GetResourceText(29550104);
+                    elSignatureCaption = GResources.GetResourceText(29550104);
                 else
-                    text1 = GResources.GetResourceText(29550154);
-                text3 = "";
-                text4 = "";
+                    elSignatureCaption = GResources.GetResourceText(29550154);
+                notAfter = "";
+                notAfterStr = "";
             }
 
-            string text2 = GResources.GetResourceText(23420003);
-            string text5 = GResources.GetResourceText(23420004);
-            string text6 = GResources.GetResourceText(23420005);
-            string text7 = signingcert.Issuer;
+            string signerTitle = GResources.GetResourceText(23420003);
+            string subjectCaption = GResources.GetResourceText(23420004);
+            string issuerCaption = GResources.GetResourceText(23420005);
+            string issuerValue = signingcert.Issuer;
             // The sign date is rendered as "d.M.yyyy", e.g. 5 March 2024 becomes "5.3.2024",
             // independent of culture.
-            return new GVisualSgnText(text1, SignDate.ToString("d.M.yyyy"), text2, text5, signingcert.Subject, text6, text7, text3, text4);
+            return new GVisualSgnText(elSignatureCaption, SignDate.ToString("d.M.yyyy"), signerTitle, subjectCaption, signingcert.Subject, issuerCaption, issuerValue, notAfter, notAfterStr);
         }
         public static GVisualSgnText PrepareVisualSgnText(DateTime SignDate, GCertificate signingcert)
         {
             if (signingcert == null)
                 throw new GArgumentNullException(29500043, 29550100);
 
-            string text1 = GResources.GetResourceText(23420002);
-            string text3 = GResources.GetResourceText(23420006);
-            string text4 = GSecServiceCommon.DateToLocalWithOffset(signingcert.NotAfter, false, false);
+            string elSignatureCaption = GResources.GetResourceText(23420002);
+            string notAfter = GResources.GetResourceText(23420006);
+            string notAfterStr = GSecServiceCommon.DateToLocalWithOffset(signingcert.NotAfter, false, false);
             if (signingcert.MonetPlusRemoteSign == true || signingcert.IcaRemoteSeal == true || signingcert.EtsiQctEseal == true )
             {
                 // special text for QUALIFIED PRIV KEY DEVICE certificates
                 if (signingcert.QualifiedPrivKeyDevice)
-                    text1 = GResources.GetResourceText(29550104);
+                    elSignatureCaption = GResources.GetResourceText(29550104);
                 else
-                    text1 = GResources.GetResourceText(29550154);
-                text3 = "";
-                text4 = "";
+                    elSignatureCaption = GResources.GetResourceText(29550154);
+                notAfter = "";
+                notAfterStr = "";
             }
 
-            string text2 = GResources.GetResourceText(23420003);
-            string text5 = GResources.GetResourceText(23420004);
-            string text6 = GResources.GetResourceText(23420005);
-            string text7 = signingcert.Issuer;
-            return new GVisualSgnText(text1, SignDate.ToString("d.M.yyyy"), text2, text5, signingcert.Subject, text6, text7, text3, text4);
+            string signerTitle = GResources.GetResourceText(23420003);
+            string subjectCaption = GResources.GetResourceText(23420004);
+            string issuerCaption = GResources.GetResourceText(23420005);
+            string issuerValue = signingcert.Issuer;
+            return new GVisualSgnText(elSignatureCaption, SignDate.ToString("d.M.yyyy"), signerTitle, subjectCaption, signingcert.Subject, issuerCaption, issuerValue, notAfter, notAfterStr);
         }
 
         #region Properties
