@@ -52,7 +52,7 @@ namespace Telvovio.Support.Database
 		/// </summary>
 		public static int GetSessionID(ISQL sql, GDBSetup Setup)
 		{
-			int num = int.MinValue;
+			int sessionId = int.MinValue;
 			try
 			{
 				if (sql == null)
@@ -90,13 +90,13 @@ namespace Telvovio.Support.Database
 				{
 					try
 					{
-						num = SelectSessionID(sql, sSql);
+						sessionId = SelectSessionID(sql, sSql);
 					}
 					catch (Exception)
 					{
 						// A failed session query is not fatal; -1 marks "unknown" so the caller
 						// can continue.
-						num = -1;
+						sessionId = -1;
 					}
 				}
 			}
@@ -104,7 +104,7 @@ namespace Telvovio.Support.Database
 			{
 				throw new GDBException(24200102, 24200092, ex);
 			}
-			return num;
+			return sessionId;
 		}
 
 		/// <summary>
