@@ -181,20 +181,20 @@ namespace Telvovio.Support.EvaluationEngine
                             else if ((_AdtEvalEng.VariablesType.ContainsKey(symbol_name) && _AdtEvalEng.VariablesType[symbol_name] == VTYPE.VARIANT)
                                      || (_AdtEvalEng.GlobVariablesType.ContainsKey(symbol_name) && _AdtEvalEng.GlobVariablesType[symbol_name] == VTYPE.VARIANT))
                             {
-                                object obj = _AdtEvalEng.GetVar(symbol_name);
+                                object symbol_value = _AdtEvalEng.GetVar(symbol_name);
                                 VTYPE st;
                                 int? nl;
-                                GEvaluationEngine.GetInternalVarTypeBySystem(obj, out st, out nl);
+                                GEvaluationEngine.GetInternalVarTypeBySystem(symbol_value, out st, out nl);
 
                                 new_GType2 = GAdtTypeUtils.GetNewIGDbTypeFromVTypeEnum(st);
-                                new_GType2.ParseValue(obj);
+                                new_GType2.ParseValue(symbol_value);
                                 parameters.Add(symbol_name, new_GType2);
                             }
                             else if (!_AdtEvalEng.VariablesType.ContainsKey(symbol_name) && !_AdtEvalEng.GlobVariablesType.ContainsKey(symbol_name))
                             {
                                 new_GType2 = new GString(UInt16.MaxValue, true); // všechny ostatní typy
-                                object obj = _AdtEvalEng.GetVar(symbol_name);
-                                new_GType2.ParseValue(obj);
+                                object symbol_value = _AdtEvalEng.GetVar(symbol_name);
+                                new_GType2.ParseValue(symbol_value);
                                 parameters.Add(symbol_name, new_GType2);
                             }
                             else
@@ -325,35 +325,35 @@ namespace Telvovio.Support.EvaluationEngine
                         else if ((_AdtEvalEng.VariablesType.ContainsKey(symbol_name) && _AdtEvalEng.VariablesType[symbol_name] == VTYPE.VARIANT)
                                  || (_AdtEvalEng.GlobVariablesType.ContainsKey(symbol_name) && _AdtEvalEng.GlobVariablesType[symbol_name] == VTYPE.VARIANT))
                         {
-                            object obj = _AdtEvalEng.GetVar(symbol_name);
+                            object symbol_value = _AdtEvalEng.GetVar(symbol_name);
                             VTYPE st;
                             int? nl;
-                            GEvaluationEngine.GetInternalVarTypeBySystem(obj, out st, out nl);
+                            GEvaluationEngine.GetInternalVarTypeBySystem(symbol_value, out st, out nl);
 
                             new_GType = GAdtTypeUtils.GetNewIGDbTypeFromVTypeEnum(st);
-                            new_GType.ParseValue(obj);
+                            new_GType.ParseValue(symbol_value);
                             parameters.Add(symbol_name, new_GType);
                         }
                         else if (symbol_name.StartsWith("Val.", System.StringComparison.InvariantCultureIgnoreCase))
                         {
                             if (!parameters.ContainsKey(symbol_name))
                             {
-                                object obj =
+                                object symbol_value =
                                     _AdtEvalEng.Evaluate(symbol_name);
                                 VTYPE st;
                                 int? nl;
-                                GEvaluationEngine.GetInternalVarTypeBySystem(obj, out st, out nl);
+                                GEvaluationEngine.GetInternalVarTypeBySystem(symbol_value, out st, out nl);
 
                                 new_GType = GAdtTypeUtils.GetNewIGDbTypeFromVTypeEnum(st);
-                                new_GType.ParseValue(obj);
+                                new_GType.ParseValue(symbol_value);
                                 parameters.Add(symbol_name, new_GType);
                             }
                         }
                         else if (!_AdtEvalEng.VariablesType.ContainsKey(symbol_name) && !_AdtEvalEng.GlobVariablesType.ContainsKey(symbol_name))
                         {
                             new_GType = new GString(UInt16.MaxValue, true); // všechny ostatní typy
-                            object obj = _AdtEvalEng.GetVar(symbol_name);
-                            new_GType.ParseValue(obj);
+                            object symbol_value = _AdtEvalEng.GetVar(symbol_name);
+                            new_GType.ParseValue(symbol_value);
                             parameters.Add(symbol_name, new_GType);
                         }
                         else
@@ -592,20 +592,20 @@ namespace Telvovio.Support.EvaluationEngine
                             else if ((_AdtEvalEng.VariablesType.ContainsKey(symbol_name) && _AdtEvalEng.VariablesType[symbol_name] == VTYPE.VARIANT)
                                      || (_AdtEvalEng.GlobVariablesType.ContainsKey(symbol_name) && _AdtEvalEng.GlobVariablesType[symbol_name] == VTYPE.VARIANT))
                             {
-                                object obj = _AdtEvalEng.GetVar(symbol_name);
+                                object symbol_value = _AdtEvalEng.GetVar(symbol_name);
                                 VTYPE st;
                                 int? nl;
-                                GEvaluationEngine.GetInternalVarTypeBySystem(obj, out st, out nl);
+                                GEvaluationEngine.GetInternalVarTypeBySystem(symbol_value, out st, out nl);
 
                                 new_GType = GAdtTypeUtils.GetNewIGDbTypeFromVTypeEnum(st);
-                                new_GType.ParseValue(obj);
+                                new_GType.ParseValue(symbol_value);
                                 parameters.Add(symbol_name, new_GType);
                             }
                             else if (!_AdtEvalEng.VariablesType.ContainsKey(symbol_name) && !_AdtEvalEng.GlobVariablesType.ContainsKey(symbol_name))
                             {
                                 new_GType = new GString(UInt16.MaxValue, true); // všechny ostatní typy
-                                object obj = _AdtEvalEng.GetVar(symbol_name);
-                                new_GType.ParseValue(obj);
+                                object symbol_value = _AdtEvalEng.GetVar(symbol_name);
+                                new_GType.ParseValue(symbol_value);
                                 parameters.Add(symbol_name, new_GType);
                             }
                             else
@@ -618,13 +618,13 @@ namespace Telvovio.Support.EvaluationEngine
                     {
                         if (!parameters.ContainsKey(symbol_name))
                         {
-                            object obj = _AdtEvalEng.Evaluate(symbol_name);
+                            object symbol_value = _AdtEvalEng.Evaluate(symbol_name);
                             VTYPE st;
                             int? nl;
-                            GEvaluationEngine.GetInternalVarTypeBySystem(obj, out st, out nl);
+                            GEvaluationEngine.GetInternalVarTypeBySystem(symbol_value, out st, out nl);
 
                             IGDbType new_GType = GAdtTypeUtils.GetNewIGDbTypeFromVTypeEnum(st);
-                            new_GType.ParseValue(obj);
+                            new_GType.ParseValue(symbol_value);
                             parameters.Add(symbol_name, new_GType);
                         }
                     }
@@ -1112,35 +1112,35 @@ namespace Telvovio.Support.EvaluationEngine
                         else if ((_AdtEvalEng.VariablesType.ContainsKey(symbol_name) && _AdtEvalEng.VariablesType[symbol_name] == VTYPE.VARIANT)
                                  || (_AdtEvalEng.GlobVariablesType.ContainsKey(symbol_name) && _AdtEvalEng.GlobVariablesType[symbol_name] == VTYPE.VARIANT))
                         {
-                            object obj = _AdtEvalEng.GetVar(symbol_name);
+                            object symbol_value = _AdtEvalEng.GetVar(symbol_name);
                             VTYPE st;
                             int? nl;
-                            GEvaluationEngine.GetInternalVarTypeBySystem(obj, out st, out nl);
+                            GEvaluationEngine.GetInternalVarTypeBySystem(symbol_value, out st, out nl);
 
                             new_GType = GAdtTypeUtils.GetNewIGDbTypeFromVTypeEnum(st);
-                            new_GType.ParseValue(obj);
+                            new_GType.ParseValue(symbol_value);
                             parameters.Add(symbol_name, new_GType);
                         }
                         else if (symbol_name.StartsWith("Val.", System.StringComparison.InvariantCultureIgnoreCase))
                         {
                             if (!parameters.ContainsKey(symbol_name))
                             {
-                                object obj =
+                                object symbol_value =
                                      _AdtEvalEng.Evaluate(symbol_name);
                                 VTYPE st;
                                 int? nl;
-                                GEvaluationEngine.GetInternalVarTypeBySystem(obj, out st, out nl);
+                                GEvaluationEngine.GetInternalVarTypeBySystem(symbol_value, out st, out nl);
 
                                 new_GType = GAdtTypeUtils.GetNewIGDbTypeFromVTypeEnum(st);
-                                new_GType.ParseValue(obj);
+                                new_GType.ParseValue(symbol_value);
                                 parameters.Add(symbol_name, new_GType);
                             }
                         }
                         else if (!_AdtEvalEng.VariablesType.ContainsKey(symbol_name) && !_AdtEvalEng.GlobVariablesType.ContainsKey(symbol_name))
                         {
                             new_GType = new GString(UInt16.MaxValue, true); // všechny ostatní typy
-                            object obj = _AdtEvalEng.GetVar(symbol_name);
-                            new_GType.ParseValue(obj);
+                            object symbol_value = _AdtEvalEng.GetVar(symbol_name);
+                            new_GType.ParseValue(symbol_value);
                             parameters.Add(symbol_name, new_GType);
                         }
                         else
