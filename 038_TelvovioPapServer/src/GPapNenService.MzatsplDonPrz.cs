@@ -112,12 +112,12 @@ namespace Telvovio.Pap.Server
 			gMzatsplDto.c_rok_sml_bez = ((l_zaznam.CenaZaRokBezDPH == null) ? new GDecimal() : GDecimal.Parse(l_zaznam.CenaZaRokBezDPH.Value));
 			gMzatsplDto.c_rok_sml_s = ((l_zaznam.CenaZaRokSDPH == null) ? new GDecimal() : GDecimal.Parse(l_zaznam.CenaZaRokSDPH.Value));
 			gMzatsplDto.dat_zmena = nyckum;
-			GMzatsplDto gMzatsplDto2 = this.InsUpdMzatspl(gMzatsplDto, zpracovat == 1, ixs_sml);
+			GMzatsplDto l_outSpl = this.InsUpdMzatspl(gMzatsplDto, zpracovat == 1, ixs_sml);
 			// Label example: part 2, contract 3 gives "C2 - Sm3"; part 0 means the whole contract
 			// and gives "VZ - Sm3".
-			gMzatsplDto2.identifikace = ((poradiCasti == 0) ? "VZ" : ("C" + poradiCasti.ToString()));
-			gMzatsplDto2.identifikace += " - Sm" + (((object)poradiSmlouvy == null) ? null : poradiSmlouvy.ToString());
-			return gMzatsplDto2;
+			l_outSpl.identifikace = ((poradiCasti == 0) ? "VZ" : ("C" + poradiCasti.ToString()));
+			l_outSpl.identifikace += " - Sm" + (((object)poradiSmlouvy == null) ? null : poradiSmlouvy.ToString());
+			return l_outSpl;
 		}
 
 		/// <summary>
@@ -243,18 +243,18 @@ namespace Telvovio.Pap.Server
 			gMzatdonDto.datovy_otisk = ((l_zaznam.DatovyOtiskSHA512 == null) ? "" : l_zaznam.DatovyOtiskSHA512.Value);
 			gMzatdonDto.smazat = ((l_zaznam.Smazat == null) ? new GInt16(0) : GInt16.Parse(l_zaznam.Smazat.Value));
 			gMzatdonDto.dat_zmena = nyckum;
-			GMzatdonDto gMzatdonDto2 = this.InsUpdMzatdon(gMzatdonDto, parInp, tabulkaV, pole, hodnota);
+			GMzatdonDto l_outDon = this.InsUpdMzatdon(gMzatdonDto, parInp, tabulkaV, pole, hodnota);
 			if (parInp.zobrazitData == 1)
 			{
 				// Example label: part 1 with dalsiID " - Sm2" gives "C1 - Sm2"; dalsiID is
 				// appended as given, so it must bring its own separator.
-				gMzatdonDto2.identifikace = ((poradiCasti == 0) ? "VZ" : ("C" + poradiCasti.ToString()));
-				gMzatdonDto2.identifikace += dalsiID;
+				l_outDon.identifikace = ((poradiCasti == 0) ? "VZ" : ("C" + poradiCasti.ToString()));
+				l_outDon.identifikace += dalsiID;
 				// The reread temporary row has no type text column, so the text is copied back
 				// from the input DTO for display.
-				gMzatdonDto2.typ_doza_txt = gMzatdonDto.typ_doza_txt;
+				l_outDon.typ_doza_txt = gMzatdonDto.typ_doza_txt;
 			}
-			return gMzatdonDto2;
+			return l_outDon;
 		}
 
 		private GMzatdonDto InsUpdMzatdon(GMzatdonDto l_dok, GZpInp parInp, string tabulkaV, string pole, GString hodnota)
@@ -374,7 +374,7 @@ namespace Telvovio.Pap.Server
 			gMzatprzDto.nuts_mist_pln = ((l_zaznam.NUTSHlavniMistoPlneni == null) ? "" : l_zaznam.NUTSHlavniMistoPlneni.Value);
 			gMzatprzDto.mist_pln = ((l_zaznam.PopisMistoPlneni == null) ? "" : l_zaznam.PopisMistoPlneni.Value);
 			gMzatprzDto.dat_zmena = nyckum;
-			GMzatprzDto gMzatprzDto2 = this.InsUpdMzatprz(gMzatprzDto, zpracovat == 1);
+			GMzatprzDto l_outPrz = this.InsUpdMzatprz(gMzatprzDto, zpracovat == 1);
 			if (l_zaznam.ParametryPolozkySeznam != null && l_zaznam.ParametryPolozkySeznam.Length != 0)
 			{
 				for (int i = 0; i < l_zaznam.ParametryPolozkySeznam.Length; i++)
@@ -397,18 +397,18 @@ namespace Telvovio.Pap.Server
 						// list holds the input DTOs without generated keys.
 						outFile.pracovniPolozkyPredmet.Add(gMzatpppDto);
 					}
-					GMzatpppDto gMzatpppDto2 = this.InsUpdMzatppp(gMzatpppDto, zpracovat == 1);
+					GMzatpppDto l_outPpp = this.InsUpdMzatppp(gMzatpppDto, zpracovat == 1);
 					if (zpracovat == 1)
 					{
-						this.InsUpdMzavppr(gMzatprzDto2.ixs_prz, gMzatpppDto2.ixs_ppp);
+						this.InsUpdMzavppr(l_outPrz.ixs_prz, l_outPpp.ixs_ppp);
 					}
 					else
 					{
 						GInsertUpdateBuilder gInsertUpdateBuilder = new GInsertUpdateBuilder();
 						gInsertUpdateBuilder.AddKey("log_por_cislo", this.SessionInfo.LogPorCislo);
 						gInsertUpdateBuilder.AddKey("ikc", new GIkc());
-						gInsertUpdateBuilder.Add("por_cis_prz", gMzatprzDto2.por_cis);
-						gInsertUpdateBuilder.Add("por_cis_ppp", gMzatpppDto2.por_cis);
+						gInsertUpdateBuilder.Add("por_cis_prz", l_outPrz.por_cis);
+						gInsertUpdateBuilder.Add("por_cis_ppp", l_outPpp.por_cis);
 						gInsertUpdateBuilder.Add("dat_zmena", nyckum);
 						gInsertUpdateBuilder.RunInsert(base.ServerContext.Database, "vas.mzatppr", true);
 					}
@@ -416,10 +416,10 @@ namespace Telvovio.Pap.Server
 			}
 			if (zobrazit == 1)
 			{
-				gMzatprzDto2.identifikace = ((poradiCasti == 0) ? "VZ" : ("C" + poradiCasti.ToString()));
-				gMzatprzDto2.identifikace += " - Po" + poradiPolozky.ToString();
+				l_outPrz.identifikace = ((poradiCasti == 0) ? "VZ" : ("C" + poradiCasti.ToString()));
+				l_outPrz.identifikace += " - Po" + poradiPolozky.ToString();
 			}
-			return gMzatprzDto2;
+			return l_outPrz;
 		}
 
 		/// <summary>

@@ -133,10 +133,10 @@ namespace Telvovio.Pap.Server {
                     foreach (var item in detailZp.zakladniInformace) {
                         if (item.priz_cast_go == 1) {
                             item.ixp_den = inp.ixp_den;
-                            GMzatzakDto result2 = this.InsUpdMzatzak(item, true);
-                            item.ixs_zak = result2.ixs_zak;
-                            this.InsUpdMzavzac(zak.ixs_zak, result2.ixs_zak);
-                            this.VymazPP(result2.ixs_zak);
+                            GMzatzakDto l_outCast = this.InsUpdMzatzak(item, true);
+                            item.ixs_zak = l_outCast.ixs_zak;
+                            this.InsUpdMzavzac(zak.ixs_zak, l_outCast.ixs_zak);
+                            this.VymazPP(l_outCast.ixs_zak);
                         }
 
                     }
