@@ -28,8 +28,8 @@ namespace Telvovio.Pap.Server
             string nastaveniAgendy;
             GWhereBuilder whereBuilder;
             GServiceListResponse<GXxxspolDto> result;
-            GString gstring = new GString("", 12);
-            GString gstring2 = new GString("", 12);
+            GString ixsPri = new GString("", 12);
+            GString ixsFun = new GString("", 12);
             nastaveniAgendy = this.PapCommon.VratAgendu();
 
             whereBuilder = new GWhereBuilder(new GWhere[0]);
@@ -43,11 +43,11 @@ namespace Telvovio.Pap.Server
                     // conditions. The first two only supply the value for the key condition built
                     // after the loop.
                     case FilXxxspol.ixs_pri:
-                        gstring = (GString)((GBaseFilter<IGDbType>)filter).Value.ToString();
+                        ixsPri = (GString)((GBaseFilter<IGDbType>)filter).Value.ToString();
                         where.Enabled = false;
                         break;
                     case FilXxxspol.IXS_FUN:
-                        gstring2 = (GString)((GBaseFilter<IGDbType>)filter).Value.ToString();
+                        ixsFun = (GString)((GBaseFilter<IGDbType>)filter).Value.ToString();
                         where.Enabled = false;
                         break;
                     case FilXxxspol.POR_CIS_MIN:
@@ -69,11 +69,11 @@ namespace Telvovio.Pap.Server
             {
                 sloup = "ixs_zak";
             };
-            GString ixs_nem = gstring;
-            if (gstring2 != gstring && gstring2.IsNullOrEmpty == false)
+            GString ixs_nem = ixsPri;
+            if (ixsFun != ixsPri && ixsFun.IsNullOrEmpty == false)
             {
                 sloup = "ixp_nab";
-                ixs_nem = gstring2;
+                ixs_nem = ixsFun;
             };
 
             string hodnota = (string)ixs_nem.Trim();
