@@ -49,12 +49,12 @@ namespace Telvovio.Security.Service
                 asn1Node.LoadData(policy.Data);
                 for (int i = 0; i < asn1Node.ChildNodeCount; i++)
                 {
-                    Asn1Node asn1Node2 = asn1Node.GetChildNode(i);
+                    Asn1Node childNode = asn1Node.GetChildNode(i);
                     // Only a SEQUENCE with exactly one child is read, and that child's OID is
                     // passed for the digest method.
-                    if (asn1Node2.TagName == "SEQUENCE" && asn1Node2.ChildNodeCount == 1)
+                    if (childNode.TagName == "SEQUENCE" && childNode.ChildNodeCount == 1)
                     {
-                        GASiCBuilder.GetDigestMethodType(asn1Node2.GetChildNode(0).GetOid());
+                        GASiCBuilder.GetDigestMethodType(childNode.GetChildNode(0).GetOid());
                     }
                 }
             }
