@@ -319,8 +319,8 @@ namespace Telvovio.Psr.Interface
 		public static XElement GetXElementFromOriginalSignedData(byte[] data)
 		{
 			XElement extElement = null;
-			var data2 = System.Text.Encoding.UTF8.GetString(data);
-			using (TextReader tr = new StringReader(data2))
+			var xmlText = System.Text.Encoding.UTF8.GetString(data);
+			using (TextReader tr = new StringReader(xmlText))
 			{
 				XDocument doc = XDocument.Load(tr);
 
