@@ -1,5 +1,5 @@
 namespace Telvovio.Wfl.Interface {
-    // The tables of sent and received documents (GPpoDataSet.3.cs has their rows, GPpoDataSet.6.cs their
+    // The tables of sent and received documents (GPpoDataSet.DokumentyRows.cs has their rows, GPpoDataSet.ColumnEnumsRowEvents.cs their
     // column enums and events); written like GDokumentyZmeneneDataTable in GPpoDataSet.Designer.cs.
     // Also the missing members of GSeznamElSouboruDokumentuDataTable.
     public partial class GPpoDataSet {
