@@ -113,7 +113,7 @@ namespace Telvovio.Wfl.Interface {
             stream.Position = 0;
             return global::System.Xml.Schema.XmlSchema.Read(new global::System.Xml.XmlTextReader(stream), null);
         }
-                // Tables whose rows, events and handlers MetsDS.3.cs / MetsDS.3.Designer.cs hold but no piece declares;
+                // Tables whose rows, events and handlers MetsDS.SipdsisRowEvents.cs / MetsDS.WflsixbSsldspiRows.Designer.cs hold but no piece declares;
         // written like GPpoDataSet.GDokumentyZmeneneDataTable.
         /// <summary>
         /// Represents the strongly named DataTable class.
@@ -1256,7 +1256,7 @@ namespace Telvovio.Wfl.Interface {
         }
         
         public partial class dtWflhixbRow {
-            // The owning table that the constructor in MetsDS.2.Designer.cs caches; no piece declares it.
+            // The owning table that the constructor in MetsDS.WflhixbRow.Designer.cs caches; no piece declares it.
             private dtWflhixbDataTable tabledtWflhixb;
         }
     }
