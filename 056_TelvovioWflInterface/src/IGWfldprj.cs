@@ -775,7 +775,7 @@ namespace Telvovio.Wfl.Interface
     }
 
     // KriteriumPoctuDorucenekEnum, KriteriumPoctuZasilekEnum: one definition, the fullest, in Definice.cs;
-    // DruhZachazeniProPocty: in Enums.cs; WflctddEnum: in _Enums.2.cs.
+    // DruhZachazeniProPocty: in Enums.cs; WflctddEnum: in _Enums.WflZasilkyMets.cs.
 
     #endregion
 
