@@ -86,15 +86,15 @@ namespace Telvovio.WinForms.Controls
 			// Panels and cells are drawn into one off-screen buffer and shown in a single Render.
 			// DoubleBuffered is forced false above so the base class does not buffer a second
 			// time.
-			using (BufferedGraphics val = BufferedGraphicsManager.Current.Allocate(e.Graphics, base.ClientRectangle))
+			using (BufferedGraphics buffer = BufferedGraphicsManager.Current.Allocate(e.Graphics, base.ClientRectangle))
 			{
-				Graphics graphics = val.Graphics;
+				Graphics graphics = buffer.Graphics;
 				if (PanelsShown)
 				{
 					PaintPanels(graphics);
 				}
 				base.OnPaint(new PaintEventArgs(graphics, e.ClipRectangle));
-				val.Render();
+				buffer.Render();
 			}
 		}
 
@@ -162,8 +162,8 @@ namespace Telvovio.WinForms.Controls
 			}
 			if ((state & DataGridViewElementStates.Selected) > DataGridViewElementStates.None)
 			{
-				Color val = PaintHelpers.GetNTBackgroundColor(DefaultCellStyle.SelectionBackColor);
-				using (Brush brush = new SolidBrush(PaintHelpers.GetSTBackgroundColor(val, focused ? (SelectedCellHighlight ? PaintHelpers.STBackgroundMode.Highlight : PaintHelpers.STBackgroundMode.Selected) : PaintHelpers.STBackgroundMode.Ignored)))
+				Color selectionColor = PaintHelpers.GetNTBackgroundColor(DefaultCellStyle.SelectionBackColor);
+				using (Brush brush = new SolidBrush(PaintHelpers.GetSTBackgroundColor(selectionColor, focused ? (SelectedCellHighlight ? PaintHelpers.STBackgroundMode.Highlight : PaintHelpers.STBackgroundMode.Selected) : PaintHelpers.STBackgroundMode.Ignored)))
 				{
 					g.FillRectangle(brush, cellBounds);
 				}
@@ -173,9 +173,9 @@ namespace Telvovio.WinForms.Controls
 					// DrawRectangle covers Width+1 by Height+1 pixels.
 					cellBounds.Width -= 2;
 					cellBounds.Height -= 2;
-					using (Pen val2 = new Pen(Color.FromArgb(86, ControlPaint.Dark(val)), 1f))
+					using (Pen framePen = new Pen(Color.FromArgb(86, ControlPaint.Dark(selectionColor)), 1f))
 					{
-						g.DrawRectangle(val2, cellBounds);
+						g.DrawRectangle(framePen, cellBounds);
 					}
 				}
 			}
@@ -271,8 +271,8 @@ namespace Telvovio.WinForms.Controls
 			{
 				return;
 			}
-			int num = --m_oDisablePaintCounter;
-			if (num == 0)
+			int remaining = --m_oDisablePaintCounter;
+			if (remaining == 0)
 			{
 				ResumeLayout();
 				Invalidate();
@@ -305,9 +305,9 @@ namespace Telvovio.WinForms.Controls
 			m_gf.Columns.Clear();
 			// Walks the columns in display order, so the rebuilt format follows the order the user
 			// has dragged, leaving out the special columns.
-			for (DataGridViewColumn val = base.Columns.GetFirstColumn(DataGridViewElementStates.None); val != null; val = base.Columns.GetNextColumn(val, DataGridViewElementStates.None, DataGridViewElementStates.None))
+			for (DataGridViewColumn gridColumn = base.Columns.GetFirstColumn(DataGridViewElementStates.None); gridColumn != null; gridColumn = base.Columns.GetNextColumn(gridColumn, DataGridViewElementStates.None, DataGridViewElementStates.None))
 			{
-				GColumn gColumn = (GColumn)val.Tag;
+				GColumn gColumn = (GColumn)gridColumn.Tag;
 				if (gColumn != null && !IsSpecialColumnName(gColumn.Name))
 				{
 					m_gf.Columns.Add(gColumn);
@@ -390,7 +390,7 @@ namespace Telvovio.WinForms.Controls
 			{
 				// The current column is remembered by name because Columns.Clear discards every
 				// column, and it is restored after the rebuild.
-				string text = (CurrentColumnIndex >= 0) ? Columns[CurrentColumnIndex].Name : null;
+				string currentColumnName = (CurrentColumnIndex >= 0) ? Columns[CurrentColumnIndex].Name : null;
 				CurrentCell = null;
 				Columns.Clear();
 				m_GroupColumn = null;
@@ -403,48 +403,48 @@ namespace Telvovio.WinForms.Controls
 				base.AlternatingRowsDefaultCellStyle.BackColor = m_gf.AlternatingRowsColor;
 				// The special columns come first in this list: row number, then the selection
 				// check box, then the data columns.
-				List<DataGridViewColumn> list = new List<DataGridViewColumn>();
+				List<DataGridViewColumn> newColumns = new List<DataGridViewColumn>();
 				if (gf.RowNumbering)
 				{
-					GDataGridViewNumberColumn val = new GDataGridViewNumberColumn();
-					val.Name = "_num";
-					val.DataPropertyName = "";
-					val.HeaderText = "#";
-					val.Width = GScale.ScaleWidth(36, m_factor);
-					val.Frozen = true;
-					val.DefaultCellStyle = base.RowHeadersDefaultCellStyle;
-					val.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
-					val.SortMode = DataGridViewColumnSortMode.NotSortable;
+					GDataGridViewNumberColumn numberColumn = new GDataGridViewNumberColumn();
+					numberColumn.Name = "_num";
+					numberColumn.DataPropertyName = "";
+					numberColumn.HeaderText = "#";
+					numberColumn.Width = GScale.ScaleWidth(36, m_factor);
+					numberColumn.Frozen = true;
+					numberColumn.DefaultCellStyle = base.RowHeadersDefaultCellStyle;
+					numberColumn.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
+					numberColumn.SortMode = DataGridViewColumnSortMode.NotSortable;
 					// The Tag records the unscaled width 36, the same value scaled for the column
 					// Width just above.
-					val.Tag = new GColumn(GColumn.ColumnTypeEnum.Text, "_num", "#", 36)
+					numberColumn.Tag = new GColumn(GColumn.ColumnTypeEnum.Text, "_num", "#", 36)
 					{
 						DataName = "",
 						Alignment = GColumnAlignment.Right,
 						Sortable = false,
 						AlwaysVisible = true
 					};
-					((GColumn)val.Tag).Frozen = true;
-					list.Add(val);
+					((GColumn)numberColumn.Tag).Frozen = true;
+					newColumns.Add(numberColumn);
 				}
 				if (MultiSelect)
 				{
-					GDataGridViewCheckColumn val2 = new GDataGridViewCheckColumn();
-					val2.Name = "_sel";
-					val2.DataPropertyName = "";
-					val2.DefaultHeaderCellType = typeof(GDataGridViewColumnHeaderCellSel);
-					val2.HeaderText = "";
-					val2.Width = GScale.ScaleWidth(20, m_factor);
-					val2.Frozen = true;
-					val2.Tag = new GColumn(GColumn.ColumnTypeEnum.Check, "_sel", "", 20)
+					GDataGridViewCheckColumn selectColumn = new GDataGridViewCheckColumn();
+					selectColumn.Name = "_sel";
+					selectColumn.DataPropertyName = "";
+					selectColumn.DefaultHeaderCellType = typeof(GDataGridViewColumnHeaderCellSel);
+					selectColumn.HeaderText = "";
+					selectColumn.Width = GScale.ScaleWidth(20, m_factor);
+					selectColumn.Frozen = true;
+					selectColumn.Tag = new GColumn(GColumn.ColumnTypeEnum.Check, "_sel", "", 20)
 					{
 						DataName = "",
 						AlwaysVisible = true
 					};
-					((GColumn)val2.Tag).Frozen = true;
-					list.Add(val2);
+					((GColumn)selectColumn.Tag).Frozen = true;
+					newColumns.Add(selectColumn);
 				}
-				bool flag = false;
+				bool frozenRunEnded = false;
 				foreach (GColumn column in gf.Columns)
 				{
 					// Special columns in a stored format are skipped because they are built from
@@ -453,18 +453,18 @@ namespace Telvovio.WinForms.Controls
 					{
 						continue;
 					}
-					DataGridViewColumn val3;
+					DataGridViewColumn gridColumn;
 					if (column.CustomColumn is DataGridViewColumn)
 					{
-						val3 = (DataGridViewColumn)((DataGridViewColumn)column.CustomColumn).Clone();
-						if (val3 is GDataGridViewGroupingColumn)
+						gridColumn = (DataGridViewColumn)((DataGridViewColumn)column.CustomColumn).Clone();
+						if (gridColumn is GDataGridViewGroupingColumn)
 						{
 							// At most one grouping column is allowed per format.
 							if (m_GroupColumn != null)
 							{
 								throw new GArgumentException(21000004);
 							}
-							m_GroupColumn = (GDataGridViewGroupingColumn)val3;
+							m_GroupColumn = (GDataGridViewGroupingColumn)gridColumn;
 						}
 					}
 					else
@@ -474,87 +474,87 @@ namespace Telvovio.WinForms.Controls
 						case GColumn.ColumnTypeEnum.Text:
 							if (column.ValueTemplate != null)
 							{
-								val3 = new GDataGridViewTextImageColumn
+								gridColumn = new GDataGridViewTextImageColumn
 								{
 									ValueTemplate = column.ValueTemplate
 								};
 							}
 							else if (column.SelectImageCallBack != null)
 							{
-								val3 = new GDataGridViewTextImageColumn
+								gridColumn = new GDataGridViewTextImageColumn
 								{
 									SelectImageCallBack = column.SelectImageCallBack
 								};
 							}
 							else
 							{
-								val3 = new DataGridViewTextBoxColumn();
+								gridColumn = new DataGridViewTextBoxColumn();
 							}
-							((DataGridViewTextBoxColumn)val3).MaxInputLength = (int)column.MaxLength;
+							((DataGridViewTextBoxColumn)gridColumn).MaxInputLength = (int)column.MaxLength;
 							switch (column.DataType)
 							{
 							case GColumnType.String:
-								val3.ValueType = typeof(string);
+								gridColumn.ValueType = typeof(string);
 								break;
 							case GColumnType.Decimal:
-								val3.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
+								gridColumn.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
 								if (column.Format != null && column.Format.Length > 0)
 								{
-									val3.DefaultCellStyle.Format = column.Format;
+									gridColumn.DefaultCellStyle.Format = column.Format;
 								}
 								else
 								{
-									val3.DefaultCellStyle.Format = "N";
+									gridColumn.DefaultCellStyle.Format = "N";
 								}
-								val3.ValueType = typeof(decimal);
+								gridColumn.ValueType = typeof(decimal);
 								break;
 							case GColumnType.Int32:
-								val3.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
+								gridColumn.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
 								if (column.Format != null && column.Format.Length > 0)
 								{
-									val3.DefaultCellStyle.Format = column.Format;
+									gridColumn.DefaultCellStyle.Format = column.Format;
 								}
 								else
 								{
-									val3.DefaultCellStyle.Format = "0";
+									gridColumn.DefaultCellStyle.Format = "0";
 								}
-								val3.ValueType = typeof(int);
+								gridColumn.ValueType = typeof(int);
 								break;
 							case GColumnType.Date:
 								if (column.Format != null && column.Format.Length > 0)
 								{
-									val3.DefaultCellStyle.Format = column.Format;
+									gridColumn.DefaultCellStyle.Format = column.Format;
 								}
 								else
 								{
-									val3.DefaultCellStyle.Format = GTbGDateTime._DateTimePattern;
+									gridColumn.DefaultCellStyle.Format = GTbGDateTime._DateTimePattern;
 								}
-								val3.ValueType = typeof(DateTime);
+								gridColumn.ValueType = typeof(DateTime);
 								break;
 							default:
 								throw new GNotImplementedException(24700032);
 							}
 							break;
 						case GColumn.ColumnTypeEnum.Image:
-							val3 = new GDataGridViewImageColumn();
+							gridColumn = new GDataGridViewImageColumn();
 							break;
 						case GColumn.ColumnTypeEnum.Button:
-							val3 = new DataGridViewButtonColumn();
+							gridColumn = new DataGridViewButtonColumn();
 							break;
 						case GColumn.ColumnTypeEnum.Lookup:
-							GDataGridViewLookupColumn val4 = new GDataGridViewLookupColumn();
-							val4.ValueMember = column.LookupValueMember;
-							val4.DisplayMember = column.LookupMember;
-							val4.SortMode = DataGridViewColumnSortMode.Automatic;
+							GDataGridViewLookupColumn lookupColumn = new GDataGridViewLookupColumn();
+							lookupColumn.ValueMember = column.LookupValueMember;
+							lookupColumn.DisplayMember = column.LookupMember;
+							lookupColumn.SortMode = DataGridViewColumnSortMode.Automatic;
 							if (DataTable != null && DataTable.DataSet != null)
 							{
-								val4.DataSource = DataTable.DataSet.Tables[column.LookupTable];
+								lookupColumn.DataSource = DataTable.DataSet.Tables[column.LookupTable];
 							}
-							val4.DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing;
-							val3 = val4;
+							lookupColumn.DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing;
+							gridColumn = lookupColumn;
 							break;
 						case GColumn.ColumnTypeEnum.Check:
-							val3 = new DataGridViewCheckBoxColumn
+							gridColumn = new DataGridViewCheckBoxColumn
 							{
 								TrueValue = column.TrueValue,
 								FalseValue = column.FalseValue,
@@ -567,37 +567,37 @@ namespace Telvovio.WinForms.Controls
 					}
 					if (!column.Sortable || !gf.AllowSorting)
 					{
-						val3.SortMode = DataGridViewColumnSortMode.NotSortable;
+						gridColumn.SortMode = DataGridViewColumnSortMode.NotSortable;
 					}
-					val3.HeaderCell = new GDataGridViewColumnHeaderCell();
-					val3.Name = column.Name;
-					val3.DataPropertyName = column.DataName;
-					val3.HeaderText = column.Title;
-					val3.Width = GScale.ScaleWidth(column.Width, m_factor);
-					val3.Visible = column.Visible;
+					gridColumn.HeaderCell = new GDataGridViewColumnHeaderCell();
+					gridColumn.Name = column.Name;
+					gridColumn.DataPropertyName = column.DataName;
+					gridColumn.HeaderText = column.Title;
+					gridColumn.Width = GScale.ScaleWidth(column.Width, m_factor);
+					gridColumn.Visible = column.Visible;
 					switch (column.Alignment)
 					{
 					case GColumnAlignment.Right:
-						val3.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
+						gridColumn.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
 						break;
 					case GColumnAlignment.Center:
-						val3.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
+						gridColumn.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
 						break;
 					case GColumnAlignment.Left:
-						val3.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;
+						gridColumn.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;
 						break;
 					}
 					// Only the leading run of frozen columns stays frozen; the first unfrozen
 					// column ends the freezing for all later columns.
-					if (!flag)
+					if (!frozenRunEnded)
 					{
-						val3.Frozen = column.Frozen;
-						flag = !column.Frozen;
+						gridColumn.Frozen = column.Frozen;
+						frozenRunEnded = !column.Frozen;
 					}
-					val3.Tag = column;
-					list.Add(val3);
+					gridColumn.Tag = column;
+					newColumns.Add(gridColumn);
 				}
-				Columns.AddRange(list.ToArray());
+				Columns.AddRange(newColumns.ToArray());
 				SetLastFrozenWidth(@set: true);
 				if (DataSource != null)
 				{
@@ -611,14 +611,14 @@ namespace Telvovio.WinForms.Controls
 				{
 					FiltersPanel.RefreshValues();
 				}
-				if (text != null)
+				if (currentColumnName != null)
 				{
 					try
 					{
-						DataGridViewColumn val5 = Columns[text];
-						if (val5 != null)
+						DataGridViewColumn currentColumn = Columns[currentColumnName];
+						if (currentColumn != null)
 						{
-							CurrentColumnIndex = val5.Index;
+							CurrentColumnIndex = currentColumn.Index;
 						}
 					}
 					catch
@@ -729,18 +729,18 @@ namespace Telvovio.WinForms.Controls
 			{
 				return;
 			}
-			DataRow val = m_dv[e.RowIndex];
-			if (val != null)
+			DataRow dataRow = m_dv[e.RowIndex];
+			if (dataRow != null)
 			{
 				int level = -1;
 				if (DataView != null)
 				{
-					level = DataView.GetSubtotalLevel(val);
+					level = DataView.GetSubtotalLevel(dataRow);
 				}
 				if (level >= 0)
 				{
-					DataColumn val2 = val.Table.Columns[col.DataPropertyName];
-					if (val2 == null)
+					DataColumn dataColumn = dataRow.Table.Columns[col.DataPropertyName];
+					if (dataColumn == null)
 					{
 						return;
 					}
@@ -748,28 +748,28 @@ namespace Telvovio.WinForms.Controls
 					// position decides the subtotal level.
 					while (true)
 					{
-						DataColumn val3 = val2.ExtendedProperties["Dependant"] as DataColumn;
-						if (val3 == null)
+						DataColumn dependantColumn = dataColumn.ExtendedProperties["Dependant"] as DataColumn;
+						if (dependantColumn == null)
 						{
 							break;
 						}
-						val2 = val3;
+						dataColumn = dependantColumn;
 					}
 					if (DataView.SortObject == null)
 					{
 						return;
 					}
-					int num = DataView.SortObject.ContainsIndex(val2.Ordinal);
+					int sortIndex = DataView.SortObject.ContainsIndex(dataColumn.Ordinal);
 					// On a subtotal row, tooltips appear only for columns sorted above that
 					// subtotal level.
-					if (num == -1 || num >= level)
+					if (sortIndex == -1 || sortIndex >= level)
 					{
 						return;
 					}
 				}
 				if (col is IGTooltipProvider iGTooltipProvider)
 				{
-					e.ToolTipText = iGTooltipProvider.GetToolTip(val);
+					e.ToolTipText = iGTooltipProvider.GetToolTip(dataRow);
 				}
 			}
 			base.OnCellToolTipTextNeeded(e);
@@ -785,51 +785,51 @@ namespace Telvovio.WinForms.Controls
 		{
 			get
 			{
-				int num = 0;
+				int widthSum = 0;
 				foreach (DataGridViewColumn column in base.Columns)
 				{
 					if (column.Visible)
 					{
 						// Stored unscaled GColumn widths are summed where available, so the result
 						// is in format units and not pixels.
-						num = ((!(column.Tag is GColumn gColumn)) ? (num + column.Width) : (num + gColumn.Width));
+						widthSum = ((!(column.Tag is GColumn gColumn)) ? (widthSum + column.Width) : (widthSum + gColumn.Width));
 					}
 				}
-				return num;
+				return widthSum;
 			}
 		}
 
 		private int ComputeInnerWidth(int l_ColumnsWidth)
 		{
-			int num;
+			int borderWidth;
 			switch (BorderStyle)
 			{
 			case BorderStyle.FixedSingle:
-				num = 1;
+				borderWidth = 1;
 				break;
 			case BorderStyle.Fixed3D:
-				num = Application.RenderWithVisualStyles ? 1 : 2;
+				borderWidth = Application.RenderWithVisualStyles ? 1 : 2;
 				break;
 			default:
-				num = 0;
+				borderWidth = 0;
 				break;
 			}
 			// Two border widths plus one pixel. A vertical scrollbar is assumed for more than 300
 			// rows, or when panels, headers and visible rows are taller than the control, without
 			// measuring the rows.
-			int num2 = num * 2 + 1;
-			if (base.Rows.Count > 300 || PanelsHeight + base.ColumnHeadersHeight + base.Rows.GetRowsHeight(DataGridViewElementStates.Visible) + num * 2 > base.Height)
+			int reservedWidth = borderWidth * 2 + 1;
+			if (base.Rows.Count > 300 || PanelsHeight + base.ColumnHeadersHeight + base.Rows.GetRowsHeight(DataGridViewElementStates.Visible) + borderWidth * 2 > base.Height)
 			{
-				num2 += SystemInformation.VerticalScrollBarWidth;
+				reservedWidth += SystemInformation.VerticalScrollBarWidth;
 			}
-			int num3 = base.Width - num2;
+			int availableWidth = base.Width - reservedWidth;
 			// Never returns less than the current column total, so the fitted columns are never
 			// squeezed below their stored widths.
-			if (l_ColumnsWidth > num3)
+			if (l_ColumnsWidth > availableWidth)
 			{
 				return l_ColumnsWidth;
 			}
-			return num3;
+			return availableWidth;
 		}
 
 		protected override void OnResize(EventArgs e)
@@ -841,22 +841,22 @@ namespace Telvovio.WinForms.Controls
 				try
 				{
 					int columnsWidth = ColumnsWidth;
-					int num = ComputeInnerWidth(columnsWidth);
-					int columnsWidth2 = base.Columns.GetColumnsWidth(DataGridViewElementStates.Visible);
+					int fitWidth = ComputeInnerWidth(columnsWidth);
+					int visibleColumnsWidth = base.Columns.GetColumnsWidth(DataGridViewElementStates.Visible);
 					// m_ratio is the inner width divided by the summed stored widths. A sum of
 					// zero gives infinity or NaN here.
-					m_ratio = (double)num / (double)columnsWidth;
+					m_ratio = (double)fitWidth / (double)columnsWidth;
 					// When shrinking, the columns are narrowed before the base resize and when
 					// growing they are widened after it, so the base layout does not size against
 					// columns that do not fit yet.
-					if (columnsWidth2 > num)
+					if (visibleColumnsWidth > fitWidth)
 					{
-						DoResizeColumns(num);
+						DoResizeColumns(fitWidth);
 					}
 					base.OnResize(e);
-					if (columnsWidth2 < num)
+					if (visibleColumnsWidth < fitWidth)
 					{
-						DoResizeColumns(num);
+						DoResizeColumns(fitWidth);
 					}
 				}
 				finally
@@ -906,53 +906,52 @@ namespace Telvovio.WinForms.Controls
 		/// </summary>
 		private void DoResizeColumns(int totalWidth)
 		{
-			int num = 0;
-			DataGridViewColumn val = base.Columns.GetFirstColumn(DataGridViewElementStates.Visible);
-			if (val == null)
+			int usedWidth = 0;
+			DataGridViewColumn visibleColumn = base.Columns.GetFirstColumn(DataGridViewElementStates.Visible);
+			if (visibleColumn == null)
 			{
 				return;
 			}
 			DataGridViewColumn nextColumn;
-			while ((nextColumn = base.Columns.GetNextColumn(val, DataGridViewElementStates.Visible, DataGridViewElementStates.None)) != null)
+			while ((nextColumn = base.Columns.GetNextColumn(visibleColumn, DataGridViewElementStates.Visible, DataGridViewElementStates.None)) != null)
 			{
-				if (val.Visible)
+				if (visibleColumn.Visible)
 				{
-					if ((!AllowUserToResizeColumns || val.Resizable == DataGridViewTriState.True) && val.Tag is GColumn gColumn)
+					if ((!AllowUserToResizeColumns || visibleColumn.Resizable == DataGridViewTriState.True) && visibleColumn.Tag is GColumn gColumn)
 					{
-						int num2 = (int)(gColumn.Width * m_ratio);
-						num += num2;
-						val.Width = num2;
+						int scaledWidth = (int)(gColumn.Width * m_ratio);
+						usedWidth += scaledWidth;
+						visibleColumn.Width = scaledWidth;
 					}
 					else
 					{
-						num += val.Width;
+						usedWidth += visibleColumn.Width;
 					}
 				}
-				val = nextColumn;
+				visibleColumn = nextColumn;
 			}
 			// When the user may resize columns and the last column is not marked resizable, the
 			// remainder goes instead to the nearest earlier visible column that is resizable and
 			// carries a GColumn. If there is none, the columns are left short of or wider than
 			// totalWidth.
-			bool flag = !AllowUserToResizeColumns || val.Resizable == DataGridViewTriState.True;
-			if (flag)
+			if (!AllowUserToResizeColumns || visibleColumn.Resizable == DataGridViewTriState.True)
 			{
-				val.Width = totalWidth - num;
+				visibleColumn.Width = totalWidth - usedWidth;
 				return;
 			}
-			num += val.Width;
+			usedWidth += visibleColumn.Width;
 			while (true)
 			{
-				val = base.Columns.GetPreviousColumn(val, DataGridViewElementStates.Visible, DataGridViewElementStates.None);
-				if (val == null)
+				visibleColumn = base.Columns.GetPreviousColumn(visibleColumn, DataGridViewElementStates.Visible, DataGridViewElementStates.None);
+				if (visibleColumn == null)
 				{
 					break;
 				}
-				if (val.Resizable != DataGridViewTriState.True || !(val.Tag is GColumn))
+				if (visibleColumn.Resizable != DataGridViewTriState.True || !(visibleColumn.Tag is GColumn))
 				{
 					continue;
 				}
-				val.Width += totalWidth - num;
+				visibleColumn.Width += totalWidth - usedWidth;
 				break;
 			}
 		}
@@ -997,7 +996,7 @@ namespace Telvovio.WinForms.Controls
 			}
 			// GColumn.Width holds the unscaled width, so the on-screen width is converted back
 			// before it is stored.
-			int num = GScale.UnscaleWidth(e.Column.Width, m_factor);
+			int unscaledWidth = GScale.UnscaleWidth(e.Column.Width, m_factor);
 			if (FitColumnsToClientArea)
 			{
 				// DoResizeColumns below sets column widths again, which raises this handler once
@@ -1013,13 +1012,13 @@ namespace Telvovio.WinForms.Controls
 						// width is divided by m_ratio. Example: 150 on screen with m_ratio 1.5
 						// stores 100.
 						gColumn.Width = (int)((double)e.Column.Width / m_ratio);
-						int num2 = width - gColumn.Width;
+						int widthDelta = width - gColumn.Width;
 						DataGridViewColumn nextColumn = e.Column;
 						// Passes the change in width to the following visible resizable columns so
 						// the total stays fixed. No column goes below 8; whatever a column cannot
 						// take moves on to the next one, and anything left at the end goes back to
 						// the edited column.
-						while (num2 != 0)
+						while (widthDelta != 0)
 						{
 							nextColumn = base.Columns.GetNextColumn(nextColumn, DataGridViewElementStates.Visible, DataGridViewElementStates.None);
 							if (nextColumn == null)
@@ -1028,15 +1027,15 @@ namespace Telvovio.WinForms.Controls
 							}
 							if (nextColumn.Resizable != DataGridViewTriState.False && nextColumn.Tag is GColumn gColumn2)
 							{
-								int val = gColumn2.Width + num2;
-								val = ((val >= 8) ? val : 8);
-								num2 += gColumn2.Width - val;
-								gColumn2.Width = val;
+								int newWidth = gColumn2.Width + widthDelta;
+								newWidth = ((newWidth >= 8) ? newWidth : 8);
+								widthDelta += gColumn2.Width - newWidth;
+								gColumn2.Width = newWidth;
 							}
 						}
-						if (num2 != 0)
+						if (widthDelta != 0)
 						{
-							gColumn.Width += num2;
+							gColumn.Width += widthDelta;
 						}
 						DoResizeColumns(InnerWidth);
 						DoSettingChanged(lasting: false);
@@ -1049,7 +1048,7 @@ namespace Telvovio.WinForms.Controls
 			}
 			else
 			{
-				gColumn.Width = num;
+				gColumn.Width = unscaledWidth;
 				DoSettingChanged(lasting: false);
 			}
 			PanelColumnsChanged();
