@@ -345,9 +345,9 @@ namespace Telvovio.WinForms.Controls
 				if (gv == null || OwningColumn == null)
 					return text;
 				ListSortDirection dir;
-				int num;
-				gv.GetSort(OwningColumn, out dir, out num);
-				return num < 0 ? text : string.Format("{0} ({1}. {2})", text, num + 1, dir == ListSortDirection.Descending ? "↓" : "↑");
+				int sortNum;
+				gv.GetSort(OwningColumn, out dir, out sortNum);
+				return sortNum < 0 ? text : string.Format("{0} ({1}. {2})", text, sortNum + 1, dir == ListSortDirection.Descending ? "↓" : "↑");
 			}
 
 			internal static class GDataGridViewColumnHeaderCellRenderer
