@@ -41,14 +41,14 @@ namespace Telvovio.Archivation.Controls
                 return null;
             }
             tSubjektExterni externi = new tSubjektExterni();
-            List<object> list = new List<object>();
-            List<ItemsChoiceTypeSubjektExterni> list2 = new List<ItemsChoiceTypeSubjektExterni>();
+            List<object> polozky = new List<object>();
+            List<ItemsChoiceTypeSubjektExterni> nazvyPolozek = new List<ItemsChoiceTypeSubjektExterni>();
             // The organisation identifier and name are always added, even when empty or null,
             // because the form marks them as required. All other parts are optional.
-            list.Add(this.identifikatorOrganizaceControl.Hodnota);
-            list2.Add(ItemsChoiceTypeSubjektExterni.IdentifikatorOrganizace);
-            list.Add(this.txtNazevOrganizace.Hodnota);
-            list2.Add(ItemsChoiceTypeSubjektExterni.NazevOrganizace);
+            polozky.Add(this.identifikatorOrganizaceControl.Hodnota);
+            nazvyPolozek.Add(ItemsChoiceTypeSubjektExterni.IdentifikatorOrganizace);
+            polozky.Add(this.txtNazevOrganizace.Hodnota);
+            nazvyPolozek.Add(ItemsChoiceTypeSubjektExterni.NazevOrganizace);
             // The person identifier is added only when its group box is checked and the control
             // returns a value. An unchecked box drops it even if the identifier fields still hold
             // text.
@@ -57,45 +57,45 @@ namespace Telvovio.Archivation.Controls
                 tIdentifikator hodnota = this.identifikatorFyzickeOsobyControl.Hodnota;
                 if (hodnota != null)
                 {
-                    list.Add(hodnota);
-                    list2.Add(ItemsChoiceTypeSubjektExterni.IdentifikatorFyzickeOsoby);
+                    polozky.Add(hodnota);
+                    nazvyPolozek.Add(ItemsChoiceTypeSubjektExterni.IdentifikatorFyzickeOsoby);
                 }
             }
             // Empty or null strings are left out, so no empty element is written. The output order
             // is fixed: organisation identifier, organisation name, person identifier, then the
             // optional strings in the order below.
-            string input = this.txtNazevFyzickeOsoby.Hodnota;
-            if (!string.IsNullOrEmpty(input))
+            string nazevFyzickeOsoby = this.txtNazevFyzickeOsoby.Hodnota;
+            if (!string.IsNullOrEmpty(nazevFyzickeOsoby))
             {
-                list.Add(input);
-                list2.Add(ItemsChoiceTypeSubjektExterni.NazevFyzickeOsoby);
+                polozky.Add(nazevFyzickeOsoby);
+                nazvyPolozek.Add(ItemsChoiceTypeSubjektExterni.NazevFyzickeOsoby);
             }
-            string str2 = this.txtOrganizacniUtvar.Hodnota;
-            if (!string.IsNullOrEmpty(str2))
+            string organizacniUtvar = this.txtOrganizacniUtvar.Hodnota;
+            if (!string.IsNullOrEmpty(organizacniUtvar))
             {
-                list.Add(str2);
-                list2.Add(ItemsChoiceTypeSubjektExterni.OrganizacniUtvar);
+                polozky.Add(organizacniUtvar);
+                nazvyPolozek.Add(ItemsChoiceTypeSubjektExterni.OrganizacniUtvar);
             }
-            string str3 = this.txtPracovniPozice.Hodnota;
-            if (!string.IsNullOrEmpty(str3))
+            string pracovniPozice = this.txtPracovniPozice.Hodnota;
+            if (!string.IsNullOrEmpty(pracovniPozice))
             {
-                list.Add(str3);
-                list2.Add(ItemsChoiceTypeSubjektExterni.PracovniPozice);
+                polozky.Add(pracovniPozice);
+                nazvyPolozek.Add(ItemsChoiceTypeSubjektExterni.PracovniPozice);
             }
-            string str4 = this.txtSidloOrganizace.Hodnota;
-            if (!string.IsNullOrEmpty(str4))
+            string sidloOrganizace = this.txtSidloOrganizace.Hodnota;
+            if (!string.IsNullOrEmpty(sidloOrganizace))
             {
-                list.Add(str4);
-                list2.Add(ItemsChoiceTypeSubjektExterni.SidloOrganizace);
+                polozky.Add(sidloOrganizace);
+                nazvyPolozek.Add(ItemsChoiceTypeSubjektExterni.SidloOrganizace);
             }
-            string str5 = this.txtElektronickyKontakt.Hodnota;
-            if (!string.IsNullOrEmpty(str5))
+            string elektronickyKontakt = this.txtElektronickyKontakt.Hodnota;
+            if (!string.IsNullOrEmpty(elektronickyKontakt))
             {
-                list.Add(str5);
-                list2.Add(ItemsChoiceTypeSubjektExterni.ElektronickyKontakt);
+                polozky.Add(elektronickyKontakt);
+                nazvyPolozek.Add(ItemsChoiceTypeSubjektExterni.ElektronickyKontakt);
             }
-            externi.Items = list.ToArray();
-            externi.ItemsElementName = list2.ToArray();
+            externi.Items = polozky.ToArray();
+            externi.ItemsElementName = nazvyPolozek.ToArray();
             return externi;
         }
 
