@@ -255,15 +255,15 @@ namespace Telvovio.ToPDF.Support
                 {
                     if (part.PartHeaders.ContentString.ToLower().Contains("image"))
                     {
-                        string s1 = @"Content-ID: ";
+                        string contentIdHeader = @"Content-ID: ";
 
                         // The Content-ID is read from the raw header text up to the first '>' with
                         // angle brackets stripped, so "Content-ID: <img1@x>" gives "img1@x". A
                         // value without '>' makes Substring take zero characters and yields an
                         // empty ID.
-                        if (part.Headers.Contains(s1))
+                        if (part.Headers.Contains(contentIdHeader))
                         {
-                            string contentID = part.Headers.Substring(part.Headers.IndexOf(s1) + s1.Length);
+                            string contentID = part.Headers.Substring(part.Headers.IndexOf(contentIdHeader) + contentIdHeader.Length);
                             contentID = contentID
                                 .Substring(0, contentID.IndexOf(@">") + 1)
                                 .Replace(@">", "")
@@ -274,11 +274,11 @@ namespace Telvovio.ToPDF.Support
                             // is returned as an attachment instead.
                             if (retval.Contains("src=\"cid:" + contentID))
                             {
-                                string str1 = part.PartHeaders.ContentString;
+                                string contentType = part.PartHeaders.ContentString;
 
                                 // The full content-type string, parameters included, goes into the
                                 // data URI; a part with no data gives an empty base64 payload.
-                                retval = retval.Replace("src=\"cid:" + contentID, string.Format(@"src=""data:{0};base64,{1}", str1, System.Convert.ToBase64String(part.Data == null ? new byte[] { } : part.Data, Base64FormattingOptions.None)));
+                                retval = retval.Replace("src=\"cid:" + contentID, string.Format(@"src=""data:{0};base64,{1}", contentType, System.Convert.ToBase64String(part.Data == null ? new byte[] { } : part.Data, Base64FormattingOptions.None)));
 
                                 continue;
 
