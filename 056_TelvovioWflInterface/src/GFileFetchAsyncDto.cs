@@ -79,8 +79,8 @@ namespace Telvovio.Wfl.Interface
         /// </summary>
         public void SetContent(object obj)
         {
-            if (obj is string obj2) {
-                SetContent(obj2);
+            if (obj is string text) {
+                SetContent(text);
                 return;
             }
 
