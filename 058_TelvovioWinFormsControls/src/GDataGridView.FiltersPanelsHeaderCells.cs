@@ -476,8 +476,8 @@ namespace Telvovio.WinForms.Controls
 				graphics.DrawImage(info.Image, cellBounds.X + 2, cellBounds.Y + (cellBounds.Height - size) / 2, size, size);
 				if ((paintParts & DataGridViewPaintParts.ContentForeground) > 0)
 				{
-					Rectangle text = new Rectangle(cellBounds.X + size + 4, cellBounds.Y, Math.Max(0, cellBounds.Width - size - 4), cellBounds.Height);
-					TextRenderer.DrawText(graphics, Convert.ToString(formattedValue), cellStyle.Font, text, cellStyle.ForeColor, TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis);
+					Rectangle textBounds = new Rectangle(cellBounds.X + size + 4, cellBounds.Y, Math.Max(0, cellBounds.Width - size - 4), cellBounds.Height);
+					TextRenderer.DrawText(graphics, Convert.ToString(formattedValue), cellStyle.Font, textBounds, cellStyle.ForeColor, TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis);
 				}
 			}
 		}
