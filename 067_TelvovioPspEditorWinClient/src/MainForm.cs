@@ -315,10 +315,10 @@ namespace Telvovio.PspEditor.WinClient
         }
 
         /// <summary>
-        /// Writes the per-page METS technical metadata file. num is the 1-based page number and
+        /// Writes the per-page METS technical metadata file. pageNumber is the 1-based page number and
         /// must not exceed the length of any of the four file lists.
         /// </summary>
-        private void CreateAmdSecXml(string path, int num)
+        private void CreateAmdSecXml(string path, int pageNumber)
         {
             try
             {
@@ -327,34 +327,34 @@ namespace Telvovio.PspEditor.WinClient
                 XNamespace mets = "http://www.loc.gov/METS/";
                 XNamespace premis = "info:lc/xmlns/premis-v2";
                 XNamespace xlink = "http://www.w3.org/1999/xlink";
-                // Every list is read at num - 1 because page numbers are 1-based. The four lists
+                // Every list is read at pageNumber - 1 because page numbers are 1-based. The four lists
                 // must be index-aligned, so entry k of each describes the same page. The ID is the
                 // file name without extension, e.g. "MC_ABC_0001", and the fptr elements below
                 // point back to these IDs.
-                var l = new XElement(mets + "file", new XAttribute("ID", Path.GetFileNameWithoutExtension(m_oMasterCopyFiles[num - 1])),
+                var l = new XElement(mets + "file", new XAttribute("ID", Path.GetFileNameWithoutExtension(m_oMasterCopyFiles[pageNumber - 1])),
                     new XAttribute("MIMETYPE", "image/jp2"),
                     new XElement(mets + "FLocat", new XAttribute("LOCTYPE", "URL"),
-                        new XAttribute(xlink + "href", String.Format("../masterCopy/{0}", Path.GetFileName(m_oMasterCopyFiles[num - 1])))));
+                        new XAttribute(xlink + "href", String.Format("../masterCopy/{0}", Path.GetFileName(m_oMasterCopyFiles[pageNumber - 1])))));
 
-                var m = new XElement(mets + "file", new XAttribute("ID", Path.GetFileNameWithoutExtension(m_oUserCopyFiles[num - 1])),
+                var m = new XElement(mets + "file", new XAttribute("ID", Path.GetFileNameWithoutExtension(m_oUserCopyFiles[pageNumber - 1])),
                     new XAttribute("MIMETYPE", "image/jp2"),
                     new XElement(mets + "FLocat", new XAttribute("LOCTYPE", "URL"),
-                        new XAttribute(xlink + "href", String.Format("../userCopy/{0}", Path.GetFileName(m_oUserCopyFiles[num - 1])))));
+                        new XAttribute(xlink + "href", String.Format("../userCopy/{0}", Path.GetFileName(m_oUserCopyFiles[pageNumber - 1])))));
 
-                var a = new XElement(mets + "file", new XAttribute("ID", Path.GetFileNameWithoutExtension(m_oAltoFiles[num - 1])),
+                var a = new XElement(mets + "file", new XAttribute("ID", Path.GetFileNameWithoutExtension(m_oAltoFiles[pageNumber - 1])),
                     new XAttribute("MIMETYPE", "text/xml"),
                     new XElement(mets + "FLocat", new XAttribute("LOCTYPE", "URL"),
-                        new XAttribute(xlink + "href", String.Format("../ALTO/{0}", Path.GetFileName(m_oAltoFiles[num - 1])))));
+                        new XAttribute(xlink + "href", String.Format("../ALTO/{0}", Path.GetFileName(m_oAltoFiles[pageNumber - 1])))));
 
-                var t = new XElement(mets + "file", new XAttribute("ID", Path.GetFileNameWithoutExtension(m_oTxtFiles[num - 1])),
+                var t = new XElement(mets + "file", new XAttribute("ID", Path.GetFileNameWithoutExtension(m_oTxtFiles[pageNumber - 1])),
                     new XAttribute("MIMETYPE", "text/plain"),
                     new XElement(mets + "FLocat", new XAttribute("LOCTYPE", "URL"),
-                        new XAttribute(xlink + "href", String.Format("../txt/{0}", Path.GetFileName(m_oTxtFiles[num - 1])))));
+                        new XAttribute(xlink + "href", String.Format("../txt/{0}", Path.GetFileName(m_oTxtFiles[pageNumber - 1])))));
                 {
                     var el = new XElement(mets + "mets",
                         new XAttribute(XNamespace.Xmlns + "mets", mets.NamespaceName),
                         new XAttribute(XNamespace.Xmlns + "premis", premis.NamespaceName),
-                        new XElement(mets + "amdSec", new XAttribute("ID", String.Format("PAGE{0:0000}", num)),
+                        new XElement(mets + "amdSec", new XAttribute("ID", String.Format("PAGE{0:0000}", pageNumber)),
                             new XElement(mets + "techMD", new XAttribute("ID", "OBJ001"),
                                 new XElement(mets + "mdWrap", new XAttribute("MIMETYPE", "text/xml"), new XAttribute("MDTYPE", "PREMIS"),
                                     new XElement(premis + "object")))),
@@ -379,10 +379,10 @@ namespace Telvovio.PspEditor.WinClient
                             new XAttribute("TYPE", "PHYSICAL"),
                             new XElement(mets + "div",
                                 new XAttribute("TYPE", String.Format("{0}_PAGE", m_oTyp.ToString().ToUpper())),
-                                new XElement(mets + "fptr", new XAttribute("FILEID", Path.GetFileNameWithoutExtension(m_oMasterCopyFiles[num - 1]))),
-                                new XElement(mets + "fptr", new XAttribute("FILEID", Path.GetFileNameWithoutExtension(m_oUserCopyFiles[num - 1]))),
-                                new XElement(mets + "fptr", new XAttribute("FILEID", Path.GetFileNameWithoutExtension(m_oAltoFiles[num - 1]))),
-                                new XElement(mets + "fptr", new XAttribute("FILEID", Path.GetFileNameWithoutExtension(m_oTxtFiles[num - 1]))))));
+                                new XElement(mets + "fptr", new XAttribute("FILEID", Path.GetFileNameWithoutExtension(m_oMasterCopyFiles[pageNumber - 1]))),
+                                new XElement(mets + "fptr", new XAttribute("FILEID", Path.GetFileNameWithoutExtension(m_oUserCopyFiles[pageNumber - 1]))),
+                                new XElement(mets + "fptr", new XAttribute("FILEID", Path.GetFileNameWithoutExtension(m_oAltoFiles[pageNumber - 1]))),
+                                new XElement(mets + "fptr", new XAttribute("FILEID", Path.GetFileNameWithoutExtension(m_oTxtFiles[pageNumber - 1]))))));
                     el.Save(path);
                 }
             }
@@ -394,7 +394,7 @@ namespace Telvovio.PspEditor.WinClient
             }
         }
 
-        private void CreateAltoXml(string path, int num)
+        private void CreateAltoXml(string path, int pageNumber)
         {
             try
             {
@@ -407,8 +407,8 @@ namespace Telvovio.PspEditor.WinClient
                     var el = new XElement(mets + "alto",
                         new XAttribute(XNamespace.Xmlns + "alto", mets.NamespaceName),
                         new XElement(mets + "Layout", new XElement(mets + "Page", "",
-                            new XAttribute("ID", num), new XAttribute("WIDTH", 0), new XAttribute("HEIGHT", 0),
-                            new XAttribute("PHYSICAL_IMG_NR", num)))
+                            new XAttribute("ID", pageNumber), new XAttribute("WIDTH", 0), new XAttribute("HEIGHT", 0),
+                            new XAttribute("PHYSICAL_IMG_NR", pageNumber)))
                     );
                     el.Save(path);
                 }
