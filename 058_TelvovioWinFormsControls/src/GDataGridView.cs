@@ -226,11 +226,11 @@ namespace Telvovio.WinForms.Controls
 					{
 						return;
 					}
-					GDataGridViewCellPaintingEventArgs e2 = new GDataGridViewCellPaintingEventArgs(this, e);
-					OnCellPaint(e2);
-					if (!e2.Handled)
+					GDataGridViewCellPaintingEventArgs paintArgs = new GDataGridViewCellPaintingEventArgs(this, e);
+					OnCellPaint(paintArgs);
+					if (!paintArgs.Handled)
 					{
-						e2.Paint(e2.ClipBounds, e2.PaintParts);
+						paintArgs.Paint(paintArgs.ClipBounds, paintArgs.PaintParts);
 					}
 				}
 			}
