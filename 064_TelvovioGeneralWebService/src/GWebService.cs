@@ -291,16 +291,16 @@ namespace Telvovio.General.WebService
 			}
 			catch (Exception ex)
 			{
-				Exception ex2 = ex;
-				if (!(ex2 is GException))
+				Exception reportedEx = ex;
+				if (!(reportedEx is GException))
 				{
-					ex2 = new GException(23200051, GWebService.ThisAssembly, ex, new object[0]);
+					reportedEx = new GException(23200051, GWebService.ThisAssembly, ex, new object[0]);
 				}
 
-				this.UserProcess.WriteToLog(ex2, true, false);
-				this.UserProcess.SendError(ex2 as GException);
+				this.UserProcess.WriteToLog(reportedEx, true, false);
+				this.UserProcess.SendError(reportedEx as GException);
 				
-				throw this.ObtainSoapException(ex2);
+				throw this.ObtainSoapException(reportedEx);
 			}
 			finally
 			{
@@ -408,13 +408,13 @@ namespace Telvovio.General.WebService
 			}
 			catch (Exception ex)
 			{
-				Exception ex2 = ex;
-				if (!(ex2 is GException))
+				Exception reportedEx = ex;
+				if (!(reportedEx is GException))
 				{
-					ex2 = new GException(23200059, GWebService.ThisAssembly, ex, new object[0]);
+					reportedEx = new GException(23200059, GWebService.ThisAssembly, ex, new object[0]);
 				}
 				
-				throw ex2;
+				throw reportedEx;
 			}
 
 			return xmlDocument;
@@ -450,13 +450,13 @@ namespace Telvovio.General.WebService
 			}
 			catch (Exception ex)
 			{
-				Exception ex2 = ex;
-				if (!(ex2 is GException))
+				Exception reportedEx = ex;
+				if (!(reportedEx is GException))
 				{
-					ex2 = new GException(23200052, GWebService.ThisAssembly, ex, new object[0]);
+					reportedEx = new GException(23200052, GWebService.ThisAssembly, ex, new object[0]);
 				}
 				
-				throw ex2;
+				throw reportedEx;
 			}
 		}
 
@@ -473,13 +473,13 @@ namespace Telvovio.General.WebService
 			}
 			catch (Exception ex)
 			{
-				Exception ex2 = ex;
-				if (!(ex2 is GException))
+				Exception reportedEx = ex;
+				if (!(reportedEx is GException))
 				{
-					ex2 = new GException(23200057, GWebService.ThisAssembly, ex, new object[0]);
+					reportedEx = new GException(23200057, GWebService.ThisAssembly, ex, new object[0]);
 				}
 				
-				throw ex2;
+				throw reportedEx;
 			}
 		}
 
