@@ -109,27 +109,27 @@ namespace Telvovio.Ele.Server
             {
                 text = "select ixp as ix_, ixb, typ_elp, priz_ro, dat_zmena, zmenu_prov, aktivita, popis, s_sgn, 0 as  typ_ag, 0 as  st_utaj_id from vas.wflsepx where ixp = ? ";
             }
-            IGDbType[] array;
+            IGDbType[] args;
             // Parameters are positional. The ix value must stay first and typ_elp second, in the
             // same order as the placeholders in the text.
             if (a_TypElp == GELEConst.TypElpEnum.none)
             {
-                array = new IGDbType[1];
-                array[0] = new GString();
-                array[0].DbValue = a_ix.DbValue;
+                args = new IGDbType[1];
+                args[0] = new GString();
+                args[0].DbValue = a_ix.DbValue;
             }
             else
             {
-                array = new IGDbType[2];
-                array[0] = new GString();
-                array[0].DbValue = a_ix.DbValue;
-                array[1] = new GInt32();
-                array[1].DbValue = (int)a_TypElp;
+                args = new IGDbType[2];
+                args[0] = new GString();
+                args[0].DbValue = a_ix.DbValue;
+                args[1] = new GInt32();
+                args[1].DbValue = (int)a_TypElp;
                 // This filter is appended only when a specific type is requested. TypElpEnum.none
                 // returns all types.
                 text += " and typ_elp = ?";
             }
-            Database.SQL.FillDataTableX(ex.WFLSE_X, text, array);
+            Database.SQL.FillDataTableX(ex.WFLSE_X, text, args);
             return ex;
         }
 
@@ -246,17 +246,17 @@ namespace Telvovio.Ele.Server
             try
             {
                 GServerContext gserverContext = new GServerContext();
-                string text = ", IXS_CER_C, HU_SAJN_C, PRIZ_PLAT_VER, PRIZ_ARCH_VER, STAV_LTV, DAT_MAX_CRL, DAT_KOMPLET_LTV ";
-                string text2 = ", IXS_ULO_ELPOD ";
-                string text3 = "wfl_hs_ixb";
-                // text3 is the table alias given to the main table in every query below. These
+                string colsCerLtv = ", IXS_CER_C, HU_SAJN_C, PRIZ_PLAT_VER, PRIZ_ARCH_VER, STAV_LTV, DAT_MAX_CRL, DAT_KOMPLET_LTV ";
+                string colIxsUloElpod = ", IXS_ULO_ELPOD ";
+                string tableAlias = "wfl_hs_ixb";
+                // tableAlias is the table alias given to the main table in every query below. These
                 // correlated subqueries refer to it by name, so the alias and the FROM clause must
                 // stay in step.
-                string text4 = string.Format(", (SELECT zmenu_prov FROM vas.wflsulo sulo WHERE sulo.ixs_ulo = {0}.ixs_ulo) AS ZMENU_PROV_WFLSULO ", text3);
-                string text5 = string.Format(", (SELECT ginszmp.nazev_rf FROM vas.ginszmp ginszmp WHERE ginszmp.ixs_zmp = (SELECT zmenu_prov FROM vas.wflsulo sulo WHERE sulo.ixs_ulo = {0}.ixs_ulo) ) AS ZMENU_PROV_WFLSULO_TXT ", text3);
+                string colZmenuProv = string.Format(", (SELECT zmenu_prov FROM vas.wflsulo sulo WHERE sulo.ixs_ulo = {0}.ixs_ulo) AS ZMENU_PROV_WFLSULO ", tableAlias);
+                string colZmenuProvTxt = string.Format(", (SELECT ginszmp.nazev_rf FROM vas.ginszmp ginszmp WHERE ginszmp.ixs_zmp = (SELECT zmenu_prov FROM vas.wflsulo sulo WHERE sulo.ixs_ulo = {0}.ixs_ulo) ) AS ZMENU_PROV_WFLSULO_TXT ", tableAlias);
                 // Takes the value of vlastnost_ulo 2 for the same ixs_ulo. If more than one row
                 // matched, the scalar subquery would make the query fail.
-                string text6 = string.Format(", (SELECT hodnota_ulo FROM vas.wflvulo wflvulo WHERE wflvulo.vlastnost_ulo = 2 AND wflvulo.ixs_ulo = {0}.ixs_ulo) AS visual_sign ", text3);
+                string colVisualSign = string.Format(", (SELECT hodnota_ulo FROM vas.wflvulo wflvulo WHERE wflvulo.vlastnost_ulo = 2 AND wflvulo.ixs_ulo = {0}.ixs_ulo) AS visual_sign ", tableAlias);
                 GFileIXBGorDatasetDataSet gFileIXBGorDatasetDataSet = new GFileIXBGorDatasetDataSet();
                 ErrorText = "";
                 if (IXBSet == GELEConst.GetIXBSetEnum.AktualniVerze)
@@ -266,13 +266,13 @@ namespace Telvovio.Ele.Server
                     string SQL = string.Concat(new string[]
                     {
                         "SELECT  ixb, typ_soub, typ_zip, ixs_ulo, soubor, dat_zmena, zmenu_prov, soubor_pri, popis, velikost, typ_srv, id_dms, kategorie_int,  kategorie_exp, dat_exp, priz_multi, ixb_nad, aktivita, priz_elp, id_mail, ixs_cer, hu_sajn, priz_verif, popis_dms, dat_mpd,  -1 as ser_cislo, pronom_id ",
-                        text4,
-                        text5,
-                        text6,
-                        text,
-                        text2,
+                        colZmenuProv,
+                        colZmenuProvTxt,
+                        colVisualSign,
+                        colsCerLtv,
+                        colIxsUloElpod,
                         " FROM vas.wflsixb ",
-                        text3,
+                        tableAlias,
                         "  WHERE ixb = ? "
                     });
                     Database.SQL.FillDataTable(gFileIXBGorDatasetDataSet.WFL_IXB, SQL, new IGDbType[]
@@ -288,16 +288,16 @@ namespace Telvovio.Ele.Server
                         {
                             a_ixb
                         };
-                        IGDbType[] array = new IGDbType[]
+                        IGDbType[] types = new IGDbType[]
                         {
                             new GInt32()
                         };
                         // The highest ser_cislo in the history table is taken as the current
                         // version's number. For example, if history holds 1, 2 and 5, the current
                         // row gets 5.
-                        if (Database.SQL.SelectImmediate("SELECT MAX(ser_cislo) FROM vas.wflhixb WHERE ixb = ?", gildbTypes, array))
+                        if (Database.SQL.SelectImmediate("SELECT MAX(ser_cislo) FROM vas.wflhixb WHERE ixb = ?", gildbTypes, types))
                         {
-                            gint.DbValue = array[0].DbValue;
+                            gint.DbValue = types[0].DbValue;
                             gFileIXBGorDatasetDataSet.WFL_IXB[0].SER_CISLO = gint;
                         }
                     }
@@ -309,13 +309,13 @@ namespace Telvovio.Ele.Server
                         string SQL2 = string.Concat(new string[]
                         {
                             "SELECT  ixb, typ_soub, typ_zip, ixs_ulo, soubor, dat_zmena, zmenu_prov, soubor_pri, popis, velikost, typ_srv, id_dms, kategorie_int,  '' as kategorie_exp, dat_exp, priz_multi, ixb_nad, aktivita, priz_elp, id_mail, ixs_cer, hu_sajn, priz_verif, popis_dms, dat_mpd,  ser_cislo, pronom_id ",
-                            text4,
-                            text5,
-                            text6,
-                            text,
-                            text2,
+                            colZmenuProv,
+                            colZmenuProvTxt,
+                            colVisualSign,
+                            colsCerLtv,
+                            colIxsUloElpod,
                             " FROM vas.wflhixb ",
-                            text3,
+                            tableAlias,
                             "  WHERE ixb = ? AND ser_cislo = ? ORDER BY ser_cislo DESC"
                         });
                         Database.SQL.FillDataTable(gFileIXBGorDatasetDataSet.WFL_IXB, SQL2, new IGDbType[]
@@ -331,13 +331,13 @@ namespace Telvovio.Ele.Server
                             string SQL3 = string.Concat(new string[]
                             {
                                 "SELECT  ixb, typ_soub, typ_zip, ixs_ulo, soubor, dat_zmena, zmenu_prov, soubor_pri, popis, velikost, typ_srv, id_dms, kategorie_int,  '' as kategorie_exp, dat_exp, priz_multi, ixb_nad, aktivita, priz_elp, id_mail, ixs_cer, hu_sajn, priz_verif, popis_dms, dat_mpd,  ser_cislo, pronom_id ",
-                                text4,
-                                text5,
-                                text6,
-                                text,
-                                text2,
+                                colZmenuProv,
+                                colZmenuProvTxt,
+                                colVisualSign,
+                                colsCerLtv,
+                                colIxsUloElpod,
                                 " FROM vas.wflhixb ",
-                                text3,
+                                tableAlias,
                                 "  WHERE ixb = ? ORDER BY ser_cislo DESC"
                             });
                             Database.SQL.FillDataTable(gFileIXBGorDatasetDataSet.WFL_IXB, SQL3, new IGDbType[]
@@ -352,13 +352,13 @@ namespace Telvovio.Ele.Server
                                 string SQL4 = string.Concat(new string[]
                                 {
                                     "SELECT  ixb, typ_soub, typ_zip, ixs_ulo, soubor, dat_zmena, zmenu_prov, soubor_pri, popis, velikost, typ_srv, id_dms, kategorie_int,  '' as kategorie_exp, dat_exp, priz_multi, ixb_nad, aktivita, priz_elp, id_mail, ixs_cer, hu_sajn, priz_verif, popis_dms, dat_mpd,  ser_cislo, pronom_id ",
-                                    text4,
-                                    text5,
-                                    text6,
-                                    text,
-                                    text2,
+                                    colZmenuProv,
+                                    colZmenuProvTxt,
+                                    colVisualSign,
+                                    colsCerLtv,
+                                    colIxsUloElpod,
                                     " FROM vas.wflhixb ",
-                                    text3,
+                                    tableAlias,
                                     "  WHERE ixb = ? AND aktivita = 100 ORDER BY ser_cislo DESC"
                                 });
                                 Database.SQL.FillDataTable(gFileIXBGorDatasetDataSet.WFL_IXB, SQL4, new IGDbType[]

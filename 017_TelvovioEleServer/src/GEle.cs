@@ -68,7 +68,7 @@ namespace Telvovio.Ele.Server
         private bool CanCheckDocumentIxsUlo(GDatabase dbs, GString ixsUlo, GString ixs_zmp_current, out GString ixbout)
         {
             ixbout = new GString(12);
-            bool flag = false;
+            bool canCheck = false;
             try
             {
                 IGDbType[] args = new IGDbType[] { ixsUlo };
@@ -79,14 +79,14 @@ namespace Telvovio.Ele.Server
                 {
                     ixbout = (GString)types[0];
                     this.CanCheckDocument(dbs, ixbout, ixs_zmp_current);
-                    flag = true;
+                    canCheck = true;
                 }
             }
             catch
             {
-                flag = false;
+                canCheck = false;
             }
-            return flag;
+            return canCheck;
         }
 
         private void CanCheckDocument(GDatabase dbs, GString ixb, GString ixs_fun_current)
@@ -191,32 +191,32 @@ namespace Telvovio.Ele.Server
 
         private bool DeleteChildFilesInSixb(GDatabase dbs, GString[] IxsUloSet)
         {
-            bool flag = true;
+            bool allDeleted = true;
             foreach (GString str in IxsUloSet)
             {
                 // Stops at the first id that does not delete exactly one row; earlier deletions
                 // stay in place and are not rolled back here.
                 if (dbs.SQL.Execute("Delete from vas.wflsixb where ixs_ulo = ?", new IGDbType[] { str }) != 1)
                 {
-                    flag = false;
+                    allDeleted = false;
                     break;
                 }
             }
-            return flag;
+            return allDeleted;
         }
 
         private bool GetFileDataByIxsUlo(bool checkActivity, GEleFileInfo ELEFileInfo)
         {
             try
             {
-                bool flag = false;
-                string str2 = "SELECT ixb, typ_soub, typ_zip, soubor, soubor_pri, popis, velikost, id_dms";
-                string str3 = "WHERE aktivita = 100 AND ixs_ulo = ?";
+                bool rowFound = false;
+                string selectColumns = "SELECT ixb, typ_soub, typ_zip, soubor, soubor_pri, popis, velikost, id_dms";
+                string whereClause = "WHERE aktivita = 100 AND ixs_ulo = ?";
                 // Without the activity filter inactive rows are also returned; with it only rows
                 // whose aktivita is 100 match.
                 if (!checkActivity)
                 {
-                    str3 = "WHERE ixs_ulo = ?";
+                    whereClause = "WHERE ixs_ulo = ?";
                 }
                 IGDbType[] args = new IGDbType[] { ELEFileInfo.ixs_ulo };
                 GString ixb = ELEFileInfo.ixb;
@@ -228,18 +228,18 @@ namespace Telvovio.Ele.Server
                 GInt64 velikost = ELEFileInfo.velikost;
                 GString id_dms = ELEFileInfo.id_dms;
                 IGDbType[] types = new IGDbType[] { ixb, typ_soub, typ_zip, soubor, soubor_pri, popis, velikost, id_dms };
-                string sSelect = str2 + " FROM vas.wflsixb " + str3;
-                string str8 = str2 + " FROM vas.wflhixb " + str3;
+                string sSelect = selectColumns + " FROM vas.wflsixb " + whereClause;
+                string sSelectHist = selectColumns + " FROM vas.wflhixb " + whereClause;
                 // The current table is searched first and the history table only when no current
                 // row matches, so a current row always wins.
-                flag = base.Database.SQL.SelectImmediate(sSelect, args, types);
-                if (!flag)
+                rowFound = base.Database.SQL.SelectImmediate(sSelect, args, types);
+                if (!rowFound)
                 {
-                    flag = base.Database.SQL.SelectImmediate(str8, args, types);
+                    rowFound = base.Database.SQL.SelectImmediate(sSelectHist, args, types);
                 }
                 // The file info object is updated only on success, so on a miss it keeps the
                 // values it had before the call.
-                if (flag)
+                if (rowFound)
                 {
                     ELEFileInfo.ixb = ixb;
                     ELEFileInfo.typ_soub = typ_soub;
@@ -250,7 +250,7 @@ namespace Telvovio.Ele.Server
                     ELEFileInfo.velikost = velikost;
                     ELEFileInfo.id_dms = id_dms;
                 }
-                return flag;
+                return rowFound;
             }
             catch (Exception exception)
             {
@@ -264,14 +264,14 @@ namespace Telvovio.Ele.Server
             try
             {
                 MyLog(context.Log, new GString("     - GetTempFile - calling : new CreateTempFile()"));
-                string str2 = "";
+                string logPorCisloText = "";
                 // The session log number becomes part of the file name prefix; without a context
                 // the prefix is just "ELE__".
                 if (context != null)
                 {
-                    str2 = context.GetSessionInfo().LogPorCislo.ToString();
+                    logPorCisloText = context.GetSessionInfo().LogPorCislo.ToString();
                 }
-                tempFile = GTempFiles.CreateTempFile(Path.GetTempPath(), "ELE_" + str2 + "_", "tme");
+                tempFile = GTempFiles.CreateTempFile(Path.GetTempPath(), "ELE_" + logPorCisloText + "_", "tme");
             }
             catch (Exception exception)
             {
@@ -292,7 +292,7 @@ namespace Telvovio.Ele.Server
         }
         private bool SelectFileInfoData(ref GFInfoDataset aFInfoDS, GInt32 a_log_por_cislo)
         {
-            bool flag = false;
+            bool paramsLoaded = false;
             aFInfoDS.WFLCPRM.Clear();
             aFInfoDS.WFLTPRM.Clear();
             try
@@ -300,11 +300,11 @@ namespace Telvovio.Ele.Server
                 base.FillDataTable(aFInfoDS.WFLCPRM, "SELECT par_gr, par_gr_txt FROM vas.wflcprm", new IGDbType[0]);
                 base.FillDataTable(aFInfoDS.WFLTPRM, "SELECT par_gr, por_cislo, par_name, par_value FROM vas.wfltprm WHERE log_por_cislo = ? ORDER BY por_cislo", new IGDbType[] { a_log_por_cislo
 });
-                flag = true;
+                paramsLoaded = true;
             }
             catch
             {
-                flag = false;
+                paramsLoaded = false;
             }
             finally
             {
@@ -312,7 +312,7 @@ namespace Telvovio.Ele.Server
                 // succeeded, so they can be read only once.
                 base.Database.SQL.Execute("DELETE FROM vas.wfltprm WHERE log_por_cislo = ?", new IGDbType[] { a_log_por_cislo });
             }
-            return flag;
+            return paramsLoaded;
         }
 
         private void SetCheckIn(GServerContext context, GDatabase dbs, GString ixb, GString ixs_fun_current, GDateTime datecheck, bool doCommit)
@@ -357,10 +357,10 @@ namespace Telvovio.Ele.Server
                         serCislo.DbValue = types[0].DbValue;
                         MyLog(context.Log, new GString("                  [SerCislo:" + serCislo.BaseValue + "]"));
                         MyLog(context.Log, new GString("             - Update vas.wflhixb"));
-                        int num = dbs.SQL.Execute("Update vas.wflhixb SET ixs_fun_check=?, dat_check_out=?, dat_check_in=? WHERE ixb=? AND ser_cislo=?", new IGDbType[] { ixs_fun_current, date_check, date_out, ixb, serCislo
+                        int updatedHixb = dbs.SQL.Execute("Update vas.wflhixb SET ixs_fun_check=?, dat_check_out=?, dat_check_in=? WHERE ixb=? AND ser_cislo=?", new IGDbType[] { ixs_fun_current, date_check, date_out, ixb, serCislo
  });
-                        MyLog(context.Log, new GString("                  [update rows count:" + num.ToString() + "]"));
-                        if (num != 1)
+                        MyLog(context.Log, new GString("                  [update rows count:" + updatedHixb.ToString() + "]"));
+                        if (updatedHixb != 1)
                         {
                             if (doCommit)
                             {
@@ -387,9 +387,9 @@ namespace Telvovio.Ele.Server
                 MyLog(context.Log, new GString("             - Update vas.wflsixb"));
                 // Clearing priz_check releases the lock; exactly one current row must match the
                 // document or the call fails.
-                int num2 = dbs.SQL.Execute("Update vas.wflsixb SET priz_check=0, ixs_fun_check=?, dat_check_in=?  WHERE ixb=?", new IGDbType[] { ixs_fun_current, date_out, ixb });
-                MyLog(context.Log, new GString("                  [update rows count:" + num2.ToString() + "]"));
-                if (num2 != 1)
+                int updatedSixb = dbs.SQL.Execute("Update vas.wflsixb SET priz_check=0, ixs_fun_check=?, dat_check_in=?  WHERE ixb=?", new IGDbType[] { ixs_fun_current, date_out, ixb });
+                MyLog(context.Log, new GString("                  [update rows count:" + updatedSixb.ToString() + "]"));
+                if (updatedSixb != 1)
                 {
                     if (doCommit)
                     {
@@ -445,7 +445,7 @@ namespace Telvovio.Ele.Server
             GServerContext context, GDatabase dbs, GString ixb, GInt32 sercisloIn, GString KovTypSoub, bool doEndTrans)
         {
             MyLog(context.Log, new GString("SetFileConvertAndCommit"));
-            bool flag = true;
+            bool updateOk = true;
             GInt32 serCislo = new GInt32();
             try
             {
@@ -474,11 +474,11 @@ namespace Telvovio.Ele.Server
                     // Each step runs only while the previous one touched exactly one row, so a
                     // failed current-table update leaves the history table untouched and the whole
                     // change is rolled back when doEndTrans is set.
-                    if (flag)
+                    if (updateOk)
                     {
-                        flag = 1 == dbs.SQL.Execute("update vas.wflsixb set kov_typ_soub = NULL where ixb = ?", new IGDbType[] { ixb });
+                        updateOk = 1 == dbs.SQL.Execute("update vas.wflsixb set kov_typ_soub = NULL where ixb = ?", new IGDbType[] { ixb });
                     }
-                    if (!flag)
+                    if (!updateOk)
                     {
                         MyLog(context.Log, new GString("      - error"));
                     }
@@ -486,11 +486,11 @@ namespace Telvovio.Ele.Server
                     {
                         MyLog(context.Log, new GString("      - ok"));
                     }
-                    if (flag)
+                    if (updateOk)
                     {
                         MyLog(context.Log, new GString("      - update vas.wflhixb set kov_typ_soub = NULL where ixb = ? and ser_cislo = ? (ixb=" + ixb.ToString() + ") (" + serCislo.ToString() + ")"));
-                        flag = 1 == dbs.SQL.Execute("update vas.wflhixb set kov_typ_soub = NULL where ixb = ? and ser_cislo = ?", new IGDbType[] { ixb, serCislo });
-                        if (!flag)
+                        updateOk = 1 == dbs.SQL.Execute("update vas.wflhixb set kov_typ_soub = NULL where ixb = ? and ser_cislo = ?", new IGDbType[] { ixb, serCislo });
+                        if (!updateOk)
                         {
                             MyLog(context.Log, new GString("      - error"));
                         }
@@ -504,11 +504,11 @@ namespace Telvovio.Ele.Server
                 {
                     MyLog(context.Log, new GString("   KovTypSoub = null (update)"));
                     MyLog(context.Log, new GString("      - update vas.wflsixb set kov_typ_soub = ? where ixb = ? (KovTypSoub=" + KovTypSoub.ToString() + ", ixb=" + ixb.ToString() + ")"));
-                    if (flag)
+                    if (updateOk)
                     {
-                        flag = 1 == dbs.SQL.Execute("update vas.wflsixb set kov_typ_soub = ? where ixb = ?", new IGDbType[] { KovTypSoub, ixb });
+                        updateOk = 1 == dbs.SQL.Execute("update vas.wflsixb set kov_typ_soub = ? where ixb = ?", new IGDbType[] { KovTypSoub, ixb });
                     }
-                    if (!flag)
+                    if (!updateOk)
                     {
                         MyLog(context.Log, new GString("      - error"));
                     }
@@ -516,11 +516,11 @@ namespace Telvovio.Ele.Server
                     {
                         MyLog(context.Log, new GString("      - ok"));
                     }
-                    if (flag)
+                    if (updateOk)
                     {
                         MyLog(context.Log, new GString("      - update vas.wflhixb set kov_typ_soub = ? where ixb = ? and ser_cislo = ?(KovTypSoub=" + KovTypSoub.ToString() + ", ixb=" + ixb.ToString() + ")"));
-                        flag = 1 == dbs.SQL.Execute("update vas.wflhixb set kov_typ_soub = ? where ixb = ? and ser_cislo = ?", new IGDbType[] { KovTypSoub, ixb, serCislo });
-                        if (!flag)
+                        updateOk = 1 == dbs.SQL.Execute("update vas.wflhixb set kov_typ_soub = ? where ixb = ? and ser_cislo = ?", new IGDbType[] { KovTypSoub, ixb, serCislo });
+                        if (!updateOk)
                         {
                             MyLog(context.Log, new GString("      - error"));
                         }
@@ -538,13 +538,13 @@ namespace Telvovio.Ele.Server
                 {
                     MyLog(context.Log, new GString("                    Long message : " + (exception as GException).LongMessage));
                 }
-                flag = false;
+                updateOk = false;
             }
             // When doEndTrans is false the caller owns the transaction and must commit or roll
             // back on the returned flag; exceptions are swallowed here and reported only as false.
             if (doEndTrans)
             {
-                if (flag)
+                if (updateOk)
                 {
                     MyLog(context.Log, new GString("      - doEndTrans = true : COMMIT"));
                     dbs.Commit();
@@ -555,30 +555,30 @@ namespace Telvovio.Ele.Server
                     dbs.Rollback();
                 }
             }
-            return flag;
+            return updateOk;
         }
 
         private bool SetParentAndCommit(GDatabase dbs, GString IxsUloCurrent, GString IxsUloNad, GString Subdir, bool doEndTrans)
         {
-            bool flag = true;
+            bool updateOk = true;
             try
             {
-                if (flag)
+                if (updateOk)
                 {
-                    flag = 1 == dbs.SQL.Execute("update vas.wflsixb set ixs_ulo_nad = ?, subdir = ? where ixs_ulo = ?", new IGDbType[] { IxsUloNad, Subdir, IxsUloCurrent });
+                    updateOk = 1 == dbs.SQL.Execute("update vas.wflsixb set ixs_ulo_nad = ?, subdir = ? where ixs_ulo = ?", new IGDbType[] { IxsUloNad, Subdir, IxsUloCurrent });
                 }
-                if (flag)
+                if (updateOk)
                 {
-                    flag = 1 == dbs.SQL.Execute("update vas.wflhixb set ixs_ulo_nad = ?, subdir = ? where ixs_ulo = ?", new IGDbType[] { IxsUloNad, Subdir, IxsUloCurrent });
+                    updateOk = 1 == dbs.SQL.Execute("update vas.wflhixb set ixs_ulo_nad = ?, subdir = ? where ixs_ulo = ?", new IGDbType[] { IxsUloNad, Subdir, IxsUloCurrent });
                 }
             }
             catch
             {
-                flag = false;
+                updateOk = false;
             }
             if (doEndTrans)
             {
-                if (flag)
+                if (updateOk)
                 {
                     dbs.Commit();
                 }
@@ -587,30 +587,30 @@ namespace Telvovio.Ele.Server
                     dbs.Rollback();
                 }
             }
-            return flag;
+            return updateOk;
         }
 
         private bool SetPrizMulti(GDatabase dbs, GString IxsUlo, GInt16 PrizMulti, bool doEndTrans)
         {
-            bool flag = true;
+            bool updateOk = true;
             try
             {
-                if (flag)
+                if (updateOk)
                 {
-                    flag = 1 == dbs.SQL.Execute("update vas.wflsixb set priz_multi = ? where ixs_ulo = ?", new IGDbType[] { PrizMulti, IxsUlo });
+                    updateOk = 1 == dbs.SQL.Execute("update vas.wflsixb set priz_multi = ? where ixs_ulo = ?", new IGDbType[] { PrizMulti, IxsUlo });
                 }
-                if (flag)
+                if (updateOk)
                 {
-                    flag = 1 == dbs.SQL.Execute("update vas.wflhixb set priz_multi = ? where ixs_ulo = ?", new IGDbType[] { PrizMulti, IxsUlo });
+                    updateOk = 1 == dbs.SQL.Execute("update vas.wflhixb set priz_multi = ? where ixs_ulo = ?", new IGDbType[] { PrizMulti, IxsUlo });
                 }
             }
             catch
             {
-                flag = false;
+                updateOk = false;
             }
             if (doEndTrans)
             {
-                if (flag)
+                if (updateOk)
                 {
                     dbs.Commit();
                 }
@@ -619,7 +619,7 @@ namespace Telvovio.Ele.Server
                     dbs.Rollback();
                 }
             }
-            return flag;
+            return updateOk;
         }
 
         private void GetCheckInfo(GDatabase dbs, GString ixb, ref GInt16 status, ref GString ixs_fun_check, ref GDateTime date_check)
@@ -649,12 +649,12 @@ namespace Telvovio.Ele.Server
         private string BytesToHexaString(byte[] Buffer)
         {
             string str = string.Empty;
-            foreach (byte num in Buffer)
+            foreach (byte oneByte in Buffer)
             {
-                int num2 = Convert.ToInt32(num);
+                int byteValue = Convert.ToInt32(oneByte);
                 // Each byte is written without padding, so 0x0A becomes "A" and the bytes 0x01
                 // 0x23 and 0x12 0x03 both give "123".
-                str = str + string.Format("{0:X}", num2);
+                str = str + string.Format("{0:X}", byteValue);
             }
             return str;
         }
