@@ -1204,19 +1204,19 @@ namespace Telvovio.Ele.Server
                 // The text joins the test type, the general message and the primary and
                 // alternative download messages, so one row shows which store failed.
                 string strPoz = "[" + TestType.ToString() + "] [" + ProcRes.GeneralErrorMessage + "] [ P=" + ProcRes.PrmErrorMessage + " ] [ A=" + ProcRes.AltErrorMessage + " ]";
-                GString str2 = new GString((ushort)254);
+                GString textErr = new GString((ushort)254);
                 // The buffer is created with a capacity of 254, so longer text is cut to 254
                 // characters. For example, 300 characters keep the first 254.
-                str2.Value = (strPoz.Length > 254) ? strPoz.Substring(0, 254) : strPoz;
+                textErr.Value = (strPoz.Length > 254) ? strPoz.Substring(0, 254) : strPoz;
 
                 string strPoz2 = "[ P=" + ProcRes.PrmErrorText + " ] [ A=" + ProcRes.AltErrorText + " ]";
-                GString str3 = new GString((ushort)254);
-                str3.Value = (strPoz2.Length > 254) ? strPoz2.Substring(0, 254) : strPoz2;
+                GString poznamka = new GString((ushort)254);
+                poznamka.Value = (strPoz2.Length > 254) ? strPoz2.Substring(0, 254) : strPoz2;
 
                 // The row carries the start time of the test run, not the moment of the failure,
                 // so every error from one run shares one timestamp.
                 GDateTime actTime = new GDateTime(TestStartedAt);
-                Database.SQL.Execute("Insert into vas.wfllule (ixs_ulo, dat_zmena, text_err, poznamka) values (?, ?, ?, ?)", new IGDbType[] { ixs_ulo, actTime, str2, str3 });
+                Database.SQL.Execute("Insert into vas.wfllule (ixs_ulo, dat_zmena, text_err, poznamka) values (?, ?, ?, ?)", new IGDbType[] { ixs_ulo, actTime, textErr, poznamka });
             }
         }
         #endregion // private procedures
