@@ -61,27 +61,27 @@ namespace Telvovio.General.ApplicationClient
 				}
 			}
 
-			object obj;
+			object createdObject;
 			// Configuration, application cache and Gpc objects are built locally rather than on
 			// the server; every other id goes to the server context.
 			if (objectId == GApplicationCommon.ConfigurationSerializationName)
 			{
-				obj = new GAppServerConfiguration(ApplicationServer);
+				createdObject = new GAppServerConfiguration(ApplicationServer);
 			}
 			else if (objectId == GApplicationCommon.ApplicationCacheSerializationName)
 			{
-				obj = UserProcess.Activator.CreateInstance(typeName, (IGAppContext)null);
+				createdObject = UserProcess.Activator.CreateInstance(typeName, (IGAppContext)null);
 			}
 			else if (objectId == GApplicationCommon.GpcSerializationName)
 			{
-				obj = UserProcess.Activator.CreateInstance(typeName, (IGAppContext)null);
+				createdObject = UserProcess.Activator.CreateInstance(typeName, (IGAppContext)null);
 			}
 			else
 			{
-				obj = ServerContext.CreateObject(objectId, typeName, tryGetExisting);
+				createdObject = ServerContext.CreateObject(objectId, typeName, tryGetExisting);
 			}
-			objects[objectId] = obj;
-			return obj;
+			objects[objectId] = createdObject;
+			return createdObject;
 		}
 
 		[SecurityCritical]
