@@ -205,13 +205,13 @@ namespace Telvovio.General.ApplicationServer
 						}
 						else
 						{
-							bool flag = validate(key);
+							bool isValid = validate(key);
 							// Only the first match is taken; other valid items stay idle.
-							if (flag && gDbNativeCachePoolItem == null && key.Profile == profile && key.User == login)
+							if (isValid && gDbNativeCachePoolItem == null && key.Profile == profile && key.User == login)
 							{
 								gDbNativeCachePoolItem = key;
 							}
-							else if (!flag)
+							else if (!isValid)
 							{
 								expired.Add(key);
 							}
@@ -295,12 +295,12 @@ namespace Telvovio.General.ApplicationServer
 						}
 						else
 						{
-							bool flag = validate(key);
-							if (flag && gDbNativeCachePoolItem == null && key.Profile == profile && key.User == login)
+							bool isValid = validate(key);
+							if (isValid && gDbNativeCachePoolItem == null && key.Profile == profile && key.User == login)
 							{
 								gDbNativeCachePoolItem = key;
 							}
-							else if (!flag)
+							else if (!isValid)
 							{
 								expired.Add(key);
 							}
