@@ -187,11 +187,11 @@ namespace Telvovio.General.ApplicationServer
                 {
                     for (int i = 0; i < tokensList.Count; i++)
                     {
-                        List<GOAuthTokenDto> list2 = FillDto<GOAuthTokenDto>(
+                        List<GOAuthTokenDto> tokenObsahList = FillDto<GOAuthTokenDto>(
                             @"SELECT ginsoat.obsah FROM vas.ginsoat ginsoat WHERE ginsoat.oauth_token = ?"
                             , tokensList[i].oauth_token);
 
-                        tokensList[i].obsah = list2[0].obsah;
+                        tokensList[i].obsah = tokenObsahList[0].obsah;
 
                         var gParamsBuilder = new GWhereBuilder();
                         gParamsBuilder.Add("oauth_token", OperatorEnum.Equals, tokensList[i].oauth_token);
