@@ -54,13 +54,13 @@ namespace Telvovio.General.ApplicationServer
 						string fazeName = parameters.Item1.Faze;
 						// The separate connection is opened with this flag cleared only for Ginis
 						// Windows phases that are not system services.
-						bool flag = true;
+						bool pooling = true;
 						if (!string.IsNullOrWhiteSpace(fazeName))
 						{
 							GFaze faze = new GFaze(fazeName);
 							if (faze.IsGinisFaze && faze.IsWinPlatform && !faze.IsSystemService)
 							{
-								flag = false;
+								pooling = false;
 							}
 						}
 						Dictionary<int, DateTime> sessions = parameters.Item3;
@@ -69,7 +69,7 @@ namespace Telvovio.General.ApplicationServer
 							// A separate short-lived connection with its own timeouts, so the
 							// write does not use or disturb the caller's transaction.
 							GDBSetup setup = new GDBSetup(dbSetup);
-							setup.ReadParams(dbSetup.ActiveDatabase, dbSetup.ActiveProvider, dbSetup.UseUnicode, dbSetup.IsAzure, dbSetup.User, dbSetup.Password, dbSetup.Database, dbSetup.Server, flag, 10, 10, dbSetup.ProviderName, dbSetup.Profile, 15);
+							setup.ReadParams(dbSetup.ActiveDatabase, dbSetup.ActiveProvider, dbSetup.UseUnicode, dbSetup.IsAzure, dbSetup.User, dbSetup.Password, dbSetup.Database, dbSetup.Server, pooling, 10, 10, dbSetup.ProviderName, dbSetup.Profile, 15);
 							using (GDatabase db = new GDatabase(setup))
 							{
 								try
