@@ -290,17 +290,17 @@ namespace Telvovio.General.ApplicationServer
             Logger.Trace("AIB[{Faze}] - server_handler={ServerType}, server_time={ServerMillis}ms", transportResponse.faze, transportResponse.serverType, transportResponse.serverMillis);
 
             // The retval JSON is deserialized to the proxied method's declared return type. If
-            // that type is not a GAibMethodResponse, or retval is not a string, obj is null and
+            // that type is not a GAibMethodResponse, or retval is not a string, methodResponse is null and
             // the call is reported as a format error.
-            var obj = JsonConvert.DeserializeObject((transportResponse.retval as string), (m.MethodBase as MethodInfo).ReturnType, GAibJsonSettings.AibJsonSettings) as GAibMethodResponse;
+            var methodResponse = JsonConvert.DeserializeObject((transportResponse.retval as string), (m.MethodBase as MethodInfo).ReturnType, GAibJsonSettings.AibJsonSettings) as GAibMethodResponse;
 
-            if (obj != null)
+            if (methodResponse != null)
             {
                 // Response streams are bound before the response modifier runs, so the modifier
                 // sees them already attached.
-                BindStreamsToMessage(result.StreamNames, obj);
+                BindStreamsToMessage(result.StreamNames, methodResponse);
                 ExternalLogicCallJournal.OK(JournalID, 0, string.Empty, ExtractResponseRevize(httpResponse));
-                return new ReturnMessage(ExternalLogicObjectModifier.ModifyResponse(obj), m.Args, m.ArgCount, null, m);
+                return new ReturnMessage(ExternalLogicObjectModifier.ModifyResponse(methodResponse), m.Args, m.ArgCount, null, m);
             }
             Logger.Fatal("[ERR4] AIB - špatný formát odpovědi JSON");
             ExternalLogicCallJournal.Error(JournalID, 0, "[ERR4] AIB - špatný formát odpovědi JSON");
