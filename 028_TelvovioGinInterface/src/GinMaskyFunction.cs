@@ -283,19 +283,19 @@ namespace Telvovio.Gin.Interface
                     if (s[s.Length - 1] == '#') // hash at the end
                     {
                         int i = s.Length - 2;
-                        string num = string.Empty;
+                        string groupDigits = string.Empty;
                         // The scan stops at index 1, so a '#' at position 0 never starts a group;
                         // a key like "#5#" keeps its full text and group -1.
                         while (i > 0 && s[i] != '#')
                         {
-                            num = s[i] + num;
+                            groupDigits = s[i] + groupDigits;
                             i--;
                         }
                         if (i > 0 && s[i] == '#')
                         {
                             // int.Parse throws if the characters between the two '#' are not
                             // digits or are empty, as in "A##".
-                            g = int.Parse(num);
+                            g = int.Parse(groupDigits);
                             // Both the group suffix and its leading '#' are cut off, so the filter
                             // id never contains the group marker.
                             s = s.Substring(0, i);
