@@ -339,27 +339,27 @@ namespace Telvovio.Gin.Server
       FieldInfo datTypField = (FieldInfo) null;
       gselectBuilder.Compute<object>("typ_vla_txt", (Func<object, object>) (row =>
       {
-        string str1;
+        string typVlaTxt;
         typVlaField = typVlaField ?? row.GetType().GetField("typ_vla");
         if (typVlaField.GetValue(row) as GInt16 == (GInt16) (short) 10)
         {
           datTypField = datTypField ?? row.GetType().GetField("dat_typ");
-          GInt16 gint16 = datTypField.GetValue(row) as GInt16;
-          if (!(gint16 == (GInt16) (short) 0) && !(gint16 == (GInt16) (short) 1))
+          GInt16 datTyp = datTypField.GetValue(row) as GInt16;
+          if (!(datTyp == (GInt16) (short) 0) && !(datTyp == (GInt16) (short) 1))
           {
-            if (gint16 == (GInt16) (short) 4)
-              str1 = "editovatelné datum";
-            else if (gint16 == (GInt16) (short) 3)
-              str1 = "editovatelné datum a čas";
+            if (datTyp == (GInt16) (short) 4)
+              typVlaTxt = "editovatelné datum";
+            else if (datTyp == (GInt16) (short) 3)
+              typVlaTxt = "editovatelné datum a čas";
             else
-              str1 = "editovatelné číslo";
+              typVlaTxt = "editovatelné číslo";
           }
           else
-            str1 = "editovatelný řetezec";
+            typVlaTxt = "editovatelný řetezec";
         }
         else
-          str1 = "výběr z nabídky";
-        return (object) new GString(str1);
+          typVlaTxt = "výběr z nabídky";
+        return (object) new GString(typVlaTxt);
       }), tags2);
       gselectBuilder.Add("gindpro.priz_pov", "priz_pov_stv", tags2);
       gselectBuilder.Add("gindpro.priz_edit", "priz_edit_stv", tags2);
@@ -524,20 +524,20 @@ namespace Telvovio.Gin.Server
 
     public static bool ValidateIxxSxs(GFilter<FilterGinVlastnosti>[] filters)
     {
-      bool flag1 = GFilterExtensions.Contains<FilterGinVlastnosti>(filters, FilterGinVlastnosti.Ixx);
-      bool flag2 = GFilterExtensions.Contains<FilterGinVlastnosti>(filters, FilterGinVlastnosti.Sxs);
-      bool flag3 = GFilterExtensions.Contains<FilterGinVlastnosti>(filters, FilterGinVlastnosti.TypObj);
-      if (flag2 && !flag3)
+      bool hasIxx = GFilterExtensions.Contains<FilterGinVlastnosti>(filters, FilterGinVlastnosti.Ixx);
+      bool hasSxs = GFilterExtensions.Contains<FilterGinVlastnosti>(filters, FilterGinVlastnosti.Sxs);
+      bool hasTypObj = GFilterExtensions.Contains<FilterGinVlastnosti>(filters, FilterGinVlastnosti.TypObj);
+      if (hasSxs && !hasTypObj)
         throw new GValidationException(31700004, "typ_obj", "When filters contains sxs, they must contain typ_obj too.");
-      if (!flag1 && !flag2)
+      if (!hasIxx && !hasSxs)
         throw new GValidationException(31700005, "ixx", "Filters must contain at least ixx or sxs and typObj");
-      return flag1;
+      return hasIxx;
     }
 
     public GServiceListResponse<GGinVlastnostDataDto> Trans_List(GServiceListRequest<FilterGinVlastnosti> rq)
     {
-      var flag = ValidateIxxSxs(rq.Filters);
-      var response = this.PrepareDataListSelect(rq, flag)
+      var isIxx = ValidateIxxSxs(rq.Filters);
+      var response = this.PrepareDataListSelect(rq, isIxx)
         .ExecuteRequest<GGinVlastnostDataDto>(this, rq);
       foreach (var v in response.Data) v.TrimValues(GTrimTypeEnum.Right);
       return response;
@@ -564,7 +564,7 @@ namespace Telvovio.Gin.Server
     public GServiceSaveResponse<GGinVlastnostDataDto> Trans_Commit_Upsert(
       GServiceSaveRequest<GGinVlastnostDataDto> rq)
     {
-      var flag3 = ValidateIxxSxs(rq.Data.ixx, rq.Data.sxs, rq.Data.typ_obj);
+      var isIxx = ValidateIxxSxs(rq.Data.ixx, rq.Data.sxs, rq.Data.typ_obj);
       switch (rq.Data)
       {
         case null:
@@ -582,29 +582,29 @@ namespace Telvovio.Gin.Server
           if (ServerContext.TestMinDbVersion(388, 1, 1) || (ServerContext.TestMinDbVersion(386, 5, 34) && ServerContext.GetSessionInfo().LicAdr == (GString)"DEMO"))
             capacity = 254;
 
-          var gstring1 = rq.Data.hovla;
-          if (gstring1 == (GString) null) gstring1 = new GString(capacity);
-          var gstring2 = rq.Data.hovla_txt ?? new GString(capacity);
-          var str1 = gstring1.EncodeEOL().BaseValueTrimmed;
-          var str2 = gstring2.EncodeEOL().BaseValueTrimmed;
-          GGinVlastnostiUtils.ValidateHovlaValue(this.Database, rq.Data.ixs_vla, str1, str2);
-          var num = 0;
-          if (str2.Length > (int) capacity) num = (str2.Length - 1) / (int) capacity;
-          if (str1.Length > (int) capacity) num = Math.Max(num, (str1.Length - 1) / (int) capacity);
-          for (short index = 0; index <= (short) num; ++index)
+          var gsHovla = rq.Data.hovla;
+          if (gsHovla == (GString) null) gsHovla = new GString(capacity);
+          var gsHovlaTxt = rq.Data.hovla_txt ?? new GString(capacity);
+          var hovlaValue = gsHovla.EncodeEOL().BaseValueTrimmed;
+          var hovlaTxtValue = gsHovlaTxt.EncodeEOL().BaseValueTrimmed;
+          GGinVlastnostiUtils.ValidateHovlaValue(this.Database, rq.Data.ixs_vla, hovlaValue, hovlaTxtValue);
+          var lastFragment = 0;
+          if (hovlaTxtValue.Length > (int) capacity) lastFragment = (hovlaTxtValue.Length - 1) / (int) capacity;
+          if (hovlaValue.Length > (int) capacity) lastFragment = Math.Max(lastFragment, (hovlaValue.Length - 1) / (int) capacity);
+          for (short index = 0; index <= (short) lastFragment; ++index)
           {
             if (ServerContext.TestMinDbVersion("388XXX004x46", "388XXX005T07", "390XXX001x40", "390XXX002T14"))
             {
               var spGinEditVla04 = new gspg_edit_vla_04(this.Database);
-              var str3 = GGinVlastnostiUtils.FragmentRetezce(str1, index, (int) capacity);
-              var str4 = GGinVlastnostiUtils.FragmentRetezce(str2, index, (int) capacity);
+              var hovlaPart = GGinVlastnostiUtils.FragmentRetezce(hovlaValue, index, (int) capacity);
+              var hovlaTxtPart = GGinVlastnostiUtils.FragmentRetezce(hovlaTxtValue, index, (int) capacity);
               spGinEditVla04.SetInParams(rq.Data.ixx ?? GString.Null, 
                 rq.Data.ixs_pro, rq.Data.ixs_stv, 
                 rq.Data.ixs_vla, rq.Data.por_cislo,
-                (GString) str3, (GString) str4, 
-                this.MakeCs((GString) str4), 
+                (GString) hovlaPart, (GString) hovlaTxtPart, 
+                this.MakeCs((GString) hovlaTxtPart), 
                 GInt16.Parse((short) (index + 1)), 
-                (int) index == num 
+                (int) index == lastFragment 
                   ? new GInt16((short) 1) 
                   : new GInt16((short) 0),
                 rq.Data.sxs ?? GString.Null, 
@@ -615,15 +615,15 @@ namespace Telvovio.Gin.Server
             else  if (ServerContext.TestMinDbVersion(388, 1, 1) || (ServerContext.TestMinDbVersion(386, 5, 34) && ServerContext.GetSessionInfo().LicAdr == (GString)"DEMO"))
             {
               gspg_edit_vla_03 spGinEditVla03 = new gspg_edit_vla_03(Database);
-              var str3 = GGinVlastnostiUtils.FragmentRetezce(str1, index, (int) capacity);
-              var str4 = GGinVlastnostiUtils.FragmentRetezce(str2, index, (int) capacity);
+              var hovlaPart = GGinVlastnostiUtils.FragmentRetezce(hovlaValue, index, (int) capacity);
+              var hovlaTxtPart = GGinVlastnostiUtils.FragmentRetezce(hovlaTxtValue, index, (int) capacity);
               spGinEditVla03.SetInParams(rq.Data.ixx ?? GString.Null, 
                 rq.Data.ixs_pro, rq.Data.ixs_stv, 
                 rq.Data.ixs_vla, rq.Data.por_cislo,
-                (GString) str3, (GString) str4, 
-                MakeCs((GString) str4), 
+                (GString) hovlaPart, (GString) hovlaTxtPart, 
+                MakeCs((GString) hovlaTxtPart), 
                 GInt16.Parse((short) (index + 1)), 
-                (int) index == num 
+                (int) index == lastFragment 
                   ? new GInt16((short) 1) 
                   : new GInt16((short) 0),
                 rq.Data.sxs ?? GString.Null, 
@@ -633,15 +633,15 @@ namespace Telvovio.Gin.Server
             else
             {
               gspg_edit_vla_02 spGinEditVla02 = new gspg_edit_vla_02(Database);
-              var str3 = GGinVlastnostiUtils.FragmentRetezce(str1, index, (int) capacity);
-              var str4 = GGinVlastnostiUtils.FragmentRetezce(str2, index, (int) capacity);
+              var hovlaPart = GGinVlastnostiUtils.FragmentRetezce(hovlaValue, index, (int) capacity);
+              var hovlaTxtPart = GGinVlastnostiUtils.FragmentRetezce(hovlaTxtValue, index, (int) capacity);
               spGinEditVla02.SetInParams(rq.Data.ixx ?? GString.Null, 
                 rq.Data.ixs_pro, rq.Data.ixs_stv, 
                 rq.Data.ixs_vla, rq.Data.por_cislo,
-                (GString) str3, (GString) str4, 
-                MakeCs((GString) str4), 
+                (GString) hovlaPart, (GString) hovlaTxtPart, 
+                MakeCs((GString) hovlaTxtPart), 
                 GInt16.Parse((short) (index + 1)), 
-                (int) index == num 
+                (int) index == lastFragment 
                   ? new GInt16((short) 1) 
                   : new GInt16((short) 0),
                 rq.Data.sxs ?? GString.Null, 
@@ -657,7 +657,7 @@ namespace Telvovio.Gin.Server
     public GServiceReadResponse<GGinVlastnostDataDto> Trans_Read(
       GServiceReadRequest<GGinVlastnostDataDto> rq)
     {
-      var flag3 = ValidateIxxSxs(rq.Data.ixx, rq.Data.sxs, rq.Data.typ_obj);
+      var isIxx = ValidateIxxSxs(rq.Data.ixx, rq.Data.sxs, rq.Data.typ_obj);
       switch (rq.Data)
       {
         case var _ when rq.Data.ixs_vla?.IsNullOrWhiteSpace ?? true:
@@ -686,31 +686,31 @@ namespace Telvovio.Gin.Server
           GGinVlastnostiDataService.AddIxxWhere(where, rq.Data.ixx, rq.Data.sxs, rq.Data.typ_obj);
           gselectBuilder.Where(where);
           GString ixsPro = rq.Data.ixs_pro;
-          bool flag1;
+          bool ixsProBlank;
           if ((object) ixsPro == null)
           {
-            flag1 = true;
+            ixsProBlank = true;
           }
           else
           {
-            flag1 = ixsPro.IsBlank(true);
+            ixsProBlank = ixsPro.IsBlank(true);
           }
-          if (!flag1)
+          if (!ixsProBlank)
             gselectBuilder.Where("ginvvla.ixs_pro = ?", new IGDbType[1]
             {
               rq.Data.ixs_pro
             });
           GString ixsStv = rq.Data.ixs_stv;
-          bool flag4;
+          bool ixsStvBlank;
           if ((object) ixsStv == null)
           {
-            flag4 = true;
+            ixsStvBlank = true;
           }
           else
           {
-            flag4 = ixsStv.IsBlank(true);
+            ixsStvBlank = ixsStv.IsBlank(true);
           }
-          if (!flag4)
+          if (!ixsStvBlank)
             gselectBuilder.Where("ginvvla.ixs_stv = ?", new IGDbType[1]
             {
               rq.Data.ixs_stv
@@ -734,15 +734,15 @@ namespace Telvovio.Gin.Server
           gselectBuilder.FillDataTable(this, parameter);
           StringBuilder stringBuilder1 = new StringBuilder();
           StringBuilder stringBuilder2 = new StringBuilder();
-          bool flag5 = true;
+          bool firstRow = true;
           foreach (DataRow row in (InternalDataCollectionBase) parameter.Rows)
           {
-            if (flag5)
+            if (firstRow)
             {
               rq.Data.k_v_vla = GInt32.Parse(row["k_v_vla"]);
               rq.Data.k_v_stv = GInt32.Parse(row["k_v_stv"]);
               rq.Data.k_v_pro = GInt32.Parse(row["k_v_pro"]);
-              flag5 = false;
+              firstRow = false;
             }
             stringBuilder1.Append(GString.Parse(row["hovla"]).BaseValueTrimmed);
             stringBuilder2.Append(GString.Parse(row["hovla_txt"]).BaseValueTrimmed);
