@@ -126,8 +126,8 @@ namespace Telvovio.Gin.Server
         case 20: // text
           if (maskFilter.Operator == OperatorEnum.In)
           {
-            var text3 = JsonConvert.SerializeObject(JArray.Parse(maskFilter.Value.ToString()));
-            VytvorJObjcetZcestyAHodnoty(maskFilter, text3, Final);
+            var textyJson = JsonConvert.SerializeObject(JArray.Parse(maskFilter.Value.ToString()));
+            VytvorJObjcetZcestyAHodnoty(maskFilter, textyJson, Final);
             break;
           }
           GString text = GString.Parse(maskFilter.Value);
