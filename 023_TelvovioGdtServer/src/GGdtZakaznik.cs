@@ -500,14 +500,14 @@ namespace Telvovio.Gdt.Server
                 21370008,
                 sql,
                 parameters);
-            GGdtZakaznikPovolenaRevize[] array = dt.ConvertToDtoArrayByPropertyName<GGdtZakaznikPovolenaRevize>();
+            GGdtZakaznikPovolenaRevize[] povoleneRevize = dt.ConvertToDtoArrayByPropertyName<GGdtZakaznikPovolenaRevize>();
 
             //ref T40443
             List<GGdtZakaznikPovolenaRevize> returnList = new List<GGdtZakaznikPovolenaRevize>();
             // An 'L' revision issued for this licence always passes. In a system phase everything
             // passes. Otherwise the customer code must be in cfu. cfu is read only when the first
             // two tests fail, and it must not be null then.
-            foreach (GGdtZakaznikPovolenaRevize rev in array)
+            foreach (GGdtZakaznikPovolenaRevize rev in povoleneRevize)
             {
                 GRevize rev_inf = new GRevize(rev.revize);
                 if (rev_inf.Zakaznik == 'L' && rev_inf.LicencePro == revizeRequest.lic)
@@ -1076,10 +1076,10 @@ namespace Telvovio.Gdt.Server
                 21370138,
                 sql,
                 parameters);
-            GGdtZakaznikPovolenaRevize[] array = dt.ConvertToDtoArrayByPropertyName<GGdtZakaznikPovolenaRevize>();
+            GGdtZakaznikPovolenaRevize[] povoleneRevize = dt.ConvertToDtoArrayByPropertyName<GGdtZakaznikPovolenaRevize>();
 
             List<GGdtZakaznikPovolenaRevize> returnList = new List<GGdtZakaznikPovolenaRevize>();
-            foreach (GGdtZakaznikPovolenaRevize rev in array)
+            foreach (GGdtZakaznikPovolenaRevize rev in povoleneRevize)
             {
                 _Logger.Debug("vyjmenovanaRevize={?}", rev.revize);
                 returnList.Add(rev);
