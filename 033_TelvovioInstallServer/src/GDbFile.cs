@@ -912,23 +912,23 @@ namespace Telvovio.Install.Server
     }
     public string ToUnlString(GString a_string)
     {
-        string str2;
+        string str;
         if (a_string.IsNull)
         {
-            str2 = "";
+            str = "";
         }
         else
         {
-            str2 = a_string.Value;
-            if (str2 == "")
+            str = a_string.Value;
+            if (str == "")
             {
                 // An empty string becomes one space, so it stays distinct from NULL, which is
                 // exported as nothing.
-                str2 = " ";
+                str = " ";
             }
             else
             {
-                char[] chArray = str2.ToCharArray();
+                char[] chArray = str.ToCharArray();
                 StringBuilder builder = new StringBuilder();
                 foreach (char ch in chArray)
                 {
@@ -955,10 +955,10 @@ namespace Telvovio.Install.Server
                         builder.Append(ch);
                     }
                 }
-                str2 = builder.ToString();
+                str = builder.ToString();
             }
         }
-        return str2;
+        return str;
     }
 
     /// <summary>
