@@ -38,8 +38,8 @@ namespace Telvovio.Iissp.Interface
                 {
                     return "null";
                 }
-                object obj2 = GetPropertyOrFieldValue(o, "Value");
-                return ((obj2 == null) ? "nullvalue" : obj2.ToString());
+                object memberValue = GetPropertyOrFieldValue(o, "Value");
+                return ((memberValue == null) ? "nullvalue" : memberValue.ToString());
             }
             catch (Exception exception)
             {
@@ -65,8 +65,8 @@ namespace Telvovio.Iissp.Interface
                 {
                     return GString.Null;
                 }
-                object obj2 = GetPropertyOrFieldValue(o, atribut);
-                return ((obj2 == null) ? GString.Null : GString.Parse(obj2));
+                object memberValue = GetPropertyOrFieldValue(o, atribut);
+                return ((memberValue == null) ? GString.Null : GString.Parse(memberValue));
             }
             catch (Exception exception)
             {
