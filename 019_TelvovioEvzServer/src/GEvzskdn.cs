@@ -45,8 +45,7 @@ namespace Telvovio.Evz.Server
 			ixs_pri = new GString();
 			ixp = new GString();
 			GWhereBuilder gWhereBuilder = new GWhereBuilder();
-			GFilter<FilterEvzskdn>[] array = filters;
-			foreach (GFilter<FilterEvzskdn> gFilter in array)
+			foreach (GFilter<FilterEvzskdn> gFilter in filters)
 			{
 				GWhere gWhere = new GWhere(gFilter);
 				switch (gFilter.FilterId)
