@@ -29,8 +29,7 @@ namespace Telvovio.Evz.Server
 		{
 			isSeznam = true;
 			GWhereBuilder gWhereBuilder = new GWhereBuilder();
-			GFilter<FilterEvzSaza>[] array = filters;
-			foreach (GFilter<FilterEvzSaza> gFilter in array)
+			foreach (GFilter<FilterEvzSaza> gFilter in filters)
 			{
 				GWhere gWhere = new GWhere(gFilter);
 				if (gFilter.FilterId == FilterEvzSaza.UUID)
