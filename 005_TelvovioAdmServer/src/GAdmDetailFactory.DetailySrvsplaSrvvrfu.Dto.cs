@@ -1,4 +1,4 @@
-// DTOs of the detail pieces in gadmdetailfactory.source.cs: the types its Make_/Save_ methods name (TDtoResp/TDtoReq, the
+// DTOs of the detail pieces in GAdmDetailFactory.DetailySrvsplaSrvvrfu.cs: the types its Make_/Save_ methods name (TDtoResp/TDtoReq, the
 // full data they test), with the members those methods read and set.
 
 using System.Collections.Generic;

@@ -681,7 +681,7 @@ CREATE TABLE IF NOT EXISTS vas.sslsspl (
 -- Tables that the SQL of the module's server classes names besides those above: plain tables, columns as
 -- the SQL names them, types as the code's DataSets and DTOs read them; each line names the classes that use it.
 
--- 005 GAdmDataListFactory_-_Copy, GReaderAdeDdpstpp; 010 GDdpstpp
+-- 005 GAdmDataListFactory.SeznamySrvsobdEkosucs, GReaderAdeDdpstpp; 010 GDdpstpp
 CREATE TABLE vas.ddpstpp (nazev VARCHAR(100), typ_phl VARCHAR(254), aktivita SMALLINT, poznamka VARCHAR(254));
 -- 005 GAdmDataListFactory, GReaderAdeEkocpov
 CREATE TABLE vas.ekocpov (priz_osv SMALLINT, priz_osv_txt VARCHAR(254), k_v SMALLINT, k_s VARCHAR(15));
@@ -721,7 +721,7 @@ CREATE TABLE vas.ekosose (ixs_ose VARCHAR(12), aktivita SMALLINT, arw SMALLINT, 
     wradek1 VARCHAR(254), wradek2 VARCHAR(254), wradek3 VARCHAR(254), wradek4 VARCHAR(254), dat_zmena DATETIME,
     zmenu_prov VARCHAR(12), h_elem_od VARCHAR(254), h_elem_do VARCHAR(254), ixs_dwd VARCHAR(12), ixs_kto VARCHAR(12),
     rokmes_od VARCHAR(6), rokmes_do VARCHAR(6));
--- 005 GAdeKnihaBase, GAdmDataListFactory_-_Copy, GAdmDataListFactory_full
+-- 005 GAdeKnihaBase, GAdmDataListFactory.SeznamySrvsobdEkosucs, GAdmDataListFactory_full
 CREATE TABLE vas.ekosuus (uus CHAR(6), ucs VARCHAR(12), ico VARCHAR(10), aktivita SMALLINT, poznamka VARCHAR(254),
     dat_od DATE, dat_do DATE, nazev VARCHAR(100), zkratka VARCHAR(20), dat_zmena DATETIME, zmenu_prov VARCHAR(12),
     rok_od SMALLINT, rok_do SMALLINT, fm_iissp VARCHAR(254), ixs_esu VARCHAR(12), id_okres VARCHAR(6),
@@ -779,7 +779,7 @@ CREATE TABLE vas.gincoas (secret_scope SMALLINT, secret_scope_txt VARCHAR(254));
 CREATE TABLE vas.gincoat (oa_token_typ SMALLINT, oa_token_typ_txt VARCHAR(254));
 -- 005 GAdmAppLogicDtoGen, GAdmDataListFactory, GAdmDataListFactoryRASTR
 CREATE TABLE vas.gincobj (typ_obj SMALLINT, typ_obj_txt VARCHAR(254));
--- 005 GAdmDataListFactory_-_Copy; 010 GGincokr; 016 GEkoUctarna
+-- 005 GAdmDataListFactory.SeznamySrvsobdEkosucs; 010 GGincokr; 016 GEkoUctarna
 CREATE TABLE vas.gincokr (id_okres_txt VARCHAR(254), id_okres VARCHAR(6), id_okres_zkr VARCHAR(254),
     id_kraj VARCHAR(254), kod_okr INTEGER);
 -- 005 GAdmDataListFactory, GGincorj
@@ -1110,7 +1110,7 @@ CREATE TABLE vas.rakvden (ixp_den VARCHAR(12), ixs_fun VARCHAR(12), dat_od DATE,
     aktivita SMALLINT, dat_zmena DATETIME, zmenu_prov VARCHAR(12));
 -- 005 GIntsext
 CREATE TABLE vas.rssvtyp (ixs_ext CHAR(12), ixs_typ VARCHAR(12), aktivita SMALLINT);
--- 005 GAdmDataListFactory_-_Copy
+-- 005 GAdmDataListFactory.SeznamySrvsobdEkosucs
 CREATE TABLE vas.smlsste (ixs_ste VARCHAR(12), aktivita SMALLINT, zkratka VARCHAR(20), nazev VARCHAR(100),
     poznamka VARCHAR(254), typ_phl VARCHAR(254), zp SMALLINT, poc_splatek SMALLINT, typ_gen SMALLINT,
     priz_per SMALLINT, ktg_upo SMALLINT, posun_dat_spl SMALLINT, priz_zaok SMALLINT, perioda SMALLINT,
@@ -1126,16 +1126,16 @@ CREATE TABLE vas.srvctsp (typ_spec SMALLINT, typ_spec_txt VARCHAR(254), k_v SMAL
 CREATE TABLE vas.srvczdd (zdroj_dok SMALLINT, zdroj_dok_txt VARCHAR(254), k_v SMALLINT, k_s VARCHAR(15));
 -- 005 GAdmDataListFactory, GReaderAdeSrvczps
 CREATE TABLE vas.srvczps (zpusob_schv SMALLINT, zpusob_schv_txt VARCHAR(254), k_v SMALLINT, k_s VARCHAR(15));
--- 005 GReaderSrvscsp, gadmdetailfactory.source
+-- 005 GReaderSrvscsp, GAdmDetailFactory.DetailySrvsplaSrvvrfu
 CREATE TABLE vas.srvscsp (ixs_csp VARCHAR(12), nazev VARCHAR(100), zkratka VARCHAR(20), aktivita SMALLINT);
--- 005 GAdmDataListFactory_-_Copy
+-- 005 GAdmDataListFactory.SeznamySrvsobdEkosucs
 CREATE TABLE vas.srvsdde (rok SMALLINT, ico VARCHAR(10), ixs_pla VARCHAR(12), subrada INTEGER, nazev VARCHAR(100),
     maska VARCHAR(50), aktivita SMALLINT, dat_zmena DATETIME, zmenu_prov VARCHAR(12), cislo_od VARCHAR(16),
     cislo_do VARCHAR(16));
 -- 005 GAdmDataListFactory, GReaderAdeSrvsobl
 CREATE TABLE vas.srvsobl (ico VARCHAR(10), rok SMALLINT, id_tzd VARCHAR(254), id_vyb VARCHAR(254),
     id_eds VARCHAR(254), aktivita SMALLINT, dat_zmena DATETIME, zmenu_prov VARCHAR(12));
--- 005 GAdmDataListFactory, GAdmDataListFactory_-_Copy, GAdmDataListFactory_full
+-- 005 GAdmDataListFactory, GAdmDataListFactory.SeznamySrvsobdEkosucs, GAdmDataListFactory_full
 CREATE TABLE vas.srvspla (ixs_pla VARCHAR(12), rok SMALLINT, ico VARCHAR(10), nazev VARCHAR(100), zkratka VARCHAR(20),
     poznamka VARCHAR(254), aktivita SMALLINT, ktg_akce SMALLINT, dat_zmena DATETIME, zmenu_prov VARCHAR(12),
     cpps_msk VARCHAR(13), ixp_den_old VARCHAR(12), priz_az_def SMALLINT, priz_gen_cis SMALLINT, ixs_csp VARCHAR(12),
@@ -1147,7 +1147,7 @@ CREATE TABLE vas.srvsprr (nazev VARCHAR(100), ixs_prr VARCHAR(12), zkratka VARCH
 -- 005 GAdmDataListFactory, GReaderSrvstip, GSrvvipp
 CREATE TABLE vas.srvstip (nazev VARCHAR(100), aktivita SMALLINT, ixs_tip VARCHAR(12), ixs_typ VARCHAR(12),
     dat_zmena DATETIME, zmenu_prov VARCHAR(12), k_v SMALLINT, rezim_real SMALLINT, priz_nevyzad SMALLINT);
--- 005 GAdmDataListFactory_-_Copy, GReaderSrvstri
+-- 005 GAdmDataListFactory.SeznamySrvsobdEkosucs, GReaderSrvstri
 CREATE TABLE vas.srvstri (ixs_tri VARCHAR(12), nazev VARCHAR(100), zkratka VARCHAR(20), poznamka VARCHAR(254),
     rok_od SMALLINT, rok_do SMALLINT, aktivita SMALLINT, dat_zmena DATETIME, zmenu_prov VARCHAR(12));
 -- 005 GAdmDataListFactory, GReaderAdeSrvsobl, GReaderAdeSrvstzd

@@ -413,7 +413,7 @@ CREATE TABLE vas.srvdroz (
 CREATE TABLE vas.ekosucs (
     ico VARCHAR(10) NOT NULL, ucs VARCHAR(12) NOT NULL, nazev VARCHAR(100), zkratka VARCHAR(30), rok_od SMALLINT, rok_do SMALLINT,
     aktivita SMALLINT,
-    -- also named by 005 GAdmDataListFactory_-_Copy; 010 GEkosucs; 013 GEhpnServer; 016 GEkoInit
+    -- also named by 005 GAdmDataListFactory.SeznamySrvsobdEkosucs; 010 GEkosucs; 013 GEhpnServer; 016 GEkoInit
     lic VARCHAR(4), arw SMALLINT, poznamka VARCHAR(254), dat_od DATE, dat_do DATE, dat_zmena DATETIME,
     zmenu_prov VARCHAR(12), ixs_su VARCHAR(12), ixs_esu VARCHAR(12), akt_prohl SMALLINT, rezim_fin SMALLINT,
     ixs_ose VARCHAR(12), ico_ext VARCHAR(254), ucs_ext VARCHAR(254), fm_iissp VARCHAR(254), blok_iissp SMALLINT,
