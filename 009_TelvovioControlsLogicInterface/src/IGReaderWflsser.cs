@@ -9,7 +9,7 @@ namespace Telvovio.ControlsLogic.Interface
 		/// <summary>
 		/// lokalni is a plain bool, not a G type. The filter overload returns a GString.
 		/// </summary>
-		//void StahniObsah(out bool lokalni, out GString nazev, out GString mobxml); // no server implements StahniObsah (GReaderWflsser serves GetData of IGReaderWflsser.2.cs) and nothing calls it
+		//void StahniObsah(out bool lokalni, out GString nazev, out GString mobxml); // no server implements StahniObsah (GReaderWflsser serves GetData of IGReaderWflsser.GetData.cs) and nothing calls it
 		//GString StahniObsah(GFilter<GReaderFilterWflsser> filter); // as above
 	}
 }
