@@ -347,16 +347,16 @@ namespace Telvovio.Eko.Server
 				gWhereBuilder.Add("ROK", OperatorEnum.Equals, rok);
 				gWhereBuilder.Add("ICO", OperatorEnum.Equals, ico);
 				gWhereBuilder.Add("AKTIVITA", OperatorEnum.Equals, new GInt16(100));
-				bool flag = true;
+				bool bezFiltruUcs = true;
 				foreach (GFilter<FilterHloubkaRezervace> filter in rq.Filters)
 				{
 					if (filter.FilterId == FilterHloubkaRezervace.ucs)
 					{
 						gWhereBuilder.Add("ekosmsr.ucs", OperatorEnum.Equals, filter.Value);
-						flag = false;
+						bezFiltruUcs = false;
 					}
 				}
-				if (flag)
+				if (bezFiltruUcs)
 				{
 					gWhereBuilder.Add("ekosmsr.ucs", OperatorEnum.Equals, EkoParams.Ucs);
 				}
@@ -711,14 +711,14 @@ namespace Telvovio.Eko.Server
 
 		private void KeyValuesForDelete(GEkosmsrDto maska, bool oldValues, out GString uetex_od, out GString uetex_do, out GString uetex2_od, out GString uetex2_do)
 		{
-			bool num = maska.uetex2_od != null && !maska.uetex2_do.IsNullOrWhiteSpace;
+			bool maDruhouMasku = maska.uetex2_od != null && !maska.uetex2_do.IsNullOrWhiteSpace;
 			uetex2_od = "0000000000000000";
 			uetex2_do = "0000000000000000";
 			if (oldValues)
 			{
 				uetex_od = maska.uetex_od_old;
 				uetex_do = maska.uetex_do_old;
-				if (num)
+				if (maDruhouMasku)
 				{
 					uetex2_od = maska.uetex2_od_old;
 					uetex2_do = maska.uetex2_do_old;
@@ -728,7 +728,7 @@ namespace Telvovio.Eko.Server
 			{
 				uetex_od = maska.uetex_od;
 				uetex_do = maska.uetex_do;
-				if (num)
+				if (maDruhouMasku)
 				{
 					uetex2_od = maska.uetex2_od;
 					uetex2_do = maska.uetex2_do;
@@ -738,21 +738,21 @@ namespace Telvovio.Eko.Server
 
 		private KontrolaIntervalu OvereniIntervalu2(string od, string doo, string od2, string doo2, IList<GEkosmsrDto> ekosmsrTable, string od_puv, string doo_puv, string od2_puv, string doo2_puv)
 		{
-			bool num = od2 != null && od2.Length > 0 && doo2 != null && doo2.Length > 0;
+			bool maDruhouMasku = od2 != null && od2.Length > 0 && doo2 != null && doo2.Length > 0;
 			if (od.Contains("X"))
 			{
 				doo = od;
 			}
 			else
 			{
-				long num2 = long.Parse(od);
-				long num3 = long.Parse(doo);
-				if (num2 > num3)
+				long odCislo = long.Parse(od);
+				long doCislo = long.Parse(doo);
+				if (odCislo > doCislo)
 				{
 					return KontrolaIntervalu.prohozeneMeze;
 				}
 			}
-			if (num)
+			if (maDruhouMasku)
 			{
 				if (od2.Contains("X"))
 				{
@@ -760,9 +760,9 @@ namespace Telvovio.Eko.Server
 				}
 				else
 				{
-					long num4 = long.Parse(od2);
-					long num5 = long.Parse(doo2);
-					if (num4 > num5)
+					long od2Cislo = long.Parse(od2);
+					long doo2Cislo = long.Parse(doo2);
+					if (od2Cislo > doo2Cislo)
 					{
 						return KontrolaIntervalu.prohozeneMeze;
 					}
@@ -784,7 +784,7 @@ namespace Telvovio.Eko.Server
 			{
 				doo2_puv = "";
 			}
-			bool flag = false;
+			bool prekryti = false;
 			for (int i = 0; i < ekosmsrTable.Count; i++)
 			{
 				GEkosmsrDto gEkosmsrDto = ekosmsrTable[i];
@@ -798,41 +798,41 @@ namespace Telvovio.Eko.Server
 					{
 						gEkosmsrDto.uetex2_do = gEkosmsrDto.uetex2_od;
 					}
-					if (OvereniMaskyRidiciUrovne((string)gEkosmsrDto.uetex_od.Trim(), (string)gEkosmsrDto.uetex_do.Trim(), od) && (!num || OvereniMaskyRidiciUrovne((string)gEkosmsrDto.uetex2_od.Trim(), (string)gEkosmsrDto.uetex2_do.Trim(), od2)))
+					if (OvereniMaskyRidiciUrovne((string)gEkosmsrDto.uetex_od.Trim(), (string)gEkosmsrDto.uetex_do.Trim(), od) && (!maDruhouMasku || OvereniMaskyRidiciUrovne((string)gEkosmsrDto.uetex2_od.Trim(), (string)gEkosmsrDto.uetex2_do.Trim(), od2)))
 					{
-						flag = true;
-						if (num)
+						prekryti = true;
+						if (maDruhouMasku)
 						{
 							break;
 						}
 					}
-					if (OvereniMaskyRidiciUrovne((string)gEkosmsrDto.uetex_od.Trim(), (string)gEkosmsrDto.uetex_do.Trim(), doo) && (!num || OvereniMaskyRidiciUrovne((string)gEkosmsrDto.uetex2_od.Trim(), (string)gEkosmsrDto.uetex2_do.Trim(), doo2)))
+					if (OvereniMaskyRidiciUrovne((string)gEkosmsrDto.uetex_od.Trim(), (string)gEkosmsrDto.uetex_do.Trim(), doo) && (!maDruhouMasku || OvereniMaskyRidiciUrovne((string)gEkosmsrDto.uetex2_od.Trim(), (string)gEkosmsrDto.uetex2_do.Trim(), doo2)))
 					{
-						flag = true;
-						if (num)
+						prekryti = true;
+						if (maDruhouMasku)
 						{
 							break;
 						}
 					}
-					if (OvereniMaskyRidiciUrovne(od, doo, (string)gEkosmsrDto.uetex_od.Trim()) && (!num || OvereniMaskyRidiciUrovne(od2, doo2, (string)gEkosmsrDto.uetex2_od.Trim())))
+					if (OvereniMaskyRidiciUrovne(od, doo, (string)gEkosmsrDto.uetex_od.Trim()) && (!maDruhouMasku || OvereniMaskyRidiciUrovne(od2, doo2, (string)gEkosmsrDto.uetex2_od.Trim())))
 					{
-						flag = true;
-						if (num)
+						prekryti = true;
+						if (maDruhouMasku)
 						{
 							break;
 						}
 					}
-					if (OvereniMaskyRidiciUrovne(od, doo, (string)gEkosmsrDto.uetex_do.Trim()) && (!num || OvereniMaskyRidiciUrovne(od2, doo2, (string)gEkosmsrDto.uetex2_do.Trim())))
+					if (OvereniMaskyRidiciUrovne(od, doo, (string)gEkosmsrDto.uetex_do.Trim()) && (!maDruhouMasku || OvereniMaskyRidiciUrovne(od2, doo2, (string)gEkosmsrDto.uetex2_do.Trim())))
 					{
-						flag = true;
-						if (num)
+						prekryti = true;
+						if (maDruhouMasku)
 						{
 							break;
 						}
 					}
 				}
 			}
-			if (flag)
+			if (prekryti)
 			{
 				return KontrolaIntervalu.prekryteIntervaly;
 			}
@@ -841,47 +841,47 @@ namespace Telvovio.Eko.Server
 
 		private bool OvereniMaskyRidiciUrovne(string dolni, string horni, string maska)
 		{
-			bool flag = false;
-			bool flag2 = false;
-			bool flag3 = false;
-			bool flag4 = false;
+			bool nadDolni = false;
+			bool podHorni = false;
+			bool podDolni = false;
+			bool nadHorni = false;
 			if (dolni.Contains("X"))
 			{
 				horni = dolni;
 			}
 			for (int i = 0; i < maska.Length; i++)
 			{
-				string text = maska[i].ToString().ToLower();
+				string znak = maska[i].ToString().ToLower();
 				if (!(dolni[i].ToString().ToLower() == "x"))
 				{
-					int num = int.Parse(dolni[i].ToString());
-					int num2 = int.Parse(horni[i].ToString());
-					if ((num != 0 || num2 != 9) && !(text == "x"))
+					int dolniCislice = int.Parse(dolni[i].ToString());
+					int horniCislice = int.Parse(horni[i].ToString());
+					if ((dolniCislice != 0 || horniCislice != 9) && !(znak == "x"))
 					{
-						int num3 = int.Parse(text);
-						if (!flag)
+						int cislice = int.Parse(znak);
+						if (!nadDolni)
 						{
-							if (num3 < num)
+							if (cislice < dolniCislice)
 							{
-								flag3 = true;
+								podDolni = true;
 							}
-							if (num3 > num)
+							if (cislice > dolniCislice)
 							{
-								flag = true;
+								nadDolni = true;
 							}
 						}
-						if (!flag2)
+						if (!podHorni)
 						{
-							if (num3 > num2)
+							if (cislice > horniCislice)
 							{
-								flag4 = true;
+								nadHorni = true;
 							}
-							if (num3 < num2)
+							if (cislice < horniCislice)
 							{
-								flag2 = true;
+								podHorni = true;
 							}
 						}
-						if (flag3 || flag4)
+						if (podDolni || nadHorni)
 						{
 							return false;
 						}
@@ -979,25 +979,25 @@ namespace Telvovio.Eko.Server
 			{
 				return null;
 			}
-			GString gString = "";
-			GString gString2 = "";
-			bool flag = !seznamRow.uroven2.IsNullOrWhiteSpace;
+			GString sloupecUrovne = "";
+			GString sloupecUrovne2 = "";
+			bool maUroven2 = !seznamRow.uroven2.IsNullOrWhiteSpace;
 			foreach (GEkoCfuItem ekoCfuItem in EkoParams.EkoCfuSet)
 			{
 				if (ekoCfuItem.Uroven == seznamRow.uroven)
 				{
-					gString = ekoCfuItem.DbNazev;
+					sloupecUrovne = ekoCfuItem.DbNazev;
 				}
-				if (flag && ekoCfuItem.Uroven == seznamRow.uroven2)
+				if (maUroven2 && ekoCfuItem.Uroven == seznamRow.uroven2)
 				{
-					gString2 = ekoCfuItem.DbNazev;
+					sloupecUrovne2 = ekoCfuItem.DbNazev;
 				}
 			}
-			string text = gSmlspolDataSet_SeznamRow[(string)gString].ToString();
-			string text2 = "";
-			if (gString2 != "")
+			string hodnotaUrovne = gSmlspolDataSet_SeznamRow[(string)sloupecUrovne].ToString();
+			string hodnotaUrovne2 = "";
+			if (sloupecUrovne2 != "")
 			{
-				text2 = gSmlspolDataSet_SeznamRow[(string)gString2].ToString();
+				hodnotaUrovne2 = gSmlspolDataSet_SeznamRow[(string)sloupecUrovne2].ToString();
 			}
 			GEkosmsrDataSet.SeznamDataTable seznamDataTable = new GEkosmsrDataSet.SeznamDataTable();
 			GWhereBuilder gWhereBuilder = new GWhereBuilder();
@@ -1010,7 +1010,7 @@ namespace Telvovio.Eko.Server
 			{
 				foreach (GEkosmsrDataSet.SeznamRow seznamRow2 in seznamDataTable)
 				{
-					if (MaskaVyhovuje(text.Trim(), seznamRow2.uetex_od.Trimmed, seznamRow2.uetex_do.Trimmed) && (!flag || !(text2 != "") || MaskaVyhovuje(text2.Trim(), seznamRow2.uetex2_od.Trimmed, seznamRow2.uetex2_do.Trimmed)))
+					if (MaskaVyhovuje(hodnotaUrovne.Trim(), seznamRow2.uetex_od.Trimmed, seznamRow2.uetex_do.Trimmed) && (!maUroven2 || !(hodnotaUrovne2 != "") || MaskaVyhovuje(hodnotaUrovne2.Trim(), seznamRow2.uetex2_od.Trimmed, seznamRow2.uetex2_do.Trimmed)))
 					{
 						return GDtoConverter.ToDto<GEkosmsrDto>(seznamRow2);
 					}
@@ -1023,12 +1023,12 @@ namespace Telvovio.Eko.Server
 		private bool MaskaVyhovuje(string uetex, GString uetex_od, GString uetex_do)
 		{
 			bool result = true;
-			string text = ((object)uetex_od).ToString().Trim();
+			string maskaOd = ((object)uetex_od).ToString().Trim();
 			if (uetex_od.Contains("x") || uetex_od.Contains("X"))
 			{
-				for (int i = 0; i < text.Length; i++)
+				for (int i = 0; i < maskaOd.Length; i++)
 				{
-					char c = text[i];
+					char c = maskaOd[i];
 					if (c != 'x' && c != 'X' && c != uetex[i])
 					{
 						result = false;
