@@ -489,119 +489,119 @@ namespace Telvovio.Eko.Client
     /// </summary>
     private short PismenaNaCislo(string pismeno)
     {
-      short num = 0;
+      short cislo = 0;
       switch (pismeno)
       {
         case "0":
-          num = (short) 0;
+          cislo = (short) 0;
           break;
         case "1":
-          num = (short) 1;
+          cislo = (short) 1;
           break;
         case "2":
-          num = (short) 2;
+          cislo = (short) 2;
           break;
         case "3":
-          num = (short) 3;
+          cislo = (short) 3;
           break;
         case "4":
-          num = (short) 4;
+          cislo = (short) 4;
           break;
         case "5":
-          num = (short) 5;
+          cislo = (short) 5;
           break;
         case "6":
-          num = (short) 6;
+          cislo = (short) 6;
           break;
         case "7":
-          num = (short) 7;
+          cislo = (short) 7;
           break;
         case "8":
-          num = (short) 8;
+          cislo = (short) 8;
           break;
         case "9":
-          num = (short) 9;
+          cislo = (short) 9;
           break;
         case "A":
-          num = (short) 10;
+          cislo = (short) 10;
           break;
         case "B":
-          num = (short) 11;
+          cislo = (short) 11;
           break;
         case "C":
-          num = (short) 12;
+          cislo = (short) 12;
           break;
         case "D":
-          num = (short) 13;
+          cislo = (short) 13;
           break;
         case "E":
-          num = (short) 14;
+          cislo = (short) 14;
           break;
         case "F":
-          num = (short) 15;
+          cislo = (short) 15;
           break;
         case "G":
-          num = (short) 16;
+          cislo = (short) 16;
           break;
         case "H":
-          num = (short) 17;
+          cislo = (short) 17;
           break;
         case "I":
-          num = (short) 18;
+          cislo = (short) 18;
           break;
         case "J":
-          num = (short) 19;
+          cislo = (short) 19;
           break;
         case "K":
-          num = (short) 20;
+          cislo = (short) 20;
           break;
         case "L":
-          num = (short) 21;
+          cislo = (short) 21;
           break;
         case "M":
-          num = (short) 22;
+          cislo = (short) 22;
           break;
         case "N":
-          num = (short) 23;
+          cislo = (short) 23;
           break;
         case "O":
-          num = (short) 24;
+          cislo = (short) 24;
           break;
         case "P":
-          num = (short) 25;
+          cislo = (short) 25;
           break;
         case "Q":
-          num = (short) 26;
+          cislo = (short) 26;
           break;
         case "R":
-          num = (short) 27;
+          cislo = (short) 27;
           break;
         case "S":
-          num = (short) 28;
+          cislo = (short) 28;
           break;
         case "T":
-          num = (short) 29;
+          cislo = (short) 29;
           break;
         case "U":
-          num = (short) 30;
+          cislo = (short) 30;
           break;
         case "V":
-          num = (short) 31;
+          cislo = (short) 31;
           break;
         case "W":
-          num = (short) 32;
+          cislo = (short) 32;
           break;
         case "X":
-          num = (short) 33;
+          cislo = (short) 33;
           break;
         case "Y":
-          num = (short) 34;
+          cislo = (short) 34;
           break;
         case "Z":
-          num = (short) 35;
+          cislo = (short) 35;
           break;
       }
-      return num;
+      return cislo;
     }
 
     private void UlozEkovsax(string ixssax, short vyjimka, string popis)
@@ -638,41 +638,41 @@ namespace Telvovio.Eko.Client
     /// </summary>
     private short Uroven_num(string uroven_DOS)
     {
-      short num = -1;
+      short urovenNum = -1;
       for (int index = 0; index < this.m_ocfu_set.Count; ++index)
       {
         if (this.m_ocfu_set[index].UrovenDos == (GString) uroven_DOS)
         {
-          num = (short) (int) this.m_ocfu_set[index].UrovenNum;
+          urovenNum = (short) (int) this.m_ocfu_set[index].UrovenNum;
           break;
         }
       }
-      if (num == (short) -1)
+      if (urovenNum == (short) -1)
       {
         for (int index = 0; index < this.m_ocfu_set.Count; ++index)
         {
           if (this.m_ocfu_set[index].Atribut == (GString) uroven_DOS)
           {
-            num = (short) (int) this.m_ocfu_set[index].UrovenNum;
+            urovenNum = (short) (int) this.m_ocfu_set[index].UrovenNum;
             break;
           }
         }
       }
-      return num;
+      return urovenNum;
     }
 
     private short VratPoradi(short urovenNum)
     {
-      short num = 0;
+      short poradi = 0;
       for (short index = 0; (int) index < this.m_ocfu_setAll.Count; ++index)
       {
         if (this.m_ocfu_setAll[(int) index].UrovenNum == (GInt32) (int) urovenNum)
         {
-          num = (short) new GInt16((int) this.m_ocfu_setAll[(int) index].Poradi);
+          poradi = (short) new GInt16((int) this.m_ocfu_setAll[(int) index].Poradi);
           break;
         }
       }
-      return num;
+      return poradi;
     }
 
     /// <summary>
@@ -681,20 +681,20 @@ namespace Telvovio.Eko.Client
     /// </summary>
     private short Uroven_num_z_atribut(string atribut)
     {
-      short num = 0;
+      short urovenNum = 0;
       for (int index = 0; index < this.m_ocfu_setAll.Count; ++index)
       {
         if (this.m_ocfu_setAll[index].Atribut == (GString) atribut)
         {
-          num = (short) (int) this.m_ocfu_setAll[index].UrovenNum;
+          urovenNum = (short) (int) this.m_ocfu_setAll[index].UrovenNum;
           break;
         }
       }
-      if (num == (short) 0)
+      if (urovenNum == (short) 0)
       {
         if (atribut == atribut.ToLower() && atribut != atribut.ToUpper())
         {
-          num = this.Uroven_num_z_atribut(atribut.ToUpper());
+          urovenNum = this.Uroven_num_z_atribut(atribut.ToUpper());
         }
         else
         {
@@ -704,7 +704,7 @@ namespace Telvovio.Eko.Client
           });
         }
       }
-      return num;
+      return urovenNum;
     }
 
     /// <summary>
