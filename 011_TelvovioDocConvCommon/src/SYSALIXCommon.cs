@@ -146,15 +146,15 @@ namespace Telvovio.DocConv.Common
 					{
 						throw;
 					}
-					bool flag = false;
+					bool retryable = false;
 					foreach (string value in excContain)
 					{
 						if (ex.Message.Contains(value))
 						{
-							flag = true;
+							retryable = true;
 						}
 					}
-					if (flag)
+					if (retryable)
 					{
 						// The last matching failure is rethrown, not swallowed, once the attempts
 						// are used up.
@@ -326,7 +326,7 @@ namespace Telvovio.DocConv.Common
 		public static bool StartService(int WaitSec)
 		{
 			bool result = false;
-			int num = WaitSec;
+			int secondsLeft = WaitSec;
 			ServiceController service = GetService();
 			if (service != null)
 			{
@@ -345,12 +345,12 @@ namespace Telvovio.DocConv.Common
 							result = true;
 							break;
 						}
-						if (num <= 0)
+						if (secondsLeft <= 0)
 						{
 							break;
 						}
 						Thread.Sleep(1000);
-						num--;
+						secondsLeft--;
 					}
 				}
 			}
@@ -363,7 +363,7 @@ namespace Telvovio.DocConv.Common
 		public static bool StopService(int WaitSec)
 		{
 			bool result = false;
-			int num = WaitSec;
+			int secondsLeft = WaitSec;
 			ServiceController service = GetService();
 			if (service != null)
 			{
@@ -382,12 +382,12 @@ namespace Telvovio.DocConv.Common
 							result = true;
 							break;
 						}
-						if (num <= 0)
+						if (secondsLeft <= 0)
 						{
 							break;
 						}
 						Thread.Sleep(1000);
-						num--;
+						secondsLeft--;
 					}
 				}
 			}
@@ -400,12 +400,12 @@ namespace Telvovio.DocConv.Common
 		/// </summary>
 		public static byte[] FileToBuffer(string filename)
 		{
-			byte[] array = null;
+			byte[] buffer = null;
 			using (FileStream fileStream = File.OpenRead(filename))
 			{
-				array = new byte[fileStream.Length];
-				fileStream.Read(array, 0, (int)fileStream.Length);
-				return array;
+				buffer = new byte[fileStream.Length];
+				fileStream.Read(buffer, 0, (int)fileStream.Length);
+				return buffer;
 			}
 		}
 
@@ -426,13 +426,13 @@ namespace Telvovio.DocConv.Common
 			// Polls for up to secondsToWait: each pass waits 120 ms, so 5 s gives about 42 passes.
 			// With secondsToWait 0 the file is tried once and any failure or absence counts as
 			// locked.
-			bool flag = true;
-			int num = secondsToWait * 1000;
-			int num2 = 120;
-			int num3 = 0;
+			bool locked = true;
+			int waitMs = secondsToWait * 1000;
+			int stepMs = 120;
+			int passes = 0;
 			// The loop runs while the file looks locked and the elapsed passes times 120 ms stay
-			// under the budget. The num == 0 branch only lets the single immediate attempt run.
-			while (flag && (num3 * num2 < num || num == 0))
+			// under the budget. The waitMs == 0 branch only lets the single immediate attempt run.
+			while (locked && (passes * stepMs < waitMs || waitMs == 0))
 			{
 				try
 				{
@@ -440,15 +440,15 @@ namespace Telvovio.DocConv.Common
 					// until it appears or time runs out.
 					if (checkExist && !File.Exists(filePath))
 					{
-						if (num == 0)
+						if (waitMs == 0)
 						{
 							return true;
 						}
-						if (num != 0)
+						if (waitMs != 0)
 						{
-							new ManualResetEvent(initialState: false).WaitOne(num2);
+							new ManualResetEvent(initialState: false).WaitOne(stepMs);
 						}
-						num3++;
+						passes++;
 						continue;
 					}
 					// Opening for ReadWrite fails while another process still holds the file,
@@ -460,7 +460,7 @@ namespace Telvovio.DocConv.Common
 				}
 				catch (IOException e)
 				{
-					if (num == 0)
+					if (waitMs == 0)
 					{
 						return true;
 					}
@@ -468,26 +468,26 @@ namespace Telvovio.DocConv.Common
 					// violation) and 33 (lock violation) keep the loop waiting; any other IO error
 					// ends it and is reported as not locked.
 					int hRForException = Marshal.GetHRForException(e) & 0xFFFF;
-					flag = hRForException == 32 || hRForException == 33;
-					num3++;
-					if (num != 0)
+					locked = hRForException == 32 || hRForException == 33;
+					passes++;
+					if (waitMs != 0)
 					{
-						new ManualResetEvent(initialState: false).WaitOne(num2);
+						new ManualResetEvent(initialState: false).WaitOne(stepMs);
 					}
 					continue;
 				}
 			}
-			return flag;
+			return locked;
 		}
 
 		public static int GetRemainingTime(DateTime start, int timeoutSec)
 		{
-			int num = timeoutSec - (int)Math.Abs(DateTime.Now.Subtract(start).TotalSeconds);
-			if (num < 0)
+			int remaining = timeoutSec - (int)Math.Abs(DateTime.Now.Subtract(start).TotalSeconds);
+			if (remaining < 0)
 			{
 				return 0;
 			}
-			return num;
+			return remaining;
 		}
 
 		internal static bool CheckFileSize(string filePath, IGDocConvLog log, int minimumFileSizeToCheck, int timeout)
@@ -498,28 +498,28 @@ namespace Telvovio.DocConv.Common
 			// the lock, and therefore existence, first.
 			log.WriteLn("File length check: " + fileInfo.Length);
 			DateTime now = DateTime.Now;
-			bool flag;
-			bool flag2;
+			bool tooSmall;
+			bool timedOut;
 			do
 			{
 				fileInfo.Refresh();
 				// The file counts as complete once it reaches minimumFileSizeToCheck bytes. It is
 				// polled every 500 ms until then, and false is returned once timeout seconds have
 				// passed.
-				flag = fileInfo.Length < minimumFileSizeToCheck;
-				if (!flag)
+				tooSmall = fileInfo.Length < minimumFileSizeToCheck;
+				if (!tooSmall)
 				{
 					return true;
 				}
-				flag2 = (double)timeout < Math.Abs(now.Subtract(DateTime.Now).TotalSeconds);
-				if (flag2)
+				timedOut = (double)timeout < Math.Abs(now.Subtract(DateTime.Now).TotalSeconds);
+				if (timedOut)
 				{
 					return false;
 				}
 				Thread.Sleep(500);
 			}
-			while (!flag2);
-			return flag;
+			while (!timedOut);
+			return tooSmall;
 		}
 
 		public static bool CheckFileCreated(string filePath, int timeoutSec, int minimumFileSizeToCheck, DateTime startTime, IGDocConvLog log)
@@ -597,14 +597,14 @@ namespace Telvovio.DocConv.Common
 			// Files in the shared temp folder whose last access time is more than a day old are
 			// deleted. Files that cannot be deleted, for example because they are in use, are
 			// skipped without error.
-			string text = Path.Combine(GTempFiles.GetTempDirectory(), "GELETEMP");
-			if (!Directory.Exists(text))
+			string tempDir = Path.Combine(GTempFiles.GetTempDirectory(), "GELETEMP");
+			if (!Directory.Exists(tempDir))
 			{
-				Directory.CreateDirectory(text);
+				Directory.CreateDirectory(tempDir);
 			}
 			else if (deleteOlderFiles)
 			{
-				string[] files = Directory.GetFiles(text);
+				string[] files = Directory.GetFiles(tempDir);
 				foreach (string path in files)
 				{
 					try
@@ -620,7 +620,7 @@ namespace Telvovio.DocConv.Common
 					}
 				}
 			}
-			return text;
+			return tempDir;
 		}
 
 		public static void AppendDataToFile(byte[] InputData, string TempFileName)
@@ -642,13 +642,13 @@ namespace Telvovio.DocConv.Common
 		{
 			try
 			{
-				byte[] array = new byte[len];
+				byte[] buffer = new byte[len];
 				using (FileStream fileStream = new FileStream(FileName, FileMode.Open, FileAccess.Read, FileShare.Read))
 				{
 					fileStream.Seek(position, SeekOrigin.Begin);
-					fileStream.Read(array, 0, len);
+					fileStream.Read(buffer, 0, len);
 				}
-				return array;
+				return buffer;
 			}
 			catch (IOException ex)
 			{
@@ -660,23 +660,23 @@ namespace Telvovio.DocConv.Common
 
 		public static string GetLockingInfoForFile(string filePath)
 		{
-			string text = "";
+			string info = "";
 			try
 			{
 				List<string> processesLockingFile = new GFileLockInfo().GetProcessesLockingFile(filePath);
 				if (processesLockingFile.Count > 0)
 				{
-					text = GResources.GetResourceText(ThisAssembly, 29550025, true);
+					info = GResources.GetResourceText(ThisAssembly, 29550025, true);
 					foreach (string item in processesLockingFile)
 					{
-						text = text + " " + item;
+						info = info + " " + item;
 					}
 				}
 			}
 			catch
 			{
 			}
-			return text;
+			return info;
 		}
 
 		/// <summary>
@@ -684,11 +684,11 @@ namespace Telvovio.DocConv.Common
 		/// </summary>
 		public static string NotifyConversionByUrl(string NotificationURL, bool ConvertCorrectly, string Prm_FileID)
 		{
-			string text = "";
+			string logText = "";
 			string result = "";
 			if (NotificationURL != null && NotificationURL.Trim().Length > 0)
 			{
-				text = "Notif URL : " + NotificationURL;
+				logText = "Notif URL : " + NotificationURL;
 				try
 				{
 					// The notification is form-encoded as status=TRUE|FALSE and docid=<id>.
@@ -719,18 +719,18 @@ namespace Telvovio.DocConv.Common
 					{
 						result = result.Substring(0, 198);
 					}
-					text = text + " (Response : " + result + ")";
+					logText = logText + " (Response : " + result + ")";
 				}
 				catch (Exception ex)
 				{
-					text = text + " (EXCEPTION : " + ex.Message + ")";
+					logText = logText + " (EXCEPTION : " + ex.Message + ")";
 				}
 			}
 			else
 			{
-				text = "No URL  - No notification";
+				logText = "No URL  - No notification";
 			}
-			return text;
+			return logText;
 		}
 
 		/// <summary>
@@ -755,18 +755,18 @@ namespace Telvovio.DocConv.Common
 				{
 					GLogger.DoLogLine($"Config param. error [dest. parameters folder] for {item} not found in {moduleFolderPath}", GLogger.OutputFromEnum.WebService);
 				}
-				string text = AddSlash(moduleFolderPath) + ID + ".XML";
-				if (File.Exists(text))
+				string paramsFile = AddSlash(moduleFolderPath) + ID + ".XML";
+				if (File.Exists(paramsFile))
 				{
 					// Loading is done under the shared lock so that concurrent requests do not
 					// parse parameter files at the same time.
 					lock (Lock)
 					{
 						gCommandParameters = new GCommandParameters();
-						gCommandParameters.LoadFromFile(text);
+						gCommandParameters.LoadFromFile(paramsFile);
 					}
 					moduleType = item;
-					filePath = text;
+					filePath = paramsFile;
 				}
 			}
 			return gCommandParameters;
@@ -815,19 +815,19 @@ namespace Telvovio.DocConv.Common
 		{
 			try
 			{
-				string text = string.Empty;
+				string contentType = string.Empty;
 				RegistryKey registryKey = Registry.ClassesRoot.OpenSubKey(Extension);
 				if (registryKey != null)
 				{
-					text = (string)registryKey.GetValue("Content Type");
+					contentType = (string)registryKey.GetValue("Content Type");
 				}
 				// When the registry has no Content Type, the bare extension is returned, for
 				// example "pdf" for ".pdf".
-				if (text == null)
+				if (contentType == null)
 				{
-					text = Extension.Replace(".", "");
+					contentType = Extension.Replace(".", "");
 				}
-				return text;
+				return contentType;
 			}
 			catch
 			{
@@ -845,8 +845,8 @@ namespace Telvovio.DocConv.Common
 					// addressTo is a comma-separated list; empty entries are dropped and each
 					// address is trimmed. From, Subject and Body are set again on every pass with
 					// the same values.
-					string[] array = addressTo.Split(new char[1] { ',' }, StringSplitOptions.RemoveEmptyEntries);
-					foreach (string addr in array)
+					string[] addresses = addressTo.Split(new char[1] { ',' }, StringSplitOptions.RemoveEmptyEntries);
+					foreach (string addr in addresses)
 					{
 						mailMessage.To.Add(addr.Trim());
 						mailMessage.From = new MailAddress(GMainConfig.StaticInstance.OutgoingEmailUser);
@@ -972,14 +972,14 @@ namespace Telvovio.DocConv.Common
 			try
 			{
 				DateTime now = DateTime.Now;
-				bool flag = true;
+				bool retry = true;
 				do
 				{
 					try
 					{
 						if (TryDeleteFile(filePath))
 						{
-							flag = false;
+							retry = false;
 						}
 						else
 						{
@@ -1000,7 +1000,7 @@ namespace Telvovio.DocConv.Common
 						}
 						Thread.Sleep(110);
 					}
-				} while (flag);
+				} while (retry);
 			}
 			catch (Exception ex2)
 			{
@@ -1113,13 +1113,13 @@ namespace Telvovio.DocConv.Common
 		/// </summary>
 		public static int GetCpuCoresCount()
 		{
-			int num = 0;
+			int cores = 0;
 			ManagementObjectCollection managementObjectCollection = new ManagementObjectSearcher("Select * from Win32_Processor").Get();
 			foreach (ManagementBaseObject item in managementObjectCollection)
 			{
-				num += int.Parse(item["NumberOfCores"].ToString());
+				cores += int.Parse(item["NumberOfCores"].ToString());
 			}
-			return num;
+			return cores;
 		}
 
 		/// <summary>
