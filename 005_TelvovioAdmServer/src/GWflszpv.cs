@@ -321,43 +321,43 @@ namespace Telvovio.Adm.Server
 		// extended property
 		public override bool SetValueExt(string a_var_name, IGDbType a_value)
 		{
-			bool flag = false;
+			bool nastaveno = false;
 			switch (a_var_name)
 			{
 				case "ktg_zve_txt":
 					_ktg_zve_txt = SetValueExtProperty(a_value, GString.Null);
-					flag = true;
+					nastaveno = true;
 					break;
 				case "zpusob_dor_txt":
 					_zpusob_dor_txt = SetValueExtProperty(a_value, GString.Null);
-					flag = true;
+					nastaveno = true;
 					break;
 				case "ixs_ulz_txt":
 					_ixs_ulz_txt = SetValueExtProperty(a_value, GString.Null);
-					flag = true;
+					nastaveno = true;
 					break;
 				case "ixs_esu_txt":
 					_ixs_esu_txt = SetValueExtProperty(a_value, GString.Null);
-					flag = true;
+					nastaveno = true;
 					break;
 				case "ico_txt":
 					_ico_txt = SetValueExtProperty(a_value, GString.Null);
-					flag = true;
+					nastaveno = true;
 					break;
 				case "ico_zkratka":
 					_ico_zkratka = SetValueExtProperty(a_value, GString.Null);
-					flag = true;
+					nastaveno = true;
 					break;
 				case "zmenu_prov_txt":
 					_zmenu_prov_txt = SetValueExtProperty(a_value, GString.Null);
-					flag = true;
+					nastaveno = true;
 					break;
 				case "exist_ze_zakona":
 					_exist_ze_zakona = SetValueExtProperty(a_value, GInt16.Null);
-					flag = true;
+					nastaveno = true;
 					break;
 			}
-			return flag;
+			return nastaveno;
 		}
 
 		/// <summary>
