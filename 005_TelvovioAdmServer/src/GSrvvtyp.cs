@@ -136,20 +136,20 @@ namespace Telvovio.Adm.Server
 
         public override bool SetValueExt(string a_var_name, IGDbType a_value)
         {
-            bool flag = false;
+            bool nastaveno = false;
             // Only GString values are taken; any other type for a text name returns false, and
             // SetValue then rejects the name.
             if ((a_var_name == "ixs_typ_txt" ? 1 : 0) != 0 && a_value is GString)
             {
                 this._ixs_typ_txt = (GString) a_value;
-                flag = true;
+                nastaveno = true;
             }
             if ((a_var_name == "ixs_tip_txt" ? 1 : 0) != 0 && a_value is GString)
             {
                 this._ixs_tip_txt = (GString) a_value;
-                flag = true;
+                nastaveno = true;
             }
-            return flag;
+            return nastaveno;
         }
 
         public override bool GetValueExt(string a_var_name, out IGDbType a_value)
@@ -414,10 +414,10 @@ namespace Telvovio.Adm.Server
         {
             // For the object's own DTO the two display texts are tried first; any other DTO falls
             // through to the column switch, which rejects the text names.
-            bool flag = false;
+            bool nastaveno = false;
             if (a_dto == this._dto)
-                flag = this.SetValueExt(a_val_name, a_value);
-            if (!flag)
+                nastaveno = this.SetValueExt(a_val_name, a_value);
+            if (!nastaveno)
             {
                 if (a_dto.GetType() != typeof(GSrvvtypDto))
                     throw new GArgumentException(string.Format("Interní chyba aplikace. Pro volání funkce SetValue() na objektu {0} je očekáván DTO objekt typu {1} ", (object)"GSrvvtyp", (object)typeof(GSrvvtypDto).ToString()));
