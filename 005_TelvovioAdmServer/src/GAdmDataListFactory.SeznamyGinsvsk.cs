@@ -17,7 +17,7 @@ public partial class GAdmDataListFactory : GAdmAppLogicFactory, IGAdmDataListFac
     /// </summary>
     private GDataList Make_seznam_ekodkto_full<TFilterId>(GDataListRequest<TFilterId> a_pozadavek) where TFilterId : Enum
     {
-        string text = "\r\n                SELECT \r\n                ekodkto.ixs_kto,\r\n                       ekodkto.typ_ose,\r\n                       ekodkto.nazev,\r\n                       ekodkto.zkratka,\r\n                       ekodkto.poznamka,\r\n                       ekodkto.aktivita,\r\n                       ekodkto.dat_zmena,\r\n                       ekodkto.zmenu_prov,\r\n                       ginszmp.nazev_rf zmenu_prov_txt\r\n                 FROM vas.ekodkto ekodkto\r\n                 LEFT JOIN vas.ginszmp ginszmp ON ekodkto.zmenu_prov = ginszmp.ixs_zmp\r\n                  ";
+        string sqlSelect = "\r\n                SELECT \r\n                ekodkto.ixs_kto,\r\n                       ekodkto.typ_ose,\r\n                       ekodkto.nazev,\r\n                       ekodkto.zkratka,\r\n                       ekodkto.poznamka,\r\n                       ekodkto.aktivita,\r\n                       ekodkto.dat_zmena,\r\n                       ekodkto.zmenu_prov,\r\n                       ginszmp.nazev_rf zmenu_prov_txt\r\n                 FROM vas.ekodkto ekodkto\r\n                 LEFT JOIN vas.ginszmp ginszmp ON ekodkto.zmenu_prov = ginszmp.ixs_zmp\r\n                  ";
         GWhereBuilder gWhereBuilder = new GWhereBuilder();
         foreach (GFilter<TFilterId> list_filter in a_pozadavek.list_filters)
         {
@@ -39,9 +39,9 @@ public partial class GAdmDataListFactory : GAdmAppLogicFactory, IGAdmDataListFac
         }
         if (gWhereBuilder.Count > 0)
         {
-            text = text + " WHERE " + gWhereBuilder.WhereQM;
+            sqlSelect = sqlSelect + " WHERE " + gWhereBuilder.WhereQM;
         }
-        GDataList result = MakeDataListFromSqlSelect(21300616, text, new GDbTypeList(gWhereBuilder.WhereValues), a_pozadavek);
+        GDataList result = MakeDataListFromSqlSelect(21300616, sqlSelect, new GDbTypeList(gWhereBuilder.WhereValues), a_pozadavek);
         result.list_description.list_name = a_pozadavek.list_name;
         result.list_description.typ_obj = (short)GGincobjEnumShort.Ekodkto;
         result.list_description.data_right = Make_DataAccessRight(result.list_description.typ_obj);
@@ -67,7 +67,7 @@ public partial class GAdmDataListFactory : GAdmAppLogicFactory, IGAdmDataListFac
     /// </summary>
     private GDataList Make_seznam_srvsvyb_full<TFilterId>(GDataListRequest<TFilterId> a_pozadavek) where TFilterId : Enum
     {
-        string text = "\r\n                SELECT \r\n                srvsvyb.ico,\r\n                        srvsvyb.id_vyb,\r\n                        srvsvyb.kod,\r\n                        srvsvyb.nazev,\r\n                        srvsvyb.rok_od,\r\n                        srvsvyb.rok_do,\r\n                        srvsvyb.aktivita,\r\n                        srvsvyb.dat_zmena,\r\n                        srvsvyb.zmenu_prov,\r\n                        ginszmp.nazev_rf zmenu_prov_txt\r\n                    FROM vas.srvsvyb srvsvyb\r\n                    LEFT JOIN vas.ginszmp ginszmp ON srvsvyb.zmenu_prov = ginszmp.ixs_zmp\r\n                    ";
+        string sqlSelect = "\r\n                SELECT \r\n                srvsvyb.ico,\r\n                        srvsvyb.id_vyb,\r\n                        srvsvyb.kod,\r\n                        srvsvyb.nazev,\r\n                        srvsvyb.rok_od,\r\n                        srvsvyb.rok_do,\r\n                        srvsvyb.aktivita,\r\n                        srvsvyb.dat_zmena,\r\n                        srvsvyb.zmenu_prov,\r\n                        ginszmp.nazev_rf zmenu_prov_txt\r\n                    FROM vas.srvsvyb srvsvyb\r\n                    LEFT JOIN vas.ginszmp ginszmp ON srvsvyb.zmenu_prov = ginszmp.ixs_zmp\r\n                    ";
         GWhereBuilder gWhereBuilder = new GWhereBuilder();
         foreach (GFilter<TFilterId> list_filter in a_pozadavek.list_filters)
         {
@@ -88,9 +88,9 @@ public partial class GAdmDataListFactory : GAdmAppLogicFactory, IGAdmDataListFac
         AddMyIcoConditionToWhere(ref gWhereBuilder, "srvsvyb.ico", false);
         if (gWhereBuilder.Count > 0)
         {
-            text = text + " WHERE " + gWhereBuilder.WhereQM;
+            sqlSelect = sqlSelect + " WHERE " + gWhereBuilder.WhereQM;
         }
-        GDataList result = MakeDataListFromSqlSelect(21300616, text, new GDbTypeList(gWhereBuilder.WhereValues), a_pozadavek);
+        GDataList result = MakeDataListFromSqlSelect(21300616, sqlSelect, new GDbTypeList(gWhereBuilder.WhereValues), a_pozadavek);
         result.list_description.list_name = a_pozadavek.list_name;
         result.list_description.typ_obj = (short)GGincobjEnumShort.Srvsvyb;
         result.list_description.data_right = Make_DataAccessRight(result.list_description.typ_obj);
@@ -118,18 +118,18 @@ public partial class GAdmDataListFactory : GAdmAppLogicFactory, IGAdmDataListFac
         }
         // Each clause tests a separate database version branch. The period columns (pocet_obd_vsk,
         // obd_vsk_txt) and their gincvsk join are added only when one of them is met.
-        bool flag = ServerContext.TestMinDbVersion(525, 1, 81) || ServerContext.TestMinDbVersion(525, 2, 25) || ServerContext.TestMinDbVersion(525, 3, 2);
+        bool isPovolObdobi = ServerContext.TestMinDbVersion(525, 1, 81) || ServerContext.TestMinDbVersion(525, 2, 25) || ServerContext.TestMinDbVersion(525, 3, 2);
         // Each fragment is either empty or starts with its own comma or JOIN keyword, so it can be
         // inserted into the SQL text without further handling.
-        string text = (flag ? ", ginsvsk.pocet_obd_vsk, gincvsk.obd_vsk_txt " : "");
-        string text2 = (flag ? " LEFT JOIN vas.gincvsk gincvsk ON ginsvsk.obd_vsk = gincvsk.obd_vsk " : "");
+        string sloupceObdobi = (isPovolObdobi ? ", ginsvsk.pocet_obd_vsk, gincvsk.obd_vsk_txt " : "");
+        string joinObdobi = (isPovolObdobi ? " LEFT JOIN vas.gincvsk gincvsk ON ginsvsk.obd_vsk = gincvsk.obd_vsk " : "");
         // The flags are kept so the child query in SelectPodrizenaData selects the same optional
         // columns. They are also why the SetBaseType calls below may name fields that are absent.
         bool a_podmDvojiceFap = ServerContext.TestMinDbVersion(525, 2, 34);
-        bool flag2 = (ServerContext.TestMinDbVersion(525, 2, 32) || ServerContext.TestMinDbVersion(525, 3, 4)) ? true : false;
+        bool isPovolPrizVazbaFun = (ServerContext.TestMinDbVersion(525, 2, 32) || ServerContext.TestMinDbVersion(525, 3, 4)) ? true : false;
         // The optional fragments are wrapped in GString before interpolation. The surrounding
         // literal keeps the column list and joins in a fixed order.
-        string text3 = $"\r\n                SELECT \r\n                    ginsvsk.ixs_vsk,\r\n                    ginsvsk.ico,\r\n                    ginsvsk.nazev,\r\n                    ginsvsk.dat_od,\r\n                    ginsvsk.dat_do,\r\n                    ginsvsk.spis_znak,\r\n                    ginsvsk.spis_znak_short,\r\n                    ginsvsk.ixs_vsk_nad,\r\n                    ginsvsk.urceni_spis_z,\r\n                    ginsvsk.poznamka,\r\n                    ginsvsk.aktivita,\r\n                    ginsvsk.dat_zmena,\r\n                    ginsvsk.zmenu_prov,\r\n                    ginsvsk.priz_trvskar,\r\n                    ginszmp.nazev_rf zmenu_prov_txt,\r\n                    sslcusz.urceni_spis_z_txt,\r\n                    ginsskr.nazev ixs_skr_txt,\r\n                    sslczpc.zpus_prid_cj_txt\r\n                    {text}\r\n                    {new GString(flag2 ? ", priz_vazba_fun" : "")}\r\n                    {new GString(a_podmDvojiceFap ? ", priz_kon_form" : "")}\r\n                 FROM vas.ginsvsk ginsvsk\r\n                 LEFT JOIN vas.ginszmp ginszmp ON ginsvsk.zmenu_prov = ginszmp.ixs_zmp\r\n                 LEFT JOIN vas.ginsskr ginsskr ON ginsvsk.ixs_skr = ginsskr.ixs_skr\r\n                 LEFT JOIN vas.sslcusz sslcusz ON ginsvsk.urceni_spis_z = sslcusz.urceni_spis_z\r\n                 LEFT JOIN vas.sslczpc sslczpc ON ginsvsk.zpus_prid_cj = sslczpc.zpus_prid_cj\r\n                    {text2}\r\n                  ";
+        string sqlSelect = $"\r\n                SELECT \r\n                    ginsvsk.ixs_vsk,\r\n                    ginsvsk.ico,\r\n                    ginsvsk.nazev,\r\n                    ginsvsk.dat_od,\r\n                    ginsvsk.dat_do,\r\n                    ginsvsk.spis_znak,\r\n                    ginsvsk.spis_znak_short,\r\n                    ginsvsk.ixs_vsk_nad,\r\n                    ginsvsk.urceni_spis_z,\r\n                    ginsvsk.poznamka,\r\n                    ginsvsk.aktivita,\r\n                    ginsvsk.dat_zmena,\r\n                    ginsvsk.zmenu_prov,\r\n                    ginsvsk.priz_trvskar,\r\n                    ginszmp.nazev_rf zmenu_prov_txt,\r\n                    sslcusz.urceni_spis_z_txt,\r\n                    ginsskr.nazev ixs_skr_txt,\r\n                    sslczpc.zpus_prid_cj_txt\r\n                    {sloupceObdobi}\r\n                    {new GString(isPovolPrizVazbaFun ? ", priz_vazba_fun" : "")}\r\n                    {new GString(a_podmDvojiceFap ? ", priz_kon_form" : "")}\r\n                 FROM vas.ginsvsk ginsvsk\r\n                 LEFT JOIN vas.ginszmp ginszmp ON ginsvsk.zmenu_prov = ginszmp.ixs_zmp\r\n                 LEFT JOIN vas.ginsskr ginsskr ON ginsvsk.ixs_skr = ginsskr.ixs_skr\r\n                 LEFT JOIN vas.sslcusz sslcusz ON ginsvsk.urceni_spis_z = sslcusz.urceni_spis_z\r\n                 LEFT JOIN vas.sslczpc sslczpc ON ginsvsk.zpus_prid_cj = sslczpc.zpus_prid_cj\r\n                    {joinObdobi}\r\n                  ";
         GWhereBuilder gWhereBuilder = new GWhereBuilder();
         foreach (GFilter<TFilterId> listFilter in a_pozadavek.list_filters)
         {
@@ -150,12 +150,12 @@ public partial class GAdmDataListFactory : GAdmAppLogicFactory, IGAdmDataListFac
         gWhereBuilder.Add(new GWhere("ginsvsk.urceni_spis_z", OperatorEnum.GreaterThanOrEquals, new GInt16(6)));
         if (gWhereBuilder.Count > 0)
         {
-            text3 = text3 + " WHERE " + gWhereBuilder.WhereQM;
+            sqlSelect = sqlSelect + " WHERE " + gWhereBuilder.WhereQM;
         }
         // The base query is sorted by spis_znak, but appended child rows come after all top-level
         // rows.
-        text3 += " ORDER BY spis_znak";
-        GDataList gDataList = MakeDataListFromSqlSelect(33001149, text3, new GDbTypeList(gWhereBuilder.WhereValues), a_pozadavek);
+        sqlSelect += " ORDER BY spis_znak";
+        GDataList gDataList = MakeDataListFromSqlSelect(33001149, sqlSelect, new GDbTypeList(gWhereBuilder.WhereValues), a_pozadavek);
         gDataList.list_description.list_name = a_pozadavek.list_name;
         gDataList.list_description.typ_obj = (short)GGincobjEnumShort.Ginsvsk_sou;
         gDataList.list_description.data_right = Make_DataAccessRight(gDataList.list_description.typ_obj);
@@ -166,7 +166,7 @@ public partial class GAdmDataListFactory : GAdmAppLogicFactory, IGAdmDataListFac
             // Loads the child components of every returned row and appends them to the same list.
             // The rows are expanded before the blanking pass below, so the appended rows are
             // blanked too.
-            gDataList.list_data = SelectPodrizenaData((List<Dictionary<string, object>>)gDataList.list_data, flag, flag2, a_podmDvojiceFap);
+            gDataList.list_data = SelectPodrizenaData((List<Dictionary<string, object>>)gDataList.list_data, isPovolObdobi, isPovolPrizVazbaFun, a_podmDvojiceFap);
         }
         // Values that do not apply to a row are cleared. Type 6 rows drop the numbering, period,
         // trvskar and kon_form fields. Type 7 rows drop priz_kon_form when priz_trvskar is 0.
@@ -178,8 +178,8 @@ public partial class GAdmDataListFactory : GAdmAppLogicFactory, IGAdmDataListFac
                 {
                     // urceni_spis_z must be present and parse as an integer. A null value here
                     // would throw.
-                    int num = int.Parse(item["urceni_spis_z"].ToString());
-                    if (num == 6)
+                    int urceniSpisZ = int.Parse(item["urceni_spis_z"].ToString());
+                    if (urceniSpisZ == 6)
                     {
                         if (item.ContainsKey("zpus_prid_cj"))
                         {
@@ -210,7 +210,7 @@ public partial class GAdmDataListFactory : GAdmAppLogicFactory, IGAdmDataListFac
                             item["priz_kon_form"] = null;
                         }
                     }
-                    else if (num == 7 && item.ContainsKey("priz_trvskar") && int.Parse(item["priz_trvskar"].ToString()) == 0 && item.ContainsKey("priz_kon_form"))
+                    else if (urceniSpisZ == 7 && item.ContainsKey("priz_trvskar") && int.Parse(item["priz_trvskar"].ToString()) == 0 && item.ContainsKey("priz_kon_form"))
                     {
                         item["priz_kon_form"] = null;
                     }
@@ -327,7 +327,7 @@ public partial class GAdmDataListFactory : GAdmAppLogicFactory, IGAdmDataListFac
     /// </summary>
     private GDataList Make_seznam_ginsvsk_sab_full<TFilterId>(GDataListRequest<TFilterId> a_pozadavek) where TFilterId : Enum
     {
-        string text = "\r\n                SELECT \r\n                    ginsvsk.ixs_vsk,\r\n                    ginsvsk.ico,\r\n                    ginsvsk.nazev,\r\n                    ginsvsk.dat_od,\r\n                    ginsvsk.dat_do,\r\n                    ginsvsk.spis_znak,\r\n                    ginsvsk.spis_znak_short,\r\n                    ginsvsk.ixs_vsk_nad,\r\n                    ginsvsk.urceni_spis_z,\r\n                    ginsvsk.poznamka,\r\n                    ginsvsk.aktivita,\r\n                    ginsvsk.dat_zmena,\r\n                    ginsvsk.zmenu_prov,\r\n                    ginszmp.nazev_rf zmenu_prov_txt,\r\n                    sslcusz.urceni_spis_z_txt\r\n                 FROM vas.ginsvsk ginsvsk\r\n                 LEFT JOIN vas.ginszmp ginszmp ON ginsvsk.zmenu_prov = ginszmp.ixs_zmp\r\n                 LEFT JOIN vas.sslcusz sslcusz ON ginsvsk.urceni_spis_z = sslcusz.urceni_spis_z\r\n                  ";
+        string sqlSelect = "\r\n                SELECT \r\n                    ginsvsk.ixs_vsk,\r\n                    ginsvsk.ico,\r\n                    ginsvsk.nazev,\r\n                    ginsvsk.dat_od,\r\n                    ginsvsk.dat_do,\r\n                    ginsvsk.spis_znak,\r\n                    ginsvsk.spis_znak_short,\r\n                    ginsvsk.ixs_vsk_nad,\r\n                    ginsvsk.urceni_spis_z,\r\n                    ginsvsk.poznamka,\r\n                    ginsvsk.aktivita,\r\n                    ginsvsk.dat_zmena,\r\n                    ginsvsk.zmenu_prov,\r\n                    ginszmp.nazev_rf zmenu_prov_txt,\r\n                    sslcusz.urceni_spis_z_txt\r\n                 FROM vas.ginsvsk ginsvsk\r\n                 LEFT JOIN vas.ginszmp ginszmp ON ginsvsk.zmenu_prov = ginszmp.ixs_zmp\r\n                 LEFT JOIN vas.sslcusz sslcusz ON ginsvsk.urceni_spis_z = sslcusz.urceni_spis_z\r\n                  ";
         GWhereBuilder gWhereBuilder = new GWhereBuilder();
         foreach (GFilter<TFilterId> list_filter in a_pozadavek.list_filters)
         {
@@ -360,10 +360,10 @@ public partial class GAdmDataListFactory : GAdmAppLogicFactory, IGAdmDataListFac
         gWhereBuilder.Add(new GWhere("ginsvsk.urceni_spis_z", OperatorEnum.Equals, new GInt16(5)));
         if (gWhereBuilder.Count > 0)
         {
-            text = text + " WHERE " + gWhereBuilder.WhereQM;
+            sqlSelect = sqlSelect + " WHERE " + gWhereBuilder.WhereQM;
         }
-        text += " ORDER BY spis_znak";
-        GDataList result = MakeDataListFromSqlSelect(21300616, text, new GDbTypeList(gWhereBuilder.WhereValues), a_pozadavek);
+        sqlSelect += " ORDER BY spis_znak";
+        GDataList result = MakeDataListFromSqlSelect(21300616, sqlSelect, new GDbTypeList(gWhereBuilder.WhereValues), a_pozadavek);
         result.list_description.list_name = a_pozadavek.list_name;
         result.list_description.typ_obj = (short)GGincobjEnumShort.Ginsvsk_sab;
         result.list_description.data_right = Make_DataAccessRight(result.list_description.typ_obj);
@@ -382,7 +382,7 @@ public partial class GAdmDataListFactory : GAdmAppLogicFactory, IGAdmDataListFac
     /// </summary>
     private GDataList Make_seznam_ginladl_full<TFilterId>(GDataListRequest<TFilterId> a_pozadavek) where TFilterId : Enum
     {
-        string text = "SELECT ginladl.adl, ginladl.dat_start, ginladl.ixs_gdt, ginladl.run_id FROM vas.ginladl ginladl ";
+        string sqlSelect = "SELECT ginladl.adl, ginladl.dat_start, ginladl.ixs_gdt, ginladl.run_id FROM vas.ginladl ginladl ";
         GWhereBuilder gWhereBuilder = new GWhereBuilder();
         foreach (GFilter<TFilterId> list_filter in a_pozadavek.list_filters)
         {
@@ -402,9 +402,9 @@ public partial class GAdmDataListFactory : GAdmAppLogicFactory, IGAdmDataListFac
         // least one filter is given.
         if (gWhereBuilder.Count > 0)
         {
-            text = text + " WHERE " + gWhereBuilder.WhereQM + " ORDER BY dat_start";
+            sqlSelect = sqlSelect + " WHERE " + gWhereBuilder.WhereQM + " ORDER BY dat_start";
         }
-        GDataList result = MakeDataListFromSqlSelect(21300616, text, new GDbTypeList(gWhereBuilder.WhereValues), a_pozadavek);
+        GDataList result = MakeDataListFromSqlSelect(21300616, sqlSelect, new GDbTypeList(gWhereBuilder.WhereValues), a_pozadavek);
         result.list_description.list_name = a_pozadavek.list_name;
         result.list_description.typ_obj = (short)GGincobjEnumShort.Ginladl;
         // The rights are fixed here instead of derived from the object type, so no user can
