@@ -19,7 +19,7 @@ namespace Telvovio.Adm.Server
 		/// </summary>
 		private GDataList Make_seznam_ekovuvl_full<TFilterId>(GDataListRequest<TFilterId> a_pozadavek) where TFilterId : Enum
 		{
-			string text = "\r\n                SELECT\r\n                  ekovuvl.ixp_den,\r\n                        ekovuvl.rok,\r\n                        ekovuvl.bu_vl,\r\n                        ekovuvl.sk_vl,\r\n                        ekovuvl.aktivita,\r\n                        ekovuvl.dat_zmena,\r\n                        ekovuvl.zmenu_prov,\r\n                        ginszmp.nazev_rf zmenu_prov_txt,\r\n                        ekosuvl.aktivita bu_aktivita,\r\n                        ekosuvl.bu_txt \r\n                    FROM vas.ekovuvl ekovuvl\r\n                    LEFT JOIN vas.ginszmp ginszmp ON ekovuvl.zmenu_prov = ginszmp.ixs_zmp\r\n                    LEFT JOIN vas.ekosuvl ekosuvl ON ekovuvl.bu_vl = ekosuvl.bu_vl AND ekovuvl.sk_vl = ekosuvl.sk_vl AND ekovuvl.rok = ekosuvl.rok\r\n                    ";
+			string sqlSelect = "\r\n                SELECT\r\n                  ekovuvl.ixp_den,\r\n                        ekovuvl.rok,\r\n                        ekovuvl.bu_vl,\r\n                        ekovuvl.sk_vl,\r\n                        ekovuvl.aktivita,\r\n                        ekovuvl.dat_zmena,\r\n                        ekovuvl.zmenu_prov,\r\n                        ginszmp.nazev_rf zmenu_prov_txt,\r\n                        ekosuvl.aktivita bu_aktivita,\r\n                        ekosuvl.bu_txt \r\n                    FROM vas.ekovuvl ekovuvl\r\n                    LEFT JOIN vas.ginszmp ginszmp ON ekovuvl.zmenu_prov = ginszmp.ixs_zmp\r\n                    LEFT JOIN vas.ekosuvl ekosuvl ON ekovuvl.bu_vl = ekosuvl.bu_vl AND ekovuvl.sk_vl = ekosuvl.sk_vl AND ekovuvl.rok = ekosuvl.rok\r\n                    ";
 			GWhereBuilder gWhereBuilder = new GWhereBuilder(new GWhere[0]);
 			foreach (GFilter<TFilterId> list_filter in a_pozadavek.list_filters)
 			{
@@ -37,10 +37,10 @@ namespace Telvovio.Adm.Server
 			// filter list selects every row.
 			if (((System.Collections.ArrayList)gWhereBuilder).Count > 0)
 			{
-				text = text + " WHERE " + gWhereBuilder.WhereQM;
+				sqlSelect = sqlSelect + " WHERE " + gWhereBuilder.WhereQM;
 			}
 			// Filter values travel as parameters in the same order as the placeholders in WhereQM.
-			GDataList result = MakeDataListFromSqlSelect(21300616, text, new GDbTypeList(gWhereBuilder.WhereValues), a_pozadavek);
+			GDataList result = MakeDataListFromSqlSelect(21300616, sqlSelect, new GDbTypeList(gWhereBuilder.WhereValues), a_pozadavek);
 			result.list_description.list_name = ((GDataListRequestBase)a_pozadavek).list_name;
 			result.list_description.typ_obj = (short)GGincobjEnumShort.Ekovuvl;
 			result.list_description.data_right = Make_DataAccessRight(result.list_description.typ_obj);
@@ -177,8 +177,8 @@ namespace Telvovio.Adm.Server
 						object value;
 						if (item.TryGetValue("ixp_den_ico", out value))
 						{
-							GString item2 = new GString(value.ToString().Trim());
-							return allowIcos.Contains(item2);
+							GString ico = new GString(value.ToString().Trim());
+							return allowIcos.Contains(ico);
 						}
 						return false;
 					}).ToList();
@@ -201,7 +201,7 @@ namespace Telvovio.Adm.Server
 		/// </summary>
 		private GDataList Make_seznam_ekosose_full<TFilterId>(GDataListRequest<TFilterId> a_pozadavek) where TFilterId : Enum
 		{
-			string text = "\r\n            SELECT \r\n            ekosose.ixs_ose,\r\n                   ekosose.aktivita,\r\n                   ekosose.arw,\r\n                   ekosose.poznamka,\r\n                   ekosose.dat_od,\r\n                   ekosose.dat_do,\r\n                   ekosose.nazev,\r\n                   ekosose.zkratka,\r\n                   ekosose.priz_osv,\r\n                   ekosose.typ_elem,\r\n                   ekosose.typ_ose,\r\n                   ekosose.wradek1,\r\n                   ekosose.wradek2,\r\n                   ekosose.wradek3,\r\n                   ekosose.wradek4,\r\n                   ekosose.dat_zmena,\r\n                   ekosose.zmenu_prov,\r\n                   ekosose.h_elem_od,\r\n                   ekosose.h_elem_do,\r\n                   ekosose.ixs_dwd,\r\n                   ekosose.ixs_kto,\r\n                   ekosose.rokmes_od,\r\n                   ekosose.rokmes_do,\r\n                   ginszmp.nazev_rf zmenu_prov_txt\r\n             FROM vas.ekosose ekosose\r\n             LEFT JOIN vas.ginszmp ginszmp ON ekosose.zmenu_prov = ginszmp.ixs_zmp\r\n              ";
+			string sqlSelect = "\r\n            SELECT \r\n            ekosose.ixs_ose,\r\n                   ekosose.aktivita,\r\n                   ekosose.arw,\r\n                   ekosose.poznamka,\r\n                   ekosose.dat_od,\r\n                   ekosose.dat_do,\r\n                   ekosose.nazev,\r\n                   ekosose.zkratka,\r\n                   ekosose.priz_osv,\r\n                   ekosose.typ_elem,\r\n                   ekosose.typ_ose,\r\n                   ekosose.wradek1,\r\n                   ekosose.wradek2,\r\n                   ekosose.wradek3,\r\n                   ekosose.wradek4,\r\n                   ekosose.dat_zmena,\r\n                   ekosose.zmenu_prov,\r\n                   ekosose.h_elem_od,\r\n                   ekosose.h_elem_do,\r\n                   ekosose.ixs_dwd,\r\n                   ekosose.ixs_kto,\r\n                   ekosose.rokmes_od,\r\n                   ekosose.rokmes_do,\r\n                   ginszmp.nazev_rf zmenu_prov_txt\r\n             FROM vas.ekosose ekosose\r\n             LEFT JOIN vas.ginszmp ginszmp ON ekosose.zmenu_prov = ginszmp.ixs_zmp\r\n              ";
 			GWhereBuilder gWhereBuilder = new GWhereBuilder(new GWhere[0]);
 			foreach (GFilter<TFilterId> list_filter in a_pozadavek.list_filters)
 			{
@@ -217,9 +217,9 @@ namespace Telvovio.Adm.Server
 			}
 			if (((System.Collections.ArrayList)gWhereBuilder).Count > 0)
 			{
-				text = text + " WHERE " + gWhereBuilder.WhereQM;
+				sqlSelect = sqlSelect + " WHERE " + gWhereBuilder.WhereQM;
 			}
-			GDataList gDataList = MakeDataListFromSqlSelect(21300616, text, new GDbTypeList(gWhereBuilder.WhereValues), a_pozadavek);
+			GDataList gDataList = MakeDataListFromSqlSelect(21300616, sqlSelect, new GDbTypeList(gWhereBuilder.WhereValues), a_pozadavek);
 			gDataList.list_description.list_name = ((GDataListRequestBase)a_pozadavek).list_name;
 			gDataList.list_description.typ_obj = (short)GGincobjEnumShort.Ekosose;
 			gDataList.list_description.data_right = Make_DataAccessRight(gDataList.list_description.typ_obj);
@@ -327,7 +327,7 @@ namespace Telvovio.Adm.Server
 		{
 			// The change author text uses a scalar subquery instead of a join. If ginszmp has more
 			// than one row per ixs_zmp, the query fails instead of duplicating rows.
-			string text = "\r\nSELECT \r\n       srvvtyp.ixs_typ,\r\n       sslstyp.nazev as ixs_typ_txt,\r\n       srvvtyp.ixs_tip,\r\n       srvstip.nazev as ixs_tip_txt,\r\n       srvvtyp.aktivita,\r\n       srvvtyp.dat_zmena,\r\n       srvvtyp.zmenu_prov,\r\n       (SELECT nazev_rf FROM vas.ginszmp WHERE ixs_zmp = srvvtyp.zmenu_prov) as zmenu_prov_txt\r\n FROM vas.srvvtyp srvvtyp\r\n LEFT JOIN vas.srvstip srvstip ON srvvtyp.ixs_tip = srvstip.ixs_tip\r\n LEFT JOIN vas.sslstyp sslstyp ON srvvtyp.ixs_typ = sslstyp.ixs_typ\r\n  ";
+			string sqlSelect = "\r\nSELECT \r\n       srvvtyp.ixs_typ,\r\n       sslstyp.nazev as ixs_typ_txt,\r\n       srvvtyp.ixs_tip,\r\n       srvstip.nazev as ixs_tip_txt,\r\n       srvvtyp.aktivita,\r\n       srvvtyp.dat_zmena,\r\n       srvvtyp.zmenu_prov,\r\n       (SELECT nazev_rf FROM vas.ginszmp WHERE ixs_zmp = srvvtyp.zmenu_prov) as zmenu_prov_txt\r\n FROM vas.srvvtyp srvvtyp\r\n LEFT JOIN vas.srvstip srvstip ON srvvtyp.ixs_tip = srvstip.ixs_tip\r\n LEFT JOIN vas.sslstyp sslstyp ON srvvtyp.ixs_typ = sslstyp.ixs_typ\r\n  ";
 			GWhereBuilder gWhereBuilder = new GWhereBuilder(new GWhere[0]);
 			foreach (GFilter<TFilterId> list_filter in a_pozadavek.list_filters)
 			{
@@ -343,9 +343,9 @@ namespace Telvovio.Adm.Server
 			}
 			if (((System.Collections.ArrayList)gWhereBuilder).Count > 0)
 			{
-				text = text + " WHERE " + gWhereBuilder.WhereQM;
+				sqlSelect = sqlSelect + " WHERE " + gWhereBuilder.WhereQM;
 			}
-			GDataList gDataList = MakeDataListFromSqlSelect(21300616, text, new GDbTypeList(gWhereBuilder.WhereValues), a_pozadavek);
+			GDataList gDataList = MakeDataListFromSqlSelect(21300616, sqlSelect, new GDbTypeList(gWhereBuilder.WhereValues), a_pozadavek);
 			gDataList.list_description.list_name = ((GDataListRequestBase)a_pozadavek).list_name;
 			gDataList.list_description.typ_obj = (short)GGincobjEnumShort.Srvvtyp;
 			gDataList.list_description.data_right = Make_DataAccessRight(gDataList.list_description.typ_obj);
@@ -368,8 +368,8 @@ namespace Telvovio.Adm.Server
 		/// </summary>
 		private GDataList Make_seznam_srvvipp_full<TFilterId>(GDataListRequest<TFilterId> a_pozadavek) where TFilterId : Enum
 		{
-			string text = "\r\n                SELECT \r\n                srvvipp.ixs_pla,\r\n                       srvvipp.ixs_tip,\r\n                       srvvipp.ixs_fun,\r\n                       srvvipp.aktivita,\r\n                       srvvipp.dat_zmena,\r\n                       srvvipp.zmenu_prov,\r\n                       ginszmp.nazev_rf zmenu_prov_txt,\r\n                       srvspla.nazev ixs_pla_txt,\r\n                       srvspla.ico ico,\r\n                       srvspla.rok rok,\r\n                       srvspla.aktivita ixs_pla_aktivita,\r\n                       srvstip.nazev ixs_tip_txt,\r\n                       srvstip.aktivita ixs_tip_aktivita,\r\n                       ginsfun.nazev_rf ixs_fun_txt,\r\n                       srvvtip.aktivita ixs_pla_ixs_tip_aktivita\r\n                 FROM vas.srvvipp srvvipp\r\n                 LEFT JOIN vas.ginszmp ginszmp ON srvvipp.zmenu_prov = ginszmp.ixs_zmp\r\n                 LEFT JOIN vas.srvspla srvspla ON srvvipp.ixs_pla = srvspla.ixs_pla\r\n                 LEFT JOIN vas.srvstip srvstip ON srvvipp.ixs_tip = srvstip.ixs_tip\r\n                 LEFT JOIN vas.ginsfun ginsfun ON srvvipp.ixs_fun = ginsfun.ixs_fun\r\n                 LEFT JOIN vas.srvvtip srvvtip ON (srvvipp.ixs_pla = srvvtip.ixs_pla AND srvvipp.ixs_tip = srvvtip.ixs_tip)\r\n                  ";
-			bool flag = false;
+			string sqlSelect = "\r\n                SELECT \r\n                srvvipp.ixs_pla,\r\n                       srvvipp.ixs_tip,\r\n                       srvvipp.ixs_fun,\r\n                       srvvipp.aktivita,\r\n                       srvvipp.dat_zmena,\r\n                       srvvipp.zmenu_prov,\r\n                       ginszmp.nazev_rf zmenu_prov_txt,\r\n                       srvspla.nazev ixs_pla_txt,\r\n                       srvspla.ico ico,\r\n                       srvspla.rok rok,\r\n                       srvspla.aktivita ixs_pla_aktivita,\r\n                       srvstip.nazev ixs_tip_txt,\r\n                       srvstip.aktivita ixs_tip_aktivita,\r\n                       ginsfun.nazev_rf ixs_fun_txt,\r\n                       srvvtip.aktivita ixs_pla_ixs_tip_aktivita\r\n                 FROM vas.srvvipp srvvipp\r\n                 LEFT JOIN vas.ginszmp ginszmp ON srvvipp.zmenu_prov = ginszmp.ixs_zmp\r\n                 LEFT JOIN vas.srvspla srvspla ON srvvipp.ixs_pla = srvspla.ixs_pla\r\n                 LEFT JOIN vas.srvstip srvstip ON srvvipp.ixs_tip = srvstip.ixs_tip\r\n                 LEFT JOIN vas.ginsfun ginsfun ON srvvipp.ixs_fun = ginsfun.ixs_fun\r\n                 LEFT JOIN vas.srvvtip srvvtip ON (srvvipp.ixs_pla = srvvtip.ixs_pla AND srvvipp.ixs_tip = srvvtip.ixs_tip)\r\n                  ";
+			bool filtrIxsPla = false;
 			GWhereBuilder gWhereBuilder = new GWhereBuilder(new GWhere[0]);
 			foreach (GFilter<TFilterId> list_filter in a_pozadavek.list_filters)
 			{
@@ -382,7 +382,7 @@ namespace Telvovio.Adm.Server
 				case "ixs_pla":
 					// An explicit payer filter replaces the organisation restriction, so filtering
 					// by ixs_pla can show payers of other organisations.
-					flag = true;
+					filtrIxsPla = true;
 					gWhere.Column = "srvvipp." + list_filter.FilterId.ToString();
 					gWhereBuilder.Add(gWhere);
 					break;
@@ -394,7 +394,7 @@ namespace Telvovio.Adm.Server
 					break;
 				}
 			}
-			if (!flag)
+			if (!filtrIxsPla)
 			{
 				// This must run before the WHERE text and the parameter list are taken from the
 				// builder, or the condition would be lost.
@@ -402,9 +402,9 @@ namespace Telvovio.Adm.Server
 			}
 			if (((System.Collections.ArrayList)gWhereBuilder).Count > 0)
 			{
-				text = text + " WHERE " + gWhereBuilder.WhereQM;
+				sqlSelect = sqlSelect + " WHERE " + gWhereBuilder.WhereQM;
 			}
-			GDataList gDataList = MakeDataListFromSqlSelect(21300616, text, new GDbTypeList(gWhereBuilder.WhereValues), a_pozadavek);
+			GDataList gDataList = MakeDataListFromSqlSelect(21300616, sqlSelect, new GDbTypeList(gWhereBuilder.WhereValues), a_pozadavek);
 			gDataList.list_description.list_name = ((GDataListRequestBase)a_pozadavek).list_name;
 			gDataList.list_description.typ_obj = (short)GGincobjEnumShort.Srvvipp;
 			gDataList.list_description.data_right = Make_DataAccessRight(gDataList.list_description.typ_obj);
