@@ -336,15 +336,15 @@ namespace Telvovio.Adm.Server
 					this.Rezim = GRezimObjEnum.update;
 				}
 			}
-			bool flag = false;
+			bool isInsert = false;
 			if (this.Rezim == GRezimObjEnum.insert)
 			{
-				flag = true;
+				isInsert = true;
 				// Defaults are set before validation so that a missing aktivita becomes active and
 				// is then checked for duplicates.
 				this.SetDefaultValue();
-				this.SetComputeValue(flag);
-				this.CheckValue(flag);
+				this.SetComputeValue(isInsert);
+				this.CheckValue(isInsert);
 				// The new key is assigned only after validation passes, so a rejected row never
 				// takes a key.
 				this.ixs_slo = this.DbGetNewIxs();
@@ -363,11 +363,11 @@ namespace Telvovio.Adm.Server
 				// The original row is loaded so that DbSave_ginhobj can fall back to stored values
 				// for fields the caller left unset.
 				this.DbLoadOrig();
-				this.SetComputeValue(flag);
-				this.CheckValue(flag);
+				this.SetComputeValue(isInsert);
+				this.CheckValue(isInsert);
 				this.DbUpdate();
 			}
-			this.DbSave_ginhobj(flag);
+			this.DbSave_ginhobj(isInsert);
 		}
 		public override void SetDefaultValue()
 		{
@@ -490,14 +490,14 @@ namespace Telvovio.Adm.Server
 		}
 		protected override string GetSxsBase()
 		{
-			string text = "";
+			string sxs = "";
 			// Ixs-type objects use the raw key value; other types join every key column, each
 			// followed by '#'.
 			if (base.typ_obj.IsIxsType)
 			{
 				string name = this.PkColumns[0];
 				IGDbType value = base.GetValue(name);
-				text += this.Sql.ToUnlString(value);
+				sxs += this.Sql.ToUnlString(value);
 			}
 			else
 			{
@@ -506,10 +506,10 @@ namespace Telvovio.Adm.Server
 				{
 					string name2 = pkColumns[i];
 					IGDbType value2 = base.GetValue(name2);
-					text = text + this.Sql.ToUnlString(value2) + "#";
+					sxs = sxs + this.Sql.ToUnlString(value2) + "#";
 				}
 			}
-			return text;
+			return sxs;
 		}
 		public override void TrimValues()
 		{
@@ -561,14 +561,14 @@ namespace Telvovio.Adm.Server
 		}
 		public override void SetValue(IGDto a_dto, string a_val_name, IGDbType a_value, bool a_truncate)
 		{
-			bool flag = false;
+			bool nastaveno = false;
 			// The object's own hook gets the first chance; the switch below runs only when
 			// SetValueExt does not handle the field.
 			if (a_dto == this._dto)
 			{
-				flag = this.SetValueExt(a_val_name, a_value);
+				nastaveno = this.SetValueExt(a_val_name, a_value);
 			}
-			if (!flag)
+			if (!nastaveno)
 			{
 				if (a_dto.GetType() != typeof(GWflssskDto))
 				{
