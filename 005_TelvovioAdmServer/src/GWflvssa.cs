@@ -262,27 +262,27 @@ namespace Telvovio.Adm.Server
         /// <summary> Ziska hodnotu textu pro číselník subjektů </summary>
         private GString DbLoadIxsTypTxt()
         {
-            GString text = "";
+            GString styp_nazev = "";
             // With an empty or blank key there is no query and the text stays empty. The same
             // holds when no row matches.
             if (! ixs_typ.IsNullOrEmptyOrWhiteSpaceValue())
             {
-                Sql.DbSelect(21300585, "SELECT nazev FROM vas.sslstyp WHERE ixs_typ = :ixs_typ", wflvssa, new GOutput<GString>(text));
+                Sql.DbSelect(21300585, "SELECT nazev FROM vas.sslstyp WHERE ixs_typ = :ixs_typ", wflvssa, new GOutput<GString>(styp_nazev));
             }
 
-            return text;
+            return styp_nazev;
         }
         
         /// <summary> Ziska název z číselníku wflsssa </summary>
         private GString DbLoadIxsSsaTxt()
         {
-            GString text = "";
+            GString ssa_nazev = "";
             if (! ixs_ssa.IsNullOrEmptyOrWhiteSpaceValue())
             {
-                Sql.DbSelect(33000347, "SELECT nazev FROM vas.wflsssa WHERE ixs_ssa = :ixs_ssa", wflvssa, new GOutput<GString>(text));
+                Sql.DbSelect(33000347, "SELECT nazev FROM vas.wflsssa WHERE ixs_ssa = :ixs_ssa", wflvssa, new GOutput<GString>(ssa_nazev));
             }
 
-            return text;
+            return ssa_nazev;
         }
         #endregion
 
