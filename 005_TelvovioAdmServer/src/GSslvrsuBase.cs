@@ -157,11 +157,11 @@ namespace Telvovio.Adm.Server
     public override void DbSave_ginhobj(bool a_insert)
     {
       GGinhobj ginhobj = new GGinhobj();
-      GString text = new GString(GGinspod.ColumnSize.nazev);
-      text = DbLoadIxsSuTxt();
+      GString nazevSu = new GString(GGinspod.ColumnSize.nazev);
+      nazevSu = DbLoadIxsSuTxt();
       // The log title pairs the participant name with sslden, for example "name x 1234567"; with
       // no ixs_su the name part is empty.
-      string nazev = $"{text} x {sslvrsu.sslden}";
+      string nazev = $"{nazevSu} x {sslvrsu.sslden}";
       // On an update that leaves aktivita unset, the stored value is logged instead of null.
       GInt16 aktivita = sslvrsu.aktivita ?? sslvrsu_orig.aktivita;
       DbSave_ginhobj(a_insert, aktivita, nazev, "");
