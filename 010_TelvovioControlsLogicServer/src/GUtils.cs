@@ -81,23 +81,23 @@ namespace Telvovio.ControlsLogic.Server
                 // A value set explicitly takes precedence over the one parsed from From.
                 if (!string.IsNullOrEmpty(this.m_sTableName))
                     return this.m_sTableName;
-                string str1 = "FROM";
+                string fromKeyword = "FROM";
                 string startFrom = this.From;
                 // The text after the first FROM keyword is parsed. Only the first table before a
                 // comma is used, and the alias after its space is returned: "FROM s.tab t, x"
                 // gives "t".
-                int startIndex = startFrom.IndexOf(str1, System.StringComparison.OrdinalIgnoreCase);
+                int startIndex = startFrom.IndexOf(fromKeyword, System.StringComparison.OrdinalIgnoreCase);
                 if (startIndex >= 0)
-                    startFrom = startFrom.Substring(startIndex + str1.Length);
-                string str2 = startFrom.TrimStart();
-                int length = str2.IndexOf(",");
+                    startFrom = startFrom.Substring(startIndex + fromKeyword.Length);
+                string firstTable = startFrom.TrimStart();
+                int length = firstTable.IndexOf(",");
                 if (length >= 0)
-                    str2 = str2.Substring(0, length);
-                int num = str2.IndexOf(" ");
+                    firstTable = firstTable.Substring(0, length);
+                int spaceIndex = firstTable.IndexOf(" ");
                 // A table with no alias gives null, not the table name.
-                if (num < 0)
+                if (spaceIndex < 0)
                     return (string)null;
-                return str2.Substring(num + 1).Trim();
+                return firstTable.Substring(spaceIndex + 1).Trim();
             }
             set
             {
