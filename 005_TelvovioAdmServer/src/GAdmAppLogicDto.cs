@@ -130,7 +130,7 @@ namespace Telvovio.Adm.Server
             // skips the log without error.
             if (GetSxs().Length <= 50)
             {
-                GGinhobj obj = new GGinhobj();
+                GGinhobj ginhobj = new GGinhobj();
                 // A note that is null, empty or whitespace is replaced by the activity reason from
                 // AusContext.
                 if ((a_poznamka == null) || (a_poznamka.Trim() == ""))
@@ -145,7 +145,7 @@ namespace Telvovio.Adm.Server
                     a_nazev = a_nazev.Substring(0, 250) + "...";
                 }
                 
-                obj.DbSave(a_typ_op_inserts, GetSxs(), (short)typ_obj, a_aktivita, a_nazev, a_poznamka);
+                ginhobj.DbSave(a_typ_op_inserts, GetSxs(), (short)typ_obj, a_aktivita, a_nazev, a_poznamka);
             }
         }
 
