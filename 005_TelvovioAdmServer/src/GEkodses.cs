@@ -375,7 +375,7 @@ namespace Telvovio.Adm.Server {
         }
 
         public override void DbSave_ginhobj(bool a_insert) {
-            GGinhobj obj = new GGinhobj();
+            GGinhobj ginhobj = new GGinhobj();
             // The history text has the form "<dimension name> x <element key>". The element is
             // shown raw, without its name.
             var x = string.Format("{0} x {1}", EkososeTxt(this.ekodses.ixs_ose), this.ekodses.element_ose);
