@@ -425,14 +425,14 @@ namespace Telvovio.Adm.Server
 
         public override void TrimValues()
         {
-            Telvovio.Adm.Interface.GGincevnDto obj = this._dto as Telvovio.Adm.Interface.GGincevnDto;
+            Telvovio.Adm.Interface.GGincevnDto gincevnDto = this._dto as Telvovio.Adm.Interface.GGincevnDto;
 
             // Only the four character columns are trimmed; DbTrim is called on each DTO value, so
             // these values must not be null references at this point.
-            obj.ktg_evn_txt.DbTrim();
-            obj.k_s.DbTrim();
-            obj.zmenu_prov.DbTrim();
-            obj.ixs_lpc.DbTrim();
+            gincevnDto.ktg_evn_txt.DbTrim();
+            gincevnDto.k_s.DbTrim();
+            gincevnDto.zmenu_prov.DbTrim();
+            gincevnDto.ixs_lpc.DbTrim();
         }
 
         /// <summary>
