@@ -787,14 +787,14 @@ namespace Telvovio.Adm.Server
         }
         public override void SetValue(Telvovio.General.IGDto a_dto, string a_val_name, Telvovio.General.IGDbType a_value, bool a_truncate)
         {
-            bool flag = false;
+            bool nastaveno = false;
             // The two display-name fields are accepted only for this object's own DTO; for any
             // other DTO such names fall through to the switch and end in an exception.
             if (object.ReferenceEquals(a_dto, this._dto))
             {
-                flag = this.SetValueExt(a_val_name, a_value);
+                nastaveno = this.SetValueExt(a_val_name, a_value);
             }
-            if (!flag)
+            if (!nastaveno)
             {
                 if (a_dto.GetType() != typeof(Telvovio.Adm.Interface.GGinvfmsDto))
                 {
