@@ -516,7 +516,7 @@ namespace Telvovio.Adm.Server {
           }
         }
       }
-      GSslszvsDto dataRow = (GSslszvsDto) a_dto;
+      GSslszvsDto sslszvsDto = (GSslszvsDto) a_dto;
 
       try
       {
@@ -524,65 +524,65 @@ namespace Telvovio.Adm.Server {
         {
           case "zp_vyriz":
             if (a_value is GDbTypeNull) 
-              dataRow.zp_vyriz = GDbType.GetNull<GString>();
+              sslszvsDto.zp_vyriz = GDbType.GetNull<GString>();
             else 
-              dataRow.zp_vyriz = (GString)a_value;
+              sslszvsDto.zp_vyriz = (GString)a_value;
             break;
           case "aktivita":
             if (a_value is GDbTypeNull) 
-              dataRow.aktivita = GDbType.GetNull<GInt16>();
+              sslszvsDto.aktivita = GDbType.GetNull<GInt16>();
             else if (a_value is GInt64 vl64)
-              dataRow.aktivita = GInt16.Parse(vl64);
+              sslszvsDto.aktivita = GInt16.Parse(vl64);
             else if (a_value is GInt32 vl32)
-              dataRow.aktivita = GInt16.Parse(vl32);
+              sslszvsDto.aktivita = GInt16.Parse(vl32);
             else
-              dataRow.aktivita = (GInt16)a_value;
+              sslszvsDto.aktivita = (GInt16)a_value;
             break;
           case "dat_zmena":
             if (a_value is GDbTypeNull) 
-              dataRow.dat_zmena = GDbType.GetNull<GDateTime>();
+              sslszvsDto.dat_zmena = GDbType.GetNull<GDateTime>();
             else if (a_value is GDate tmGDate)
-              dataRow.dat_zmena = new GDateTime((DateTime)tmGDate);
+              sslszvsDto.dat_zmena = new GDateTime((DateTime)tmGDate);
             else
-              dataRow.dat_zmena = (GDateTime)a_value;
+              sslszvsDto.dat_zmena = (GDateTime)a_value;
             break;
           case "zmenu_prov":
             if (a_value is GDbTypeNull) 
-              dataRow.zmenu_prov = GDbType.GetNull<GString>();
+              sslszvsDto.zmenu_prov = GDbType.GetNull<GString>();
             else 
-              dataRow.zmenu_prov = (GString)a_value;
+              sslszvsDto.zmenu_prov = (GString)a_value;
             break;
           case "zp_vyriz_txt":
             if (a_value is GDbTypeNull) 
-              dataRow.zp_vyriz_txt = GDbType.GetNull<GString>();
+              sslszvsDto.zp_vyriz_txt = GDbType.GetNull<GString>();
             else 
-              dataRow.zp_vyriz_txt = (GString)a_value;
+              sslszvsDto.zp_vyriz_txt = (GString)a_value;
             break;
           case "priz_cj_only":
             if (a_value is GDbTypeNull) 
-              dataRow.priz_cj_only = GDbType.GetNull<GInt16>();
+              sslszvsDto.priz_cj_only = GDbType.GetNull<GInt16>();
             else if (a_value is GInt64 vl64)
-              dataRow.priz_cj_only = GInt16.Parse(vl64);
+              sslszvsDto.priz_cj_only = GInt16.Parse(vl64);
             else if (a_value is GInt32 vl32)
-              dataRow.priz_cj_only = GInt16.Parse(vl32);
+              sslszvsDto.priz_cj_only = GInt16.Parse(vl32);
             else
-              dataRow.priz_cj_only = (GInt16)a_value;
+              sslszvsDto.priz_cj_only = (GInt16)a_value;
             break;
           case "priz_vycet":
             if (a_value is GDbTypeNull) 
-              dataRow.priz_vycet = GDbType.GetNull<GInt16>();
+              sslszvsDto.priz_vycet = GDbType.GetNull<GInt16>();
             else if (a_value is GInt64 vl64)
-              dataRow.priz_vycet = GInt16.Parse(vl64);
+              sslszvsDto.priz_vycet = GInt16.Parse(vl64);
             else if (a_value is GInt32 vl32)
-              dataRow.priz_vycet = GInt16.Parse(vl32);
+              sslszvsDto.priz_vycet = GInt16.Parse(vl32);
             else
-              dataRow.priz_vycet = (GInt16)a_value;
+              sslszvsDto.priz_vycet = (GInt16)a_value;
             break;
           case "ico":
             if (a_value is GDbTypeNull) 
-              dataRow.ico = GDbType.GetNull<GString>();
+              sslszvsDto.ico = GDbType.GetNull<GString>();
             else 
-              dataRow.ico = (GString)a_value;
+              sslszvsDto.ico = (GString)a_value;
             break;
           default:
             throw new NotImplementedException(String.Format("Nepovolená hodnota při nastavení interní proměnné[{0}] DTO na objektu: [{1}] funcí [SetValue]", a_val_name, "GSslszvsDto"));
@@ -602,34 +602,34 @@ namespace Telvovio.Adm.Server {
       {
         throw new GArgumentException(String.Format("Interní chyba aplikace.Pro volání funkce GetValue() na objektu {0} je očekáván DTO objekt typu {1} ", "GSslszvs", typeof(GSslszvsDto).ToString()));
       }//if
-      GSslszvsDto dataRow = (GSslszvsDto) a_dto;
+      GSslszvsDto sslszvsDto = (GSslszvsDto) a_dto;
       IGDbType result = null;
 
       switch (a_val_name)
       {
         case "zp_vyriz":
-          result = dataRow.zp_vyriz;
+          result = sslszvsDto.zp_vyriz;
           break;
         case "aktivita":
-          result = dataRow.aktivita;
+          result = sslszvsDto.aktivita;
           break;
         case "dat_zmena":
-          result = dataRow.dat_zmena;
+          result = sslszvsDto.dat_zmena;
           break;
         case "zmenu_prov":
-          result = dataRow.zmenu_prov;
+          result = sslszvsDto.zmenu_prov;
           break;
         case "zp_vyriz_txt":
-          result = dataRow.zp_vyriz_txt;
+          result = sslszvsDto.zp_vyriz_txt;
           break;
         case "priz_cj_only":
-          result = dataRow.priz_cj_only;
+          result = sslszvsDto.priz_cj_only;
           break;
         case "priz_vycet":
-          result = dataRow.priz_vycet;
+          result = sslszvsDto.priz_vycet;
           break;
         case "ico":
-          result = dataRow.ico;
+          result = sslszvsDto.ico;
           break;
         default:
           // Unlike SetValue, an unknown column name here is not wrapped and reaches the caller as
