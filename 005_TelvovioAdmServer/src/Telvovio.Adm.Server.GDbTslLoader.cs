@@ -41,10 +41,10 @@ namespace Telvovio.Adm.Server
 		}
 		private void DbSave(List<GTspServiceDTO> a_tsp_list, int? a_TSLSequenceNumber, int? a_TSLVersionIdentifier, DateTime? a_ListIssueDateTime, ref List<GSaveDataResult> a_action_result)
 		{
-			int num = 0;
+			int pocetOdCommitu = 0;
 			foreach (GTspServiceDTO current in a_tsp_list)
 			{
-				num++;
+				pocetOdCommitu++;
 				// Every status starts as accredited; only the ceased, revoked, withdrawn and
 				// deprecated statuses clear it, and any status not listed keeps it.
 				GWflcpakEnumShort gWflcpakEnumShort = GWflcpakEnumShort.neakreditovana;
@@ -88,12 +88,12 @@ namespace Telvovio.Adm.Server
 				}
 				// The note records the list's location, territory and sequence number for each
 				// certificate.
-				string text = string.Format("Načteno z {0} podle TSL-{1}, číslo {2}", current.TSLLocation, current.SchemeTerritory, current.TSLSequenceNumber);
-				string text2 = System.Convert.ToBase64String(current.X509CertificateContent);
+				string poznamka = string.Format("Načteno z {0} podle TSL-{1}, číslo {2}", current.TSLLocation, current.SchemeTerritory, current.TSLSequenceNumber);
+				string certBase64 = System.Convert.ToBase64String(current.X509CertificateContent);
 				GWflscau gWflscau = new GWflscau();
-				gWflscau.SetValueExt("file_content", new GString(text2));
+				gWflscau.SetValueExt("file_content", new GString(certBase64));
 				gWflscau.SetValueExt("typ_souboru_cert", new GString("CER"));
-				gWflscau.poznamka = (GString)text;
+				gWflscau.poznamka = (GString)poznamka;
 				gWflscau.priz_akr = (GInt16)gWflcpakEnumShort;
 				gWflscau.typ_cert = (GString)current.ServiceTypeIdentifier;
 				gWflscau.status = (GString)current.ServiceStatus;
@@ -105,21 +105,21 @@ namespace Telvovio.Adm.Server
 					// Commits every 50 attempted certificates to keep transactions small; the
 					// counter also counts certificates that failed, and the final commit writes
 					// the remainder.
-					if (num == 50)
+					if (pocetOdCommitu == 50)
 					{
 						this.Database.Commit();
-						num = 0;
+						pocetOdCommitu = 0;
 					}
 				}
 				catch (Exception ex)
 				{
-					X509Certificate2 x509Certificate = new X509Certificate2(System.Convert.FromBase64String(text2));
-					string text3 = x509Certificate.GetNameInfo(X509NameType.SimpleName, false) + " (" + x509Certificate.SerialNumber + ")";
-					a_action_result.Add(new GSaveDataResult(GSaveDataResultEnum.ErrorAction, text3, "CER"));
+					X509Certificate2 x509Certificate = new X509Certificate2(System.Convert.FromBase64String(certBase64));
+					string popisCert = x509Certificate.GetNameInfo(X509NameType.SimpleName, false) + " (" + x509Certificate.SerialNumber + ")";
+					a_action_result.Add(new GSaveDataResult(GSaveDataResultEnum.ErrorAction, popisCert, "CER"));
 					GLogEngineExtensions.Error(this.Log, ex, FormattableStringFactory.Create("{0}: {1}", new object[]
 					{
 						GResources.GetResourceText(33000372),
-						text3
+						popisCert
 					}));
 				}
 			}
