@@ -19,8 +19,8 @@ GTransakcniProtokol : GAppLogic, IGTransakcniProtokol, ELDENIAServerGenerator482
         public GString 
 Trans_Commit_Make()
 		{
-		    GGinsevn obj = new GGinsevn();
-		    obj.DbMake();
+		    GGinsevn ginsevn = new GGinsevn();
+		    ginsevn.DbMake();
 
             return new GString("OK");
 		}
