@@ -16,8 +16,7 @@ namespace Telvovio.Adm.Server
 		public List<GUctdrozOrjDto> Trans_GetData(params GFilter<FilterGAdeUctdrozOrj>[] filters)
 		{
 			List<GFilter<FilterGAdeUctdrozOrj>> list = new List<GFilter<FilterGAdeUctdrozOrj>>();
-			GFilter<FilterGAdeUctdrozOrj>[] array = filters;
-			foreach (GFilter<FilterGAdeUctdrozOrj> gFilter in array)
+			foreach (GFilter<FilterGAdeUctdrozOrj> gFilter in filters)
 			{
 				if (gFilter.FilterId != FilterGAdeUctdrozOrj.notEmptyTe0)
 				{
