@@ -322,10 +322,10 @@ namespace Telvovio.Adm.Server
 
       foreach (string v_name in Columns)    
       {   
-        IGDbType obj = GetValue( a_dto, v_name);
+        IGDbType v_value = GetValue( a_dto, v_name);
 
-        if (!(obj == null &&  a_not_null_object)) 
-          slovnik.Add(v_name, obj); 
+        if (!(v_value == null &&  a_not_null_object)) 
+          slovnik.Add(v_name, v_value); 
       }
      
       return slovnik;
