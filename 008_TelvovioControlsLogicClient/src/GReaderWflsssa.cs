@@ -118,12 +118,12 @@ namespace Telvovio.ControlsLogic.Client
 					if (!filtersShrinked.Any(f => f.FilterId == FilterWflsssa.ixs_ssa))
 					{
 						DataTable dt = new DataTable();
-						DataRow dataRow = dt.Rows.Add();
+						DataRow row = dt.Rows.Add();
 
 						foreach (KeyValuePair<string, IGDbType> item in UdajePrimarnihoDokladu)
 						{
 							DataColumn dc = dt.Columns.Add(item.Key, GDbType.GetBaseType(item.Value.GetType()));
-							dataRow[dc] = item.Value.DbValue;
+							row[dc] = item.Value.DbValue;
 						}
 
 						foreach (GWflsssaDataSet.SeznamRow r in data)
@@ -132,7 +132,7 @@ namespace Telvovio.ControlsLogic.Client
 							{
 								try
 								{
-									if (!new GDataFilter((string)r.podminka).RunFilter(dataRow))
+									if (!new GDataFilter((string)r.podminka).RunFilter(row))
 									{
 										++PocetNevyhovujiciPodmince;
 										r.Delete();
