@@ -420,9 +420,9 @@ namespace Telvovio.Adm.Server
             // Searches from the nearest ancestor upward and stops at the first prefix that exists
             // exactly once in this plan. Example: for Z2#Z2.1#Z2.1.1# the candidates are Z2#Z2.1#
             // and then Z2#. A code whose prefixes match nothing gets null.
-            for (int num = count; num >= 0; num--)
+            for (int i = count; i >= 0; i--)
             {
-                var spis_znak_nad_norm = spis_znak_norms[num];
+                var spis_znak_nad_norm = spis_znak_norms[i];
                 if (Database.DbSelectCount(21300836, $@"
                     SELECT Count(*)
 		              FROM vas.sslsspz
@@ -473,9 +473,9 @@ namespace Telvovio.Adm.Server
             var count = values.Length - 2;
             // Walks from the nearest prefix upward; count - 2 skips the code's own normalized
             // value, which is the last entry of spis_znak_norms.
-            for (int num = count; num >= 0; num--)
+            for (int i = count; i >= 0; i--)
             {
-                var spis_znak_nad_norm = spis_znak_norms[num];
+                var spis_znak_nad_norm = spis_znak_norms[i];
                 if (Database.DbSelectCount(21300841, $@"
                     SELECT Count(*)
 		              FROM vas.sslsspz
