@@ -263,7 +263,7 @@ namespace Telvovio.Adm.Server
         private void LogToTransakcniProtokol(GFilter<GTraProUdalostFilterEnum>[] filters)
         {
             List<GTransactionProtocolItem> m_data = new List<GTransactionProtocolItem>();
-            GString obj = "Gin.ginsevn.view.filter";
+            GString nazevPolozky = "Gin.ginsevn.view.filter";
             for (int i = 0; i < filters.Length; i++)
             {
                 // Category and instance filters can carry several values, and each value gets its
@@ -275,7 +275,7 @@ namespace Telvovio.Adm.Server
                         GString desc = this.Database.DbSelectGString("SQL_GAdmDataListFactory.Make_senam_ginsevn_full_ins_7"
                         , "SELECT ktg_evn_txt FROM vas.gincevn WHERE ktg_evn = :ktg_evn",
                         new { ktg_evn = value });
-                        m_data.Add(new GTransactionProtocolItem(obj, "Filter - Kategorie událostí:", value.ToString(), desc, 1, 1));
+                        m_data.Add(new GTransactionProtocolItem(nazevPolozky, "Filter - Kategorie událostí:", value.ToString(), desc, 1, 1));
                     }
                 }
                 else if (filters[i].FilterId == GTraProUdalostFilterEnum.IxsIns)
@@ -285,7 +285,7 @@ namespace Telvovio.Adm.Server
                         GString desc = this.Database.DbSelectGString("SQL_GAdmDataListFactory.Make_seznam_ginsevn_full_ins_9",
                         "SELECT nazev FROM vas.ginsins WHERE ixs_ins = :ixs_ins",
                         new { ixs_ins = value });
-                        m_data.Add(new GTransactionProtocolItem(obj, "Filter - událost instance:", value.ToString(), desc, 1, 1));
+                        m_data.Add(new GTransactionProtocolItem(nazevPolozky, "Filter - událost instance:", value.ToString(), desc, 1, 1));
                     }
                 }
                 else
@@ -391,7 +391,7 @@ namespace Telvovio.Adm.Server
                         default:
                             break;
                     }
-                    m_data.Add(new GTransactionProtocolItem(obj, hodnota, hodnotaFiltru, desc, 1, 1));
+                    m_data.Add(new GTransactionProtocolItem(nazevPolozky, hodnota, hodnotaFiltru, desc, 1, 1));
                 }
             }
 
