@@ -1,7 +1,7 @@
 namespace Telvovio.Adm.Server
 {
     /// <summary>
-    /// Message codes of the list builders of another generator (GAdmDataListFactory.7) that name
+    /// Message codes of the list builders of another generator (GAdmDataListFactory.SeznamyGinsskrWflsssk) that name
     /// them without their number. No source gives the numbers: these are our own block (33009201…),
     /// like ErrorCodes; no resource holds their texts.
     /// </summary>

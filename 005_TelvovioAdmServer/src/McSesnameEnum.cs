@@ -11,7 +11,7 @@ namespace Telvovio.Adm.Server
 
     /// <summary>
     /// Kind of a configuration group (vas.ginsusr.typ_usr): a function position's own group carries
-    /// the position's ixs_fun as ixs_usr and typ_usr 10 (the SELECTs of GAdmDataListFactory.21).
+    /// the position's ixs_fun as ixs_usr and typ_usr 10 (the SELECTs of GAdmDataListFactory.SeznamyGindevnSslstyp).
     /// </summary>
     public enum GGdotusrEnum : short
     {
