@@ -7,7 +7,7 @@ using Telvovio.General;
 namespace Telvovio.ControlsLogic.Interface
 {
     /// <summary>
-    /// Typed DataSet of the list ddpsden (table Ddpsden): the columns that Telvovio.ControlsLogic.Client.486 reads from its rows and filters on.
+    /// Typed DataSet of the list ddpsden (table Ddpsden): the columns that GReaderDdpsden reads from its rows and filters on.
     /// </summary>
     [Serializable]
     public class GDdpsdenDataSet : GDataSet

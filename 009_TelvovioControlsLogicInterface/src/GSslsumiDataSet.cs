@@ -7,7 +7,7 @@ using Telvovio.General;
 namespace Telvovio.ControlsLogic.Interface
 {
     /// <summary>
-    /// Typed DataSet of the list sslsumi (table Seznam): the columns that Telvovio.ControlsLogic.Client.2 reads from its rows and filters on.
+    /// Typed DataSet of the list sslsumi (table Seznam): the columns that GReaderSslsumi reads from its rows and filters on.
     /// </summary>
     [Serializable]
     public class GSslsumiDataSet : GDataSet
