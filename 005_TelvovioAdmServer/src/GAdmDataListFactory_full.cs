@@ -336,12 +336,12 @@ srvspla.nazev as ixp_den_txt,
                         // the raw code.
                         var key = element_ose.ToString().Trim();
 
-                        string text;
-                        if (element_ose_txt.TryGetValue(key, out text))
+                        string nazevElementu;
+                        if (element_ose_txt.TryGetValue(key, out nazevElementu))
                         {
                             // With a known code the text reads as code and name, for example "A12
                             // - Name"; with an unknown code only the trimmed code is shown.
-                            item.Add("element_ose_txt", $"{key} - {text}");
+                            item.Add("element_ose_txt", $"{key} - {nazevElementu}");
                         }
                         else
                         {
