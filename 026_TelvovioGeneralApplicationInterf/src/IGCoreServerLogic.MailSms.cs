@@ -7,7 +7,7 @@ using System.Security;
 namespace Telvovio.General.ApplicationInterface
 {
 	/// <summary>
-	/// Základní služby serveru aplikace: pošta, SMS a ladění Oracle (implementuje GCoreServerLogic.4.cs).
+	/// Základní služby serveru aplikace: pošta, SMS a ladění Oracle (implementuje GCoreServerLogic.MailSms.cs).
 	/// </summary>
 	public partial interface IGCoreServerLogic
 	{

@@ -7,7 +7,7 @@ using System.Security;
 namespace Telvovio.General.ApplicationInterface
 {
 	/// <summary>
-	/// Základní služby serveru aplikace: reaktivace a ověření e-mailu veřejného uživatele (implementuje GCoreServerLogic.3.cs).
+	/// Základní služby serveru aplikace: reaktivace a ověření e-mailu veřejného uživatele (implementuje GCoreServerLogic.PublicUsersApi.cs).
 	/// </summary>
 	public partial interface IGCoreServerLogic
 	{

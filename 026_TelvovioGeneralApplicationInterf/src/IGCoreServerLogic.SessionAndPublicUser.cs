@@ -7,7 +7,7 @@ using System.Security;
 namespace Telvovio.General.ApplicationInterface
 {
 	/// <summary>
-	/// Základní služby serveru aplikace: sezení, databázové spojení, veřejní uživatelé (implementuje GCoreServerLogic.2.cs).
+	/// Základní služby serveru aplikace: sezení, databázové spojení, veřejní uživatelé (implementuje GCoreServerLogic.SessionAndPublicUser.cs).
 	/// </summary>
 	public partial interface IGCoreServerLogic
 	{

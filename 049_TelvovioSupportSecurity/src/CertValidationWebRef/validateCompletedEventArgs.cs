@@ -1,6 +1,6 @@
 namespace Telvovio.Support.Security.CertValidationWebRef
 {
-	/// <remarks>The completion arguments of ValidationService.validateAsync (the part of the web reference that Reference.2.cs does not hold).</remarks>
+	/// <remarks>The completion arguments of ValidationService.validateAsync (the part of the web reference that validateCompletedEventHandler.cs does not hold).</remarks>
 	public partial class validateCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs
 	{
 		private object[] results;
