@@ -73,7 +73,7 @@ namespace Telvovio.Wfl.Server
     }
 
     /// <summary>
-    /// Kódy výjimek GWflSecurity (GWflSecurity.13) v pojmenování jiné generace: <c>GWflSecurity1Changeable</c>/<c>GWfl1Changeable</c>
+    /// Kódy výjimek GWflSecurity (GWflSecurity.ZadostOSchvaleniCertifikatu) v pojmenování jiné generace: <c>GWflSecurity1Changeable</c>/<c>GWfl1Changeable</c>
     /// jsou kódy výjimek, <c>ews_id</c> kódy jejich textů. Žádný soubor je neuvádí: zvoleny za <see cref="GExceptionsEnum"/>
     /// a za kódy textů <see cref="GMessageCode"/>.
     /// </summary>
