@@ -510,7 +510,7 @@ namespace Telvovio.Support.Security
 
 		/// <summary>
 		/// Reads every parameter through its property, one native call each. Fingerprints and
-		/// keyids appear as hex, and the rest as stored text.
+		/// keyids appear as hex, the passphrase only as whether it is set, and the rest as stored text.
 		/// </summary>
 		public string AllParamsString
 		{
@@ -566,7 +566,7 @@ namespace Telvovio.Support.Security
 					
 					"\n. . . . . . . . . . . . . . . .  " +
 					
-					"\nsecret_passphrase = " + secret_passphrase + 
+					"\nsecret_passphrase = " + !string.IsNullOrEmpty(secret_passphrase) + 
 
 					"\noptions = " + options + 
 					
