@@ -80,7 +80,8 @@ namespace Telvovio.Security.Service
       // The request comes from the registered IGHttpClientFactory rather than WebRequest.Create,
       // so that factory's settings apply to every CRL fetch.
       HttpWebRequest request = (HttpWebRequest)(WebRequest)GComponentCatalog.Mediate<IGHttpClientFactory>(false).CreateWebRequest(URI);
-      request.Credentials = CredentialCache.DefaultCredentials;
+      // A CRL is public and its host comes from the certificate, so no Windows credentials are offered to it.
+      request.Credentials = null;
       request.UserAgent = "GHTTPSupport";
       request.KeepAlive = true;
       request.Headers.Set("Pragma", "no-cache");

@@ -64,6 +64,36 @@ namespace Telvovio.Security.Service.Tests
             }
         }
 
+        /// <summary>The application server's request factory, keeping the last request it made.</summary>
+        private sealed class RecordingHttpClientFactory : IGHttpClientFactory
+        {
+            public WebRequest Last;
+            public WebRequest CreateWebRequest(string url, IGHttpProxyFactory proxyFactory = null) { return Last = GHttpClientFactory.Current.CreateWebRequest(url, proxyFactory); }
+            public System.Net.Http.HttpClient CreateHttpClient(string url) { return GHttpClientFactory.Current.CreateHttpClient(url); }
+            public System.Net.Http.HttpClient CreateHttpClient(string url, System.Security.Authentication.SslProtocols sslProtocols, ICredentials credentials) { return GHttpClientFactory.Current.CreateHttpClient(url, sslProtocols, credentials); }
+        }
+
+        // The CRL comes from the address the certificate names, so the service account's credentials are not offered to it.
+        [Fact]
+        public void Crl_DownloadedFromTheCertificatesAddress_WithoutCredentials()
+        {
+            using (LocalCa ca = new LocalCa("crlcred"))
+            {
+                ca.Crl = ca.MakeCrl(DateTime.UtcNow.AddHours(-1), null);
+                RecordingHttpClientFactory factory = new RecordingHttpClientFactory();
+                GComponentCatalog.ReplaceRegistration<IGHttpClientFactory>(factory);
+                try
+                {
+                    Assert.Equal(ca.Crl, new GCRLSupport().DownloadFile(ca.Url + "ca.crl", null));
+                    Assert.Null(factory.Last.Credentials);
+                }
+                finally
+                {
+                    GComponentCatalog.ReplaceRegistration<IGHttpClientFactory>(GHttpClientFactory.Current);
+                }
+            }
+        }
+
         [Fact]
         public void Crl_SignedByAnotherKey_IssuedBeforeSigning_OrNotServed_Refused()
         {
