@@ -144,7 +144,9 @@ namespace Telvovio.Security.Service
 		//Big file, Byte Block algorithm
 		public static void CryptFileByBlock(String in_file, String out_file, byte[] key, Boolean encrypt)
 		{
-			Byte[] input = new Byte[500000];
+			// an encrypted chunk carries one extra padding block
+			int blockSize = encrypt ? 500000 : 500016;
+			Byte[] input = new Byte[blockSize];
 			Byte[] output = new Byte[500000];
 			ulong IvNum = 0;
 			Byte[] IV = new Byte[16];
@@ -155,10 +157,10 @@ namespace Telvovio.Security.Service
 					Boolean iscycle = true;
 					while (iscycle)
 					{
-						int len = fsin.Read(input, 0, 500000);
+						int len = fsin.Read(input, 0, blockSize);
 						if (len == 0) break;
 						IncVector(ref IvNum, ref IV);
-						if (len < 500000)
+						if (len < blockSize)
 						{
 							Array.Resize(ref input, len);
 							iscycle = false;
