@@ -29,6 +29,8 @@ namespace Telvovio.Security.Service
         public string TslLocation;
         public string Territory;
         public string MimeType;
+        /// <summary>The certificates the pointing list gives for signing the list pointed to.</summary>
+        public List<System.Security.Cryptography.X509Certificates.X509Certificate2> SigningCertificates = new List<System.Security.Cryptography.X509Certificates.X509Certificate2>();
 
         public string FileExtension 
         { 

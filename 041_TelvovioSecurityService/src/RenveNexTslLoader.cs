@@ -103,6 +103,10 @@ namespace Telvovio.Security.Service
                 pointer.Territory = pointerNode.SelectSingleNode(string.Format(@"{0}:AdditionalInformation/{0}:OtherInformation/{0}:SchemeTerritory", GetMainPrefix(mngr)), mngr).InnerText;
                 pointer.TslLocation = pointerNode.SelectSingleNode(string.Format(@"{0}:TSLLocation", GetMainPrefix(mngr)), mngr).InnerText;
                 pointer.MimeType = pointerNode.SelectSingleNode(string.Format(@"{0}:AdditionalInformation/{0}:OtherInformation/{1}:MimeType", GetMainPrefix(mngr), GetAdditionalTypesPrefix(mngr)), mngr).InnerText;
+                foreach (XmlNode certNode in pointerNode.SelectNodes(string.Format(@"{0}:ServiceDigitalIdentities/{0}:ServiceDigitalIdentity/{0}:DigitalId/{0}:X509Certificate", GetMainPrefix(mngr)), mngr))
+                {
+                    pointer.SigningCertificates.Add(new X509Certificate2(Convert.FromBase64String(certNode.InnerText)));
+                }
 
                 return pointer;
             }
@@ -169,6 +173,14 @@ namespace Telvovio.Security.Service
             {
                 GTsl tsl = new GTsl();
                 XmlDocument doc = DownloadTsl(pointer, null);
+                // the list counts only when its signature verifies and its signer is one the EU list gives for it
+                GCertificate signer;
+                GSecServiceCommon.XmlSignMethodEnum signMethod;
+                if (!new GXmlSignature(Logger).Verify(doc, doc.DocumentElement["Signature", System.Security.Cryptography.Xml.SignedXml.XmlDsigNamespaceUrl], out signer, out signMethod)
+                    || !pointer.SigningCertificates.Exists(c => c.Thumbprint == signer.Thumbprint))
+                {
+                    throw new GException("The signature of the trusted list of " + pointer.Territory + " does not verify by the certificates of the EU list.");
+                }
                 XmlNamespaceManager mngr = GXmlWorker.CreateNamespaceManager(doc);
                 try
                 {
@@ -434,7 +446,7 @@ namespace Telvovio.Security.Service
                 Log("Downloading TSL for territory {0} from {1}", LogSeverity.Info, pointer.Territory, pointer.TslLocation);
                 X509Certificate2 serverCert;
                 byte[] tslRaw = DownloadTsl(pointer.TslLocation, out serverCert);
-                XmlDocument doc = new XmlDocument();
+                XmlDocument doc = new XmlDocument() { PreserveWhitespace = true };
                 if (certForVerify != null && serverCert.Thumbprint != certForVerify.Thumbprint)
                 {
                     throw new GException(29500025, 29550082, new object[] { });
