@@ -819,7 +819,7 @@ namespace Telvovio.Security.Service
         #region metody partu
 
         /// <summary>
-        /// validace certifikatu serveru - bez automaticke validace je certifikat prijat
+        /// validace certifikatu serveru - bez automaticke validace je certifikat prijat, jen kdyz vede retezem k duveryhodne korenove autorite
         /// </summary>
         private void httpcl_OnCertificateValidate(Object Sender,
             TElX509Certificate X509Certificate,
@@ -829,7 +829,9 @@ namespace Telvovio.Security.Service
             TElCustomSimpleSSLClient sslClient = Sender as TElCustomSimpleSSLClient;
             if (sslClient == null || !sslClient.AutoValidateCertificates)
             {
-                Validity = TSBCertificateValidity.cvOk;
+                System.Security.Cryptography.X509Certificates.X509Chain chain = new System.Security.Cryptography.X509Certificates.X509Chain();
+                chain.ChainPolicy.RevocationMode = System.Security.Cryptography.X509Certificates.X509RevocationMode.NoCheck;
+                Validity = chain.Build(new System.Security.Cryptography.X509Certificates.X509Certificate2(X509Certificate.CertificateBinary)) ? TSBCertificateValidity.cvOk : TSBCertificateValidity.cvInvalid;
             }
         }
 

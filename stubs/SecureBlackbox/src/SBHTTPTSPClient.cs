@@ -304,7 +304,8 @@ namespace SBHTTPSClient
                 int reason = 0;
                 OnCertificateValidate(this, cert, ref validity, ref reason);
             }
-            return validity == TSBCertificateValidity.cvOk || !AutoValidateCertificates;
+            // without the automatic validation the handler's answer decides
+            return validity == TSBCertificateValidity.cvOk || !AutoValidateCertificates && OnCertificateValidate == null;
         }
     }
 }
