@@ -41,6 +41,8 @@ namespace Telvovio.General.ApplicationClient
         private const string m_csXrgPrefix = "xrg-";
         private const string m_csAut03 = "aut03";
         private const string m_csAut03SoapAction = "http://tempuri.org/Ws-info";
+        // the process's certificate callback is swapped for the time of one wake-up at a time
+        private static readonly object m_oCallbackLock = new object();
 
         private static Assembly ThisAssembly
         {
@@ -135,6 +137,7 @@ namespace Telvovio.General.ApplicationClient
         /// <param name="failIfTimeout">when timeout is thrown, ...if true timeout exception is thrown, otherwise is not</param>
         public void WakeUp(string url, string user, string password, string securityType, int timeout, bool failIfTimeout)
         {
+            System.Threading.Monitor.Enter(m_oCallbackLock);
             RemoteCertificateValidationCallback callback = ServicePointManager.ServerCertificateValidationCallback;
             try
             {
@@ -185,6 +188,7 @@ namespace Telvovio.General.ApplicationClient
             finally
             {
                 ServicePointManager.ServerCertificateValidationCallback = callback;
+                System.Threading.Monitor.Exit(m_oCallbackLock);
             }
         }
         /// <summary>
