@@ -84,7 +84,7 @@ namespace Telvovio.Calletix.NativeClient
             return t.Result;
         }
 
-        private static bool IsInTempDirectory(string fileName)
+        internal static bool IsInTempDirectory(string fileName)
         {
             var tempFolder = GTempFiles.GetTempDirectory();
             string basePath;

@@ -117,7 +117,8 @@ namespace Telvovio.Calletix.NativeClient
                     }
                 }
                 
-                if (string.IsNullOrEmpty(savePath) || !Directory.Exists(Path.GetDirectoryName(savePath)))
+                if (string.IsNullOrEmpty(savePath) || !Directory.Exists(Path.GetDirectoryName(savePath))
+                    || !GCommandManager.IsInTempDirectory(savePath))
                 {
                     // * generate new filename
                     fName = GenerateFileName(savePath);
