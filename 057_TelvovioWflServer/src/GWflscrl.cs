@@ -389,6 +389,13 @@ namespace Telvovio.Wfl.Server {
 							throw new GException(29500892, 29550369);
 						}
 
+						// The CRL counts as the authority's only when its signature checks against
+						// the authority's certificate; the native CRL of a deserialized one is loaded first.
+						crl.GetSbbCrl();
+						if (!crl.VerifyCrl(locIssuerInfo, out _, out _)) {
+							throw new GException(29500742, 29550274);
+						}
+
 						GString locAuthority;
 						m_Log.Log(this, "JeMeziDuveryhodnymiCertAutoritami");
 						new GWflscer().JeMeziDuveryhodnymiCertAutoritami(locIssuerInfo.Thumbprint, true, out locAuthority, false);
