@@ -89,17 +89,18 @@ namespace Telvovio.Wfl.Server
                     {
                         var sigInfo = pdfSignatureSupport.GetPdfSgnInfo(souborZadosti);
                         Dictionary<int, GPdfSign> SignaturesList = sigInfo.Signatures;
-                        if (SignaturesList.Count > 0)
+                        if (SignaturesList.Count > 0 && SignaturesList[SignaturesList.Count - 1].Valid)
                         {
                             GCertificateChain chain = GCertificateChain.Load(
                                 SignaturesList[SignaturesList.Count - 1].Certificates.Values.ToArray(), null);
-                            signerCertBytes = chain.SigningCert.RawData;
+                            if (GCertStore.TrimTPrint(chain.SigningCert.Thumbprint) == GCertStore.TrimTPrint(otiskCertifikatu))
+                                signerCertBytes = chain.SigningCert.RawData;
                         }
                     }
 
-                    // Reached when the PDF carries no signature at all, so an unsigned file passed
-                    // with isSigned set is rejected here instead of being registered without a
-                    // certificate.
+                    // Reached when the PDF carries no valid signature made with the certificate of
+                    // the given thumbprint, so such a file passed with isSigned set is rejected here
+                    // instead of registering another certificate or none.
                     if (signerCertBytes == null)
                     {
                         throw new GNonFatalException((int) GWflSecurity1Changeable.wflsec_error_cert_from_signature,
