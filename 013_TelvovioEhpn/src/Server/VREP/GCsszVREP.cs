@@ -203,6 +203,9 @@ namespace Telvovio.Ehpn.Server.VREP
                     System.Net.WebClient wc = new System.Net.WebClient();
                     bTemp = wc.DownloadData(VrepSubmitEncCert);
                     cert = new X509Certificate2(bTemp);
+                    // stazeny certifikat musi mit platny retezec k duveryhodne autorite
+                    if (!cert.Verify())
+                        throw new CryptographicException("Certificate chain is not valid: " + VrepSubmitEncCert);
                 }
                 catch (Exception ex)
                 {
