@@ -1,10 +1,12 @@
 using Telvovio.App.Core;
 using Newtonsoft.Json;
+using Newtonsoft.Json.Serialization;
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Data;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Security;
 using System.Xml.Serialization;
@@ -21,6 +23,7 @@ namespace Telvovio.General.ApplicationInterface
 	    {
 		    serializer = new JsonSerializer();
 		    serializer.TypeNameHandling = TypeNameHandling.All;
+		    serializer.SerializationBinder = new GMessageBinder();
 		    serializer.NullValueHandling = NullValueHandling.Ignore;
 	    }
 
@@ -47,6 +50,39 @@ namespace Telvovio.General.ApplicationInterface
 		    serializer.Serialize(jsonWriter, message);
 		    jsonWriter.Flush();
 		    streamWriter.Flush();
+	    }
+
+	    /// <summary>
+	    /// A "$type" of a message names only the project's own types, or the framework's values,
+	    /// collections, data sets and exceptions that the messages carry.
+	    /// </summary>
+	    private class GMessageBinder : DefaultSerializationBinder
+	    {
+		    public override Type BindToType(string assemblyName, string typeName)
+		    {
+			    Type type = base.BindToType(assemblyName, typeName);
+			    if (!IsMessageType(type))
+			    {
+				    throw new JsonSerializationException("Type " + type.FullName + " is not carried by a message");
+			    }
+			    return type;
+		    }
+
+		    private static bool IsMessageType(Type type)
+		    {
+			    if (type.IsArray)
+			    {
+				    return IsMessageType(type.GetElementType());
+			    }
+			    if (type.IsGenericType && !type.GetGenericArguments().All(IsMessageType))
+			    {
+				    return false;
+			    }
+			    return type.Assembly.GetName().Name.StartsWith("Telvovio") || type.IsValueType
+				    || type == typeof(Object) || type == typeof(String) || type == typeof(Type)
+				    || (type.Namespace ?? String.Empty).StartsWith("System.Collections")
+				    || typeof(Exception).IsAssignableFrom(type) || typeof(DataSet).IsAssignableFrom(type) || typeof(DataTable).IsAssignableFrom(type);
+		    }
 	    }
 
 	    public class GJsonReader : JsonTextReader
