@@ -1,6 +1,8 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using Telvovio.App.Core;
 using Telvovio.App.Server;
 using Telvovio.General;
 using Xunit;
@@ -47,6 +49,47 @@ namespace Telvovio.App.Server.Tests
             Assert.Null(m_runtime.LoadProfile(new GString("NONE")));
             IGOAuthProfile bad = m_runtime.LoadProfile(new GString("BAD"));
             Assert.Throws<NotImplementedException>(() => bad.Flow);
+        }
+    }
+
+    [Collection("Application of the domain")]
+    public class OAuthApgHandlerTests
+    {
+        private sealed class Adapter : IGHttpContextAdapter
+        {
+            public readonly Dictionary<string, string> Query = new Dictionary<string, string>();
+            public bool IsAuthenticated => true;
+            public string RequestMethod => "GET";
+            public IEnumerable<string> GetRequestQuery(string name) => Query.TryGetValue(name, out string v) ? new[] { v } : new string[0];
+            public Stream GetInputStream() => Stream.Null;
+            public string GetRequestHeader(string header) => null;
+            public IEnumerable<string> GetRequestHeaderValues(string header) => null;
+            public void SetResponseHeader(string header, string value) { }
+            public string GetMetadata(HttpMetadata httpMetadata) =>
+                httpMetadata == HttpMetadata.RequestUrl ? "http://apg.local/apg/secured/OAuth.aspx" : httpMetadata == HttpMetadata.IsAuthenticated ? "True" : "eva";
+            public void WriteResponseWithContentType(string contentType, byte[] binaryResponse, params AdapterOption[] options) { }
+            public void WriteResponseWithStreams(InvokeMethodOutput invokeMethodOutput, GTransportStreams streams, params AdapterOption[] options) { }
+        }
+
+        private static string Authorize(string redirectUri)
+        {
+            GApplicationLoader.RegisterAndStart<GApgApplication>(new Dictionary<string, string> { { "APPLICATION_NAME", "TEST" } }, null, true);
+            var adapter = new Adapter();
+            adapter.Query["client_id"] = OAuthApgHandler.GWAAPG05_PREFIX + "GUI";
+            adapter.Query["scope"] = OAuthApgHandler.TestScope;
+            adapter.Query["state"] = "s1";
+            adapter.Query["redirect_uri"] = redirectUri;
+            string redirected = null;
+            GAppServerAbstractHandler.ProcessRequest(new OAuthApgHandler(adapter, url => redirected = url, Uri.EscapeDataString, id => redirected = "error"));
+            return redirected;
+        }
+
+        [Fact]
+        public void InternalLoginCodeGoesOnlyToAnAddressOfThisServer()
+        {
+            Assert.StartsWith("http://apg.local/apg/OAuthTest.aspx?state=s1&code=", Authorize("http://apg.local/apg"));
+            Assert.StartsWith("https://APG.local/apg/OAuthTest.aspx?state=s1&code=", Authorize("https://APG.local/apg"));
+            Assert.Equal("error", Authorize("http://other.example/apg"));
         }
     }
 }
