@@ -107,10 +107,9 @@ namespace Telvovio.Eko.Server
             }
 
             this.Add(string.Format(
-@"(({0}={2} AND {1}>={4}) OR ({0}>{2} AND {0}<{3}) OR ({0}={3} AND {1}<={5}))"
-                , col1, col2
-                , v1_0.ToString(), v1_1.ToString()
-                , v2_0.ToString(), v2_1.ToString()));
+@"(({0}=? AND {1}>=?) OR ({0}>? AND {0}<?) OR ({0}=? AND {1}<=?))"
+                , col1, col2)
+                , v1_0, v2_0, v1_0, v1_1, v1_1, v2_1);
 
 
         }
@@ -140,11 +139,9 @@ namespace Telvovio.Eko.Server
             }
 
             this.Add(string.Format(
-@"(({0}={3} AND {1}={5} AND {2}>={7}) OR ({0}={3} AND {1}>{5}) OR ({0}>{3} AND {0}<{4}) OR ({0}={4} AND {1}<{6}) OR ({0}={4} AND {1}={6} AND {2}<={8}))"
-                , col1, col2, col3
-                , v1_0.ToString(), v1_1.ToString()
-                , v2_0.ToString(), v2_1.ToString()
-                , v3_0.ToString(), v3_1.ToString()));
+@"(({0}=? AND {1}=? AND {2}>=?) OR ({0}=? AND {1}>?) OR ({0}>? AND {0}<?) OR ({0}=? AND {1}<?) OR ({0}=? AND {1}=? AND {2}<=?))"
+                , col1, col2, col3)
+                , v1_0, v2_0, v3_0, v1_0, v2_0, v1_0, v1_1, v1_1, v2_1, v1_1, v2_1, v3_1);
 
         }
 

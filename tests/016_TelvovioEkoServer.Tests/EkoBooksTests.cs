@@ -696,5 +696,25 @@ namespace Telvovio.Eko.Server.Tests
             Assert.Equal(InitialSequenceResult.Success, new GEkoBookInitStep().Execute(context).Code);
             Assert.Equal("DEN000000005", parameters["ixp_den"]);
         }
+
+        /// <summary>GUctWhereBuilder: an interval over two or three columns whose first bounds differ takes text bounds as
+        /// values: the rows from the first to the last key are found.</summary>
+        [Fact]
+        public void IntervalOverSeveralColumnsTakesTextBoundsAsValues()
+        {
+            Func<GUctWhereBuilder, string[]> books = where =>
+            {
+                DataTable rows = new DataTable();
+                m_db.SQL.FillDataTable(rows, "SELECT ixp_den FROM vas.ekosden WHERE " + where.WhereQM + " ORDER BY ixp_den", where.WhereValues);
+                return rows.Rows.Cast<DataRow>().Select(r => r[0].ToString().Trim()).ToArray();
+            };
+            GUctWhereBuilder two = new GUctWhereBuilder();
+            two.AddInterval2("ico", "rok", (GString)"00012345", (GString)"99999999", (GInt16)2026, (GInt16)2026);
+            GUctWhereBuilder three = new GUctWhereBuilder();
+            three.AddInterval3("ico", "rok", "nazev", (GString)"00012345", (GString)"99999999", (GInt16)2026, (GInt16)2026, (GString)"Faktury prijate", (GString)"Cizi kniha");
+
+            Assert.Equal(new[] { "DEN000000001", "DEN000000002", "DEN000000004" }, books(two));
+            Assert.Equal(new[] { "DEN000000001", "DEN000000004" }, books(three));
+        }
     }
 }
