@@ -300,7 +300,7 @@ using ApplicationInterface = Telvovio.General.ApplicationInterface;
                     case Telvovio.ControlsLogic.Interface.FilterSslstyp.NadIxp:
                         if ((!gFilter.IsEmpty) && (gFilter.OperatorValueList.Length == 1) && (gFilter.Value is GString))
                         {
-                            vazbaIxsNad = Database.DbSelectGStringFs(21000022, $"SELECT ixs_typ FROM vas.wflspid WHERE ixp={gFilter.Value}");
+                            vazbaIxsNad = Database.DbSelectGStringFs(21000022, $"SELECT ixs_typ FROM vas.wflspid WHERE ixp={gFilter.Value}") ?? GString.Null;
                         }
                         where.Enabled = false;
                         break;
@@ -314,7 +314,7 @@ using ApplicationInterface = Telvovio.General.ApplicationInterface;
                     case Telvovio.ControlsLogic.Interface.FilterSslstyp.PodIxp:
                         if ((!gFilter.IsEmpty) && (gFilter.OperatorValueList.Length == 1) && (gFilter.Value is GString))
                         {
-                            vazbaIxsPod = Database.DbSelectGStringFs(21000023, $"SELECT ixs_typ FROM vas.wflspid WHERE ixp={gFilter.Value}");
+                            vazbaIxsPod = Database.DbSelectGStringFs(21000023, $"SELECT ixs_typ FROM vas.wflspid WHERE ixp={gFilter.Value}") ?? GString.Null;
                         }
                         where.Enabled = false;
                         break;

@@ -83,5 +83,19 @@ namespace Telvovio.ControlsLogic.Server.Tests
 
             Assert.Equal(new[] { "DEN1:0", "DEN2:0" }, rows.Rows.Cast<DataRow>().Select(r => r["sslden"].ToString().Trim() + ":" + r["user_allowed"]).ToArray());
         }
+
+        [Fact]
+        public void AgendaTypesForADocumentNotInTheRegisterAreListedWithoutTheLink()
+        {
+            Sql("CREATE TABLE vas.wflspid (ixp VARCHAR(12), ixs_typ VARCHAR(12))",
+                "CREATE TABLE vas.sslstyp (ixs_typ VARCHAR(12), nazev VARCHAR(100), cs_nazev VARCHAR(100), ktg_typ SMALLINT, st_utaj_id SMALLINT, lhuta_vyr SMALLINT, s_gen_cj SMALLINT, aktivita SMALLINT, popis VARCHAR(254), spis_pl VARCHAR(20), spis_znak VARCHAR(20), zakon_duvod_gdpr VARCHAR(254), ixs_frm_gform VARCHAR(12), ixp_sablony VARCHAR(12), ixs_fsk VARCHAR(12), id_ext_alt VARCHAR(50), ixs_skr VARCHAR(12), priz_rsp SMALLINT)",
+                "CREATE TABLE vas.gincstu (st_utaj_id SMALLINT, st_utaj_id_txt VARCHAR(50))", "CREATE TABLE vas.ginckat (ktg_typ SMALLINT, ktg_typ_txt VARCHAR(50), priz_dd SMALLINT)",
+                "CREATE TABLE vas.szrvagt (ixs_typ VARCHAR(12))", "CREATE TABLE vas.ginsskr (ixs_skr VARCHAR(12), skar_znak VARCHAR(5), skar_lhuta SMALLINT, ixs_spu VARCHAR(12))",
+                "CREATE TABLE vas.ginsspu (ixs_spu VARCHAR(12), nazev VARCHAR(100), ktg_spu SMALLINT)",
+                "INSERT INTO vas.sslstyp (ixs_typ, nazev, cs_nazev, aktivita) VALUES ('TYP1', 'Stiznosti', 'STIZNOSTI', 100)");
+
+            DataRow row = Assert.Single(m_session.Server<IGSslstyp>().GetData(new[] { new GFilter<FilterSslstyp>(FilterSslstyp.NadIxp, new GString("NEULOZENY01")) }).Rows.Cast<DataRow>());
+            Assert.Equal("TYP1", row["ixs_typ"].ToString().Trim());
+        }
     }
 }
