@@ -53,7 +53,10 @@ namespace Telvovio.Ids2.WsProxy
                     {
                         Logger.Info("Zavolána výkonná část aplikační logiky.");
                         var proxyOut = getProxyForCRL();
-                        baOut = polisP.DownloadFile(CRLLocation, proxyOut);
+                        using (Security.Service.GCRL crl = polisP.DownloadCrl(CRLLocation, proxyOut))
+                        {
+                            baOut = crl?.Content;
+                        }
                     }
                 }
                 else
