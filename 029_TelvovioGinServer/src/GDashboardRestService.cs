@@ -32,9 +32,10 @@ namespace Telvovio.Gin.Server
                     {
                         var sections = rq.Data.section.Split('.');
                         var jObject = JsonConvert.DeserializeObject<JObject>(response.Content.ReadAsStringAsync().Result);
+                        val = jObject;
                         foreach(string section in sections)
                         {
-                            val = val == null ? jObject[section] : val[section];
+                            val = val?[section];
                         };
                     }
                     else

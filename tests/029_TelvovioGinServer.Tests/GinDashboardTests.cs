@@ -1,3 +1,6 @@
+using System.Net;
+using System.Text;
+using System.Threading.Tasks;
 using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
 using Telvovio.Gin.Interface;
@@ -8,7 +11,8 @@ namespace Telvovio.Gin.Server.Tests
 {
 	/// <summary>
 	/// Dashboard view templates through 028's IGDashboardViewTemplate on the SQLite database made from
-	/// site/db/gin.sql: provider and widget are stored as codes and read back by name.
+	/// site/db/gin.sql: provider and widget are stored as codes and read back by name; a REST view's data
+	/// through IGDashboardRest from a local service.
 	/// </summary>
 	[Collection("NLog")]
 	public class GinDashboardTests
@@ -30,6 +34,30 @@ namespace Telvovio.Gin.Server.Tests
 				GDashboardViewTemplateDto article = templates.Read(new GServiceReadRequest<GDashboardViewTemplateDto>(new GDashboardViewTemplateDto { templateId = (GString)"0000PH000002" })).Data;
 				Assert.Equal("article", (string)article.provider);
 				Assert.Equal("article", (string)article.widgetType);
+			}
+		}
+
+		[Fact]
+		public void ARestViewSectionWhoseFirstPartIsMissing_GivesNothing_NotAValueOfTheSameNameAtTheTop()
+		{
+			string url = "http://127.0.0.1:" + StandInProcess.FreePort() + "/podani/";
+			using (HttpListener listener = new HttpListener())
+			using (ModuleSession s = new ModuleSession("gin.sql"))
+			{
+				listener.Prefixes.Add(url);
+				listener.Start();
+				Task.Run(() =>
+				{
+					HttpListenerContext context = listener.GetContext();
+					byte[] json = Encoding.UTF8.GetBytes("{\"pocet\": 5}");
+					context.Response.ContentType = "application/json";
+					context.Response.OutputStream.Write(json, 0, json.Length);
+					context.Response.Close();
+				});
+
+				GDashboardRestDto rest = s.Server<IGDashboardRest>().Read(new GServiceReadRequest<GDashboardRestDto>(new GDashboardRestDto { url = url, section = "souhrn.pocet" })).Data;
+
+				Assert.Null(rest.jsonObject);
 			}
 		}
 	}
