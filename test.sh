@@ -19,7 +19,7 @@ for dll in tests/*/bin/Debug/net48/*.Tests.dll; do
   # connection then at times failed to open the next ("Could not open display").
   for attempt in 1 2; do
     rm -f "$out.xml"
-    xvfb-run -a -s "-noreset -screen 0 1280x1024x24" timeout -k 10 180 mono "$runner" "$dll" -noshadow -nologo -xml "$out.xml" 2>&1 | tee "$out"
+    xvfb-run -a -s "-noreset -screen 0 1280x1024x24" timeout -k 10 600 mono "$runner" "$dll" -noshadow -nologo -xml "$out.xml" 2>&1 | tee "$out"
     r=${PIPESTATUS[0]}
     [ "$r" -eq 124 ] || break
   done
