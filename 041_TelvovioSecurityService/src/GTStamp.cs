@@ -829,9 +829,10 @@ namespace Telvovio.Security.Service
             TElCustomSimpleSSLClient sslClient = Sender as TElCustomSimpleSSLClient;
             if (sslClient == null || !sslClient.AutoValidateCertificates)
             {
-                System.Security.Cryptography.X509Certificates.X509Chain chain = new System.Security.Cryptography.X509Certificates.X509Chain();
-                chain.ChainPolicy.RevocationMode = System.Security.Cryptography.X509Certificates.X509RevocationMode.NoCheck;
-                Validity = chain.Build(new System.Security.Cryptography.X509Certificates.X509Certificate2(X509Certificate.CertificateBinary)) ? TSBCertificateValidity.cvOk : TSBCertificateValidity.cvInvalid;
+                string statusText;
+                Validity = new GCertValidator().Verify(new GCertificate(X509Certificate.CertificateBinary), DateTime.Now,
+                    System.Security.Cryptography.X509Certificates.X509RevocationFlag.ExcludeRoot, System.Security.Cryptography.X509Certificates.X509RevocationMode.NoCheck, out statusText)
+                    ? TSBCertificateValidity.cvOk : TSBCertificateValidity.cvInvalid;
             }
         }
 
