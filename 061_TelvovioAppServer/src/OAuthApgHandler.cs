@@ -139,8 +139,8 @@ namespace Telvovio.App.Server
             string scope = adapter.GetRequestQuery("scope").First();
             string state = adapter.GetRequestQuery("state").First();
             string redirect_uri = adapter.GetRequestQuery("redirect_uri").First();
-            if (!Uri.TryCreate(new Uri(adapter.GetMetadata(HttpMetadata.RequestUrl)), redirect_uri, out Uri target)
-                || !string.Equals(target.Host, new Uri(adapter.GetMetadata(HttpMetadata.RequestUrl)).Host, StringComparison.OrdinalIgnoreCase))
+            Uri requestUrl = new Uri(adapter.GetMetadata(HttpMetadata.RequestUrl));
+            if (!Uri.TryCreate(requestUrl, redirect_uri, out Uri target) || !string.Equals(target.Host, requestUrl.Host, StringComparison.OrdinalIgnoreCase))
             {
                 this.OnError.Invoke(this.RequestID);
                 return;
