@@ -14,6 +14,7 @@ namespace Telvovio.App.Server.Tests
     /// created the pool with, and the Eko parameters that the initial sequence gives it. It logs in as the profile's DBA
     /// (a user's login is sp_login12, which SQLite cannot hold), so its login names no user or function place.
     /// </summary>
+    [Collection(GStartedSite.Collection)]
     public class ClientOverSiteTests : IClassFixture<GStartedSite>
     {
         private readonly GStartedSite m_Site;

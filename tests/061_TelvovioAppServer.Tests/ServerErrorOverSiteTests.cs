@@ -12,6 +12,7 @@ namespace Telvovio.App.Server.Tests
     /// Errors over the site as a client meets them: a server class's error, and a module application the site
     /// does not serve.
     /// </summary>
+    [Collection(GStartedSite.Collection)]
     public class ServerErrorOverSiteTests : IClassFixture<GStartedSite>
     {
         private readonly GStartedSite m_Site;

@@ -16,6 +16,7 @@ namespace Telvovio.App.Server.Tests
     /// are written into the laid-out site's database before the site's first call (a session's server keeps its
     /// transaction open, so each class has a site of its own).
     /// </summary>
+    [Collection(GStartedSite.Collection)]
     public class SiteSchemaCurrencyTests : IClassFixture<GStartedSite>
     {
         private readonly GStartedSite m_Site;
@@ -36,6 +37,7 @@ namespace Telvovio.App.Server.Tests
         }
     }
 
+    [Collection(GStartedSite.Collection)]
     public class SiteSchemaDeputyAndStorageTests : IClassFixture<GStartedSite>
     {
         private readonly GStartedSite m_Site;

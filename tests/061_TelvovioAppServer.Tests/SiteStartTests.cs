@@ -19,6 +19,12 @@ namespace Telvovio.App.Server.Tests
     /// </summary>
     public sealed class GStartedSite : IDisposable
     {
+        /// <summary>
+        /// The client keeps one user process per application domain (GUserProcess.Current, through which the initial
+        /// sequence's steps call), so the classes that open processes on a site run one after another.
+        /// </summary>
+        public const string Collection = "User process of the domain";
+
         private readonly string m_Dir = Path.Combine(Path.GetTempPath(), "site-" + Guid.NewGuid().ToString("N"));
         private readonly Process m_Host;
         public readonly string Profile = "SITE" + Guid.NewGuid().ToString("N").Substring(0, 8).ToUpperInvariant();
@@ -42,13 +48,21 @@ namespace Telvovio.App.Server.Tests
                 Assert.True(p.WaitForExit(120000));
                 Assert.Equal(0, p.ExitCode);
             }
-            int port = StandInProcess.FreePort();
             string host = Path.Combine(Path.GetDirectoryName(typeof(GStartedSite).Assembly.Location), "IisSiteHost.exe");
-            start = new ProcessStartInfo("mono", $"\"{host}\" --root \"{site}\" --port {port}") { UseShellExecute = false, RedirectStandardOutput = true };
-            start.EnvironmentVariables["MONO_REGISTRY_PATH"] = registry;
-            m_Host = Process.Start(start);
-            Assert.StartsWith("Serving", m_Host.StandardOutput.ReadLine());
-            Url = $"http://127.0.0.1:{port}/apg.ashx#Telvovio";
+            for (int attempt = 1; ; attempt++)
+            {
+                int port = StandInProcess.FreePort();
+                start = new ProcessStartInfo("mono", $"\"{host}\" --root \"{site}\" --port {port}") { UseShellExecute = false, RedirectStandardOutput = true };
+                start.EnvironmentVariables["MONO_REGISTRY_PATH"] = registry;
+                m_Host = Process.Start(start);
+                string banner = m_Host.StandardOutput.ReadLine();
+                // Another process may take the port before the host listens on it: that host ends, and another port is tried.
+                if (banner == null && attempt < 3)
+                    continue;
+                Assert.StartsWith("Serving", banner);
+                Url = $"http://127.0.0.1:{port}/apg.ashx#Telvovio";
+                break;
+            }
         }
 
         /// <summary>Runs statements on the profile's database through 045 (schema "vas" attached), before the site's first call.</summary>
@@ -97,6 +111,7 @@ namespace Telvovio.App.Server.Tests
         }
     }
 
+    [Collection(GStartedSite.Collection)]
     public class SiteStartTests : IClassFixture<GStartedSite>
     {
         private readonly GStartedSite m_Site;

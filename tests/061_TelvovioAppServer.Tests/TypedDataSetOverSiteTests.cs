@@ -10,6 +10,7 @@ namespace Telvovio.App.Server.Tests
     /// A typed DataSet that a module server returns crosses to the client: 003 GBudovy.DetailBudovy over HTTP through the
     /// site (004 IGBudovy → 005 GBudovy, vas.ginsbud) comes back as GGinsbudDataSet with its typed table and rows.
     /// </summary>
+    [Collection(GStartedSite.Collection)]
     public class TypedDataSetOverSiteTests : IClassFixture<GStartedSite>
     {
         private readonly GStartedSite m_Site;
