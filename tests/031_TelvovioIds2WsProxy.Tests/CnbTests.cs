@@ -48,6 +48,7 @@ namespace Telvovio.Ids2.WsProxy.Tests
         public void Dispose()
         {
             HttpContext.Current = null;
+            MonoWebConfiguration.ForgetRequestPaths();
             GComponentCatalog.Unregister<IAibPlatformProvider>();
             m_Listener.Close();
             try { Directory.Delete(m_LogFolder, true); } catch (IOException) { }

@@ -138,6 +138,10 @@ namespace Telvovio.Ids2.WsProxy.Tests
             store.Remove(m_AdisCert);
             store.Close();
             Directory.Delete(m_VrepDir, true);
+            // Mono's WCF opens the gateway's client channel (the TransactionChannelFactory of its binding) in a transaction
+            // scope that it leaves open on the calling thread; a SQLite connection that a later class opens on this thread
+            // would enlist in it and fail its own BEGIN
+            System.Transactions.Transaction.Current = null;
         }
 
         private static T Service<T>(T service, string method, string logonUserName) where T : IGConfigurable

@@ -62,6 +62,7 @@ namespace Telvovio.Ids2.WsProxy.Tests
         public void Dispose()
         {
             HttpContext.Current = null;
+            MonoWebConfiguration.ForgetRequestPaths();
             AibManagerNET48.IsRunning = false;
             m_Shutdown.Cancel();
             GComponentCatalog.Unregister<IAibPlatformProvider>();

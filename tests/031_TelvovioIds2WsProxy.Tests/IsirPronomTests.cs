@@ -89,6 +89,7 @@ namespace Telvovio.Ids2.WsProxy.Tests
         public void Dispose()
         {
             HttpContext.Current = null;
+            MonoWebConfiguration.ForgetRequestPaths();
             GComponentCatalog.Unregister<IAibPlatformProvider>();
             foreach (Process p in new[] { m_Isir, m_Pronom })
             {
