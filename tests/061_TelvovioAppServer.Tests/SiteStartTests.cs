@@ -58,7 +58,10 @@ namespace Telvovio.App.Server.Tests
                 string banner = m_Host.StandardOutput.ReadLine();
                 // Another process may take the port before the host listens on it: that host ends, and another port is tried.
                 if (banner == null && attempt < 3)
+                {
+                    m_Host.Dispose();
                     continue;
+                }
                 Assert.StartsWith("Serving", banner);
                 Url = $"http://127.0.0.1:{port}/apg.ashx#Telvovio";
                 break;
