@@ -170,8 +170,13 @@ namespace Telvovio.Support.Security
                 signedXml.LoadXml(element);
                 if (cert == null)
                 {
-                    //jen ovìøíme, že ve shodì jsou zadané a zapodepsané uzly
-                    if (signedXml.CheckSignature() == false) return false;
+                    //ověříme podpis certifikátem vloženým do podpisu i s řetězcem k důvěryhodné autoritě
+                    bool valid = false;
+                    foreach (KeyInfoClause clause in signedXml.KeyInfo)
+                        if ((clause is KeyInfoX509Data) && (((KeyInfoX509Data)clause).Certificates != null))
+                            foreach (X509Certificate2 signer in ((KeyInfoX509Data)clause).Certificates)
+                                valid = valid || signedXml.CheckSignature(signer, false);
+                    if (valid == false) return false;
                 }
                 else
                 {
@@ -204,8 +209,13 @@ namespace Telvovio.Support.Security
             signedXml.LoadXml(node);
             if (cert == null)
             {
-                //jen ovìøíme, že ve shodì jsou zadané a zapodepsané uzly
-                if (signedXml.CheckSignature() == false) return false;
+                //ověříme podpis certifikátem vloženým do podpisu i s řetězcem k důvěryhodné autoritě
+                bool valid = false;
+                foreach (KeyInfoClause clause in signedXml.KeyInfo)
+                    if ((clause is KeyInfoX509Data) && (((KeyInfoX509Data)clause).Certificates != null))
+                        foreach (X509Certificate2 signer in ((KeyInfoX509Data)clause).Certificates)
+                            valid = valid || signedXml.CheckSignature(signer, false);
+                if (valid == false) return false;
             }
             else
             {

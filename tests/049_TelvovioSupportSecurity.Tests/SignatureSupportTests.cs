@@ -48,6 +48,24 @@ namespace Telvovio.Support.Security.Tests
             return (k.Exponent.BitLength + 7) / 8 == 2 * half && Array.TrueForAll(new[] { k.P, k.Q, k.DP, k.DQ, k.QInv }, v => (v.BitLength + 7) / 8 == half);
         }
 
+        /// <summary>Runs the checks while the certificate is among the user's trusted root authorities.</summary>
+        private static void WhileTrusted(GCert cert, Action checks)
+        {
+            X509Certificate2 root = new X509Certificate2(((X509Certificate2)cert.Certificate).RawData);
+            X509Store store = new X509Store(StoreName.Root, StoreLocation.CurrentUser);
+            store.Open(OpenFlags.ReadWrite);
+            store.Add(root);
+            try
+            {
+                checks();
+            }
+            finally
+            {
+                store.Remove(root);
+                store.Close();
+            }
+        }
+
         [Fact]
         public void DetachedSignature_VerifiesWithItsTime_ChangedDataFails_NoDataRefused()
         {
@@ -129,5 +147,29 @@ namespace Telvovio.Support.Security.Tests
             Assert.Null(part.SelectSingleNode("//ds:Object/podani", nsm));
             Assert.Equal("Žádost", part.SelectSingleNode("//ds:Object/telo", nsm).InnerText);
         }
+
+        [Fact]
+        public void XmlSignatureCheckedWithoutACertificate_HoldsOnlyWhenItsSignerIsTrusted()
+        {
+            string pfx = PfxFile("CN=Podepisujici xml podani", "heslo");
+            GCert cert = new GCert(pfx, "heslo");
+            File.Delete(pfx);
+            XmlDocument doc = new XmlDocument();
+            doc.LoadXml("<podani><telo>Žádost</telo></podani>");
+            GXmlSignatureSupport.CreateEnvelopedXmlSignature(doc, cert, true);
+            XmlElement form602 = GXmlSignatureSupport.Sign602Form(doc, cert).DocumentElement;
+
+            Assert.False(GXmlSignatureSupport.VerifyXmlSignature(doc));
+            Assert.False(GXmlSignatureSupport.VerifyXmlSignature(form602));
+            Assert.True(GXmlSignatureSupport.VerifyXmlSignature(doc, cert));
+            WhileTrusted(cert, () =>
+            {
+                Assert.True(GXmlSignatureSupport.VerifyXmlSignature(doc));
+                Assert.True(GXmlSignatureSupport.VerifyXmlSignature(form602));
+                doc.DocumentElement.FirstChild.InnerText = "Jiná žádost";
+                Assert.False(GXmlSignatureSupport.VerifyXmlSignature(doc));
+            });
+        }
+
     }
 }
