@@ -202,7 +202,7 @@ namespace Telvovio.Support.Security
                 try
                 {
                     if (aditionalCertificates == null || aditionalCertificates.Length == 0)
-                        l_oVerifyCms.CheckSignature(true);
+                        l_oVerifyCms.CheckSignature(false);
                     else
                     {
                         X509Certificate2Collection lterCerts = new X509Certificate2Collection();
@@ -248,7 +248,7 @@ namespace Telvovio.Support.Security
 
                 l_oVerifyCms.Decode(signedEnvelope);
 
-                l_oVerifyCms.CheckSignature(true);
+                l_oVerifyCms.CheckSignature(false);
 
                 EnvelopedData = l_oVerifyCms.ContentInfo.Content;
 
@@ -425,7 +425,7 @@ namespace Telvovio.Support.Security
                 try
                 {
                     if (aditionalCertificates == null || aditionalCertificates.Length == 0)
-                        l_oVerifyCms.CheckSignature(true);
+                        l_oVerifyCms.CheckSignature(false);
                     else
                     {
                         X509Certificate2Collection lterCerts = new X509Certificate2Collection();

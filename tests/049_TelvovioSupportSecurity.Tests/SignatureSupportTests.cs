@@ -171,5 +171,29 @@ namespace Telvovio.Support.Security.Tests
             });
         }
 
+        [Fact]
+        public void SignatureCheckedWithoutCertificates_HoldsOnlyWhenItsSignerIsTrusted()
+        {
+            string pfx = PfxFile("CN=Podepisujici obalky", "heslo");
+            GCert cert = new GCert(pfx, "heslo");
+            File.Delete(pfx);
+            byte[] data = Encoding.UTF8.GetBytes("Usnesení č. 7");
+            byte[] p7m = GSignatureSupport.SignEnveloped(data, cert, true, false, true);
+            byte[] p7s = GSignatureSupport.Sign(data, cert, DateTime.Now, true, false, true);
+            byte[] content;
+            GCert[] certs;
+
+            Assert.False(GSignatureSupport.VerifyAndExtractEnvelope(p7m, out content, out certs));
+            Assert.False(GSignatureSupport.VerifyEnveloped(p7m));
+            Assert.False(GSignatureSupport.Verify(data, p7s));
+            WhileTrusted(cert, () =>
+            {
+                Assert.True(GSignatureSupport.VerifyAndExtractEnvelope(p7m, out content, out certs));
+                Assert.Equal(data, content);
+                Assert.Equal(cert.Thumbprint, Assert.Single(certs).Thumbprint);
+                Assert.True(GSignatureSupport.VerifyEnveloped(p7m));
+                Assert.True(GSignatureSupport.Verify(data, p7s));
+            });
+        }
     }
 }
