@@ -239,12 +239,6 @@ namespace Telvovio.Adm.Server
         /// <param name="a_insert">Příznak operace [True: INSERT - příkaz, False: UPDATE - příkaz]</param>
         public override void SetComputeValue(Boolean a_insert)
         {
-            var nazev_spu = GetIxsSpuTxt(ixs_spu);
-            // The name is "sign / period / plan item". The item text is cut to the length limit
-            // minus 30 and "..." is added. With a limit of 100, an item of 80 characters becomes
-            // its first 70 plus "...".
-            nazev = new GString(String.Format("{0} / {1} / {2}", skar_znak, skar_lhuta, nazev_spu.BaseValue.Length > (int)GetLengthNazevSkartacniRezim() - 30 ? nazev_spu.BaseValue.Substring(0, (int)GetLengthNazevSkartacniRezim() - 30) + "..." : nazev_spu.BaseValue));
-
             IsPovolKontrolniLhutaRokVyrazeni();
 
             dat_zmena = new GDateTimeCurrent();
@@ -271,6 +265,12 @@ namespace Telvovio.Adm.Server
             {
                 lic = ServerContext.GetSessionInfo().LicAdr;
             }
+
+            var nazev_spu = GetIxsSpuTxt(ixs_spu);
+            // The name is "sign / period / plan item". The item text is cut to the length limit
+            // minus 30 and "..." is added. With a limit of 100, an item of 80 characters becomes
+            // its first 70 plus "...".
+            nazev = new GString(String.Format("{0} / {1} / {2}", skar_znak, skar_lhuta, nazev_spu.BaseValue.Length > (int)GetLengthNazevSkartacniRezim() - 30 ? nazev_spu.BaseValue.Substring(0, (int)GetLengthNazevSkartacniRezim() - 30) + "..." : nazev_spu.BaseValue));
 
             var ktgSpu = Database.DbSelectGInt16(33001074, @"SELECT ktg_spu FROM vas.ginsspu WHERE ixs_spu = :ixs_spu", new { ixs_spu });
             // Only a plan item of category 4 needs a control period, and a missing value or 0 is
