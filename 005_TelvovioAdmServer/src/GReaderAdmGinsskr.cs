@@ -50,8 +50,7 @@ namespace Telvovio.Adm.Server
         {
           if(filter.Value is GBoolean && (GBoolean)filter.Value == new GBoolean(true))
           {
-            whereBuilder.Add(new GWhere("ginsspu.ktg_spu", OperatorEnum.Equals, new GInt16(3)));
-            whereBuilder.Add(new GWhere("ginsspu.ktg_spu", OperatorEnum.Equals, new GInt16(2)));
+            whereBuilder.AddIn("ginsspu.ktg_spu", new GInt16(3), new GInt16(2));
           }
         }
         else
