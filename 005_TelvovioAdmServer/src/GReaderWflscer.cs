@@ -60,6 +60,7 @@ public class GReaderWflscer: GAppLogic, IGReaderWflscer, Telvovio.General.Genera
             foreach ( var f in filters) {
                 if ( f.FilterId == GReaderFilterWflscer.pouze_platne) {
                     fs.Add( new GFilter<GReaderFilterWflscer>(GReaderFilterWflscer.dat_od, OperatorEnum.EqualsOrLessThan, new GDateTime(DateTime.Now)));
+                    fs.Add( new GFilter<GReaderFilterWflscer>(GReaderFilterWflscer.dat_do, OperatorEnum.EqualsOrGreaterThan, new GDateTime(DateTime.Today)));
                 } else {
                     fs.Add( f);
                 }
