@@ -436,11 +436,11 @@ namespace Telvovio.Adm.Server
         .AddKey("rok", rok)
         .AddKey("subrada", new GInt16(1));
 
-      if (Rezim != GRezimObjEnum.update)
+      if (Rezim != GRezimObjEnum.update && GetRokDeniku().Count == 0)
       {
-        // On insert the stored row keeps the value one below the first number to hand out, so
-        // por_cislo_od 1 is stored as 0. Highest used is seeded to the same value, so a new
-        // register counts as unused. DbLoad adds the 1 back on read.
+        // On insert without a register row the stored row keeps the value one below the first
+        // number to hand out, so por_cislo_od 1 is stored as 0. Highest used is seeded to the same
+        // value, so a new register counts as unused. DbLoad adds the 1 back on read.
         ub.Add("por_cislo_od", new GInt32((int)por_cislo_od - 1))
         .Add("por_cislo_do", por_cislo_do)
         .Add("por_cislo_max", new GInt32((int)por_cislo_od - 1))
@@ -449,8 +449,9 @@ namespace Telvovio.Adm.Server
       }
       else
       {
-        // Indexing [0] assumes the register row exists for this sslden, rok and subrada 1. If the
-        // row is missing, this throws before anything is written.
+        // An insert reaches this branch only when the register row exists. On update, indexing
+        // [0] assumes the register row exists for this sslden, rok and subrada 1. If the row is
+        // missing, this throws before anything is written.
         var rd = GetRokDeniku()[0];
         // Once any record exists in either wflsdcj or sslsdcj for this register and year, the
         // start and highest used must be kept. Otherwise numbers already handed out could be
