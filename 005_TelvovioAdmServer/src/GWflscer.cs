@@ -235,17 +235,19 @@ namespace Telvovio.Adm.Server {
 			}
 
 			bool v_ins = false;
-			if(Rezim == GRezimObjEnum.update) {
-				// On the update path the certificate is registered, the file copy is stored, and
-				// then the record is reloaded by the base class so later steps see the stored
-				// values.
+			if(Rezim == GRezimObjEnum.insert) {
+				v_ins = true;
+				// On the insert path the values are checked, the certificate is registered, the
+				// file copy is stored, and then the record is reloaded by the base class so later
+				// steps see the stored values.
+				CheckValue(v_ins);
 				DbSaveWithSp(true);
                 DbSave_Wfldcer();
                 base.DbLoad();
             }
 			else {
-				// On this path the original row is loaded before the computed values are set and
-				// checked, so the change stamps and the validation run against the current
+				// On the update path the original row is loaded before the computed values are set
+				// and checked, so the change stamps and the validation run against the current
 				// database state.
 				DbLoadOrig();
 				SetComputeValue(v_ins);
