@@ -149,7 +149,8 @@ namespace Telvovio.App.Server
                         new ExtensionAttribute("idb", id),
                         new ExtensionAttribute("aut", authenticated),
                         new ExtensionAttribute("typ", "OAuth"),
-                        new ExtensionAttribute("scope", TestScope));
+                        new ExtensionAttribute("scope", TestScope),
+                        new ExtensionAttribute("client_id", client_id));
 
             string url = scope == TestScope ?
                 $"{redirect_uri}/OAuthTest.aspx?state={this.UrlEncode(state)}&code={this.UrlEncode(ticket.OAuthCode)}" :

@@ -93,8 +93,9 @@ namespace Telvovio.App.Server
 			string clientSecret = GetFormValue("client_secret");
 
 			GAppServerTicket t = GApgApplication.Current.TicketManager.FindByOAuthCode(code);
-			if (t != null)
+			if (t != null && clientId == t.GetClaim("client_id") as string)
 			{
+				t.OAuthCode = null;
 				string responseContent = "{ \"access_token\": \"" + t.TicketID + "\", \"token_type\": \"Bearer\", \"expires_in\": 3599 }";
 				adapter.WriteResponseWithContentType(RESPONSE_CONTENT_TYPE, System.Text.Encoding.UTF8.GetBytes(responseContent));
 
@@ -103,6 +104,8 @@ namespace Telvovio.App.Server
 			else
 			{
 				Logger.Error("OAuth[{ClientID} cannot redeem code on APG - ticket not found", clientId);
+				adapter.WriteResponseWithContentType(RESPONSE_CONTENT_TYPE,
+					System.Text.Encoding.UTF8.GetBytes(RequestID), AdapterOption.Option("ResponseStatusCode", 401));
 			}
 		}
 

@@ -67,7 +67,9 @@ namespace Telvovio.App.Server.Tests
             public void SetResponseHeader(string header, string value) { }
             public string GetMetadata(HttpMetadata httpMetadata) =>
                 httpMetadata == HttpMetadata.RequestUrl ? "http://apg.local/apg/secured/OAuth.aspx" : httpMetadata == HttpMetadata.IsAuthenticated ? "True" : "eva";
-            public void WriteResponseWithContentType(string contentType, byte[] binaryResponse, params AdapterOption[] options) { }
+            public string Response;
+            public void WriteResponseWithContentType(string contentType, byte[] binaryResponse, params AdapterOption[] options) =>
+                Response = options.Length == 0 ? System.Text.Encoding.UTF8.GetString(binaryResponse) : "refused";
             public void WriteResponseWithStreams(InvokeMethodOutput invokeMethodOutput, GTransportStreams streams, params AdapterOption[] options) { }
         }
 
@@ -90,6 +92,24 @@ namespace Telvovio.App.Server.Tests
             Assert.StartsWith("http://apg.local/apg/OAuthTest.aspx?state=s1&code=", Authorize("http://apg.local/apg"));
             Assert.StartsWith("https://APG.local/apg/OAuthTest.aspx?state=s1&code=", Authorize("https://APG.local/apg"));
             Assert.Equal("error", Authorize("http://other.example/apg"));
+        }
+
+        private static string RedeemCode(string clientId, string code)
+        {
+            var adapter = new Adapter();
+            var form = new Dictionary<string, string> { { "client_id", clientId }, { "code", code } };
+            GAppServerAbstractHandler.ProcessRequest(new OAuthApgHandler2(adapter, name => form.TryGetValue(name, out string v) ? v : null));
+            return adapter.Response;
+        }
+
+        [Fact]
+        public void InternalLoginCodeGivesATokenOnceAndOnlyToItsOwnClient()
+        {
+            string code = Uri.UnescapeDataString(Authorize("http://apg.local/apg").Split(new[] { "&code=" }, StringSplitOptions.None)[1]);
+
+            Assert.Equal("refused", RedeemCode(OAuthApgHandler.GWAAPG05_PREFIX + "OTHER", code));
+            Assert.Contains("\"access_token\"", RedeemCode(OAuthApgHandler.GWAAPG05_PREFIX + "GUI", code));
+            Assert.Equal("refused", RedeemCode(OAuthApgHandler.GWAAPG05_PREFIX + "GUI", code));
         }
     }
 }
