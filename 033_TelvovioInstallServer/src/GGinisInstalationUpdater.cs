@@ -2162,15 +2162,10 @@ namespace Telvovio.Install.Server
                             case nameof(GGinisFileToUpdate.GFileActionExt.RegistryFont):
                                 break;
                             case nameof(GGinisFileToUpdate.GFileActionExt.RunMsi):
-                                // msiexec is looked for first in the current directory, then in
-                                // the system directory, then in the folder stored under MSIServer
-                                // in the registry. Otherwise the bare name is left for the PATH to
-                                // resolve.
-                                string l_msiexec_exe = Path.GetFullPath("msiexec.exe");
-                                if (!File.Exists(l_msiexec_exe))
-                                {
-                                    l_msiexec_exe = Path.Combine(Environment.SystemDirectory, "msiexec.exe");
-                                }
+                                // msiexec is looked for first in the system directory, then in
+                                // the folder stored under MSIServer in the registry. Otherwise the
+                                // bare name is left for the PATH to resolve.
+                                string l_msiexec_exe = Path.Combine(Environment.SystemDirectory, "msiexec.exe");
                                 if (!File.Exists(l_msiexec_exe))
                                 {
                                     string l_tmpReg = "";
