@@ -5,7 +5,7 @@ namespace Telvovio.Ginis.DbModel
     /// <summary>
     /// This class represents the wflcpak enum (accreditation flag of a certification authority).
     /// </summary>
-    public class GWflcpakEnumShort : GEnumShort<GWflcpakEnumShort>
+    public class GWflcpakEnumShort : GEnumShort<GWflcpakEnumShort>, IGDbEnumShort
     {
         private GWflcpakEnumShort(short value) : base(value) { }
 

@@ -5,7 +5,7 @@ namespace Telvovio.Ginis.DbModel
     /// <summary>
     /// This class represents the wflcrev enum (revocation state of a certificate), as GWflcrevEnum.
     /// </summary>
-    public class GWflcrevEnumShort : GEnumShort<GWflcrevEnumShort>
+    public class GWflcrevEnumShort : GEnumShort<GWflcrevEnumShort>, IGDbEnumShort
     {
         private GWflcrevEnumShort(short value) : base(value) { }
 
