@@ -47,7 +47,6 @@ namespace Telvovio.Adm.Server
         wflscau.otisk               wflscau_otisk
    FROM vas.wflscer 		wflscer
    INNER JOIN vas.wflscau   wflscau ON wflscer.ixs_cau = wflscau.ixs_cau 
-   INNER JOIN vas.wflvcer   wflvcer ON wflscer.ixs_cer = wflvcer.ixs_cer
 ";
 
 			// The cast requires list_filters to really be an array of this filter type; the loop

@@ -74,6 +74,23 @@ namespace Telvovio.Adm.Server.Tests
             Assert.Equal(new[] { "GDT000000001 Balik A", "GDT000000002 Balik B" }, list.list_data.Select(r => r["ixs_gdt"] + " " + r["nazev"]).OrderBy(s => s));
         }
 
+        /// <summary>The certificate list shows each certificate once, whether it is linked to no role or to several.</summary>
+        [Fact]
+        public void CertificateList_ShowsEachCertificateOnce()
+        {
+            m_Session.Db.Sql("INSERT INTO vas.wflscau (ixs_cau, jmeno, id_cert, otisk, dat_od, dat_do, priz_akr, aktivita, dat_zmena, zmenu_prov, priz_eu_tsl) VALUES ('CAU000000001', 'PostSignum', '1', 'A', '2020-01-01', '2030-01-01', 10, 100, '2020-01-01', '0000ZMP00001', 0)");
+            foreach (string cer in new[] { "CER000000001", "CER000000002", "CER000000003" })
+                m_Session.Db.Sql("INSERT INTO vas.wflscer (ixs_cer, jmeno, ixs_cau, aktivita, stav_revok) VALUES (?, ?, 'CAU000000001', 100, 0)", (GString)cer, (GString)("Certifikat " + cer));
+            m_Session.Db.Sql("INSERT INTO vas.wflvcer (ixs_cer, ixs, lic, por_zast, aktivita) VALUES ('CER000000002', 'REF000000001', 'LIC1', 0, 900)");
+            m_Session.Db.Sql("INSERT INTO vas.wflvcer (ixs_cer, ixs, lic, por_zast, aktivita) VALUES ('CER000000002', 'REF000000002', 'LIC1', 0, 100)");
+            m_Session.Db.Sql("INSERT INTO vas.wflvcer (ixs_cer, ixs, lic, por_zast, aktivita) VALUES ('CER000000003', 'REF000000001', 'LIC1', 0, 100)");
+            m_Session.Db.Db.Commit();
+
+            GDataList list = m_Lists.GetDataList(new GDataListRequest<GFilterReaderAdmGinskey> { list_name = "seznam_wflscer_full", list_filters = new GFilter<GFilterReaderAdmGinskey>[0] }).data_list;
+
+            Assert.Equal(new[] { "CER000000001", "CER000000002", "CER000000003" }, list.list_data.Select(r => r["ixs_cer"].ToString().Trim()).OrderBy(s => s));
+        }
+
         [Fact]
         public void UnknownListName_IsRefused()
         {
