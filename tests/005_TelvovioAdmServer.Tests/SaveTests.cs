@@ -7,7 +7,7 @@ namespace Telvovio.Adm.Server.Tests
 {
     /// <summary>
     /// Saving records of the code lists in the signed-in session: 005 GGinshvl (allowed values of a property,
-    /// vas.ginshvl) and GGinsdbp (database profiles, vas.ginsdbp).
+    /// vas.ginshvl), GGinsdbp (database profiles, vas.ginsdbp) and GGindsfu (members of function groups, vas.gindsfu).
     /// </summary>
     public class SaveTests : IDisposable
     {
@@ -47,6 +47,31 @@ namespace Telvovio.Adm.Server.Tests
             profil.DbSave(GRezimObjEnum.insert);
 
             Assert.Equal(1L, (long)m_Session.Db.Db.DbSelectCount(2, "SELECT COUNT(*) FROM vas.ginsdbp WHERE dbprofil = 'druhy' AND auto_inst = 0"));
+        }
+
+        /// <summary>
+        /// A function's membership in a function group (GGindsfu, vas.gindsfu) saved in the automatic mode: the new pair
+        /// is inserted active, saved again it is updated, and each save leaves a history entry named by group and function.
+        /// </summary>
+        [Fact]
+        public void FunctionGroupMember_SavedTwice_IsInsertedThenUpdatedWithItsHistory()
+        {
+            m_Session.Db.Db.SQL.ExecuteDdl("CREATE TABLE vas.gindsfu (aktivita SMALLINT, dat_zmena DATETIME, ixs_sfu VARCHAR(12), ixs_fun VARCHAR(12), zmenu_prov VARCHAR(12))");
+            m_Session.Db.Db.SQL.ExecuteDdl("CREATE TABLE vas.ginsfun (ixs_fun VARCHAR(12), nazev VARCHAR(100), aktivita SMALLINT)");
+            m_Session.Db.Sql("INSERT INTO vas.ginsfun (ixs_fun, nazev, aktivita) VALUES ('FUN000000001', 'Referent', 100)");
+            m_Session.Db.Sql("INSERT INTO vas.ginssfu (ixs_sfu, nazev, aktivita) VALUES ('SFU000000001', 'Podatelna', 100)");
+            m_Session.Db.Db.Commit();
+
+            var clen = new GGindsfu();
+            clen.SetValues(new GDbTypeDictionary { { "ixs_sfu", (GString)"SFU000000001" }, { "ixs_fun", (GString)"FUN000000001" } });
+            clen.DbSave(GRezimObjEnum.save);
+            var zmena = new GGindsfu();
+            zmena.SetValues(new GDbTypeDictionary { { "ixs_sfu", (GString)"SFU000000001" }, { "ixs_fun", (GString)"FUN000000001" }, { "aktivita", new GInt16(900) } });
+            zmena.DbSave(GRezimObjEnum.save);
+
+            Assert.Equal(1L, (long)m_Session.Db.Db.DbSelectCount(3, "SELECT COUNT(*) FROM vas.gindsfu WHERE aktivita = 900 AND zmenu_prov = '0000ZMP00001'"));
+            Assert.Equal(1L, (long)m_Session.Db.Db.DbSelectCount(4, "SELECT COUNT(*) FROM vas.gindsfu"));
+            Assert.Equal(2L, (long)m_Session.Db.Db.DbSelectCount(5, "SELECT COUNT(*) FROM vas.ginhobj WHERE nazev = 'Podatelna x Referent'"));
         }
     }
 }

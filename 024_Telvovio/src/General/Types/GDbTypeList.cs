@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.Reflection;
+using System.Runtime.CompilerServices;
 
 namespace Telvovio.General {
     /// <summary>
@@ -10,7 +12,7 @@ namespace Telvovio.General {
         public GDbTypeList() {
         }
 
-        /// <summary>The values in order (an array of typed values gives its items); plain values become typed ones, null GDbTypeNull.</summary>
+        /// <summary>The values in order (an array of typed values, or an anonymous object of holders, gives its items); plain values become typed ones, null GDbTypeNull.</summary>
         public GDbTypeList(params object[] values) {
             if (values != null) {
                 foreach (object value in values) {
@@ -18,6 +20,10 @@ namespace Telvovio.General {
                         AddRange((IEnumerable<IGDbType>)value);   // the values given as one array
                     } else if (value is Func<IGDbType>) {
                         Add(((Func<IGDbType>)value)());   // a holder handed as () => holder (005's SELECT ... INTO)
+                    } else if (value != null && Attribute.IsDefined(value.GetType(), typeof(CompilerGeneratedAttribute))) {
+                        foreach (PropertyInfo property in value.GetType().GetProperties()) {
+                            Add(GDbType.FromObject(property.GetValue(value, null)));   // the holders handed as new { a, b } (005's SELECT ... INTO)
+                        }
                     } else {
                         Add(GDbType.FromObject(value));
                     }
