@@ -17,8 +17,9 @@ namespace Telvovio.Adm.Server
         public GBoolean NewRecord { get; set; }
     }
 
-    public class GFunkceSchvalovaciSablonyEpkDto : IGDto
+    public class GFunkceSchvalovaciSablonyEpkDto : IGDtoForSave
     {
+        public GBoolean NewRecord { get; set; }
         public GInt16 aktivita;
         public GDateTime dat_do;
         public GDateTime dat_od;

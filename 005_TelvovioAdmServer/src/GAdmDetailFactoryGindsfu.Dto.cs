@@ -7,8 +7,9 @@ using Telvovio.General;
 
 namespace Telvovio.Adm.Server
 {
-    public class GSkupinaFunkciClenDto : IGDto
+    public class GSkupinaFunkciClenDto : IGDtoForSave
     {
+        public GBoolean NewRecord { get; set; }
         public GInt16 aktivita;
     }
 
