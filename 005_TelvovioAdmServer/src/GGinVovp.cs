@@ -100,7 +100,7 @@ namespace Telvovio.Adm.Server
 	            CheckValue(insert);
 	            DbInsert();
 	        }
-	        else // GRezimObjEnum.save
+	        else // GRezimObjEnum.update
 	        {
 	            if (DbTestExists() == false)
 	            {
@@ -160,8 +160,8 @@ namespace Telvovio.Adm.Server
 		    GGinhobj ginhobj = new GGinhobj();
 
 		    // The readable description joins the object type text, the linked object's name and
-		    // the ID number, for example "<type> - <name> - <ico>"; a lookup that finds nothing
-		    // leaves an empty part between the dashes.
+		    // the ID number, for example "<type> - <name> - <ico>"; a lookup skipped for a missing
+		    // type leaves an empty part between the dashes, one that finds no row raises an error.
 		    var nazev = $"{DbLoad_gincobj()} - {DbLoad_vlastnost()} - {ginvovp.ico}";
 
             // On an update with no new aktivita the stored value is used, so the history entry

@@ -75,8 +75,8 @@ namespace Telvovio.Adm.Server
       TrimValues();
       if (Rezim == GRezimObjEnum.save)
       {
-        // InsertIfNotExists is resolved into a concrete mode before any other step, so the
-        // branches below only ever see Insert or an update-style mode.
+        // The automatic mode is resolved before any other step: a missing row is inserted, an
+        // existing one goes to the update branch below.
         if (DbTestExists()) { Rezim = GRezimObjEnum.save; } else { Rezim = GRezimObjEnum.insert; }
       }
 
@@ -95,9 +95,9 @@ namespace Telvovio.Adm.Server
       }
       else
       {
-        // Every mode except Insert (Update, UpdateOrInsert and a resolved InsertIfNotExists)
-        // requires the row to exist already; a missing key fails here rather than falling through
-        // to an insert.
+        // Every mode except insert (update and the automatic mode resolved for an existing row)
+        // requires the row to exist already; a missing key in update mode fails here rather than
+        // falling through to an insert.
         if (!DbTestExists()) { throw new GAppDataException(21300661, 21300029, new string[] { GetSxs(), string.Join(",", PkColumns) }); }
         // The original row is loaded before the computed values overwrite the current DTO, so the
         // history record can fall back to the stored activity state.
@@ -192,8 +192,8 @@ namespace Telvovio.Adm.Server
     private GString GinsfunTxt()
     {
       GString nazev = new GString();
-      // If no row matches, the returned GString is left in its initial empty state, so an unknown
-      // code gives an empty name rather than an error.
+      // If no row matches, DbSelect raises a no-data error; on save the validation rules have
+      // already checked that the code exists.
       Sql.DbSelect(33000496, "SELECT nazev FROM vas.ginsfun WHERE ixs_fun = :ixs_fun", gindsfu, new { nazev });
       return nazev;
     }
