@@ -20,8 +20,9 @@ namespace Telvovio.Adm.Server
         public GString zmenu_prov;
     }
 
-    public class GAdmOperaceZpusobuZverejneniDto : IGDto
+    public class GAdmOperaceZpusobuZverejneniDto : IGDtoForSave
     {
+        public GBoolean NewRecord { get; set; }
         public GInt16 aktivita;
         public GDateTime dat_zmena;
         public GString ixs_zpv;
@@ -36,8 +37,9 @@ namespace Telvovio.Adm.Server
         public GString zmenu_prov;
     }
 
-    public class GAdmPisemnostProOperaciZpusobuZverejneniDto : IGDto
+    public class GAdmPisemnostProOperaciZpusobuZverejneniDto : IGDtoForSave
     {
+        public GBoolean NewRecord { get; set; }
         public GInt16 aktivita;
         public GDateTime dat_zmena;
         public GString ixs_typ;
@@ -59,8 +61,9 @@ namespace Telvovio.Adm.Server
         public GString zmenu_prov;
     }
 
-    public class GAdmPravniFormaISZRDto : IGDto
+    public class GAdmPravniFormaISZRDto : IGDtoForSave
     {
+        public GBoolean NewRecord { get; set; }
         public GInt16 aktivita;
         public GDateTime dat_zmena;
         public GInt32 kod_pravni_formy;
@@ -68,8 +71,9 @@ namespace Telvovio.Adm.Server
         public GString zmenu_prov;
     }
 
-    public class GAdmSestavaProOperaciZpusobuZverejneniDto : IGDto
+    public class GAdmSestavaProOperaciZpusobuZverejneniDto : IGDtoForSave
     {
+        public GBoolean NewRecord { get; set; }
         public GInt16 aktivita;
         public GDateTime dat_zmena;
         public GString ixs_zpv;

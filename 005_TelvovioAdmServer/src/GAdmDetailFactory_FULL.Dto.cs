@@ -17,8 +17,9 @@ namespace Telvovio.Adm.Server
         public GBoolean NewRecord { get; set; }
     }
 
-    public class GTypyDokumentuSchvalovaciSablonyEpkDto : IGDto
+    public class GTypyDokumentuSchvalovaciSablonyEpkDto : IGDtoForSave
     {
+        public GBoolean NewRecord { get; set; }
         public GInt16 aktivita;
         public GDateTime dat_do;
         public GDateTime dat_od;
