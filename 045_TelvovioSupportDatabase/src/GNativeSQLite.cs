@@ -189,7 +189,7 @@ namespace Telvovio.Support.Database {
                     if (moInputParams[i] is GTable) {
                         throw new GNotImplementedException(21370052, 21300035, Array.Empty<object>());
                     }
-                    var Param = CreateParam(moInputParams[i], ParameterDirection.Input, "@PRM" + i.ToString(), false, true, false);
+                    var Param = CreateParam(moInputParams[i], ParameterDirection.Input, "@PRM" + i.ToString(), false, true, true);
                     DbCommand.Parameters.Add(Param);
                 }
             } else {
@@ -212,7 +212,7 @@ namespace Telvovio.Support.Database {
                     if (inParams[i] is GTable) {
                         throw new GNotImplementedException(21370226, 21300035, Array.Empty<object>());
                     }
-                    var Param = CreateParam(inParams[i], ParameterDirection.Input, "@PRM" + i.ToString(), false, setSizeByValueLen, false);
+                    var Param = CreateParam(inParams[i], ParameterDirection.Input, "@PRM" + i.ToString(), false, setSizeByValueLen, true);
                     command.Parameters.Add(Param);
                 }
             } else {

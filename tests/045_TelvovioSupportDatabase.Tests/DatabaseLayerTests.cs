@@ -58,6 +58,24 @@ namespace Telvovio.Support.Database.Tests
 		}
 
 		[Fact]
+		public void ValuesThatNameTheirColumnAreBoundToTheMarksInOrder()
+		{
+			DataTable rows = m_db.DbSelectQm(12, "SELECT login_name FROM ginsref WHERE stav = ? AND ixs_ref = ?", new GInt32(2, false, "stav"), new GString("A3", false, "ixs_ref"));
+			Assert.Single(rows.Rows);
+			Assert.Equal("dvorak", rows.Rows[0]["login_name"]);
+
+			m_db.DbCommandQm(13, "UPDATE ginsref SET login_name = ? WHERE ixs_ref = ?", new IGDbType[] { new GString("changed", false, "login_name"), new GString("A1", false, "ixs_ref") });
+			Assert.Equal("changed", m_db.DbSelectStringQm(14, "SELECT login_name FROM ginsref WHERE ixs_ref = ?", new IGDbType[] { new GString("A1", false, "ixs_ref") }));
+
+			GString login_name = new GString();
+			m_db.SQL.SelectPrepare("SELECT login_name FROM ginsref WHERE stav = ? AND ixs_ref = ?", new GInt32(2, false, "stav"), new GString("A2", false, "ixs_ref"));
+			m_db.SQL.SelectOpen(login_name);
+			Assert.True(m_db.SQL.SelectFetch(true));
+			Assert.Equal("svoboda", login_name.BaseValue);
+			Assert.False(m_db.SQL.SelectFetch(true));
+		}
+
+		[Fact]
 		public void UpdateRolledBackIsUndoneAndCommittedIsSeenByAnotherConnection()
 		{
 			m_db.DbCommandQm(20, "UPDATE ginsref SET login_name = ? WHERE ixs_ref = ?", new IGDbType[] { new GString("changed"), new GString("A1") });
