@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Xml;
 using System.IO;
 using System.Security.Cryptography;
@@ -171,12 +172,7 @@ namespace Telvovio.Support.Security
                 if (cert == null)
                 {
                     //ověříme podpis certifikátem vloženým do podpisu i s řetězcem k důvěryhodné autoritě
-                    bool valid = false;
-                    foreach (KeyInfoClause clause in signedXml.KeyInfo)
-                        if ((clause is KeyInfoX509Data) && (((KeyInfoX509Data)clause).Certificates != null))
-                            foreach (X509Certificate2 signer in ((KeyInfoX509Data)clause).Certificates)
-                                valid = valid || signedXml.CheckSignature(signer, false);
-                    if (valid == false) return false;
+                    if (!signedXml.KeyInfo.OfType<KeyInfoX509Data>().Where(d => d.Certificates != null).SelectMany(d => d.Certificates.Cast<X509Certificate2>()).Any(signer => signedXml.CheckSignature(signer, false))) return false;
                 }
                 else
                 {
@@ -210,12 +206,7 @@ namespace Telvovio.Support.Security
             if (cert == null)
             {
                 //ověříme podpis certifikátem vloženým do podpisu i s řetězcem k důvěryhodné autoritě
-                bool valid = false;
-                foreach (KeyInfoClause clause in signedXml.KeyInfo)
-                    if ((clause is KeyInfoX509Data) && (((KeyInfoX509Data)clause).Certificates != null))
-                        foreach (X509Certificate2 signer in ((KeyInfoX509Data)clause).Certificates)
-                            valid = valid || signedXml.CheckSignature(signer, false);
-                if (valid == false) return false;
+                if (!signedXml.KeyInfo.OfType<KeyInfoX509Data>().Where(d => d.Certificates != null).SelectMany(d => d.Certificates.Cast<X509Certificate2>()).Any(signer => signedXml.CheckSignature(signer, false))) return false;
             }
             else
             {
