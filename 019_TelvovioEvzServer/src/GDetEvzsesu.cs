@@ -78,6 +78,12 @@ namespace Telvovio.Evz.Server
             }
 
             where.Add(" evzsesu.ixs_esu = ginsesu.ixs_esu AND evzsesu.zmenu_prov = ginszmp.ixs_zmp");
+            if (pom == 1)
+            {
+                where.Add("evzspri.ixs_pri = evzsesu.ixs_pri AND evzspri.ixs_pri = evzspac.ixp AND evzspri.ixp_den = evzspac.ixp_den AND evzspri.ixs_pri = wflspid.ixp");
+                if (PapServer.EkoXxxRezimKni == GInt16.Parse((short)10))
+                    where.Add("rfu.ixp_den = evzspac.ixp_den AND rfu.ixs_fun = ? AND rfu.subrada = 1 AND rfu.aktivita = 100", SessionInfo.IxsFun);
+            }
             //pevně ošetřené, že nebudu mít na DTO více než 3 vyskytující se sady fragmentů
             rq.Fragments = new string[] { "common", "seznam", "detail" };
             return Select(rq, pom == 1)

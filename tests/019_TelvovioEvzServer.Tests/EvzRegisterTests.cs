@@ -50,6 +50,25 @@ namespace Telvovio.Evz.Server.Tests
 				Assert.Equal(2, s.Db.SQL.SelectCount("SELECT COUNT(*) FROM vas.evzsesu"));
 			}
 		}
+
+		[Fact]
+		public void TheBidListWithTheContractsColumnsShowsEachBidOnceWithItsOwnContract()
+		{
+			using (ModuleSession s = new ModuleSession("esu.sql", "gin.sql", "wfl.sql", "evz.sql"))
+			{
+				s.Context.SetObject(GSessionInfo.SerializationName, new GSessionInfo { IxsFun = (GString)"0000SF000100", IxsZmp = (GString)"0000ZM000100", TypAg = (GInt16)510, LogPorCislo = 12 });
+				s.Context.SetObject("PAP_GLOB", new GPapGlobalsBase(null));
+				s.Sql("INSERT INTO vas.evzspri (ixs_pri, soutez, ixp_den) VALUES ('0000PR000001', 'S1', 'D1'), ('0000PR000002', 'S2', 'D1')");
+				s.Sql("INSERT INTO vas.evzspac (ixp, ixp_den) VALUES ('0000PR000001', 'D1'), ('0000PR000002', 'D1')");
+				s.Sql("INSERT INTO vas.wflspid (ixp) VALUES ('0000PR000001'), ('0000PR000002')");
+				s.Sql("INSERT INTO vas.ginszmp (ixs_zmp, nazev_rf) VALUES ('0000ZM000100', 'Novak')");
+				s.Sql("INSERT INTO vas.ginsesu (ixs_esu, nazev) VALUES ('0000SE000001', 'Stavby a.s.')");
+				s.Sql("INSERT INTO vas.evzsesu (ixs_pri, cis_por, ixs_esu, por_cis_nab, zmenu_prov) VALUES ('0000PR000001', 1, '0000SE000001', 1, '0000ZM000100'), ('0000PR000002', 1, '0000SE000001', 1, '0000ZM000100')");
+
+				GServiceListResponse<GEvzsesuDto> nabidky = ((GEvzsesuService)s.Server<IGEvzSouteze>()).List(new GServiceListRequest<FilEvzsesu>(new GFilter<FilEvzsesu>(FilEvzsesu.kabinka_misto, (GInt16)1)));
+				Assert.Equal(new[] { "0000PR000001 S1", "0000PR000002 S2" }, nabidky.Data.Select(n => (string)n.ixs_pri + " " + n.soutez.BaseValueTrimmed).ToArray());
+			}
+		}
 	
 
 		/// <summary>
