@@ -77,10 +77,8 @@ namespace Telvovio.ControlsLogic.Server
 
 				  " FROM" +
 				  " vas.ekosuci ekosuci, vas.ginsesu ginsesu, vas.ekoscsk ekoscsk" +
-				  " WHERE " +
-				  where +
-				  "ORDER BY sk_ci, bu_ci, esu_txt";
-			FillDataTable(table, sqlString);
+				  " WHERE ";
+			FillDataTable(table, sqlString, where, "ORDER BY sk_ci, bu_ci, esu_txt");
 
 			return table;
 		}

@@ -97,5 +97,18 @@ namespace Telvovio.ControlsLogic.Server.Tests
             DataRow row = Assert.Single(m_session.Server<IGSslstyp>().GetData(new[] { new GFilter<FilterSslstyp>(FilterSslstyp.NadIxp, new GString("NEULOZENY01")) }).Rows.Cast<DataRow>());
             Assert.Equal("TYP1", row["ixs_typ"].ToString().Trim());
         }
+
+        [Fact]
+        public void AccountsWithoutSubjectAreListedForTheBankCodeFiltered()
+        {
+            Sql("CREATE TABLE vas.ekosuci (ixs_esu VARCHAR(12), bu_ci VARCHAR(34), sk_ci VARCHAR(11), aktivita SMALLINT, ixs_esu_ban CHAR(12), mena SMALLINT, iban VARCHAR(34), nazev VARCHAR(100), priz_uc_fu SMALLINT, ode_sp SMALLINT)",
+                "CREATE TABLE vas.ginsesu (ixs_esu VARCHAR(12), ixs_prev VARCHAR(12), esu_txt VARCHAR(254), aktivita SMALLINT)", "CREATE TABLE vas.ekoscsk (sk VARCHAR(11), nazev VARCHAR(100))",
+                "CREATE TABLE vas.ekovbic (ixs_esu VARCHAR(12), bic VARCHAR(11))", "CREATE TABLE vas.ekocmen (mena SMALLINT, mena_zkr VARCHAR(16))",
+                "INSERT INTO vas.ginsesu VALUES ('ESU1', NULL, 'Mesto', 100)", "INSERT INTO vas.ekoscsk VALUES ('0800', 'Ceska sporitelna')", "INSERT INTO vas.ekoscsk VALUES ('0100', 'Komercni banka')",
+                "INSERT INTO vas.ekosuci (ixs_esu, bu_ci, sk_ci, aktivita, mena) VALUES ('ESU1', '19-2000145399', '0800', 100, 0)", "INSERT INTO vas.ekosuci (ixs_esu, bu_ci, sk_ci, aktivita, mena) VALUES ('ESU1', '7788', '0100', 100, 0)");
+
+            DataRow row = Assert.Single(m_session.Server<IGEkosuciBezEsu>().GetData(new[] { new GFilter<FilterEkosuciBezEsu>(FilterEkosuciBezEsu.sk_ci, new GString("0800")) }).Rows.Cast<DataRow>());
+            Assert.Equal("19-2000145399", row["bu_ci"].ToString().Trim());
+        }
     }
 }
