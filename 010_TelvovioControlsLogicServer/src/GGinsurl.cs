@@ -49,7 +49,7 @@ namespace Telvovio.ControlsLogic.Server
 				}
 			}
 			// Callers rely on this faze order when they take the first module.
-			return itemsList.OrderBy(m => m.faze).ToList();
+			return ApplyClientFilter(itemsList.OrderBy(m => m.faze).ToList(), filters);
 		}
 
 		public string Trans_Commit_CreateErrorLinkUrl(IGExternalLogicJournalID journalID)

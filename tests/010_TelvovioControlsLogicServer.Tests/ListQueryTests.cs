@@ -110,5 +110,26 @@ namespace Telvovio.ControlsLogic.Server.Tests
             DataRow row = Assert.Single(m_session.Server<IGEkosuciBezEsu>().GetData(new[] { new GFilter<FilterEkosuciBezEsu>(FilterEkosuciBezEsu.sk_ci, new GString("0800")) }).Rows.Cast<DataRow>());
             Assert.Equal("19-2000145399", row["bu_ci"].ToString().Trim());
         }
+
+        [Fact]
+        public void ModulesOfTheUserAreListedOnlyForTheAskedPhase()
+        {
+            Sql("CREATE TABLE vas.ginsref (ixs_ref VARCHAR(12), aktivita SMALLINT)", "CREATE TABLE vas.ginsfun (ixs_fun VARCHAR(12), ixs_ref VARCHAR(12), ixs_orj VARCHAR(12), ixs_su VARCHAR(12), aktivita SMALLINT)",
+                "CREATE TABLE vas.ginvusr (ixs_usr VARCHAR(12), ixs_fun VARCHAR(12), aktivita SMALLINT)", "CREATE TABLE vas.ginsusr (ixs_usr VARCHAR(12), aktivita SMALLINT)",
+                "CREATE TABLE vas.ginsorj (ixs_orj VARCHAR(12), aktivita SMALLINT)", "CREATE TABLE vas.ginspod (ixs_su VARCHAR(12), lic_adr VARCHAR(4), aktivita SMALLINT)",
+                "CREATE TABLE vas.ginvinu (ixs_usr VARCHAR(12), ixs_ins CHAR(12), lic VARCHAR(4), aktivita SMALLINT)", "CREATE TABLE vas.ginsins (ixs_ins CHAR(12), faze VARCHAR(8), aktivita SMALLINT)",
+                "CREATE TABLE vas.gincfaz (faze VARCHAR(8), faze_txt VARCHAR(100))", "CREATE TABLE vas.ginsurl (faze VARCHAR(8), url VARCHAR(254), aktivita SMALLINT)",
+                "INSERT INTO vas.ginsref VALUES ('0000SR000100', 100)", "INSERT INTO vas.ginsfun VALUES ('0000SF000100', '0000SR000100', 'ORJ1', 'SU1', 100)",
+                "INSERT INTO vas.ginvusr VALUES ('USR1', '0000SF000100', 100)", "INSERT INTO vas.ginsusr VALUES ('USR1', 100)", "INSERT INTO vas.ginsorj VALUES ('ORJ1', 100)",
+                "INSERT INTO vas.ginspod VALUES ('SU1', 'TLV1', 100)", "INSERT INTO vas.ginvinu VALUES ('USR1', 'INSADM', '0000', 100)", "INSERT INTO vas.ginvinu VALUES ('USR1', 'INSEKO', '0000', 100)",
+                "INSERT INTO vas.ginsins VALUES ('INSADM', 'GWAADM05', 100)", "INSERT INTO vas.ginsins VALUES ('INSEKO', 'GWAEKO05', 100)",
+                "INSERT INTO vas.gincfaz VALUES ('GWAADM05', 'Administrace')", "INSERT INTO vas.gincfaz VALUES ('GWAEKO05', 'Ekonomika')",
+                "INSERT INTO vas.ginsurl VALUES ('GWAADM05', 'http://app/adm/', 100)", "INSERT INTO vas.ginsurl VALUES ('GWAEKO05', 'http://app/eko/', 100)");
+            m_session.Context.SetObject(GLoginInfo.SerializationName, new GLoginInfo { Profile = (GString)"TEST", User = (GString)"novak", Rezim = 1 });
+            ((GSessionInfo)m_session.Context.GetObject(GSessionInfo.SerializationName)).LicAdr = (GString)"TLV1";
+
+            GModuleDto module = Assert.Single(m_session.Server<IGGinsurl>().GetData(GModuleFilterEnum.faze.FilterEqual(new GString("GWAEKO05"))));
+            Assert.Equal("http://app/eko/", module.url.BaseValueTrimmed);
+        }
     }
 }
