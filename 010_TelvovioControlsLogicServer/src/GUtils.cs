@@ -143,12 +143,11 @@ namespace Telvovio.ControlsLogic.Server
             sb.Append(useQM ? select.Where.WhereQM : select.Where.Where);
             if (!LastCharIsWhitespace(sb))
                 sb.Append(' ');
-            sb.Append(select.Order ?? "");
+            sb.Append(select.Group ?? "");
             if (!LastCharIsWhitespace(sb))
                 sb.Append(' ');
-            // Group is appended after Order, so callers that set both get ORDER BY ahead of GROUP
-            // BY.
-            sb.Append(select.Group ?? "");
+            // Group is appended before Order, as SQL takes GROUP BY ahead of ORDER BY.
+            sb.Append(select.Order ?? "");
             return sb.ToString();
         }
 

@@ -3,6 +3,7 @@ using System.Data;
 using System.Linq;
 using Telvovio.ControlsLogic.Interface;
 using Telvovio.General;
+using Telvovio.General.ApplicationServer;
 using Telvovio.ModuleTests;
 using Xunit;
 
@@ -130,6 +131,17 @@ namespace Telvovio.ControlsLogic.Server.Tests
 
             GModuleDto module = Assert.Single(m_session.Server<IGGinsurl>().GetData(GModuleFilterEnum.faze.FilterEqual(new GString("GWAEKO05"))));
             Assert.Equal("http://app/eko/", module.url.BaseValueTrimmed);
+        }
+
+        [Fact]
+        public void SelectWithGroupingAndOrderingCountsEachGroupInOrder()
+        {
+            Sql("CREATE TABLE vas.wflaprj (zpusob_dor SMALLINT, druh_zas SMALLINT)", "INSERT INTO vas.wflaprj VALUES (1, 2)", "INSERT INTO vas.wflaprj VALUES (1, 3)", "INSERT INTO vas.wflaprj VALUES (2, 3)");
+            DataTable table = new DataTable("pocty");
+
+            GSelectInfoExtensions.FillDataTable(m_session.Db, table, new GSelectInfo("SELECT zpusob_dor, COUNT(*) pocet", "FROM vas.wflaprj wflaprj", new GWhereBuilder(), "ORDER BY zpusob_dor DESC", "GROUP BY zpusob_dor"));
+
+            Assert.Equal(new[] { "2:1", "1:2" }, table.Rows.Cast<DataRow>().Select(r => r["zpusob_dor"] + ":" + r["pocet"]).ToArray());
         }
     }
 }
