@@ -48,8 +48,8 @@ namespace Telvovio.ControlsLogic.Server
                             GString[] valueData = ((GString)where.Value).Trimmed.Split('#');
                             int count = valueData.Length - 1;
                             if (count >= 0) wb.Add("wflaprj.zpusob_dor", OperatorEnum.Equals, valueData[0]);
-                            if (count >= 2) wb.Add("wflaprj.druh_zas", OperatorEnum.Equals, valueData[2]);
-                            if (count >= 4) wb.Add("wflaprj.komb_sluzeb", OperatorEnum.Equals, valueData[4]);
+                            if (count >= 1) wb.Add("wflaprj.druh_zas", OperatorEnum.Equals, valueData[1]);
+                            if (count >= 2) wb.Add("wflaprj.komb_sluzeb", OperatorEnum.Equals, valueData[2]);
                         }
                         continue;
                     case FilterWflaprj.gplus:
