@@ -26,7 +26,7 @@ namespace Telvovio.ControlsLogic.Server
             GWhereBuilder wb = VytvorFiltry(filters, ref select, ref from);
             String order = "wflaprj.def_txt";
             String group = "";
-            if (filters.Contains(FilterWflaprj.gplus))
+            if (filters.Contains(FilterWflaprj.gplus) && select.Contains("gplus_poradi"))
             {
                 order = "gplus_poradi DESC," + order;
                 group = " GROUP BY wflaprj.zpusob_dor,wflaprj.druh_zas,wflaprj.komb_sluzeb,wflaprj.def_txt";

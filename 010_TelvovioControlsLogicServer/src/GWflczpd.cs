@@ -22,7 +22,7 @@ namespace Telvovio.ControlsLogic.Server
       string from = "FROM vas.wflczpd wflczpd";
       GWhereBuilder where = VytvorWhere(filters, ref select, ref from);
       string order = "wflczpd.k_v, wflczpd.zpusob_dor_txt";
-			if (filters.Contains(FilterWflczpd.gplus))
+			if (filters.Contains(FilterWflczpd.gplus) && select.Contains("gplus_poradi"))
 				order = "gplus_poradi DESC," + order;
 
 			FillDataTable(data, select + " " + from + " WHERE ", where, " ORDER BY " + order);

@@ -17,10 +17,10 @@ using Xunit;
 namespace Telvovio.ControlsLogic.Server.Tests
 {
     /// <summary>008's client classes over 010's servers in a signed-in session on a SQLite database made from the site's
-    /// db/controlslogic.sql.</summary>
+    /// db/core.sql (the database's configuration) and db/controlslogic.sql.</summary>
     public class ClientReaderTests : IDisposable
     {
-        private readonly ModuleSession m_session = new ModuleSession("controlslogic.sql");
+        private readonly ModuleSession m_session = new ModuleSession("core.sql", "controlslogic.sql");
         private readonly GDatabase m_db;
         private readonly GServerContext m_context;
         private readonly GUserProcess m_client;
@@ -150,6 +150,17 @@ namespace Telvovio.ControlsLogic.Server.Tests
             Assert.Equal(new[] { "MAIL", "TEL" }, reader.ReadData().Rows.Cast<DataRow>().Select(r => r["typ_masky_zkr"].ToString().Trim()).ToArray());
             Assert.True(reader.SetValidData((GInt16)2));
             Assert.Equal("Telefon", reader.TypMaskyTxt.ToString().Trim());
+        }
+        [Fact]
+        public void DeliveryWayReaderWithAPlusFilterOfAnotherKindListsTheWaysInTheirOrder()
+        {
+            m_db.SQL.ExecuteDdl("CREATE TABLE vas.wflczpd (zpusob_dor SMALLINT, zpusob_dor_txt VARCHAR(100), k_v SMALLINT, aktivita SMALLINT, povol_sl VARCHAR(100), zpusob_dor_rsx INTEGER, ktg_zp_dor SMALLINT, priz_pro_doruc SMALLINT, priz_pro_odes SMALLINT, ixs_su_evyp VARCHAR(12), ixs_fun_evyp VARCHAR(12))");
+            m_db.SQL.ExecuteDdl("INSERT INTO vas.wflczpd (zpusob_dor, zpusob_dor_txt, k_v, aktivita) VALUES (2, 'Datovou schrankou', 2, 100)");
+            m_db.SQL.ExecuteDdl("INSERT INTO vas.wflczpd (zpusob_dor, zpusob_dor_txt, k_v, aktivita) VALUES (1, 'Postou', 1, 100)");
+            m_db.Commit();
+            GReaderWflczpd reader = new GReaderWflczpd(m_client) { FilterGplus = new GPlusFilter<FilterWflczpd>(1) };
+
+            Assert.Equal(new[] { "1", "2" }, reader.ReadData().Rows.Cast<DataRow>().Select(r => r["zpusob_dor"].ToString()).ToArray());
         }
 }
 }
