@@ -90,6 +90,10 @@ namespace Telvovio.Eko.Server
             }
             // The year always comes from EkoParams.Rok, not from a parameter.
             wb.Add("rok = ?", EkoParams.Rok);
+            // Open months are those neither approved nor inactive, in which posting needs no
+            // permission in either mode.
+            wb.Add("priz_schv = 0");
+            wb.Add("akt_obd = 100");
 
             // DISTINCT is needed because uctsobd holds one row per document type. Without it, each
             // month would repeat once per type.

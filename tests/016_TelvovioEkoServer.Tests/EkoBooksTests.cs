@@ -716,5 +716,21 @@ namespace Telvovio.Eko.Server.Tests
             Assert.Equal(new[] { "DEN000000001", "DEN000000002", "DEN000000004" }, books(two));
             Assert.Equal(new[] { "DEN000000001", "DEN000000004" }, books(three));
         }
+
+        /// <summary>016's GUctsobd lists the open months of an organisation's unit for VAT statements: an approved month and
+        /// an inactive one are left out.</summary>
+        [Fact]
+        public void OpenMonthsOfAnOrganisationLeaveOutApprovedAndInactiveMonths()
+        {
+            m_session.LicAdr = (GString)"LIC1";
+            foreach (string values in new[] { "1, 0, '100'", "2, 1, '100'", "3, 0, '300'" })
+                m_db.SQL.ExecuteDdl("INSERT INTO vas.uctsobd (lic, ico, ucs, rok, mesic, priz_schv, akt_obd, drd) VALUES ('LIC1', '00012345', 'UCS1', 2026, " + values + ", 1)");
+            m_db.Commit();
+            IGUctsobd obdobi = (IGUctsobd)m_client.CreateObject(typeof(IGUctsobd));
+
+            GDataTable mesice = obdobi.GetSeznamOtevrenychMesicuINU((GString)"00012345", (GString)"UCS1");
+
+            Assert.Equal(new[] { "1" }, mesice.Rows.Cast<DataRow>().Select(r => r["mesic"].ToString()));
+        }
     }
 }
