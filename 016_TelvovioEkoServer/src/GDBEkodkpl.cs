@@ -12,8 +12,8 @@ namespace Telvovio.Eko.Server
         }
 
         /// <summary>
-        /// Writes one row keyed by return (ixp) and line (radek_pde); the value columns come from
-        /// filterSour.
+        /// Writes one row keyed by return (ixp), line (radek_pde) and row (radek_z); the value
+        /// columns come from filterSour.
         /// </summary>
         public void Save(GEkodkplDataSet.SeznamRow data, bool newRecord, bool commit)
         {
@@ -23,12 +23,12 @@ namespace Telvovio.Eko.Server
                           new GFilter<GEkodkplDataSet.ColSeznam>(GEkodkplDataSet.ColSeznam.dan_typ,data.dan_typ),
                           new GFilter<GEkodkplDataSet.ColSeznam>(GEkodkplDataSet.ColSeznam.dan_proc,data.dan_proc),
                           new GFilter<GEkodkplDataSet.ColSeznam>(GEkodkplDataSet.ColSeznam.c_z,data.c_z),
-                          new GFilter<GEkodkplDataSet.ColSeznam>(GEkodkplDataSet.ColSeznam.c_d,data.c_d),
-                          new GFilter<GEkodkplDataSet.ColSeznam>(GEkodkplDataSet.ColSeznam.radek_z,data.radek_z)};
-            // Key identifying the row: return ixp plus line radek_pde. Both must be set on data.
+                          new GFilter<GEkodkplDataSet.ColSeznam>(GEkodkplDataSet.ColSeznam.c_d,data.c_d)};
+            // Key identifying the row: return ixp, line radek_pde and row radek_z. All must be set on data.
             GFilter<GEkodkplDataSet.ColSeznam>[] filterDest = new GFilter<GEkodkplDataSet.ColSeznam>[]{
                           new GFilter<GEkodkplDataSet.ColSeznam>(GEkodkplDataSet.ColSeznam.ixp,data.ixp),
-                          new GFilter<GEkodkplDataSet.ColSeznam>(GEkodkplDataSet.ColSeznam.radek_pde,data.radek_pde)};
+                          new GFilter<GEkodkplDataSet.ColSeznam>(GEkodkplDataSet.ColSeznam.radek_pde,data.radek_pde),
+                          new GFilter<GEkodkplDataSet.ColSeznam>(GEkodkplDataSet.ColSeznam.radek_z,data.radek_z)};
             // The update flag is the inverse of newRecord, so true inserts and false updates the
             // row matched by filterDest.
             DBObjekt.Save<GEkodkplDataSet.ColSeznam>(filterSour, filterDest, !newRecord, commit);

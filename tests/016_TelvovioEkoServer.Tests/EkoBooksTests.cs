@@ -732,5 +732,24 @@ namespace Telvovio.Eko.Server.Tests
 
             Assert.Equal(new[] { "1" }, mesice.Rows.Cast<DataRow>().Select(r => r["mesic"].ToString()));
         }
+
+        /// <summary>016's GDBEkodkpl saves an existing line of a VAT control statement line that holds two rows: only the row
+        /// of its own number takes the new amounts.</summary>
+        [Fact]
+        public void SavedExistingStatementRowChangesOnlyItselfAmongTheRowsOfItsLine()
+        {
+            foreach (string values in new[] { "1, 1000, 210", "2, 500, 105" })
+                m_db.SQL.ExecuteDdl("INSERT INTO vas.ekodkpl (ixp, radek_pde, radek_z, typ_klas, kod_klas, dan_typ, dan_proc, c_z, c_d) VALUES ('DOK000000001', 1, " + values.Split(',')[0] + ", 10, 1, 2, 21, " + values.Substring(values.IndexOf(',') + 1) + ")");
+            m_db.Commit();
+            GEkodkplDataSet.SeznamRow row = new GEkodkplDataSet.SeznamDataTable().NewSeznamRow();
+            row.ixp = "DOK000000001"; row.radek_pde = 1; row.radek_z = (GInt16)2; row.typ_klas = (GInt16)10; row.kod_klas = (GInt16)1;
+            row.dan_typ = (GInt16)2; row.dan_proc = (GDecimal)21m; row.c_z = (GDecimal)600m; row.c_d = (GDecimal)126m;
+
+            new GDBEkodkpl().Save(row, false, true);
+
+            DataTable rows = new DataTable();
+            m_db.SQL.FillDataTable(rows, "SELECT radek_z, c_z FROM vas.ekodkpl WHERE ixp = 'DOK000000001' ORDER BY radek_z");
+            Assert.Equal(new[] { "1:1000", "2:600" }, rows.Rows.Cast<DataRow>().Select(r => r[0] + ":" + Convert.ToDecimal(r[1]).ToString("0", System.Globalization.CultureInfo.InvariantCulture)));
+        }
     }
 }
