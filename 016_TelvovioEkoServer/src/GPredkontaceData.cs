@@ -2148,7 +2148,7 @@ namespace Telvovio.Eko.Server
         {
             string sql = "SELECT ixs_vpk,nazev,poznamka" + GetPartSQLSelect;
             DataTable dt = new DataTable();
-            FillDataTable(dt, sql);
+            FillDataTable(dt, sql, EkoParams.Ico, EkoParams.Ucs);
             return dt;
         }
 

@@ -751,5 +751,22 @@ namespace Telvovio.Eko.Server.Tests
             m_db.SQL.FillDataTable(rows, "SELECT radek_z, c_z FROM vas.ekodkpl WHERE ixp = 'DOK000000001' ORDER BY radek_z");
             Assert.Equal(new[] { "1:1000", "2:600" }, rows.Rows.Cast<DataRow>().Select(r => r[0] + ":" + Convert.ToDecimal(r[1]).ToString("0", System.Globalization.CultureInfo.InvariantCulture)));
         }
+
+        /// <summary>014's GPredkontaceData lists through 016 the book's active template variant of the organisation and its
+        /// unit.</summary>
+        [Fact]
+        public void TemplateVariantsOfTheBookAreListedForTheOrganisationAndItsUnit()
+        {
+            m_db.SQL.ExecuteDdl("CREATE TABLE IF NOT EXISTS vas.uctsden (ixp_den VARCHAR(12), ixs_vpk VARCHAR(12))");
+            m_db.SQL.ExecuteDdl("ALTER TABLE vas.uctsvpk ADD COLUMN poznamka VARCHAR(254)");
+            m_db.SQL.ExecuteDdl("INSERT INTO vas.uctsden (ixp_den, ixs_vpk) VALUES ('DEN000000001', 'VPK000000001')");
+            m_db.SQL.ExecuteDdl("INSERT INTO vas.uctsvpk (ixs_vpk, nazev, aktivita, ico, ucs) VALUES ('VPK000000001', 'Varianta', 100, '00012345', 'UCS1')");
+            m_db.Commit();
+            m_client.EkoParams.IxpDen = (GString)"DEN000000001";
+
+            DataTable varianty = new Client.GPredkontaceData(m_client).GetVarianty();
+
+            Assert.Equal(new[] { "Varianta" }, varianty.Rows.Cast<DataRow>().Select(r => r["nazev"].ToString().Trim()));
+        }
     }
 }
