@@ -175,7 +175,7 @@ return Trans_GetKtgTyp(ixp); }
             {
                 where.Add("smlspid.sml_stav = 10");
             }
-            else if (stavSmlouvy == GEStavSmlouvy.SmlouvaZalozena)
+            else if (stavSmlouvy == GEStavSmlouvy.Evidovano)
             {
                 where.Add("smlspid.sml_stav = 20");
             }

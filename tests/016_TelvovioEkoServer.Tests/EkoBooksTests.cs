@@ -768,5 +768,29 @@ namespace Telvovio.Eko.Server.Tests
 
             Assert.Equal(new[] { "Varianta" }, varianty.Rows.Cast<DataRow>().Select(r => r["nazev"].ToString().Trim()));
         }
+
+        /// <summary>014's GSmlData lists through 016 the organisation's contracts in the recorded state (20) only.</summary>
+        [Fact]
+        public void ContractsInTheRecordedStateAreListedAlone()
+        {
+            foreach (string ddl in new[] {
+                "CREATE TABLE vas.smlspid (ixp_sml_pri VARCHAR(12), ixp VARCHAR(12), popis VARCHAR(254), ixs_esu VARCHAR(12), ico_esu VARCHAR(10), bu_ci VARCHAR(17), sk_ci CHAR(4), bu_vl VARCHAR(17), sk_vl CHAR(4), ktg_typ SMALLINT, sml_stav SMALLINT, rok SMALLINT, ixp_den VARCHAR(12), cis_real VARCHAR(6))",
+                "CREATE TABLE IF NOT EXISTS vas.ekocmen (mena SMALLINT, mena_zkr VARCHAR(3))",
+                "CREATE TABLE IF NOT EXISTS vas.ginsfun (ixs_fun VARCHAR(12), nazev_ref VARCHAR(100))",
+                "CREATE TABLE IF NOT EXISTS vas.ginsesu (ixs_esu VARCHAR(12), rc VARCHAR(20), esu_txt VARCHAR(100), ixs_prev VARCHAR(12))",
+                "ALTER TABLE vas.smlapid ADD COLUMN c DECIMAL(15,2)" })
+                m_db.SQL.ExecuteDdl(ddl);
+            foreach (string sml in new[] { "SML000000020", "SML000000030" })
+            {
+                m_db.SQL.ExecuteDdl("INSERT INTO vas.smlapid (ixp_sml_pri, ico, ucs, ac_sml) VALUES ('" + sml + "', '00012345', 'UCS1', '" + sml + "')");
+                m_db.SQL.ExecuteDdl("INSERT INTO vas.smlspid (ixp_sml_pri, ktg_typ, sml_stav) VALUES ('" + sml + "', 1, " + sml.Substring(10) + ")");
+            }
+            m_db.Commit();
+
+            DataTable smlouvy = new Client.GSmlData(m_client).GetSmlTable((GString)"UCS1", (GString)"00012345", GInt16.Null, GInt16.Null, new GString(), new GString(),
+                new GString(), new GString(), new GString(), GEStavSmlouvy.Evidovano);
+
+            Assert.Equal(new[] { "SML000000020" }, smlouvy.Rows.Cast<DataRow>().Select(r => r["ixp_sml_pri"].ToString().Trim()));
+        }
     }
 }
