@@ -15,7 +15,7 @@ namespace Telvovio.Eko.Client
 
 		public void Save(SeznamRow data, bool newRecord, bool commit)
 		{
-			// Item values go in rowFilter; the item is identified only by ixp and radek_pde, which
+			// Item values go in rowFilter; the item is identified by ixp, radek_pde and radek_z, which
 			// go in keyFilter.
 			GFilter<ColSeznam>[] rowFilter = new GFilter<ColSeznam>[]{
 				new GFilter<ColSeznam>(ColSeznam.typ_klas, data.typ_klas),
@@ -23,11 +23,11 @@ namespace Telvovio.Eko.Client
 				new GFilter<ColSeznam>(ColSeznam.dan_typ, data.dan_typ),
 				new GFilter<ColSeznam>(ColSeznam.dan_proc, data.dan_proc),
 				new GFilter<ColSeznam>(ColSeznam.c_z, data.c_z),
-				new GFilter<ColSeznam>(ColSeznam.c_d, data.c_d),
-				new GFilter<ColSeznam>(ColSeznam.radek_z, data.radek_z)},
+				new GFilter<ColSeznam>(ColSeznam.c_d, data.c_d)},
 				keyFilter = new GFilter<ColSeznam>[]{
 					new GFilter<ColSeznam>(ColSeznam.ixp, data.ixp),
-					new GFilter<ColSeznam>(ColSeznam.radek_pde, data.radek_pde)};
+					new GFilter<ColSeznam>(ColSeznam.radek_pde, data.radek_pde),
+					new GFilter<ColSeznam>(ColSeznam.radek_z, data.radek_z)};
 
 			// The base call takes an "update" flag, so newRecord is inverted: true inserts, false
 			// updates the row matched by keyFilter.

@@ -733,8 +733,8 @@ namespace Telvovio.Eko.Server.Tests
             Assert.Equal(new[] { "1" }, mesice.Rows.Cast<DataRow>().Select(r => r["mesic"].ToString()));
         }
 
-        /// <summary>016's GDBEkodkpl saves an existing line of a VAT control statement line that holds two rows: only the row
-        /// of its own number takes the new amounts.</summary>
+        /// <summary>016's GDBEkodkpl, and 014's over it, save an existing row of a VAT control statement line that holds two
+        /// rows: only the row of its own number takes the new amounts.</summary>
         [Fact]
         public void SavedExistingStatementRowChangesOnlyItselfAmongTheRowsOfItsLine()
         {
@@ -746,10 +746,12 @@ namespace Telvovio.Eko.Server.Tests
             row.dan_typ = (GInt16)2; row.dan_proc = (GDecimal)21m; row.c_z = (GDecimal)600m; row.c_d = (GDecimal)126m;
 
             new GDBEkodkpl().Save(row, false, true);
+            row.radek_z = (GInt16)1; row.c_z = (GDecimal)300m;
+            new Client.GDBEkodkpl(m_client).Save(row, false, true);
 
             DataTable rows = new DataTable();
             m_db.SQL.FillDataTable(rows, "SELECT radek_z, c_z FROM vas.ekodkpl WHERE ixp = 'DOK000000001' ORDER BY radek_z");
-            Assert.Equal(new[] { "1:1000", "2:600" }, rows.Rows.Cast<DataRow>().Select(r => r[0] + ":" + Convert.ToDecimal(r[1]).ToString("0", System.Globalization.CultureInfo.InvariantCulture)));
+            Assert.Equal(new[] { "1:300", "2:600" }, rows.Rows.Cast<DataRow>().Select(r => r[0] + ":" + Convert.ToDecimal(r[1]).ToString("0", System.Globalization.CultureInfo.InvariantCulture)));
         }
 
         /// <summary>014's GPredkontaceData lists through 016 the book's active template variant of the organisation and its
