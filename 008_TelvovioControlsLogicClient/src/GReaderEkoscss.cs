@@ -251,7 +251,7 @@ namespace Telvovio.ControlsLogic.Client
             new GFilter<Interface.FilterEkoscss, GString>(Interface.FilterEkoscss.bu_ci, FilterBuCi),
             new GFilter<Interface.FilterEkoscss, GString>(Interface.FilterEkoscss.sk_ci, FilterSkCi),
             new GFilter<Interface.FilterEkoscss, GString>(Interface.FilterEkoscss.ss, FilterSs),
-            new GFilter<Interface.FilterEkoscss, GString>(Interface.FilterEkoscss.ss, FilterNazev),
+            new GFilter<Interface.FilterEkoscss, GString>(Interface.FilterEkoscss.nazev, FilterNazev),
             new GFilter<Interface.FilterEkoscss, GString>(Interface.FilterEkoscss.zkratka, FilterZkratka),
             new GFilter<Interface.FilterEkoscss, GInt16>(Interface.FilterEkoscss.aktivita, FilterAktivita),
             new GFilter<Interface.FilterEkoscss, GString>(Interface.FilterEkoscss.ixs_eko, FilterIxsEko),
