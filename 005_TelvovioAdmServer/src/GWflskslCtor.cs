@@ -184,7 +184,6 @@ namespace Telvovio.Adm.Server
         {
             GWhereBuilder where = VytvorWhere<GFilterWflvksl>("wflvksl",
                 new GFilter<GFilterWflvksl>(GFilterWflvksl.komb_sluzeb, OperatorEnum.Equals, komb_sluzeb),
-                new GFilter<GFilterWflvksl>(GFilterWflvksl.ixs, OperatorEnum.Equals, new GString("0000SS00000O")),
                 new GFilter<GFilterWflvksl>(GFilterWflvksl.aktivita, OperatorEnum.Equals, new GInt16(100)));
             return FillDto<GWflvkslDto>("SELECT komb_sluzeb, ixs, ix, aktivita, dat_zmena, zmenu_prov FROM vas.wflvksl WHERE " + where.WhereQM, where.WhereValues);
         }
@@ -194,8 +193,8 @@ namespace Telvovio.Adm.Server
             //1. přeznačit všechny existující vazby funkce/spis uzly na nepovolené
             foreach (var uk in GetAllSpisUzlyFunkce())
             {
-                // All existing active catch-all links are first marked 500 so only the links
-                // written below stay active; the records are kept rather than deleted.
+                // All existing active links are first marked 500 so only the links written
+                // below stay active; the records are kept rather than deleted.
                 uk.aktivita = (GInt16)500;
                 uk.dat_zmena = new GDateTime(DateTime.Now);
                 uk.zmenu_prov = SessionInfo.IxsZmp;

@@ -1,4 +1,5 @@
 using System;
+using Telvovio.Adm.Interface;
 using Telvovio.General;
 using Telvovio.General.ApplicationInterface;
 using Xunit;
@@ -7,7 +8,8 @@ namespace Telvovio.Adm.Server.Tests
 {
     /// <summary>
     /// Saving records of the code lists in the signed-in session: 005 GGinshvl (allowed values of a property,
-    /// vas.ginshvl), GGinsdbp (database profiles, vas.ginsdbp) and GGindsfu (members of function groups, vas.gindsfu).
+    /// vas.ginshvl), GGinsdbp (database profiles, vas.ginsdbp), GGindsfu (members of function groups, vas.gindsfu)
+    /// and GWflsksl (the functions and nodes allowed for a combination of postal services, vas.wflvksl).
     /// </summary>
     public class SaveTests : IDisposable
     {
@@ -72,6 +74,21 @@ namespace Telvovio.Adm.Server.Tests
             Assert.Equal(1L, (long)m_Session.Db.Db.DbSelectCount(3, "SELECT COUNT(*) FROM vas.gindsfu WHERE aktivita = 900 AND zmenu_prov = '0000ZMP00001'"));
             Assert.Equal(1L, (long)m_Session.Db.Db.DbSelectCount(4, "SELECT COUNT(*) FROM vas.gindsfu"));
             Assert.Equal(2L, (long)m_Session.Db.Db.DbSelectCount(5, "SELECT COUNT(*) FROM vas.ginhobj WHERE nazev = 'Podatelna x Referent'"));
+        }
+
+        [Fact]
+        public void PostalServiceCombination_SavedWithAShorterSelection_DisallowsTheNodeLeftOut()
+        {
+            m_Session.Db.Sql("INSERT INTO vas.wflvksl (komb_sluzeb, ixs, ix, aktivita) VALUES ('3,7', 'FUN000000001', 'SF', 100)");
+            m_Session.Db.Sql("INSERT INTO vas.wflvksl (komb_sluzeb, ixs, ix, aktivita) VALUES ('3,7', 'SU0000000001', 'SS', 100)");
+            m_Session.Db.Db.Commit();
+
+            var kombinace = new GWflsksl();
+            kombinace.SetValues(new GDbTypeDictionary { { "komb_sluzeb", (GString)"3,7" } });
+            kombinace.SetPovoleneSpisUzlyFunkce((GInt16)1, new[] { new GWflvkslDtoExt { ixs = (GString)"FUN000000001", aktivita = (GInt16)100 } }, new GWflvkslDtoExt[0]);
+
+            Assert.Equal(1L, (long)m_Session.Db.Db.DbSelectCount(6, "SELECT COUNT(*) FROM vas.wflvksl WHERE ixs = 'FUN000000001' AND aktivita = 100"));
+            Assert.Equal(1L, (long)m_Session.Db.Db.DbSelectCount(7, "SELECT COUNT(*) FROM vas.wflvksl WHERE ixs = 'SU0000000001' AND aktivita = 500"));
         }
     }
 }
