@@ -67,20 +67,19 @@ namespace Telvovio.Adm.Server
             if (Rezim == GRezimObjEnum.insert)
             {
                 a_insert = true;
-                SetDefaultValue();
-                SetComputeValue(a_insert);
-                CheckValue(a_insert);
-                // The number is taken only after defaults, computed values and validation have
-                // run, so a record that fails CheckValue never consumes a number; two concurrent
-                // inserts can still read the same maximum.
+                // The number is taken before defaults and validation, so the key and uniqueness
+                // checks see it; two concurrent inserts can still read the same maximum.
                 stav_schvproc = DbGetNew_stav_schvproc();
                 // The fallback name needs the new stage number, so it must stay after the number
-                // is assigned; SetDefaultValue has already set an empty name, and this branch
-                // fills it only while HasValue still reports no value.
+                // is assigned, and before SetDefaultValue, which would set an empty name, and
+                // before the validation, which rejects one.
                 if (!nazev.HasValue())
                 {
                     nazev = "Stupeň schválení EPK" + stav_schvproc.ToString();
                 }
+                SetDefaultValue();
+                SetComputeValue(a_insert);
+                CheckValue(a_insert);
                 DbInsert();
             }
             else

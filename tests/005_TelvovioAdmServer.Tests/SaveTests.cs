@@ -8,8 +8,9 @@ namespace Telvovio.Adm.Server.Tests
 {
     /// <summary>
     /// Saving records of the code lists in the signed-in session: 005 GGinshvl (allowed values of a property,
-    /// vas.ginshvl), GGinsdbp (database profiles, vas.ginsdbp), GGindsfu (members of function groups, vas.gindsfu)
-    /// and GWflsksl (the functions and nodes allowed for a combination of postal services, vas.wflvksl).
+    /// vas.ginshvl), GGinsdbp (database profiles, vas.ginsdbp), GGindsfu (members of function groups, vas.gindsfu),
+    /// GWflsksl (the functions and nodes allowed for a combination of postal services, vas.wflvksl) and GWflsstp
+    /// (approval stages, vas.wflsstp).
     /// </summary>
     public class SaveTests : IDisposable
     {
@@ -89,6 +90,19 @@ namespace Telvovio.Adm.Server.Tests
 
             Assert.Equal(1L, (long)m_Session.Db.Db.DbSelectCount(6, "SELECT COUNT(*) FROM vas.wflvksl WHERE ixs = 'FUN000000001' AND aktivita = 100"));
             Assert.Equal(1L, (long)m_Session.Db.Db.DbSelectCount(7, "SELECT COUNT(*) FROM vas.wflvksl WHERE ixs = 'SU0000000001' AND aktivita = 500"));
+        }
+
+        [Fact]
+        public void ApprovalStage_InsertedWithoutAName_GetsTheNameOfItsNewNumber()
+        {
+            m_Session.Db.Sql("INSERT INTO vas.wflsstp (stav_schvproc, nazev, zkratka, aktivita) VALUES (1, 'Vedouci', 'VED', 100)");
+            m_Session.Db.Db.Commit();
+
+            var stupen = new GWflsstp();
+            stupen.SetValues(new GDbTypeDictionary { { "zkratka", (GString)"RED" } });
+            stupen.DbSave(GRezimObjEnum.save);
+
+            Assert.Equal(1L, (long)m_Session.Db.Db.DbSelectCount(8, "SELECT COUNT(*) FROM vas.wflsstp WHERE stav_schvproc = 2 AND zkratka = 'RED' AND nazev = 'Stupeň schválení EPK2'"));
         }
     }
 }
