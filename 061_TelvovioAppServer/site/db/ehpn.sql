@@ -21,4 +21,4 @@ CREATE TABLE IF NOT EXISTS vas.rpnlcid (
 -- the SQL names them, types as the code's DataSets and DTOs read them; each line names the classes that use it.
 
 -- 013 GEhpnServer
-CREATE TABLE vas.pamcelp (elp_class VARCHAR(254), dat_od DATE, dat_do DATE);
+CREATE TABLE vas.pamcelp (elp_class VARCHAR(254), dat_od DATE, dat_do DATE, url VARCHAR(254), url2 VARCHAR(254), url3 VARCHAR(254));
