@@ -297,7 +297,7 @@ namespace Telvovio.Ehpn.Server
         config.ProxyUrl = MyTrim(Configuration.GetDatabaseParameter("gin_ehpn2_prsxs", _configurace.ProxyUrl));          //IP adresa proxy serveru
         config.ProxyType = (GProxyType)Configuration.GetDatabaseParameter("gin_ehpn2_prsxt", (int)_configurace.ProxyType);           //Typ proxy serveru
         config.ProxyUserName = MyTrim(Configuration.GetDatabaseParameter("gin_ehpn2_prsxu", _configurace.ProxyUserName));//Pokud je nastaven typ proxy s prihlasenim, pouzije se jmeno a heslo
-        config.ProxyPassword = Vault.GetPasswordSecret("gin_aib_psw") is { Exists : true } aibPassword ?  aibPassword.Secret : "";
+        config.ProxyPassword = Vault.GetPasswordSecret("gin_ehpn2_prsxp") is { Exists : true } proxyPassword ?  proxyPassword.Secret : "";
 
         config.VREPSoaplogDir = Configuration.GetDatabaseParameter("gin_vrep_logdir", "");
 
