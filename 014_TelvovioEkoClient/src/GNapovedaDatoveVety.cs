@@ -491,9 +491,8 @@ namespace Telvovio.Eko.Client
         }
         public int GetNapovedaRowsCount(string columnName, int rowIndex)
         {
-            // Throws NullReferenceException when suggestion returns null, that is, when
-            // uninitialized or for a non-coding column.
-            return NapovedaTable(columnName, rowIndex).Rows.Count;
+            // No suggestion (uninitialized, or a non-coding column) counts as no rows.
+            return NapovedaTable(columnName, rowIndex)?.Rows.Count ?? 0;
         }
         /// <summary>
         /// Writes the sole suggestion's "code" back into the cell. With zero or several rows the
@@ -502,7 +501,7 @@ namespace Telvovio.Eko.Client
         public void SetValueIfOnlyOneRowInNapoveda(string columnName, int rowIndex)
         {
             m_napovedaTable = NapovedaTable(columnName, rowIndex);
-            if (m_napovedaTable.Rows.Count == 1)
+            if (m_napovedaTable != null && m_napovedaTable.Rows.Count == 1)
             {
                 m_table.Rows[rowIndex][columnName] = m_napovedaTable.Rows[0]["code"].ToString();
             }
