@@ -85,6 +85,7 @@ namespace Telvovio.Eko.Client
 				new GFilter<Telvovio.Eko.Interface.FilterSmlSeznam, GString>(Telvovio.Eko.Interface.FilterSmlSeznam.ucs, FilterUcs),
 				new GFilter<Telvovio.Eko.Interface.FilterSmlSeznam, GString>(Telvovio.Eko.Interface.FilterSmlSeznam.nks, FilterNks),
 				new GFilter<Telvovio.Eko.Interface.FilterSmlSeznam, GString>(Telvovio.Eko.Interface.FilterSmlSeznam.ico, FilterIco),
+				new GFilter<Telvovio.Eko.Interface.FilterSmlSeznam, GInt16>(Telvovio.Eko.Interface.FilterSmlSeznam.sml_stav, FilterSmlStav),
 			};
 		}
 
