@@ -161,8 +161,9 @@ namespace Telvovio.General.ApplicationClient
 		}
 
 		/// <summary>
-		/// Polls once a second until the task is Ok; any other state not listed is polled again
-		/// without waiting. A result carrying an exception is rethrown wrapped in excMsg.
+		/// Polls once a second while the task is queued, preparing or running, until it is Complete;
+		/// a result carrying an exception is rethrown wrapped in excMsg. A task that ends Cancelled, or that
+		/// the server no longer knows (Unknown), throws excMsg.
 		/// </summary>
 		void WaitForCompletion(string appServerTaskId, string excMsg)
 		{
@@ -178,8 +179,10 @@ namespace Telvovio.General.ApplicationClient
 						throw new Exception(excMsg, result.exc);
 				}
 				else if (state.State == JobState.Queued || state.State == JobState.Running
-					|| state.State == JobState.Cancelled)
+					|| state.State == JobState.Preparing)
 					Thread.Sleep(m_cnAsyncReqDelay);
+				else
+					throw new Exception(excMsg);
 			}
 		}
 
