@@ -37,12 +37,13 @@ namespace Telvovio.General.ApplicationClient
 			List<GFilter<TFilterId>> filterList = new List<GFilter<TFilterId>>();
 
 			// Scans only non-public instance fields, inherited ones included, for filter
-			// attributes.
+			// attributes; each such field is the filter (GBaseFilter) of the column the attribute names.
 			foreach (FieldInfo p in GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic))
 			{
 				foreach (object i in p.GetCustomAttributes(typeof(GDataReader.FilterAttribute), true))
 				{
 					GDataReader.FilterAttribute f = ((GDataReader.FilterAttribute)i);
+					filterList.Add(new GFilter<TFilterId>((TFilterId)Enum.Parse(typeof(TFilterId), f.FilterColumn), (IGBaseFilter)p.GetValue(this)));
 				}
 			}
 

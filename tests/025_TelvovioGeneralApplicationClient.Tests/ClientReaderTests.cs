@@ -39,6 +39,28 @@ namespace Telvovio.General.ApplicationClient.Tests {
         }
     }
 
+    public enum CodeListFilter { kod, nazev }
+
+    /// <summary>A typed reader of the code list: its filters are fields marked with the column they filter.</summary>
+    public class TypedCodeListReader : __GDataReader<DataTable, CodeListFilter> {
+        [Filter("kod")]
+        private GBaseFilter<GString> m_FilterKod = new GBaseFilter<GString>();
+        public GFilter<CodeListFilter>[] Sent;
+
+        public TypedCodeListReader(GUserProcess userProcess) : base(userProcess) { }
+
+        public GBaseFilter<GString> FilterKod { get { return m_FilterKod; } }
+
+        protected override DataTable ReadDbDataFiltered(params GFilter<CodeListFilter>[] filters) {
+            Sent = filters;
+            return new DataTable();
+        }
+
+        protected override void InternalClear() { }
+
+        protected override void InternalSetData(DataRow row) { }
+    }
+
     public class ClientReaderTests : IDisposable {
         private readonly TestUserProcess m_oProcess = new TestUserProcess();
 
@@ -88,6 +110,18 @@ namespace Telvovio.General.ApplicationClient.Tests {
             Assert.Throws<NotSupportedException>(() => reader.SetValidData(new TestDto()));
             Assert.Throws<NotSupportedException>(() => reader.SetValidDataFromKeys(new[] { "A" }));
             Assert.Null(reader.GetDto());
+        }
+
+        [Fact]
+        public void TypedReadData_SendsTheFilterOfEachMarkedField() {
+            TypedCodeListReader reader = new TypedCodeListReader(m_oProcess);
+            reader.FilterKod.Add((GString)"A");
+
+            reader.ReadData();
+
+            GFilter<CodeListFilter> sent = Assert.Single(reader.Sent);
+            Assert.Equal(CodeListFilter.kod, sent.FilterId);
+            Assert.True(sent.ContainsValue((GString)"A"));
         }
 
         [Fact]
