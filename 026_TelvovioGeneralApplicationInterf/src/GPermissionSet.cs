@@ -22,7 +22,6 @@ namespace Telvovio.General.ApplicationInterface
 		[JsonProperty("visible", DefaultValueHandling = DefaultValueHandling.Ignore)]
 		public bool? Visible { get; set; }
 
-		[JsonConstructor]
 		private GPermission(bool value, string message = null, bool? visible = null)
 		{
 			Value = value;
@@ -30,6 +29,7 @@ namespace Telvovio.General.ApplicationInterface
 			Visible = visible;
 		}
 		
+		[JsonConstructor]
 		private GPermission(bool? value, string message = null, bool? visible = null)
 		{
 			Value = value;

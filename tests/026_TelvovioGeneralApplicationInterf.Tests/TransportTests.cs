@@ -59,6 +59,20 @@ namespace Telvovio.General.ApplicationInterface.Tests
         }
 
         [Fact]
+        public void JsonSerializerBringsEachPermissionBackAsItWasReturned()
+        {
+            IAppServerMessageSerializer serializer = new AppServerJsonMessageSerializer();
+            var context = new AppServerMessageSerializerContext(new Type[0], typeof(GPermission[]));
+
+            var stream = new MemoryStream();
+            serializer.Serialize(stream, new GAppServerTransportResponse { retval = new[] { GPermission.Null, GPermission.Deny, GPermission.Permit } }, context);
+            stream.Position = 0;
+            var read = Assert.IsType<GPermission[]>(serializer.Deserialize<GAppServerTransportResponse>(stream, context).retval);
+
+            Assert.Equal(new bool?[] { null, false, true }, Array.ConvertAll(read, p => p.Value));
+        }
+
+        [Fact]
         public void WildcardFilterOfALogOutputMatchesTheWholeLoggerName()
         {
             var output = new GLogOutput(LogSide.Server, LogWriter.Txt, new GParamCollection());
