@@ -140,8 +140,8 @@ namespace Telvovio.General.ApplicationServer
 
             if (oldTask != null)
             {
-                // The stored record is deleted along with the old task.
-                CleanUp(oldTask, true, true);
+                // The stored record now belongs to the new task, so it is kept.
+                CleanUp(oldTask, true, false);
             }
 
             AddTask(task);
@@ -578,8 +578,8 @@ namespace Telvovio.General.ApplicationServer
 
             task.OnChanged -= OnChanged;
 
-            // Start passes true here when replacing a task; cancel and finish paths pass false and
-            // keep the record.
+            // Start passes false here when replacing a task, as the record then belongs to the new
+            // task; the other callers remove the record.
             if (removeFromStore)
             {
                 if (task.IsPersistent)

@@ -33,6 +33,27 @@ namespace Telvovio.ApplicationServer.Tests
         }
     }
 
+    /// <summary>A stored task that runs until the test lets it go.</summary>
+    public class GTestUlozenaUloha : GAsyncTask<GTestUlozenaUloha.Vstup, int>
+    {
+        public static readonly ManualResetEventSlim Pust = new ManualResetEventSlim();
+
+        public class Vstup
+        {
+            public int A;
+        }
+
+        public GTestUlozenaUloha() : base(true) { }
+
+        public override bool IsCancellable => false;
+
+        protected override int RunAsync(Vstup data, GAsyncProgressDto lastProgress)
+        {
+            Pust.Wait(10000);
+            return data.A;
+        }
+    }
+
     /// <summary>
     /// A server task started through the task provider runs on a server thread of its own under a
     /// clone of the session's context; its state and result (or error) come back through GetState.
@@ -82,6 +103,35 @@ namespace Telvovio.ApplicationServer.Tests
 
                 Assert.Equal(GAsyncState.Faulted, state.State);
                 Assert.Equal("záporný sčítanec", Assert.IsType<GException>(state.Exception).Message);
+            }
+        }
+
+        [Fact]
+        public void StoredTaskRestartedWhileItsFormerRunIsStillRegisteredKeepsItsRecord()
+        {
+            using (new TestServerSession(
+                "CREATE TABLE vas.ginsast (ixs_fun VARCHAR(12), verze_task VARCHAR(254), verze_ast VARCHAR(254), trida VARCHAR(254), stav_ast SMALLINT, priz_odstr_vysl SMALLINT, priz_poz_storno SMALLINT, aktivita SMALLINT, dat_zmena DATETIME, zmenu_prov VARCHAR(12), popis VARCHAR(254), ixs_lpc VARCHAR(12), ixs_ast VARCHAR(12), obsah_ctx_init BLOB, obsah_vstup BLOB, obsah_prubeh BLOB, obsah_vysledek BLOB)",
+                "CREATE TABLE vas.ginslok (lic VARCHAR(4), rezim SMALLINT)",
+                "CREATE TABLE vas.ginrast (lic VARCHAR(4) NOT NULL, ix VARCHAR(3), max_int INTEGER, max_ixs VARCHAR(12))",
+                "INSERT INTO vas.ginslok VALUES ('TLV1', 100)",
+                "INSERT INTO vas.ginrast VALUES ('TLV1', 'AST', 0, NULL)"))
+            {
+                GAsyncTaskProvider provider = new GAsyncTaskProvider();
+                string id = provider.Start(new GAsyncAppServerTaskDto(new GAsyncRequestDto(typeof(GTestUlozenaUloha), new GTestUlozenaUloha.Vstup { A = 7 })) { ContextInit = new GAsyncContextInitDto() }).Id;
+                try
+                {
+                    provider.Start(id);
+
+                    GAsyncAppServerTaskDto stored = new GAsyncTaskDbLogic().Read(id);
+                    Assert.Equal(100, stored.Aktivita.BaseValue);
+                    Assert.Equal(GAsyncState.Running, stored.TaskInfo.State);
+                    Assert.Equal(7, Assert.IsType<GTestUlozenaUloha.Vstup>(stored.TaskInfo.CustomDto).A);
+                }
+                finally
+                {
+                    provider.CleanUp(new GAsyncRequestDto { Id = id });
+                    GTestUlozenaUloha.Pust.Set();
+                }
             }
         }
 
