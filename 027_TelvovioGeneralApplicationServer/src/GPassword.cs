@@ -210,7 +210,7 @@ namespace Telvovio.General.ApplicationServer
                         passwordStrength++;
                     }
                 }
-                else if (previousBitField != PasswordCharType.L)
+                else if (char.IsLower(c) && previousBitField != PasswordCharType.L)
                 {
                     charsUsed |= PasswordCharType.L;
                     previousBitField = PasswordCharType.L;
