@@ -2141,7 +2141,7 @@ namespace Telvovio.General.ApplicationServer
         private const string GPC_SPIS_GRAF = "g_spis_graf";
         private const string GPC_VYP_GRAF = "g_vyp_graf";
         private const string GPC_ROK_CJ = "g_rok_cj";
-        private const string GPC_ROK_SPZ = "";
+        private const string GPC_ROK_SPZ = "g_rok_spz";
 
         private static GTable Gpc_ToDbTable(IReadOnlyDictionary<String, String> gpc)
         {
