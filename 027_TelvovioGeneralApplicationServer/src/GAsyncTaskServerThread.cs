@@ -45,31 +45,33 @@ namespace Telvovio.General.ApplicationServer
                 }
                 else
                 {
-                    // The lock keeps concurrent lookups from running the clone procedure one after
-                    // another for the same parent, but the lookup before it is outside the lock,
-                    // so two threads can still both clone.
+                    // The lookup is repeated inside the lock, so a parent whose clone another
+                    // thread made meanwhile is not cloned a second time.
                     lock (m_oLpcsLock)
                     {
-                        gsp_login_clon11 oLoginProc = new gsp_login_clon11(ServerContext.InternalDatabase);
-
-                        oLoginProc.a_log_por_cislo = concurrentSessionInfo.LogPorCislo;
-                        oLoginProc.a_use_cache = 1;
-                        oLoginProc.a_ixs_fun = concurrentSessionInfo.IxsFun;
-                        oLoginProc.a_ixs_ins = concurrentSessionInfo.IxsIns;
-                        oLoginProc.a_ixs_zmp = concurrentSessionInfo.IxsZmp;
-                        oLoginProc.a_ixs_usr = concurrentSessionInfo.IxsUsr;
-
-                        oLoginProc.Execute();
-
-                        lpcInfo = new GLpcInfo()
+                        if (!m_oLpcs.TryGetValue((int)concurrentSessionInfo.LogPorCislo, out lpcInfo))
                         {
-                            LogPorCislo = (int)oLoginProc.o_log_por_cislo,
-                            Counter = 0
-                        };
+                            gsp_login_clon11 oLoginProc = new gsp_login_clon11(ServerContext.InternalDatabase);
 
-                        // If another thread has already added an entry, TryAdd fails and this
-                        // thread uses its own clone, which is not tracked in the map.
-                        m_oLpcs.TryAdd((int)concurrentSessionInfo.LogPorCislo, lpcInfo);
+                            oLoginProc.a_log_por_cislo = concurrentSessionInfo.LogPorCislo;
+                            oLoginProc.a_use_cache = 1;
+                            oLoginProc.a_ixs_fun = concurrentSessionInfo.IxsFun;
+                            oLoginProc.a_ixs_ins = concurrentSessionInfo.IxsIns;
+                            oLoginProc.a_ixs_zmp = concurrentSessionInfo.IxsZmp;
+                            oLoginProc.a_ixs_usr = concurrentSessionInfo.IxsUsr;
+
+                            oLoginProc.Execute();
+
+                            lpcInfo = new GLpcInfo()
+                            {
+                                LogPorCislo = (int)oLoginProc.o_log_por_cislo,
+                                Counter = 0
+                            };
+
+                            // Adding happens only under the lock, after the repeated lookup, so the
+                            // entry is always added.
+                            m_oLpcs.TryAdd((int)concurrentSessionInfo.LogPorCislo, lpcInfo);
+                        }
                     }
                 }
 
