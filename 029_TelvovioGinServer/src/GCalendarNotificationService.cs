@@ -138,11 +138,11 @@ namespace Telvovio.Gin.Server
                     filtry.Add(new GFilter<GCalendarNotificationFilter>(
                                 GCalendarNotificationFilter.dat_avizace,
                                 OperatorEnum.EqualsOrLessThan,
-                                dat_avizace));
+                                duvod_avizace));
                     filtry.Add(new GFilter<GCalendarNotificationFilter>(
                                 GCalendarNotificationFilter.dat_avizace,
                                 OperatorEnum.GreaterThanOrEquals,
-                                duvod_avizace));
+                                dat_avizace));
                 }
             }
 

@@ -139,5 +139,21 @@ namespace Telvovio.Gin.Server.Tests
 				Assert.Equal(31988005, Assert.Throws<GDataInvalidException>(() => kalendar.Read(new GServiceReadRequest<GGinskalDto> { Data = new GGinskalDto() })).Code);
 			}
 		}
+
+		[Fact]
+		public void RemindersOfTheComingDaysAreListed_EarlierAndLaterOnesAreNot()
+		{
+			using (ModuleSession s = new ModuleSession("gin.sql"))
+			{
+				s.Sql("INSERT INTO vas.ginsoka (ixs_oka, nazev, aktivita) VALUES (?, ?, 100)", (GString)"0000OK000001", (GString)"Porada");
+				foreach (int dny in new[] { -1, 2, 10 })
+					s.Sql("INSERT INTO vas.ginvoka (ixs_oka, typ_avizace, dat_avizace, nazev) VALUES (?, 0, ?, ?)", (GString)"0000OK000001", new GDateTime(DateTime.Now.AddDays(dny)), (GString)("za " + dny));
+
+				GServiceListResponse<GCalendarNotificationDto> list = s.Server<IGCalendarNotificationService>().List(
+					new GServiceListRequest<GCalendarNotificationFilter>(new GFilter<GCalendarNotificationFilter>(GCalendarNotificationFilter.dat_avizace, OperatorEnum.Equals, new GInt32(3))));
+
+				Assert.Equal("za 2", list.Data.Single().nazev.BaseValueTrimmed);
+			}
+		}
 	}
 }

@@ -510,7 +510,8 @@ CREATE TABLE vas.ginvlsc (ixs_lap VARCHAR(12), aktivita SMALLINT, ixs_lsc VARCHA
 CREATE TABLE vas.ginvmas (ixs VARCHAR(12), ixs_mas VARCHAR(12), aktivita SMALLINT, dat_zmena DATETIME,
     zmenu_prov VARCHAR(12));
 -- 029 GCalendarNotificationService, GCalendarService
-CREATE TABLE vas.ginvoka (ixs_oka VARCHAR(12));
+CREATE TABLE vas.ginvoka (ixs_oka VARCHAR(12), typ_avizace SMALLINT, dat_avizace DATETIME, nazev VARCHAR(254),
+    val_avizace SMALLINT, unit_avizace SMALLINT, zmenu_prov VARCHAR(12), dat_zmena DATETIME);
 -- 029 GGinVlastnostiDocumentMetaService, GGinvovk; 005 Telvovio.Adm.Server
 CREATE TABLE vas.ginvovk (sxs VARCHAR(254), ixs VARCHAR(12), typ_obj SMALLINT, typ_vps SMALLINT, aktivita SMALLINT,
     dat_zmena DATETIME, zmenu_prov VARCHAR(12), ico VARCHAR(10), poradi SMALLINT);
