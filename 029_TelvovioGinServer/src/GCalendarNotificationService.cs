@@ -323,10 +323,13 @@ namespace Telvovio.Gin.Server
                 GWhere where = new GWhere(filter);
 
                 // Both joined tables share column names such as ixs_oka and nazev, so known
-                // filters are qualified with their table. Other ids, such as the nazev_udal alias,
-                // stay unqualified.
+                // filters are qualified with their table. The nazev_udal alias is only a name of
+                // the select list, so it is given its column. Other ids stay unqualified.
                 switch (filterField)
                 {
+                    case "nazev_udal":
+                        where.Column = "vas.ginsoka.nazev";
+                        break;
                     case "dat_avizace":
                         where.Column = "vas.ginvoka." + filter.FilterId.ToString();
                         break;
