@@ -531,11 +531,12 @@ namespace Telvovio.Gin.Interface {
     [Telvovio.General.GFilter(FilterColumn = "dat_zmena")] FilterModified = 3,
   }
 
+  /// <summary>Filters of 029's shared panels; VytvorWhere applies them to the columns named here.</summary>
   public enum GIpavfnaFilter {
-    Global_rsp_id = 0,
-    Active = 1,
-    IxsFun = 2,
-    Stage = 3,
+    [Telvovio.General.GFilter(FilterColumn = "ixs_nas")] Global_rsp_id = 0,
+    [Telvovio.General.GFilter(FilterColumn = "aktivita")] Active = 1,
+    [Telvovio.General.GFilter(FilterColumn = "ixs_fun")] IxsFun = 2,
+    [Telvovio.General.GFilter(FilterColumn = "faze")] Stage = 3,
   }
 
   public enum GIslEntityCustomViewGeneratorFilter {
