@@ -198,11 +198,11 @@ namespace Telvovio.Gin.Server
                 // When no row matches the key, nothing is updated and null is returned.
                 if (rows != null && rows.Count > 0)
                 {
-                    // This filter takes panel.ixsFun and panel.phase as given, while the lookup
-                    // above applies the ixs_fun_null and ApplicationInfo.Faze defaults.
+                    // This filter takes the function and phase of the row found above, so the
+                    // ixs_fun_null and ApplicationInfo.Faze defaults of the lookup apply here too.
                     var ipavfnaFilter = new GWhereBuilder(new GWhere("ixs_nas", new GWhereOperatorValue(OperatorEnum.Equals, panel.panelId)),
-                                               new GWhere("ixs_fun", new GWhereOperatorValue(OperatorEnum.Equals, panel.ixsFun)),
-                                               new GWhere("faze", new GWhereOperatorValue(OperatorEnum.Equals, panel.phase)));
+                                               new GWhere("ixs_fun", new GWhereOperatorValue(OperatorEnum.Equals, rows[0].ixs_fun)),
+                                               new GWhere("faze", new GWhereOperatorValue(OperatorEnum.Equals, rows[0].faze)));
                     new GInsertUpdateBuilder().AddNotNull("faze", panel.phase)
                                               .AddDZ(new GInt16((bool)panel.active ? 100 : 900))
                                               .RunUpdateWhere(Database, "ipavfna", ipavfnaFilter);

@@ -38,6 +38,20 @@ namespace Telvovio.Gin.Server.Tests
 		}
 
 		[Fact]
+		public void ASharedPanelSavedWithoutPhaseOrFunction_IsDeactivatedByAnUpdateWithoutThem()
+		{
+			using (ModuleSession s = new ModuleSession("gin.sql"))
+			{
+				IGDashboardSharedPanel panels = s.Server<IGDashboardSharedPanel>();
+				panels.Create(new GServiceSaveRequest<GDashboardSharedPanelDto>(new GDashboardSharedPanelDto { panelId = (GString)"0000NS000001", active = true }));
+
+				panels.Update(new GServiceSaveRequest<GDashboardSharedPanelDto>(new GDashboardSharedPanelDto { panelId = (GString)"0000NS000001", active = false }));
+
+				Assert.False((bool)panels.Read(new GServiceReadRequest<GDashboardSharedPanelDto>(new GDashboardSharedPanelDto { panelId = (GString)"0000NS000001" })).Data.active);
+			}
+		}
+
+		[Fact]
 		public void ARestViewSectionWhoseFirstPartIsMissing_GivesNothing_NotAValueOfTheSameNameAtTheTop()
 		{
 			string url = "http://127.0.0.1:" + StandInProcess.FreePort() + "/podani/";
