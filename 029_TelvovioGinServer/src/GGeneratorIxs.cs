@@ -70,9 +70,12 @@ namespace Telvovio.Gin.Server
 			if (r_tab.IsNullOrWhiteSpace)
 				throw new GException(25000004, 25050004, data.ix, data.r_tab, data.nazev_ixs);
 			
-			GInt32 id_ixg = SelectImmediateInt32("SELECT " + DbFunctions.Nvl("max(id_ixg)", "0") + "+1 FROM vas.ginlixg");
-			
 			GString[] result = GenerateIxx(r_tab.BaseValueTrimmed, (int)data.pocet);
+			
+			// GenerateIxx commits, so the lock is taken after it: it holds until this request is
+			// committed, and a concurrent request reads the maximum only after that.
+			ELDENIAServerUtils.LockTableExclusive(Database, "vas.ginlixg");
+			GInt32 id_ixg = SelectImmediateInt32("SELECT " + DbFunctions.Nvl("max(id_ixg)", "0") + "+1 FROM vas.ginlixg");
 			
 			GInsertUpdateBuilder H = new GInsertUpdateBuilder();
 			H.AddKey("id_ixg", id_ixg);
