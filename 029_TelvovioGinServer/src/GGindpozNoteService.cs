@@ -53,8 +53,8 @@ namespace Telvovio.Gin.Server
 				GSelectBuilder select = new GSelectBuilder();				
 				select.Add("COUNT (*) Count");                
 				From(select);                
-				// Both joins are inner, so a note whose author or editor has no ginsfun row is
-				// left out of the count.
+				// Both joins are left joins on a key (the author's ginsfun row, the editor's
+				// ginszmp row), so every note is counted once.
 				InnerJoin(select);                
 				Where(select);
 				GServiceListResponse<GGindpozNoteCountDto> sum = select.ExecuteRequest<GGindpozNoteCountDto>(this, rq);
@@ -103,9 +103,9 @@ namespace Telvovio.Gin.Server
 		}
 		private void InnerJoin(GSelectBuilder Select)                
 		{                    
-			Select.InnerJoin("vas.ginsfun fun_author", 
+			Select.LeftJoin("vas.ginsfun fun_author", 
 				"gindpoz.ixs_fun = fun_author.ixs_fun");  
-			Select.InnerJoin("vas.ginsfun fun_editor", 
+			Select.LeftJoin("vas.ginszmp fun_editor", 
 				"gindpoz.zmenu_prov = fun_editor.ixs_zmp");
 		}
 		private void Where(GSelectBuilder Select)                
