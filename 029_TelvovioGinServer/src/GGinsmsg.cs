@@ -21,14 +21,13 @@ namespace Telvovio.Gin.Server
 		
 		private ReaderWriterLock GetReaderWriterLock()
 		{
-			// Creation is serialised by locking the dictionary. The read on the return line runs
-			// outside that lock.
+			// Creation and the read on the return line are serialised by locking the dictionary.
 			lock (m_oReaderWriterLocks)
 			{
 				if (!m_oReaderWriterLocks.ContainsKey(LockID))
 					m_oReaderWriterLocks.Add(LockID, new ReaderWriterLock());
+				return m_oReaderWriterLocks[LockID];
 			}
-			return m_oReaderWriterLocks[LockID];
 		}
 
 		static Assembly ThisAssembly
