@@ -483,7 +483,7 @@ namespace Telvovio.Gin.Server
 
             PopisyDataSet l_set = new PopisyDataSet();
 
-            FillDataTable(l_set.Popisy, this.GetSqlCommandSelectPopisu(), whereBuilder);
+            FillDataTable(l_set.Popisy, this.GetSqlCommandSelectPopisu(), whereBuilder, sqlSort);
 
             if (DlouhePopisy)
             {

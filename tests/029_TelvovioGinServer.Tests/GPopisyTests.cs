@@ -1,3 +1,4 @@
+using System.Linq;
 using Telvovio.General;
 using Telvovio.Gin.Interface;
 using Telvovio.ModuleTests;
@@ -28,6 +29,28 @@ namespace Telvovio.Gin.Server.Tests
 
 				popisy.EditacePopisu(energie, den, fun, (GString)"Najem kancelare", new GInt16(100));
 				Assert.True(popisy.ExistujePopis(energie));
+			}
+		}
+
+		/// <summary>Descriptions kept in segments (usek) of 254 characters.</summary>
+		private class GPopisyDlouhe : GPopisy
+		{
+			protected override bool DlouhePopisy { get { return true; } }
+		}
+
+		[Fact]
+		public void LongDescriptionsAreListedWithTheirSegmentsJoinedInOrder()
+		{
+			using (ModuleSession s = new ModuleSession("core.sql", "gin.sql"))
+			{
+				s.Db.SQL.ExecuteDdl("CREATE TABLE vas.poksden (ixp_den VARCHAR(12), nazev VARCHAR(100))");
+				s.Sql("INSERT INTO vas.pokszpd (radek, usek, popis, aktivita) VALUES (1, 2, 'lare', 100)");
+				s.Sql("INSERT INTO vas.pokszpd (radek, usek, popis, aktivita) VALUES (2, 1, 'Energie', 100)");
+				s.Sql("INSERT INTO vas.pokszpd (radek, usek, popis, aktivita) VALUES (1, 1, 'Najem kance', 100)");
+
+				PopisyDataSet popisy = new GPopisyDlouhe().SeznamPopisu(new GFilter<FilterPopisy>[0], true);
+
+				Assert.Equal(new[] { "Najem kancelare", "Energie" }, popisy.Popisy.Select(p => p.popis.BaseValue).ToArray());
 			}
 		}
 	}

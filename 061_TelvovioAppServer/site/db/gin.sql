@@ -576,7 +576,7 @@ CREATE TABLE vas.ipaswpa (webpart INTEGER);
 CREATE TABLE vas.ipavfna (ixs_nas VARCHAR(12), ixs_fun VARCHAR(12), aktivita SMALLINT, zmenu_prov VARCHAR(12),
     dat_zmena DATETIME, faze VARCHAR(8));
 -- 029 GPopisy
-CREATE TABLE vas.pokszpd (radek INTEGER, usek VARCHAR(254), ixp_den VARCHAR(12), ixs_fun VARCHAR(12),
+CREATE TABLE vas.pokszpd (radek INTEGER, usek SMALLINT, ixp_den VARCHAR(12), ixs_fun VARCHAR(12),
     popis VARCHAR(254), aktivita SMALLINT, dat_zmena DATETIME, zmenu_prov VARCHAR(12), dat_pristup DATETIME,
     cetnost INTEGER);
 -- 029 GWflscer; 057 GWfl
