@@ -176,8 +176,8 @@ CREATE TABLE vas.ginrpar (db VARCHAR(254), parametru VARCHAR(254), dat_zmena DAT
 -- 027 GAsyncTaskDbLogic
 CREATE TABLE vas.ginsast (ixs_fun VARCHAR(12), verze_task VARCHAR(254), verze_ast VARCHAR(254), trida VARCHAR(254),
     stav_ast SMALLINT, priz_odstr_vysl SMALLINT, priz_poz_storno SMALLINT, aktivita SMALLINT, dat_zmena DATETIME,
-    zmenu_prov VARCHAR(12), popis VARCHAR(254), ixs_lpc VARCHAR(12), ixs_ast VARCHAR(12), obsah_ctx_init VARCHAR(254),
-    obsah_vstup VARCHAR(254), obsah_prubeh VARCHAR(254), obsah_vysledek VARCHAR(254));
+    zmenu_prov VARCHAR(12), popis VARCHAR(254), ixs_lpc VARCHAR(12), ixs_ast VARCHAR(12), obsah_ctx_init BLOB,
+    obsah_vstup BLOB, obsah_prubeh BLOB, obsah_vysledek BLOB);
 -- 027 GAuthorizationProvider, GCoreServerLogic; 029 GExtPrihlUcet
 CREATE TABLE vas.ginsexu (ixs_esu VARCHAR(12), lic VARCHAR(4), por_zast SMALLINT, verif_exu SMALLINT,
     ixs_exu VARCHAR(12), aktivita SMALLINT, dat_verif DATETIME, kontolni_otazka VARCHAR(254),
