@@ -180,10 +180,10 @@ namespace Telvovio.Security.Service
                 do
                 {
                     L = GetIssuerCertificate(current);
-                    // A self-signed certificate is its own issuer, and the walk stops there.
-                    // Longer loops are not detected, so a cycle of two or more certificates never
-                    // ends.
-                    if (L != null && L.Thumbprint != current.Thumbprint)
+                    // A self-signed certificate is its own issuer, and the walk stops there. It
+                    // also stops at an issuer already in the chain, which breaks a cycle of two or
+                    // more certificates.
+                    if (L != null && L.Thumbprint != current.Thumbprint && C.Find(x => x.Thumbprint == L.Thumbprint) == null)
                     {
                         // Each issuer is rebuilt from its raw data so the chain holds GCertificate
                         // objects.

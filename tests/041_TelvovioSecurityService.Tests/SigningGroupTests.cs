@@ -285,6 +285,36 @@ namespace Telvovio.Security.Service.Tests
             Assert.Equal(leaf.Thumbprint, new GCertStore().GetCertByTPrintFromAllStores(leaf.Thumbprint.ToLowerInvariant()).Thumbprint, StringComparer.OrdinalIgnoreCase);
         }
 
+        /// <summary>A cached store before its cache is loaded: it answers each certificate's issuer from the pair given.</summary>
+        private sealed class PairStore : GCustomCachedCertificateStore
+        {
+            private readonly X509Certificate2 m_A, m_B;
+            public int Calls;
+            public PairStore(X509Certificate2 a, X509Certificate2 b) { m_A = a; m_B = b; }
+            public override void RefreshCache() { }
+            public override GCertificateInfoDTO GetIssuerFromNonCached(IGCertificate cert)
+            {
+                if (++Calls > 10) throw new InvalidOperationException("the chain walk does not end");
+                return new GCertificateInfoDTO((cert.Thumbprint.Equals(m_A.Thumbprint, StringComparison.OrdinalIgnoreCase) ? m_B : m_A).RawData);
+            }
+            public override GCertificateInfoDTO GetCertificateInfoFromNonCached(string thumbprint) { return null; }
+            public override GCertificateInfoDTO GetCertificateInfoFromNonCached(string subject, string serialNumber, string subjectKeyId) { return null; }
+        }
+
+        [Fact]
+        public void CachedStore_ChainOfTwoCertificatesIssuingEachOther_EndsAtTheRepeatedIssuer()
+        {
+            AsymmetricCipherKeyPair keyA = NewKey(), keyB = NewKey();
+            X509Certificate2 a = new X509Certificate2(NewCert("CN=Cross A test", keyA, "CN=Cross B test", keyB.Private, true, false).GetEncoded());
+            X509Certificate2 b = new X509Certificate2(NewCert("CN=Cross B test", keyB, "CN=Cross A test", keyA.Private, true, false).GetEncoded());
+            AddToStore(StoreName.My, a);
+
+            PairStore store = new PairStore(a, b);
+            GCertificateChain chain = store.GetCertificateChain(a.Thumbprint, true);
+            Assert.Equal(a.Thumbprint, chain.SigningCert.Thumbprint, StringComparer.OrdinalIgnoreCase);
+            Assert.Equal(2, store.Calls);
+        }
+
         private static int IndexOf(byte[] data, byte[] pattern)
         {
             for (int i = 0; i + pattern.Length <= data.Length; i++)
