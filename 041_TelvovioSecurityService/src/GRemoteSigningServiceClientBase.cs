@@ -88,7 +88,11 @@ namespace Telvovio.Security.Service
             if (!signConfig.TransactionId.IsNullOrEmpty())
             {
                 var transFile = GetTransactionFile(signConfig.TransactionId, signConfig.FileId);
-                if (transFile == null || (!transFile.IsFromFile() && transFile.FileData == null))
+                if (transFile == null)
+                {
+                    throw new GException(29500169, 29550185);
+                }
+                if (!transFile.IsFromFile() && transFile.FileData == null)
                 {
                     // To avoid user timeout, the "distributed signature" will be realized by returning data to signing on client and a web service must be blocked until the client finish signature
                     signConfig.DistributivelySignedPreparedData = GDistributedCryptography.SignPreparedData(preparedData: transFile.AsyncState, certs: new GCertificate[] { new GCertificate(signConfig.SigningCertificateInfo) }, signFunction: (object Sender, byte[] Hash, ref byte[] SignedHash) =>
@@ -488,6 +492,10 @@ namespace Telvovio.Security.Service
                 }
 
                 var file = transaction.GetFile(cfg.FileId);
+                if (file == null)
+                {
+                    throw new GException(29500169, 29550185);
+                }
                 // The prepared data is signed first, and the external timestamp source is set up
                 // after. The timestamp is only needed when the distributed signature is finished.
                 var sig = this.SignPreparedData(file.AsyncState, cfg);
@@ -551,6 +559,10 @@ namespace Telvovio.Security.Service
         {
             using (var transaction = GSigningTransactionManager.GetTransaction(transId))
             {
+                if (transaction == null)
+                {
+                    throw new GException(29500169, 29550185);
+                }
                 // Returns the state as stored in the transaction file at the moment of this call.
                 return transaction.State;
             }

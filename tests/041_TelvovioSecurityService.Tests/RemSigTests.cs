@@ -73,6 +73,31 @@ namespace Telvovio.Security.Service.Tests
         }
 
         [Fact]
+        public void SigningInATransactionThatIsNotStored_OrWithoutTheFile_IsRefused()
+        {
+            SealConfig config = new SealConfig
+            {
+                FileToSign = new GCachedFile { FileName = "rozhodnuti.txt", FileData = Encoding.UTF8.GetBytes("Rozhodnutí č. 23") },
+                SignatureType = SignatureType.P7S,
+                SgnHash = GHashAlgEnum.SHA256,
+                TransactionId = Guid.NewGuid().ToString("N"),
+                FileId = "rozhodnuti"
+            };
+            Assert.Equal(29500169, Assert.Throws<GException>(() => Client(1, "seal-pin").SignFile(config, out _, out _, out _)).Code);
+
+            GRemoteSigningServiceClientBase.AddTransaction(new GSigningTransactionBase(GSigningTransactionBase.RemoteSigningTransactionType.RemSig, config.TransactionId, 1));
+            try
+            {
+                Assert.Equal(29500169, Assert.Throws<GException>(() => Client(1, "seal-pin").SignFile(config, out _, out _, out _)).Code);
+                Assert.Equal(29500169, Assert.Throws<GException>(() => Client(1, "seal-pin").CompleteTransactionFileSignature(config.TransactionId, config)).Code);
+            }
+            finally
+            {
+                GRemoteSigningServiceClientBase.RemoveTransaction(config.TransactionId);
+            }
+        }
+
+        [Fact]
         public void SealThroughRemSig_SignatureOfTheSealCertificate_WrongSealPasswordAndUnknownPersonRefused()
         {
             AsymmetricCipherKeyPair key;
