@@ -31,6 +31,7 @@ namespace Telvovio.Security.Service
     /// <summary>
     /// Id of file in remote signing batch
     /// </summary>
+    [Newtonsoft.Json.JsonProperty]
     internal string IdInBatch;
     /// <summary>
     /// Data for asynchronous operation, in secusign WillCancel
@@ -124,6 +125,7 @@ namespace Telvovio.Security.Service
     /// 1 - asked, that process can be started with remote signing procvider
     /// 2 - process has finished
     /// </summary>
+    [Newtonsoft.Json.JsonProperty]
     public RemoteSigningTransactionState State { get; internal set; } = RemoteSigningTransactionState.NotStarted;
     
     /// <summary>

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Net;
+using System.Reflection;
 using System.Security.Cryptography.Pkcs;
 using System.Security.Cryptography.X509Certificates;
 using System.Text;
@@ -94,6 +95,28 @@ namespace Telvovio.Security.Service.Tests
             finally
             {
                 GRemoteSigningServiceClientBase.RemoveTransaction(config.TransactionId);
+            }
+        }
+
+        [Fact]
+        public void AStoredTransactionIsReadBackInItsState_ItsFileWithItsNameInTheBatch()
+        {
+            SealConfig config = new SealConfig { FileToSign = new GCachedFile { FileName = "rozhodnuti.txt", FileData = new byte[] { 1 } } };
+            GSigningTransactionBase transaction = new GSigningTransactionBase(GSigningTransactionBase.RemoteSigningTransactionType.RemSig, Guid.NewGuid().ToString("N"), 1);
+            transaction.AddFile(config, new byte[] { 2 }, config.FileToSign.FileData, null);
+            // as the provider marks the batch it has built and seen finish (the members are the assembly's own)
+            FieldInfo idInBatch = typeof(GSigningTransactionFile).GetField("IdInBatch", BindingFlags.NonPublic | BindingFlags.Instance);
+            idInBatch.SetValue(transaction.Files[0], "rozhodnuti_1.txt");
+            typeof(GSigningTransactionBase).GetProperty("State").SetValue(transaction, GSigningTransactionBase.RemoteSigningTransactionState.Finished);
+            GRemoteSigningServiceClientBase.AddTransaction(transaction);
+            try
+            {
+                Assert.Equal(GSigningTransactionBase.RemoteSigningTransactionState.Finished, GRemoteSigningServiceClientBase.GetTransaction(transaction.ID).State);
+                Assert.Equal("rozhodnuti_1.txt", idInBatch.GetValue(GRemoteSigningServiceClientBase.GetTransactionFile(transaction.ID, config.FileId)));
+            }
+            finally
+            {
+                GRemoteSigningServiceClientBase.RemoveTransaction(transaction.ID);
             }
         }
 
