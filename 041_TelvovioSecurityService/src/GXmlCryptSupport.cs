@@ -95,6 +95,7 @@ namespace Telvovio.Security.Service
             TElXMLDOMNode TargetNode =
                 EncryptNodeKeyTrans(FXMLDocument, EncCert, CriptedNode, CertPassword,true,
                 GXmlSupport.EncryptionMethodEnum.TDES,GXmlSupport.KeyWrapMethodEnum.TDES);
+            GXmlSupport.GetXmlNode(XMLDoc, DestNode).InnerXml = TargetNode.OuterXML;
         }
 
         public TElXMLDOMNode EncryptNodeKeyTrans(TElXMLDOMDocument FXMLDocument, GCertificate EncCert,

@@ -36,6 +36,21 @@ namespace Telvovio.Security.Service.Tests
         }
 
         [Fact]
+        public void EncryptNodeIntoTheDocument_TheDestinationHoldsTheEncryptedNode_WhichDecrypts()
+        {
+            GCertificate recipient = CadesAsicTests.Signer("XmlEnc in place", true);
+            XmlDocument doc = Message();
+            GNSDef[] ns = { new GNSDef("t", "urn:test"), new GNSDef("e", "http://www.w3.org/2001/04/xmlenc#") };
+            new GXmlCryptSupport(null).EncryptNodeKeyTrans(ref doc, recipient, new GXmlRef("//t:Pozadavek", ns), GSoapCommon.SoapBodyReference, null);
+            Assert.DoesNotContain("Žluťoučký", doc.OuterXml);
+            Assert.Equal("EncryptedData", GSoapCommon.GetSoapBody(doc).FirstChild.LocalName);
+
+            string pozadavek = new GXmlCryptSupport(null).DecriptNode(doc, recipient,
+                new GXmlRef("//e:EncryptedData/e:CipherData/e:CipherValue", ns), new GXmlRef("//e:EncryptedKey/e:CipherData/e:CipherValue", ns));
+            Assert.Contains("<Text>Žluťoučký kůň</Text>", pozadavek);
+        }
+
+        [Fact]
         public void SignSoapMessage_Verifies_ChangedBodyFails()
         {
             GCertificate signer = CadesAsicTests.Signer("SOAP signer", true);
