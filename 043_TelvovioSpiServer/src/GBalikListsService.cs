@@ -464,7 +464,7 @@ namespace Telvovio.Spi.Server
           {
             if (!model.Datum.start.IsNull)
               filters.Add(FilSpiszup.DatPredaniOd, OperatorEnum.GreaterThanOrEquals, model.Datum.start);
-            if (!model.Datum.start.IsNull)
+            if (!model.Datum.end.IsNull)
               filters.Add(FilSpiszup.DatPredaniOd, OperatorEnum.EqualsOrLessThan,
                 IGWflCommon.ResolveDateTimeDo(model.Datum.end));
 
@@ -477,7 +477,7 @@ namespace Telvovio.Spi.Server
           {
             if (!model.Datum.start.IsNull)
               filters.Add(FilSpiszup.dat_vzniku, OperatorEnum.GreaterThanOrEquals, model.Datum.start);
-            if (!model.Datum.start.IsNull)
+            if (!model.Datum.end.IsNull)
               filters.Add(FilSpiszup.dat_vzniku, OperatorEnum.EqualsOrLessThan,
                 IGWflCommon.ResolveDateTimeDo(model.Datum.end));
             filters.Add(FilSpiszup.ixs_spi_od, OperatorEnum.Equals, model.IxsSpiPredavajici);
@@ -487,7 +487,7 @@ namespace Telvovio.Spi.Server
         case TypSeznamuSpisovny.ztracene:
           if (!model.Datum.start.IsNull)
             filters.Add(FilSpiszup.DatZtraty, OperatorEnum.GreaterThanOrEquals, new GDateTime((DateTime) model.Datum.start));
-          if (!model.Datum.start.IsNull)
+          if (!model.Datum.end.IsNull)
             filters.Add(FilSpiszup.DatZtraty, OperatorEnum.EqualsOrLessThan,
               IGWflCommon.ResolveDateTimeDo(model.Datum.end));
           if (model.Vlastni)

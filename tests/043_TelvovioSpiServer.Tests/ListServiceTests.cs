@@ -35,6 +35,25 @@ namespace Telvovio.Spi.Server.Tests
 		}
 
 		[Fact]
+		public void TheHandingOverUnitsDateFilters_AnEndDateAloneBoundsTheList_AStartDateAloneOnlyFromBelow()
+		{
+			using (ModuleSession s = new ModuleSession("core.sql", "controlslogic.sql", "gin.sql", "spi.sql"))
+			{
+				IGBalikLists lists = s.Server<IGBalikLists>();
+				GSpiPrehledFilterDto model = new GSpiPrehledFilterDto { TypSeznamu = TypSeznamuSpisovny.SpisovnaPredavajiciSU };
+
+				model.Datum.end = new GDateTime(new System.DateTime(2020, 6, 30));
+				GFilter<FilSpiszup> end = Assert.Single(lists.GetFilters(model), f => f.FilterId == FilSpiszup.DatPredaniOd);
+				Assert.Equal(OperatorEnum.EqualsOrLessThan, end.Operator);
+				Assert.Equal(new System.DateTime(2020, 6, 30), ((GDateTime)end.Value).BaseValue.Date);
+
+				model.Datum.start = new GDateTime(new System.DateTime(2020, 1, 1));
+				model.Datum.end = GDateTime.Null;
+				Assert.Equal(OperatorEnum.GreaterThanOrEquals, Assert.Single(lists.GetFilters(model), f => f.FilterId == FilSpiszup.DatPredaniOd).Operator);
+			}
+		}
+
+		[Fact]
 		public void TheLostRecordsListHoldsOnlyLostRecords()
 		{
 			using (ModuleSession s = new ModuleSession("core.sql", "controlslogic.sql", "gin.sql", "spi.sql", "wfl.sql"))
