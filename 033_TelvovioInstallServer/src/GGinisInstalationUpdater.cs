@@ -2451,10 +2451,10 @@ namespace Telvovio.Install.Server
                 foreach (string file_item in exeFiles)
                 {
                     apl_type = "";
-                    string faze = file_item;
-                    // The check tests the full path, not the file name, so it only matches a path
-                    // that itself starts with "G32".
-                    if (file_item.StartsWith("G32"))
+                    string faze = Path.GetFileNameWithoutExtension(file_item);
+                    // The check tests the module key, the file name without its extension, such as
+                    // "G3235701", whose phase "GIN35701" names the section that holds apl_type.
+                    if (faze.StartsWith("G32"))
                     {
                         faze = "GIN" + faze.Substring(3);
                         string gin_key = this.GinInstInfo.GetRegKeyForFaze(faze);

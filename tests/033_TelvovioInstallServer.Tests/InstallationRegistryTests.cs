@@ -48,6 +48,34 @@ namespace Telvovio.Install.Server.Tests
         }
 
         [Fact]
+        public void AppPaths_OfAG32ProgramWithAPowerBuilder12Type_TakeTheDotNetInformixDir()
+        {
+            GGinisInstalation installation = new GGinisInstalation();
+            // GinAdr keeps its trailing '\', which under Mono is part of the folder name.
+            string ginAdr = Path.Combine(Path.GetTempPath(), "t033g_" + Guid.NewGuid().ToString("N") + "\\");
+            Directory.CreateDirectory(ginAdr);
+            File.WriteAllText(Path.Combine(ginAdr, "G3235701.EXE"), "");
+            Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Microsoft\Windows\CurrentVersion\App Paths").Dispose();
+            try
+            {
+                installation.SetProfileString("", "GINIS.INI", "install32", "ginadr", ginAdr);
+                installation.SetProfileString("", "GINIS.INI", "install32", "infadr", @"C:\Informix\");
+                installation.SetProfileString("", "GINIS.INI", "install32", "infadr_dotnet", @"C:\InformixNet\");
+                installation.SetProfileString("GIN35701", "GINIS.INI", "G3235701", "apl_type", "PB12");
+
+                Assert.Equal(1, new GGinisInstalationUpdater(installation).RegistryMicrosoftMake());
+
+                using (RegistryKey appPath = Registry.LocalMachine.OpenSubKey(@"SOFTWARE\Microsoft\Windows\CurrentVersion\App Paths\G3235701.EXE"))
+                    Assert.Equal(@"C:\InformixNet\", appPath.GetValue("INFORMIXDIR"));
+            }
+            finally
+            {
+                installation.SetProfileString("", "GINIS.INI", "install32", "ginadr", "");
+                Directory.Delete(ginAdr, true);
+            }
+        }
+
+        [Fact]
         public void ProfileParameters_NameTheDatabaseTypeAsTheProfileSetterTakesIt()
         {
             GGinisInstalation installation = new GGinisInstalation();
