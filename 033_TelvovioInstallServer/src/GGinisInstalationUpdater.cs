@@ -2441,7 +2441,7 @@ namespace Telvovio.Install.Server
             int returnValue;
             string apl_type = "";
             exeFiles = new ArrayList();
-            if (this._GinInstInfo.GinAdr == "")
+            if (string.IsNullOrEmpty(this._GinInstInfo.GinAdr))
             {
                 returnValue = 1;
             }

@@ -76,6 +76,15 @@ namespace Telvovio.Install.Server.Tests
         }
 
         [Fact]
+        public void AppPaths_WithoutAnInstallDirectory_EndWithoutError()
+        {
+            GGinisInstalation installation = new GGinisInstalation();
+            installation.SetProfileString("", "GINIS.INI", "install32", "ginadr", "");
+
+            Assert.Equal(1, new GGinisInstalationUpdater(installation).RegistryMicrosoftMake());
+        }
+
+        [Fact]
         public void ProfileParameters_NameTheDatabaseTypeAsTheProfileSetterTakesIt()
         {
             GGinisInstalation installation = new GGinisInstalation();
