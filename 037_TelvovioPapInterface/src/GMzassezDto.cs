@@ -9,7 +9,7 @@ namespace Telvovio.Pap.Interface
 	[GTable("mzassez", DbRefresh = false, DbFromVersion = "390.0.0")]
     public class GMzassezDto : IGDto
     {
-        public GInt64 ikc; //PK
+        [GKey] public GInt64 ikc; //PK
         [GLength(50)] public GString id_zak_ci;
         [GLength(50)] public GString id_zak_go;
         [GLength(254)] public GString nazev;
