@@ -11,10 +11,10 @@ namespace Telvovio.Pap.Interface
 	[GTable("mzatzuc", DbRefresh = false, DbFromVersion = "390.0.0")]
 	public class GMzatzucDto : IGDtoWithCompositeKey
     {
-        public GInt32 log_por_cislo; //PK
-		public GInt64 ikc; //PK
-        public GInt32 por_cis; //PK
-        public GString ixs_zuc; //PK -> mzassez.ixs
+        [GKey] public GInt32 log_por_cislo; //PK
+		[GKey(Order = 1)] public GInt64 ikc; //PK
+        [GKey(Order = 2)] public GInt32 por_cis; //PK
+        [GKey(Order = 3)] public GString ixs_zuc; //PK -> mzassez.ixs
         public GString identifikace; //(GIkd.dxc)
         [GLength(50)] public GString id_dod_ci;
         [GLength(50)] public GString id_zuc_ci;
