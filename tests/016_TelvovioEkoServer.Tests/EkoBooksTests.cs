@@ -760,7 +760,6 @@ namespace Telvovio.Eko.Server.Tests
         public void TemplateVariantsOfTheBookAreListedForTheOrganisationAndItsUnit()
         {
             m_db.SQL.ExecuteDdl("CREATE TABLE IF NOT EXISTS vas.uctsden (ixp_den VARCHAR(12), ixs_vpk VARCHAR(12))");
-            m_db.SQL.ExecuteDdl("ALTER TABLE vas.uctsvpk ADD COLUMN poznamka VARCHAR(254)");
             m_db.SQL.ExecuteDdl("INSERT INTO vas.uctsden (ixp_den, ixs_vpk) VALUES ('DEN000000001', 'VPK000000001')");
             m_db.SQL.ExecuteDdl("INSERT INTO vas.uctsvpk (ixs_vpk, nazev, aktivita, ico, ucs) VALUES ('VPK000000001', 'Varianta', 100, '00012345', 'UCS1')");
             m_db.Commit();
@@ -779,8 +778,7 @@ namespace Telvovio.Eko.Server.Tests
                 "CREATE TABLE vas.smlspid (ixp_sml_pri VARCHAR(12), ixp VARCHAR(12), popis VARCHAR(254), ixs_esu VARCHAR(12), ico_esu VARCHAR(10), bu_ci VARCHAR(17), sk_ci CHAR(4), bu_vl VARCHAR(17), sk_vl CHAR(4), ktg_typ SMALLINT, sml_stav SMALLINT, rok SMALLINT, ixp_den VARCHAR(12), cis_real VARCHAR(6))",
                 "CREATE TABLE IF NOT EXISTS vas.ekocmen (mena SMALLINT, mena_zkr VARCHAR(3))",
                 "CREATE TABLE IF NOT EXISTS vas.ginsfun (ixs_fun VARCHAR(12), nazev_ref VARCHAR(100))",
-                "CREATE TABLE IF NOT EXISTS vas.ginsesu (ixs_esu VARCHAR(12), rc VARCHAR(20), esu_txt VARCHAR(100), ixs_prev VARCHAR(12))",
-                "ALTER TABLE vas.smlapid ADD COLUMN c DECIMAL(15,2)" })
+                "CREATE TABLE IF NOT EXISTS vas.ginsesu (ixs_esu VARCHAR(12), rc VARCHAR(20), esu_txt VARCHAR(100), ixs_prev VARCHAR(12))" })
                 m_db.SQL.ExecuteDdl(ddl);
             foreach (string sml in new[] { "SML000000020", "SML000000030" })
             {

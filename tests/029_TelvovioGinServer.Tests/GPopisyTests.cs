@@ -17,8 +17,6 @@ namespace Telvovio.Gin.Server.Tests
 		{
 			using (ModuleSession s = new ModuleSession("core.sql", "gin.sql"))
 			{
-				// the journals whose names the description list shows
-				s.Db.SQL.ExecuteDdl("CREATE TABLE vas.poksden (ixp_den VARCHAR(12), nazev VARCHAR(100))");
 				IGPopisy popisy = s.Server<IGPopisy>();
 				GString den = (GString)"0000DN000001";
 				GString fun = (GString)"0000SF000100";
@@ -43,7 +41,6 @@ namespace Telvovio.Gin.Server.Tests
 		{
 			using (ModuleSession s = new ModuleSession("core.sql", "gin.sql"))
 			{
-				s.Db.SQL.ExecuteDdl("CREATE TABLE vas.poksden (ixp_den VARCHAR(12), nazev VARCHAR(100))");
 				s.Sql("INSERT INTO vas.pokszpd (radek, usek, popis, aktivita) VALUES (1, 2, 'lare', 100)");
 				s.Sql("INSERT INTO vas.pokszpd (radek, usek, popis, aktivita) VALUES (2, 1, 'Energie', 100)");
 				s.Sql("INSERT INTO vas.pokszpd (radek, usek, popis, aktivita) VALUES (1, 1, 'Najem kance', 100)");

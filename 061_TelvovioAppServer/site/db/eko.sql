@@ -542,7 +542,8 @@ CREATE TABLE vas.uctdkon (
     PRIMARY KEY (ixs_kon, radek)
 );
 CREATE TABLE vas.uctsvpk (
-    ixs_vpk VARCHAR(12) NOT NULL PRIMARY KEY, nazev VARCHAR(50), aktivita SMALLINT, ico VARCHAR(10), ucs VARCHAR(12)
+    ixs_vpk VARCHAR(12) NOT NULL PRIMARY KEY, nazev VARCHAR(50), aktivita SMALLINT, ico VARCHAR(10), ucs VARCHAR(12),
+    poznamka VARCHAR(254)
 );
 CREATE TABLE vas.uctvkon (
     ixs_kon VARCHAR(12) NOT NULL, ixs_vpk VARCHAR(12) NOT NULL, aktivita SMALLINT, PRIMARY KEY (ixs_kon, ixs_vpk)
@@ -952,7 +953,7 @@ CREATE TABLE vas.rozvude (rok SMALLINT, ico VARCHAR(10), lic VARCHAR(4), ucs VAR
 CREATE TABLE vas.rozvuus (rok SMALLINT, lic VARCHAR(4), ico VARCHAR(10), ucs VARCHAR(12), uus CHAR(6),
     aktivita SMALLINT, ac_ixe_prefix VARCHAR(254), ac_ixe_suffix VARCHAR(254));
 -- 016 GEkoDataAgend, GSmlData; 010 GSmlapid
-CREATE TABLE vas.smlapid (ixp_sml_pri VARCHAR(12), c_mena DECIMAL(15,2), c_pol DECIMAL(15,2), c_fak DECIMAL(16,2),
+CREATE TABLE vas.smlapid (ixp_sml_pri VARCHAR(12), c DECIMAL(15,2), c_mena DECIMAL(15,2), c_pol DECIMAL(15,2), c_fak DECIMAL(16,2),
     mena SMALLINT, ktg_sml SMALLINT, popis VARCHAR(254), ico VARCHAR(10), ucs VARCHAR(12), nks VARCHAR(12),
     dat_uzavreni DATE, dat_ucinnost DATE, dat_platnost DATE, cis_real VARCHAR(6), fin_od SMALLINT, fin_do SMALLINT,
     sml_stav SMALLINT, sgn_stav SMALLINT, ac_ver_zak VARCHAR(254), nazev VARCHAR(100), ac_sml VARCHAR(20),

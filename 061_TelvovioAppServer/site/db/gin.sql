@@ -576,6 +576,8 @@ CREATE TABLE vas.ipaswpa (webpart INTEGER);
 CREATE TABLE vas.ipavfna (ixs_nas VARCHAR(12), ixs_fun VARCHAR(12), aktivita SMALLINT, zmenu_prov VARCHAR(12),
     dat_zmena DATETIME, faze VARCHAR(8));
 -- 029 GPopisy
+CREATE TABLE vas.poksden (ixp_den VARCHAR(12), nazev VARCHAR(100));
+-- 029 GPopisy
 CREATE TABLE vas.pokszpd (radek INTEGER, usek SMALLINT, ixp_den VARCHAR(12), ixs_fun VARCHAR(12),
     popis VARCHAR(254), aktivita SMALLINT, dat_zmena DATETIME, zmenu_prov VARCHAR(12), dat_pristup DATETIME,
     cetnost INTEGER);
