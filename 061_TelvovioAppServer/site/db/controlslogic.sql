@@ -413,7 +413,7 @@ CREATE TABLE vas.fucvtup (uea CHAR(3), ueb CHAR(4), uec VARCHAR(10), ued VARCHAR
     uef VARCHAR(10), ueg VARCHAR(10), ueh VARCHAR(10), uei VARCHAR(10), uej VARCHAR(10), te0 VARCHAR(10),
     te1 VARCHAR(10), te2 VARCHAR(10), te3 VARCHAR(10), te4 VARCHAR(10), uek VARCHAR(10), uel VARCHAR(10),
     uem VARCHAR(10), uen VARCHAR(10), te5 VARCHAR(10), te6 VARCHAR(10), te7 VARCHAR(10), te8 VARCHAR(10),
-    te9 VARCHAR(10), typ_upr VARCHAR(15), aktivita SMALLINT);
+    te9 VARCHAR(10), typ_upr VARCHAR(15), aktivita SMALLINT, rok SMALLINT, ucs VARCHAR(12), ico VARCHAR(10));
 -- 010 GSslstyp
 CREATE TABLE vas.ginatdo (cetnost INTEGER);
 -- 010 GGincaku; 029 GUserNotifications

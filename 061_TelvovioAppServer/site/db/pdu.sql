@@ -31,7 +31,8 @@ CREATE TABLE IF NOT EXISTS vas.spicsip (verze_sip SMALLINT NOT NULL PRIMARY KEY,
 CREATE TABLE IF NOT EXISTS vas.wflczpd (zpusob_dor SMALLINT NOT NULL PRIMARY KEY, zpusob_dor_txt VARCHAR(100),
     -- also named by 005 GAdmDataListFactory, GWflcpos; 057 GDetWflspid, GElectronicSignatureBookRequestService
     k_v SMALLINT, k_s VARCHAR(15), aktivita SMALLINT, k_xml VARCHAR(254), povol_sl VARCHAR(100), dat_zmena DATETIME,
-    zmenu_prov VARCHAR(12), ixs_lpc VARCHAR(12), ess_xml VARCHAR(254), zpusob_dor_rsx INTEGER, ktg_zp_dor SMALLINT
+    zmenu_prov VARCHAR(12), ixs_lpc VARCHAR(12), ess_xml VARCHAR(254), zpusob_dor_rsx INTEGER, ktg_zp_dor SMALLINT,
+    priz_pro_doruc SMALLINT, priz_pro_odes SMALLINT, ixs_su_evyp VARCHAR(12), ixs_fun_evyp VARCHAR(12)
 );
 
 -- File formats of an AIP package (043 GSpisfsa.NastavitFormaty, read by GSpiszup).
